@@ -1,0 +1,17 @@
+using System;
+
+namespace Zalrelio.Windows
+{
+	/// <summary>
+	/// The values are distinct bits meant to be ORed together; None adds nothing.
+	/// </summary>
+	[Flags]
+	public enum TaskDialogOptions
+	{
+		None			= 0x00000000,
+		CenterOwner		= 0x00001000,
+		RtlReading		= 0x00002000,
+		CanMinimize		= 0x00008000,
+		SizeToContent	= 0x01000000
+	}
+}

@@ -1,0 +1,548 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Printing;
+using System.Windows;
+using Zalrelio.NET;
+using Zalrelio.RALVEREL.Core.Port;
+using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Security;
+using System.Windows.Threading;
+using Zalrelio.RALVEREL.Core;
+using Zalrelio.RALVEREL.Core.Setting.Session;
+using Zalrelio.RALVEREL.Properties;
+using Zalrelio.RALVEREL.Reporting;
+using Zalrelio.RALVEREL.Security.HESE;
+using Protocol = Zalrelio.RALVEREL.Core.Session.Protocol;
+
+namespace Zalrelio.RALVEREL.Models
+{
+    public abstract partial class CANBusElectricPumpDeviceModel : DeviceModel
+    {
+        #region ▀▄▀▄▀▄ Constructors ▄▀▄▀▄▀
+        /// <summary>
+        /// Passes every argument straight to DeviceModel; this type adds only the item delegates
+        /// below.
+        /// </summary>
+        internal CANBusElectricPumpDeviceModel(IDictionary<DeviceItem, object> itemConnectCache, IDictionary<DeviceItem, object> itemReadCache, AccessLevel accessLevel, string userID, DateTimeOffset connectTime, Version firmwareVersion, string portName, Version commProtocolVersion, DeviceType deviceType)
+        : base(itemConnectCache, itemReadCache, accessLevel, userID, connectTime, firmwareVersion, portName, commProtocolVersion, deviceType) { }
+        #endregion
+
+        [Serializable]
+        private sealed partial class ItemDelegates
+        {
+            /// <summary>
+            /// One shared instance; the methods keep no state between calls.
+            /// </summary>
+            public static readonly ItemDelegates Instance = new ItemDelegates();
+
+            internal void SetClockToNow(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                // Minutes since ProductionDateBase; the fraction is truncated by the uint cast.
+                underlyingValues[0] = (uint)(DateTimeOffset.UtcNow - GilpDevice.ProductionDateBase).TotalMinutes;
+                underlyingValues[1] = -1;
+            }
+
+            internal void SetClockOffsetFromNow(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                // Minutes since ProductionDateBase minus index 0, in uint arithmetic. The
+                // subtraction wraps instead of throwing, because the default context is unchecked.
+                uint elapsed = (uint)(DateTimeOffset.UtcNow - GilpDevice.ProductionDateBase).TotalMinutes - (uint)underlyingValues[0];
+                // Casting the wrapped uint difference to int gives the signed offset. With now =
+                // 1000 min, [0] = 400 and [2] = 590: elapsed is 600 and the offset is 10. With [2]
+                // = 610 the result is -10.
+                underlyingValues[1] = (int)(elapsed - (uint)underlyingValues[2]);
+            }
+
+            internal void SetByteFlag1(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (byte)1;
+            }
+
+            internal void ClearDate(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = 0u;
+            }
+
+            /// <summary>
+            /// Zero is the "no date" marker that ClearDate writes and GetDate reads.
+            /// </summary>
+            internal bool HasDate(DeviceItemModel item, IList underlyingValues)
+            {
+                return (uint)underlyingValues[0] != 0u;
+            }
+
+            internal bool IsManualModeFirst(DeviceItemModel item, IList underlyingValues)
+            {
+                return (Twin3OperatingMode)underlyingValues[2] == Twin3OperatingMode.Manual;
+            }
+
+            internal bool IsManualModeSecond(DeviceItemModel item, IList underlyingValues)
+            {
+                return (Twin3OperatingMode)underlyingValues[2] == Twin3OperatingMode.Manual;
+            }
+
+            internal void SetByteFlag2(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (byte)1;
+            }
+
+            internal void SetAutomaticMode(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = Twin3SetOperatingMode.Automatic;
+            }
+
+            internal void SetManualMode(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = Twin3SetOperatingMode.Manual;
+            }
+
+            internal void SetStandbyMode(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = Twin3SetOperatingMode.Standby;
+            }
+
+            /// <summary>
+            /// Index 1 is the current mode, 2 the pump state and 3 the error flags. Standby allows
+            /// a change before the errors are checked. Manual and Fault never allow one.
+            /// </summary>
+            internal bool CanChangeMode(DeviceItemModel item, IList underlyingValues)
+            {
+                Twin3OperatingMode mode = (Twin3OperatingMode)underlyingValues[1];
+                if (mode == Twin3OperatingMode.Standby)
+                {
+                    return true;
+                }
+                if (mode == Twin3OperatingMode.Manual || mode == Twin3OperatingMode.Fault)
+                {
+                    return false;
+                }
+                if (mode == Twin3OperatingMode.Automatic)
+                {
+                    CANBusElectricPumpPumpState state = (CANBusElectricPumpPumpState)underlyingValues[2];
+                    // In Automatic, a change is refused while the pump is in any of these active
+                    // states.
+                    if (state == CANBusElectricPumpPumpState.Starting || state == CANBusElectricPumpPumpState.Pumping || state == CANBusElectricPumpPumpState.PressureRelief || state == CANBusElectricPumpPumpState.TestRun || state == CANBusElectricPumpPumpState.ExtraLubrication || state == CANBusElectricPumpPumpState.Calibrating || state == CANBusElectricPumpPumpState.Venting || state == CANBusElectricPumpPumpState.Priming || state == CANBusElectricPumpPumpState.Filling)
+                    {
+                        return false;
+                    }
+                }
+                Twin3Errors errors = (Twin3Errors)underlyingValues[3];
+                // Blocks only when both EmptyReservoir and LowLevel are set; either one alone does
+                // not block.
+                if (errors.HasFlag(Twin3Errors.EmptyReservoir) && errors.HasFlag(Twin3Errors.LowLevel))
+                {
+                    return false;
+                }
+                return true;
+            }
+
+            internal void SetResetFaultMode(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = Twin3SetOperatingMode.ResetFault;
+            }
+
+            internal void SetStartLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = Twin3Command.StartLubrication;
+            }
+
+            internal void SetStopLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = Twin3Command.StopLubrication;
+            }
+
+            internal void SetByteFlag3(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (byte)1;
+            }
+
+            internal void SetByteFlag4(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (byte)1;
+            }
+
+            internal void SetByteFlag5(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (byte)1;
+            }
+
+            internal void SetByteFlag6(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (byte)1;
+            }
+
+            /// <summary>
+            /// Each slot gets the exact boxed type its readers unbox to, ushort or uint. Unboxing
+            /// an object to a different type throws InvalidCastException.
+            /// </summary>
+            internal void ResetCounters(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (ushort)0;
+                underlyingValues[1] = (ushort)0;
+                underlyingValues[2] = (ushort)0;
+                underlyingValues[3] = 0u;
+                underlyingValues[4] = 0u;
+                underlyingValues[5] = (ushort)0;
+                underlyingValues[6] = (ushort)0;
+                // Slots 7 to 16 inclusive are ten uint counters.
+                for (int index = 7; index <= 16; index++)
+                {
+                    underlyingValues[index] = 0u;
+                }
+            }
+
+            /// <summary>
+            /// Index 0 holds minutes since ProductionDateBase. Zero means no date and is shown as
+            /// DateTimeOffset.MinValue instead of the base itself.
+            /// </summary>
+            internal object GetDate(DeviceItemModel item, IList underlyingValues)
+            {
+                uint minutes = (uint)underlyingValues[0];
+                if (minutes == 0u)
+                {
+                    return DateTimeOffset.MinValue;
+                }
+                // For example, 1440 minutes is one day after ProductionDateBase, converted to
+                // local time.
+                return (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes(minutes)).ToLocalTime();
+            }
+
+            /// <summary>
+            /// Newest first by Timestamp. Index breaks ties between events with equal timestamps,
+            /// so the order is stable. Fewer than count events just yields fewer.
+            /// </summary>
+            private static IEnumerable<GilpHighResolutionUserIDEventRecord> GetLatestUserEvents(IList underlyingValues, int count)
+            {
+                return ((IEnumerable<GilpHighResolutionUserIDEventRecord>)underlyingValues[0])
+                    .OrderByDescending(ev => ev.Timestamp)
+                    .ThenByDescending(ev => ev.Index)
+                    .Take(count);
+            }
+
+            internal object GetPreviousUserID(DeviceItemModel item, IList underlyingValues)
+            {
+                IEnumerable<GilpHighResolutionUserIDEventRecord> events = GetLatestUserEvents(underlyingValues, 2);
+                // The previous user is the second-newest event, so at least two are needed. With
+                // one or none the result is an empty string.
+                if (events.Count() > 1)
+                {
+                    return (string)events.Last().UserID;
+                }
+                return string.Empty;
+            }
+
+            internal object GetPreviousUserTime(DeviceItemModel item, IList underlyingValues)
+            {
+                uint offset = (uint)underlyingValues[1];
+                int delta = (int)underlyingValues[2];
+                IEnumerable<GilpHighResolutionUserIDEventRecord> events = GetLatestUserEvents(underlyingValues, 2);
+                if (events.Count() > 1)
+                {
+                    // offset + Timestamp is added as uint and then widened; delta is signed and
+                    // may move the result back. For example, offset 100, Timestamp 50 and delta
+                    // -10 give 140 minutes after ProductionDateBase.
+                    return (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)(offset + events.Last().Timestamp) + delta)).ToLocalTime();
+                }
+                return DateTimeOffset.MinValue;
+            }
+
+            internal object GetLastUserID(DeviceItemModel item, IList underlyingValues)
+            {
+                IEnumerable<GilpHighResolutionUserIDEventRecord> events = GetLatestUserEvents(underlyingValues, 1);
+                // An empty log gives an empty string, not null.
+                if (events.Count() > 0)
+                {
+                    return (string)events.First().UserID;
+                }
+                return string.Empty;
+            }
+
+            internal object GetLastUserTime(DeviceItemModel item, IList underlyingValues)
+            {
+                uint offset = (uint)underlyingValues[1];
+                int delta = (int)underlyingValues[2];
+                IEnumerable<GilpHighResolutionUserIDEventRecord> events = GetLatestUserEvents(underlyingValues, 1);
+                if (events.Count() > 0)
+                {
+                    // Same minute arithmetic as GetPreviousUserTime, applied to the newest event.
+                    return (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)(offset + events.First().Timestamp) + delta)).ToLocalTime();
+                }
+                return DateTimeOffset.MinValue;
+            }
+
+            /// <summary>
+            /// Each option has an enabled bit and a disabled bit. This sets one and clears the
+            /// other, so the pair never has both bits set. Bits outside the pair are kept.
+            /// </summary>
+            private static Twin3Options SetOption(Twin3Options options, bool enabled, Twin3Options enabledFlag, Twin3Options disabledFlag)
+            {
+                return enabled ? (options & ~disabledFlag) | enabledFlag : (options & ~enabledFlag) | disabledFlag;
+            }
+
+            internal object GetInputLock(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.InputLockEnabled);
+            }
+
+            internal void SetInputLock(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.InputLockEnabled, Twin3Options.InputLockDisabled);
+            }
+
+            internal bool IsExternalInputEnabledFirst(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExternalInputEnabled);
+            }
+
+            internal object GetInputType(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.InputNormallyOpen) ? Twin3InputType.NormallyOpen : Twin3InputType.NormallyClosed;
+            }
+
+            internal void SetInputType(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                // Changing normally-open/normally-closed also flips active-high/low so that
+                // GetInputAction keeps returning the same Start/Stop. Both terms of its XOR change
+                // together, so the result does not.
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (Twin3InputType)value == Twin3InputType.NormallyOpen, Twin3Options.InputNormallyOpen, Twin3Options.InputNormallyClosed);
+                Twin3Options options = (Twin3Options)underlyingValues[0];
+                // The value read here already has the new normally-open state from the line above,
+                // so this must run after it.
+                underlyingValues[0] = SetOption(options, !options.HasFlag(Twin3Options.InputActiveHigh), Twin3Options.InputActiveHigh, Twin3Options.InputActiveLow);
+            }
+
+            internal object GetInputAction(DeviceItemModel item, IList underlyingValues)
+            {
+                Twin3Options options = (Twin3Options)underlyingValues[0];
+                // Start when exactly one of "not active-high" and "normally open" holds. Normally
+                // open and active high gives false ^ true = Start. Normally closed and active high
+                // gives false ^ false = Stop.
+                return !options.HasFlag(Twin3Options.InputActiveHigh) ^ options.HasFlag(Twin3Options.InputNormallyOpen) ? Twin3InputAction.Start : Twin3InputAction.Stop;
+            }
+
+            internal void SetInputAction(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                Twin3Options options = (Twin3Options)underlyingValues[0];
+                // Inverse of GetInputAction: active-high = !(Start ^ NormallyOpen). Start with
+                // normally open gives !(true ^ true) = active high, which reads back as Start.
+                underlyingValues[0] = SetOption(options, !((Twin3InputAction)value == Twin3InputAction.Start ^ options.HasFlag(Twin3Options.InputNormallyOpen)), Twin3Options.InputActiveHigh, Twin3Options.InputActiveLow);
+            }
+
+            internal object GetLamp(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LampEnabled);
+            }
+
+            internal void SetLamp(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.LampEnabled, Twin3Options.LampDisabled);
+            }
+
+            internal bool IsExternalInputEnabledSecond(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExternalInputEnabled);
+            }
+
+            internal object GetExternalInput(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExternalInputEnabled);
+            }
+
+            internal void SetExternalInput(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.ExternalInputEnabled, Twin3Options.ExternalInputDisabled);
+                if (!(bool)value)
+                {
+                    // Turning the external input off also forces the input lock off. Turning it on
+                    // leaves the lock as it was.
+                    underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.InputLockEnabled | Twin3Options.InputLockDisabled;
+                }
+            }
+
+            internal object GetLowLevelWarning(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LowLevelWarningEnabled);
+            }
+
+            internal void SetLowLevelWarning(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.LowLevelWarningEnabled, Twin3Options.LowLevelWarningDisabled);
+            }
+
+            internal object GetPressureSwitch(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.PressureSwitchEnabled);
+            }
+
+            internal void SetPressureSwitch(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.PressureSwitchEnabled, Twin3Options.PressureSwitchDisabled);
+            }
+
+            /// <summary>
+            /// Only the mode bits under ModeMask are compared, so other extra IO bits do not affect
+            /// visibility.
+            /// </summary>
+            private static bool IsNotPressureSensor(object extraIOOptions)
+            {
+                return ((Twin3ExtraIOOptions)extraIOOptions & Twin3ExtraIOOptions.ModeMask) != Twin3ExtraIOOptions.PressureSensor;
+            }
+
+            /// <summary>
+            /// The extra output is hidden when the extra IO mode is PressureSensor. The min, middle
+            /// and max values below use the same rule on their own slot.
+            /// </summary>
+            internal bool IsExtraOutputVisible(DeviceItemModel item, IList underlyingValues)
+            {
+                return IsNotPressureSensor(underlyingValues[1]);
+            }
+
+            internal object GetExtraOutput(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExtraOutputEnabled);
+            }
+
+            internal void SetExtraOutput(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.ExtraOutputEnabled, Twin3Options.ExtraOutputDisabled);
+            }
+
+            internal object GetAlarmOutput(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.AlarmOutputEnabled);
+            }
+
+            internal void SetAlarmOutput(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.AlarmOutputEnabled, Twin3Options.AlarmOutputDisabled);
+            }
+
+            internal object GetMinimumValue(DeviceItemModel item, IList underlyingValues)
+            {
+                // Stored as ushort and shown as int, so the editor works with a plain integer.
+                return (int)(ushort)underlyingValues[0];
+            }
+
+            internal void SetMinimumValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                // The unchecked cast to ushort wraps any int outside 0..65535.
+                underlyingValues[0] = (ushort)(int)value;
+            }
+
+            /// <summary>
+            /// Index 1 is the current maximum, so the minimum may equal but not exceed it.
+            /// </summary>
+            internal string ValidateMinimumValue(DeviceItemModel item, IList underlyingValues)
+            {
+                ushort maximum = (ushort)underlyingValues[1];
+                if ((ushort)underlyingValues[0] > maximum)
+                {
+                    return string.Format(Resources.Device_ValueTooHigh, maximum);
+                }
+                return null;
+            }
+
+            internal bool IsMinimumValueVisible(DeviceItemModel item, IList underlyingValues)
+            {
+                return IsNotPressureSensor(underlyingValues[2]);
+            }
+
+            internal object GetMiddleValue(DeviceItemModel item, IList underlyingValues)
+            {
+                return (int)(ushort)underlyingValues[0];
+            }
+
+            internal void SetMiddleValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (ushort)(int)value;
+            }
+
+            /// <summary>
+            /// Must lie within [minimum, maximum] inclusive. The upper bound is checked first, so
+            /// when the limits cross, the "too high" message is the one shown.
+            /// </summary>
+            internal string ValidateMiddleValue(DeviceItemModel item, IList underlyingValues)
+            {
+                ushort minimum = (ushort)underlyingValues[1];
+                ushort maximum = (ushort)underlyingValues[2];
+                ushort current = (ushort)underlyingValues[0];
+                if (current > maximum)
+                {
+                    return string.Format(Resources.Device_ValueTooHigh, maximum);
+                }
+                if (current < minimum)
+                {
+                    return string.Format(Resources.Device_ValueTooLow, minimum);
+                }
+                return null;
+            }
+
+            internal bool IsMiddleValueVisible(DeviceItemModel item, IList underlyingValues)
+            {
+                return IsNotPressureSensor(underlyingValues[3]);
+            }
+
+            internal object GetMaximumValue(DeviceItemModel item, IList underlyingValues)
+            {
+                return (int)(ushort)underlyingValues[0];
+            }
+
+            internal void SetMaximumValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = (ushort)(int)value;
+            }
+
+            /// <summary>
+            /// Index 1 is the current minimum; the maximum may equal it.
+            /// </summary>
+            internal string ValidateMaximumValue(DeviceItemModel item, IList underlyingValues)
+            {
+                ushort minimum = (ushort)underlyingValues[1];
+                if ((ushort)underlyingValues[0] < minimum)
+                {
+                    return string.Format(Resources.Device_ValueTooLow, minimum);
+                }
+                return null;
+            }
+
+            internal bool IsMaximumValueVisible(DeviceItemModel item, IList underlyingValues)
+            {
+                return IsNotPressureSensor(underlyingValues[2]);
+            }
+
+            internal object GetDuration(DeviceItemModel item, IList underlyingValues)
+            {
+                // The raw value divided by 600 and rounded to a 0.5 step. Raw 1800 gives 3.0, and
+                // raw 1650 (2.75) rounds to a 0.5 step.
+                return DoubleExtension.RoundTo((ushort)underlyingValues[0] / 600d, 0.5);
+            }
+
+            internal void SetDuration(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                // Inverse of GetDuration: 2.5 × 600 = 1500, snapped to a multiple of 300 (0.5 ×
+                // 600) before the ushort cast.
+                underlyingValues[0] = (ushort)DoubleExtension.RoundTo((double)value * 600d, 300d);
+            }
+
+            /// <summary>
+            /// Accepts only multiples of 0.5, so SetDuration's snapping does not silently change an
+            /// accepted value.
+            /// </summary>
+            internal string ValidateDuration(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                if (!DoubleExtension.IsMultipleOf((double)value, 0.5, 1L))
+                {
+                    return string.Format(Resources.Device_ValueTooPrecise, 0.5);
+                }
+                return null;
+            }
+
+            internal object GetDutyMode(DeviceItemModel item, IList underlyingValues)
+            {
+                return (Twin3DutyMode)underlyingValues[0];
+            }
+        }
+    }
+}

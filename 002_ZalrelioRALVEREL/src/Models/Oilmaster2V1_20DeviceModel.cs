@@ -1,0 +1,34 @@
+namespace Zalrelio.RALVEREL.Models
+{
+	using System.Collections.Generic;
+	using Core.Session;
+	using Security;
+
+	[SupportedDevice(typeof(Oilmaster2V1_20Device))]
+	public sealed class Oilmaster2V1_20DeviceModel : Oilmaster2DeviceModel
+	{
+		#region Construction and destruction
+
+		/// <summary>
+		/// The static constructor runs before the first instance is created or any static member is
+		/// used, so registration of the supported device happens before this model can be built.
+		/// </summary>
+		static Oilmaster2V1_20DeviceModel()
+		{
+			// Done in separate static constructor, so Ninject kernel never gets to load before registration is finished
+			RegisterSupportedDevice(typeof(Oilmaster2V1_20Device));
+		}
+
+		/// <summary>
+		/// All connection data passes unchanged to the base class.
+		/// </summary>
+		internal Oilmaster2V1_20DeviceModel(
+			IDictionary<DeviceItem, object> itemConnectCache, IDictionary<DeviceItem, object> itemReadCache, AccessLevel accessLevel,
+			string userID, System.DateTimeOffset connectTime, System.Version firmwareVersion, string portName,
+			System.Version commProtocolVersion, DeviceType deviceType)
+			: base(itemConnectCache, itemReadCache, accessLevel, userID, connectTime, firmwareVersion, portName, commProtocolVersion, deviceType)
+		{ }
+
+		#endregion
+	}
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+/// <summary>
+/// Same values as the pump and lamp mode sets, but a separate type, so values need an explicit cast
+/// between them.
+/// </summary>
+[DataContract]
+public enum GpaV02_14DeviceGPIOModeType : byte
+{
+    [EnumMember]
+    Auto = 0,
+    [EnumMember]
+    ManualOff = 1,
+    [EnumMember]
+    ManualOn = 2
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+
+/// <summary>
+/// Auto is zero, so a default-initialized field reads as Auto.
+/// </summary>
+[DataContract]
+public enum GpaV02_14DeviceLampModeType : byte
+{
+    [EnumMember]
+    Auto = 0,
+    [EnumMember]
+    ManualOff = 1,
+    [EnumMember]
+    ManualOn = 2
+}

@@ -1,0 +1,3 @@
+namespace Zalrelio.RALVEREL.Core.Session
+{
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Zalrelio.RALVEREL.Core.Session
+{
+    /// <summary>
+    /// Each bit of the trickle charge byte is named separately; combined values are read by OR-ing
+    /// them.
+    /// </summary>
+    [DataContract]
+    [Flags]
+    public enum TriPlus3RtcTrickleCharge : byte
+    {
+        [EnumMember] ROut0 = 0x01,
+        [EnumMember] ROut1 = 0x02,
+        [EnumMember] Ds0 = 0x04,
+        [EnumMember] Ds1 = 0x08,
+        [EnumMember] Tcs0 = 0x10,
+        [EnumMember] Tsc1 = 0x20,
+        [EnumMember] Tsc2 = 0x40,
+        [EnumMember] Tsc3 = 0x80
+    }
+}
