@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace Zalrelio.RALVEREL.Tests
+{
+	public class BytesTests
+	{
+		[Fact]
+		public void Placeholder() { }
+	}
+}
