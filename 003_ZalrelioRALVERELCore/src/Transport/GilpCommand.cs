@@ -25,6 +25,15 @@ namespace Zalrelio.RALVEREL.Core.Transport
         /// <summary>
         /// 0xff is the transfer error NACK.
         /// </summary>
-        NackTransferError = 0xff
+        NackTransferError = 0xff,
+
+        // The names the communicator uses for the request codes above.
+        ReadStart = SendAddress,
+        ReadReceive = RequestData,
+        WriteTransmit = SendData,
+        ReadInfo = RequestInfo,
+        WriteInfo = SendInfo,
+        LinkTestRequest = LinkTest,
+        ProgramStart = Program
     }
 }

@@ -197,10 +197,10 @@ namespace Zalrelio.RALVEREL.Core.Transport
             }
             cancellationToken.ThrowIfCancellationRequested();
 
-            // The payload is prefixed with the SendData opcode. An empty value still sends that
-            // one byte.
+            // The payload is prefixed with the SendDataStart opcode, which makes the packetizer
+            // append the checksum. An empty value still sends that one byte.
             byte[] sendBuffer = new byte[1 + value.Length];
-            sendBuffer[0] = (byte)GilpCommand.SendData;
+            sendBuffer[0] = (byte)GilpCommand.SendDataStart;
             Buffer.BlockCopy(value, 0, sendBuffer, 1, value.Length);
             response = Transceive(sendBuffer, MatchResponse, responseTimeout, CancellationToken.None);
             command = (GilpCommand)response[0];
@@ -257,7 +257,7 @@ namespace Zalrelio.RALVEREL.Core.Transport
             cancellationToken.ThrowIfCancellationRequested();
 
             var sendBuffer = new byte[1 + value.Length];
-            sendBuffer[0] = (byte)GilpCommand.SendData;
+            sendBuffer[0] = (byte)GilpCommand.SendDataStart;
             Buffer.BlockCopy(value, 0, sendBuffer, 1, value.Length);
             response = Transceive(sendBuffer, MatchResponse, responseTimeout, CancellationToken.None);
             command = (GilpCommand)response[0];
