@@ -50,27 +50,27 @@ namespace Zalrelio.RALVEREL
 			if (_imageSources == null)
 			{
 				var imageSources = new Dictionary<DeviceType, ImageSource>();
-				imageSources[DeviceType.Lockable] = CreateImageSource(new Uri("pack://application:,,,/Graphics/SingleLine.tif"));
-				imageSources[DeviceType.LockableTransponder] = CreateImageSource(new Uri("pack://application:,,,/Graphics/EcoPlus.tif"));
-				imageSources[DeviceType.LockableExtensionOptical_Hardware] = CreateImageSource(new Uri("pack://application:,,,/Graphics/Oilmaster.tif"));
+				imageSources[DeviceType.SingleLine] = CreateImageSource(new Uri("pack://application:,,,/Graphics/SingleLine.tif"));
+				imageSources[DeviceType.EcoPlus] = CreateImageSource(new Uri("pack://application:,,,/Graphics/EcoPlus.tif"));
+				imageSources[DeviceType.Oilmaster2] = CreateImageSource(new Uri("pack://application:,,,/Graphics/Oilmaster.tif"));
 				// Variants share one ImageSource instance rather than loading the same picture
 				// again.
-				imageSources[DeviceType.LockableExtensionOptical_Software] = imageSources[DeviceType.LockableExtensionOptical_Hardware];
-				imageSources[DeviceType.LockableExtensionOptical_Secure] = imageSources[DeviceType.LockableExtensionOptical_Hardware];
-				imageSources[DeviceType.LockableExtensionCharging] = CreateImageSource(new Uri("pack://application:,,,/Graphics/Twin.tif"));
-				imageSources[DeviceType.LockableExtensionCharging_Hardware] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableExtensionCharging_Software] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableExtensionCharging_Secure] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableTransponderCharging] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableCounting_Secure] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableCounting] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableCounting_Hardware] = imageSources[DeviceType.LockableExtensionCharging];
-				imageSources[DeviceType.LockableCounting_Software] = imageSources[DeviceType.LockableExtensionCharging];
-				// Must come after LockableCounting is set, or the lookup throws
+				imageSources[DeviceType.Oilmaster3] = imageSources[DeviceType.Oilmaster2];
+				imageSources[DeviceType.GreenCan] = imageSources[DeviceType.Oilmaster2];
+				imageSources[DeviceType.Twin3] = CreateImageSource(new Uri("pack://application:,,,/Graphics/Twin.tif"));
+				imageSources[DeviceType.Twin3CANopen] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.Twin3JDADT] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.Twin3Renvevio] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.CANBusElectricPump] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.Gpa] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.OnePlus] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.OnePlus2] = imageSources[DeviceType.Twin3];
+				imageSources[DeviceType.OnePlusLL] = imageSources[DeviceType.Twin3];
+				// Must come after OnePlus is set, or the lookup throws
 				// KeyNotFoundException.
-				imageSources[DeviceType.LockableChargingTarif] = imageSources[DeviceType.LockableCounting];
-				imageSources[DeviceType.LockableChargingTarif_Hardware] = imageSources[DeviceType.LockableChargingTarif];
-				imageSources[DeviceType.LockableChargingTarif_Software] = imageSources[DeviceType.LockableChargingTarif];
+				imageSources[DeviceType.TriPlus3] = imageSources[DeviceType.OnePlus];
+				imageSources[DeviceType.TriPlus3Industrial] = imageSources[DeviceType.TriPlus3];
+				imageSources[DeviceType.TriPlus3J1939500kbps] = imageSources[DeviceType.TriPlus3];
 				// Set before the table is published, so the fallback is ready whenever the table
 				// is.
 				_defaultImageSource = CreateImageSource(new Uri("pack://application:,,,/Graphics/QuestionMark.tif"));
