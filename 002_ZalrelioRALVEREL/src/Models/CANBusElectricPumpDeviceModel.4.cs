@@ -13,7 +13,6 @@ using Zalrelio.RALVEREL.Core;
 using Zalrelio.RALVEREL.Core.Setting.Session;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.RALVEREL.Reporting;
-using Zalrelio.RALVEREL.Security.HESE;
 using Protocol = Zalrelio.RALVEREL.Core.Session.Protocol;
 
 namespace Zalrelio.RALVEREL.Models

@@ -119,13 +119,13 @@ namespace Zalrelio.RALVEREL.Models
             RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup,
                 typeof(int), typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanJ1939StatusParameter, CanDebugTecConvertCallback,
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel CanDebugRecParameter =
             RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup,
                 typeof(int), typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanJ1939StatusParameter, CanDebugRecConvertCallback,
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         /// <summary>
         /// Every J1939 diagnostic below lists CanMode second, so its visibility callback reads
@@ -138,7 +138,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939ClaimStateConvertCallback,
                 isVisibleCallback: CanJ1939ClaimStateIsVisibleCallback,
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel CanJ1939SourceAddressParameter = 
             RegisterParameterReadOnly("CanJ1939SourceAddress", DiagnosisJ1939StatusGroup, typeof(int),
@@ -158,7 +158,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5531_04ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5531_04ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc0629_12ErrorParameter =
             RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool),
@@ -166,7 +166,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc0629_12ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc0629_12ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc0628_12ErrorParameter =
             RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group,
@@ -174,7 +174,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc0628_12ErrorConvertCallback,
                 isVisibleCallback: PendingDtc0628_12ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
         
         public static readonly DeviceParameterModel PendingDtc5524_07ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group,
@@ -182,7 +182,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5524_07ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5524_07ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5522_07ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group,
@@ -190,7 +190,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5522_07ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc5522_07ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5527_05ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group,
@@ -198,7 +198,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5527_05ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5527_05ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5527_06ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, 
@@ -206,7 +206,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5527_06ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc5527_06ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc3597_04ErrorParameter =
             RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, 
@@ -214,7 +214,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc3597_04ErrorConvertCallback,
                 isVisibleCallback: PendingDtc3597_04ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5519_18ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, 
@@ -222,7 +222,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5519_18ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5519_18ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5521_11ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group,
@@ -230,7 +230,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5521_11ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5521_11ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 0);
+                accessLevel: AccessLevel.Developer, listIndex: 0);
 
         /// <summary>
         /// The VLS counters are at positions 2 and 3 of the CanJ1939Counters source and, like the
@@ -262,7 +262,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5531_04ErrorsConvertCallback,
                 isVisibleCallback: Dtc5531_04ErrorsIsVisibleCallback,
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc0629_12ErrorsParameter =
             RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int),
@@ -270,7 +270,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc0629_12ErrorsConvertCallback,
                 isVisibleCallback: Dtc0629_12ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc0628_12ErrorsParameter =
             RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int),
@@ -278,7 +278,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc0628_12ErrorsConvertCallback,
                 isVisibleCallback: Dtc0628_12ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5524_07ErrorsParameter =
             RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int),
@@ -286,7 +286,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5524_07ErrorsConvertCallback, 
                 isVisibleCallback: Dtc5524_07ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5522_07ErrorsParameter =
             RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int),
@@ -294,7 +294,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5522_07ErrorsConvertCallback,
                 isVisibleCallback: Dtc5522_07ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5527_05ErrorsParameter =
             RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int),
@@ -302,7 +302,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5527_05ErrorsConvertCallback, 
                 isVisibleCallback: Dtc5527_05ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5527_06ErrorsParameter =
             RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int),
@@ -310,7 +310,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5527_06ErrorsConvertCallback,
                 isVisibleCallback: Dtc5527_06ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc3597_04ErrorsParameter =
             RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int),
@@ -318,7 +318,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc3597_04ErrorsConvertCallback,
                 isVisibleCallback: Dtc3597_04ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5519_18ErrorsParameter =
             RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int),
@@ -326,7 +326,7 @@ namespace Zalrelio.RALVEREL.Models
                 new []{CANBusElectricPumpDevice.CanJ1939DtcCounters2Parameter,
                     CANBusElectricPumpDevice.CanModeParameter}, Dtc5519_18ErrorsConvertCallback,
                 isVisibleCallback: Dtc5519_18ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5521_11ErrorsParameter =
             RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int),
@@ -337,7 +337,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 }, Dtc5521_11ErrorsConvertCallback,
                 isVisibleCallback: Dtc5521_11ErrorsIsVisibleCallback,
-                accessLevel: AccessLevel.None, listIndex: 1);
+                accessLevel: AccessLevel.Developer, listIndex: 1);
 #endregion
 
         /// <summary>

@@ -10,7 +10,6 @@ using S = Zalrelio.RALVEREL.Properties.Resources;
 using Zalrelio.RALVEREL.Controls.Models;
 using Zalrelio.RALVEREL.Support;
 using Zalrelio.RALVEREL.Controls;
-using Zalrelio.RALVEREL.Models.DeviceTypes;
 
 namespace Zalrelio.RALVEREL.Models
 {

@@ -93,7 +93,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertPowerOnEvent,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             uiSort: 50);
         PowerOffEvent = DeviceItemModel.RegisterEvent(
             "PowerOff",
@@ -105,7 +105,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertPowerOffEvent,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             uiSort: 51);
         // Communication and ParameterChanged records are converted with the user-ID converter.
         // LastAccessUserID and LastChangeUserID below read from the same events.
@@ -119,7 +119,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertUserIDEvent,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             uiSort: 52);
         StartPumpCycleAEvent = DeviceItemModel.RegisterEvent(
             "StartPumpCycleA",
@@ -142,7 +142,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertUserIDEvent,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             uiSort: 53);
         StartPumpCycleBEvent = DeviceItemModel.RegisterEvent(
             "StartPumpCycleB",
@@ -647,7 +647,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.DateTimeParameter
             ],
             (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.SetRtc,
-            accessLevelWrite: AccessLevel.None,
+            accessLevelWrite: AccessLevel.FactoryAgent,
             uiSort: 23);
         RestoreFlashCommand = DeviceItemModel.RegisterCommand(
             "RestoreFlash",
@@ -1664,7 +1664,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             typeof(System.DateTimeOffset), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
             convertValue: ConvertProductionDateParameter,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             uiSort: 20);
         // Last access and last change are derived from the newest Communication and
         // ParameterChanged events, not read from a parameter.
@@ -2020,8 +2020,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 return device != null && device.ExtraInputType == Zalrelio.RALVEREL.Core.Session.Twin3InputType.Disabled;
             },
             isVisible: null,
-            accessLevelRead: AccessLevel.None,
-            accessLevelWrite: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
+            accessLevelWrite: AccessLevel.FactoryAgent,
             Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.NoSelectAll,
             Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.MediumDutyOnly,
             uiSort: 3);
@@ -2443,7 +2443,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
             ConvertFixedSizeAsciiStringBack<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
             CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.FactoryAgent,
             uiSort: 0);
         SerialNumberParameter = DeviceItemModel.RegisterParameter(
@@ -2454,7 +2454,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
             ConvertFixedSizeAsciiStringBack<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
             CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.FactoryAgent,
             uiSort: 1);
         PcbTemperatureParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2822,7 +2822,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersGeneralGeneralGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.FastAutomaticCyclesParameter,
-            accessLevelRead: AccessLevel.None,
+            accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.Demo,
             uiSort: 12);
         RemainingFastAutomaticCyclesParameter = DeviceItemModel.RegisterParameterReadOnly(

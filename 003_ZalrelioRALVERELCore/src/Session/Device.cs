@@ -24,7 +24,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         private static readonly int _defaultHeartbeatInterval = Properties.Session.Default.ScanInterval;
         private static readonly int _defaultResponseTimeout = Properties.Session.Default.ResponseTimeout;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal const AccessLevel DefaultHardwareAccessLevel = AccessLevel.Manufacturer;
+        internal const AccessLevel DefaultHardwareAccessLevel = AccessLevel.Level10;
 
         private static DeviceScanner _defaultScanner = null;
         private static readonly object _scannerLock = new object();

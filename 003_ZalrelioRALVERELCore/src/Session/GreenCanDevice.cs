@@ -409,10 +409,10 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public static readonly DeviceParameter System_GetUsbSerialNumberParameter = DeviceItem.RegisterParameterReadOnly(176, 0, "System_GetUsbSerialNumber", typeof(ulong), typeof(GreenCanDevice), AccessLevel.BasicUser, 0, false, false);
         /// <summary>
-        /// Reading uses AccessLevel.Default and writing needs PowerUser. No range is registered for
+        /// Reading is open to everybody (Level254) and writing needs PowerUser. No range is registered for
         /// this uint.
         /// </summary>
-        public static readonly DeviceParameter Rtc_CurrentDateTimeParameter = DeviceItem.RegisterParameter(180, 0, "Rtc_CurrentDateTime", typeof(uint), typeof(GreenCanDevice), AccessLevel.Default, AccessLevel.PowerUser, 0, true, false, false);
+        public static readonly DeviceParameter Rtc_CurrentDateTimeParameter = DeviceItem.RegisterParameter(180, 0, "Rtc_CurrentDateTime", typeof(uint), typeof(GreenCanDevice), AccessLevel.Level254, AccessLevel.PowerUser, 0, true, false, false);
 
         /// <summary>
         /// Internal, so devices are built only inside this assembly. All arguments are passed

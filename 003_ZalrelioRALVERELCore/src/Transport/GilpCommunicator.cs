@@ -8,7 +8,7 @@ using Zalrelio.RALVEREL.Core.Physical;
 
 namespace Zalrelio.RALVEREL.Core.Transport
 {
-    using Bytes = Zalrelio.RALVEREL.Security.Bytes;
+    using Bytes = Zalrelio.Bytes;
 
     /// <summary>
     /// Represents the communicator for a serial GILP datalink (for instance RS232, RS485).
