@@ -626,6 +626,31 @@ namespace Zalrelio.RALVEREL.Core.Transport {
 
         }
 
+        /// <summary>
+        /// GDAP has no memory request, so memory access is not supported. The exception is not
+        /// one the retry loop repeats, so the call ends at once.
+        /// </summary>
+        protected override byte[] InternalReadMemory(int address, int bank, int size, int responseTimeout, CancellationToken cancellationToken) {
+
+            throw new NotSupportedException();
+
+        }
+
+        protected override void InternalWriteMemory(int address, int bank, byte[] value, int responseTimeout, CancellationToken cancellationToken) {
+
+            throw new NotSupportedException();
+
+        }
+
+        /// <summary>
+        /// GDAP has no commit request; a device saves its values through its own Execute commands.
+        /// </summary>
+        protected override void InternalCommit(int responseTimeout, CancellationToken cancellationToken) {
+
+            throw new NotSupportedException();
+
+        }
+
         public GdapCommunicator(SerialStream serialStream, bool leaveStreamOpen = false) :
             this(new GdapPacketizer(serialStream, leaveStreamOpen)) {
         }

@@ -400,6 +400,29 @@ namespace Zalrelio.Win32 {
     internal const int ErrorNotFound = 0x490;
     internal const int ErrorClassAlreadyExists = 0x592;
 
+    // The Win32 names the serial stream uses for the same codes.
+    internal const int NO_ERROR = 0x0;
+    internal const int ERROR_FILE_NOT_FOUND = ErrorFileNotFound;
+    internal const int ERROR_PATH_NOT_FOUND = ErrorPathNotFound;
+    internal const int ERROR_ACCESS_DENIED = ErrorAccessDenied;
+    internal const int ERROR_INVALID_HANDLE = ErrorInvalidHandle;
+    internal const int ERROR_HANDLE_EOF = ErrorHandleEof;
+    internal const int ERROR_OPERATION_ABORTED = ErrorOperationAborted;
+    internal const int ERROR_IO_PENDING = ErrorIoPending;
+    internal const int ERROR_NOT_FOUND = ErrorNotFound;
+
+    /// <summary>
+    /// The DIGCF_* flags of SetupDiGetClassDevs, with the values of the Digcf* constants.
+    /// </summary>
+    [Flags]
+    internal enum DigcfFlags : uint {
+      DEFAULT = DigcfDefault,
+      PRESENT = DigcfPresent,
+      ALLCLASSES = DigcfAllClasses,
+      PROFILE = DigcfProfile,
+      DEVICEINTERFACE = DigcfDeviceInterface,
+    }
+
 
     [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
     internal static extern SafeFileHandle CreateFile(string lpFileName, FileAccess dwDesiredAccess, FileShare dwShareMode, IntPtr securityAttributes, FileMode dwCreationDisposition, FileOptions dwFlagsAndAttributes, IntPtr hTemplateFile);
@@ -446,6 +469,9 @@ namespace Zalrelio.Win32 {
 
     [DllImport("setupapi.dll", CharSet = CharSet.Auto, SetLastError = true)]
     internal static extern IntPtr SetupDiGetClassDevs([In] ref Guid classGuid, [MarshalAs(UnmanagedType.LPTStr)] string enumerator, IntPtr hwndParent, UInt32 flags);
+
+    [DllImport("setupapi.dll", CharSet = CharSet.Auto, SetLastError = true)]
+    internal static extern IntPtr SetupDiGetClassDevs([In] ref Guid classGuid, [MarshalAs(UnmanagedType.LPTStr)] string enumerator, IntPtr hwndParent, DigcfFlags flags);
 
     [DllImport("setupapi.dll", SetLastError = true)]
     internal static extern bool SetupDiDestroyDeviceInfoList(IntPtr deviceInfoSet);
