@@ -1,0 +1,233 @@
+// Stand-in for a GILP device on a half-duplex serial line (RS485): every byte the host sends
+// comes back to the host as the line echoes it, followed by the device's answer. The device
+// follows the exchanges that GilpPacketizer and GilpCommunicator drive:
+//   F5 -> F6 (link test); E1 -> E3 (program: save all entries, see Persist);
+//   0F -> 10, 11 <index u16> <size u16> <mode> <sub> CS -> 12 (or 21: no such entry/size),
+//   then 19 -> 13 <data> CS 15 (read) or 1A -> 10, 11 <data> CS -> 12 (write);
+//   08 -> 13 <info> CS 15 (read the user info), 03 -> 10, 11 <info> CS -> 12 (write it).
+// Mode 1 addresses the parameter table (a write to a command entry runs the command), mode 2
+// the memory (sub-index = bank). CS = 1 + sum of the bytes after the 0x11/0x13 start, mod 256.
+// Identity entries, as the core's DeviceFactory reads them (layout assumed, see README):
+//   (0x01, 0) protocol version: major, minor; (0x0C, 0) device info: device type (u16), firmware
+//   major, firmware minor; login entries (0x02, 0) user ID (6 bytes), (0x04, 0) access level (1 byte).
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Security;
+
+namespace SimulatedDevices
+{
+    public sealed class SimulatedGilpDevice : SimulatedDevice
+    {
+        public const int CommProtocolVersionIndex = 0x01;
+        public const int UserIDIndex = 0x02;
+        public const int AccessLevelIndex = 0x04;
+        public const int DeviceInfoIndex = 0x0C;
+        /// <summary>The address at which the communicator reads and writes the user info.</summary>
+        public const int UserInfoIndex = 0xFFFF;
+        public const int UserInfoSubIndex = 0xFF;
+
+        /// <summary>After this many milliseconds of silence the device forgets an unfinished exchange.</summary>
+        private const int _resyncTime = 100;
+
+        private readonly Stopwatch _sinceLastByte = Stopwatch.StartNew();
+        private State _state;
+        private readonly List<byte> _frame = new List<byte>();
+        private int _frameLength;
+        private int _index, _subIndex, _size;
+        private bool _memory, _info;
+
+        public SimulatedGilpDevice(DeviceType deviceType, Version firmwareVersion, Version commProtocolVersion)
+            : base(deviceType, firmwareVersion, commProtocolVersion)
+        {
+            SetParameter(CommProtocolVersionIndex, 0, new[] { (byte)commProtocolVersion.Major, (byte)commProtocolVersion.Minor });
+            var type = (ushort)deviceType;
+            SetParameter(DeviceInfoIndex, 0, new[] { (byte)type, (byte)(type >> 8), (byte)firmwareVersion.Major, (byte)firmwareVersion.Minor });
+            SetParameter(UserIDIndex, 0, new byte[6]);
+            SetParameter(AccessLevelIndex, 0, new byte[1]);
+            SetParameter(UserInfoIndex, UserInfoSubIndex, new byte[Marshal.SizeOf(typeof(GilpUserInfo))]);
+        }
+
+        private enum State
+        {
+            Idle,
+            AddressStart,
+            AddressData,
+            ReadOrWrite,
+            DataStart,
+            Data
+        }
+
+        protected internal override byte[] Receive(byte[] buffer, int offset, int count)
+        {
+            var line = new List<byte>(count + 8);
+
+            if (_sinceLastByte.ElapsedMilliseconds > _resyncTime)
+                _state = State.Idle;
+            _sinceLastByte.Restart();
+
+            for (var i = offset; i < offset + count; i++)
+            {
+                // The line echoes each byte before the device can answer it.
+                line.Add(buffer[i]);
+                if (!IsAnswering)
+                    continue;
+                var answer = Process(buffer[i]);
+                if (answer != null)
+                    line.AddRange(answer);
+            }
+
+            return line.ToArray();
+        }
+
+        private static byte Checksum(IList<byte> data, int start, int count)
+        {
+            byte checksum = 1;
+            for (var i = start; i < start + count; i++)
+                checksum += data[i];
+            return checksum;
+        }
+
+        private byte[] Process(byte value)
+        {
+            switch (_state)
+            {
+                case State.Idle:
+                    switch (value)
+                    {
+                        case 0xF5:
+                            return new byte[] { 0xF6 };
+                        case 0xE1:
+                            Persist();
+                            return new byte[] { 0xE3 };
+                        case 0x0F:
+                            _state = State.AddressStart;
+                            return new byte[] { 0x10 };
+                        case 0x08:
+                            return DataAnswer(GetParameter(UserInfoIndex, UserInfoSubIndex));
+                        case 0x03:
+                            _info = true;
+                            _memory = false;
+                            _index = UserInfoIndex;
+                            _subIndex = UserInfoSubIndex;
+                            _size = GetParameter(UserInfoIndex, UserInfoSubIndex).Length;
+                            _state = State.DataStart;
+                            return new byte[] { 0x10 };
+                    }
+                    return null;
+
+                case State.AddressStart:
+                    if (value != 0x11)
+                        return Restart(value);
+                    _frame.Clear();
+                    _frameLength = 6;
+                    _state = State.AddressData;
+                    return null;
+
+                case State.AddressData:
+                    if (_frame.Count < _frameLength)
+                    {
+                        _frame.Add(value);
+                        return null;
+                    }
+                    _state = State.Idle;
+                    if (value != Checksum(_frame, 0, _frameLength))
+                        return null;
+                    _index = _frame[0] | (_frame[1] << 8);
+                    _size = _frame[2] | (_frame[3] << 8);
+                    _memory = _frame[4] == 0x02;
+                    _subIndex = _frame[5];
+                    _info = false;
+                    if (_frame[4] != 0x01 && _frame[4] != 0x02)
+                        return new byte[] { 0x21 };
+                    if (_memory ? _index + _size > MemoryBankSize : !Accepts(_index, _subIndex, _size))
+                        return new byte[] { 0x21 };
+                    _state = State.ReadOrWrite;
+                    return new byte[] { 0x12 };
+
+                case State.ReadOrWrite:
+                    if (value == 0x19)
+                    {
+                        _state = State.Idle;
+                        if (_memory)
+                            return DataAnswer(ReadMemory(_index, _subIndex, _size));
+                        if (GetCommand(_index, _subIndex) != null && !HasParameter(_index, _subIndex))
+                            return new byte[] { 0x20 };
+                        return DataAnswer(GetParameter(_index, _subIndex));
+                    }
+                    if (value == 0x1A)
+                    {
+                        _state = State.DataStart;
+                        return new byte[] { 0x10 };
+                    }
+                    return Restart(value);
+
+                case State.DataStart:
+                    if (value != 0x11)
+                        return Restart(value);
+                    _frame.Clear();
+                    _frameLength = _size;
+                    _state = State.Data;
+                    return null;
+
+                case State.Data:
+                    if (_frame.Count < _frameLength)
+                    {
+                        _frame.Add(value);
+                        return null;
+                    }
+                    _state = State.Idle;
+                    if (value != Checksum(_frame, 0, _frameLength))
+                        return new byte[] { 0xFF };
+                    Store(_frame.ToArray());
+                    return new byte[] { 0x12 };
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// A byte that breaks an exchange ends it; it is then taken as the start of a new one.
+        /// </summary>
+        private byte[] Restart(byte value)
+        {
+            _state = State.Idle;
+            return Process(value);
+        }
+
+        private bool Accepts(int index, int subIndex, int size)
+        {
+            var value = GetParameter(index, subIndex);
+            if (value != null)
+                return value.Length == size;
+            return GetCommand(index, subIndex) != null;
+        }
+
+        private void Store(byte[] data)
+        {
+            if (_memory)
+            {
+                WriteMemory(_index, _subIndex, data);
+                return;
+            }
+
+            var command = _info ? null : GetCommand(_index, _subIndex);
+            if (command != null)
+                command(data);
+            else
+                SetParameter(_index, _subIndex, data);
+        }
+
+        private static byte[] DataAnswer(byte[] data)
+        {
+            var answer = new byte[data.Length + 3];
+            answer[0] = 0x13;
+            Buffer.BlockCopy(data, 0, answer, 1, data.Length);
+            answer[data.Length + 1] = Checksum(data, 0, data.Length);
+            answer[data.Length + 2] = 0x15;
+            return answer;
+        }
+    }
+}

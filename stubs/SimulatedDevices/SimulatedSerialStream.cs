@@ -1,0 +1,173 @@
+// Stand-in for an open serial port (LocalSerialStream on a COM port): what the host writes goes to
+// the SimulatedDevice on the port, and what the device answers waits in the input buffer until the
+// host reads it. The device understands only its line settings (19200 baud, 8 data bits, even
+// parity, one stop bit); at other settings it receives garbage and answers nothing.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Zalrelio.RALVEREL.Core.Physical;
+
+namespace SimulatedDevices
+{
+    internal sealed class SimulatedSerialStream : SerialStream
+    {
+        private readonly string _portName;
+        private readonly SimulatedDevice _device;
+        private readonly Queue<byte> _input = new Queue<byte>();
+        private readonly ManualResetEventSlim _inputAvailable = new ManualResetEventSlim(false);
+        private readonly CancellationTokenSource _closed = new CancellationTokenSource();
+        private int _baudRate;
+        private Parity _parity;
+        private int _dataBits;
+        private StopBits _stopBits;
+        private int _readTimeout;
+        private int _writeTimeout;
+
+        internal SimulatedSerialStream(string portName, SimulatedDevice device, int baudRate, Parity parity, int dataBits, StopBits stopBits, int readTimeout, int writeTimeout)
+        {
+            if (baudRate <= 0)
+                throw new ArgumentOutOfRangeException("baudRate");
+            if (dataBits < 5 || dataBits > 16)
+                throw new ArgumentOutOfRangeException("dataBits");
+            if (readTimeout < 0 && readTimeout != Timeout.Infinite)
+                throw new ArgumentOutOfRangeException("readTimeout");
+            if (writeTimeout < 0 && writeTimeout != Timeout.Infinite)
+                throw new ArgumentOutOfRangeException("writeTimeout");
+
+            _portName = portName;
+            _device = device;
+            _baudRate = baudRate;
+            _parity = parity;
+            _dataBits = dataBits;
+            _stopBits = stopBits;
+            _readTimeout = readTimeout;
+            _writeTimeout = writeTimeout;
+        }
+
+        private bool LineMatches
+        {
+            get { return _baudRate == 19200 && _parity == Parity.Even && _dataBits == 8 && _stopBits == StopBits.One; }
+        }
+
+        protected override bool IsClosed { get { return _closed.IsCancellationRequested; } }
+
+        public override string PortName { get { return _portName; } }
+        public override int BaudRate { get { return _baudRate; } set { CheckOpen(); if (value <= 0) throw new ArgumentOutOfRangeException("BaudRate"); _baudRate = value; } }
+        public override Parity Parity { get { return _parity; } set { CheckOpen(); _parity = value; } }
+        public override int DataBits { get { return _dataBits; } set { CheckOpen(); _dataBits = value; } }
+        public override StopBits StopBits { get { return _stopBits; } set { CheckOpen(); _stopBits = value; } }
+        public override bool CanTimeout { get { return true; } }
+        public override int ReadTimeout { get { return _readTimeout; } set { _readTimeout = value; } }
+        public override int WriteTimeout { get { return _writeTimeout; } set { _writeTimeout = value; } }
+
+        public override int BytesToRead
+        {
+            get
+            {
+                CheckOpen();
+                lock (_input)
+                    return _input.Count;
+            }
+        }
+
+        private void CheckOpen()
+        {
+            if (IsClosed)
+                throw new ObjectDisposedException(null);
+        }
+
+        public override void DiscardInBuffer()
+        {
+            CheckOpen();
+            lock (_input)
+            {
+                _input.Clear();
+                _inputAvailable.Reset();
+            }
+        }
+
+        public override void DiscardOutBuffer()
+        {
+            CheckOpen();
+        }
+
+        public override void Flush()
+        {
+            CheckOpen();
+        }
+
+        protected override int InternalRead(byte[] buffer, int offset, int count, CancellationToken cancellationToken)
+        {
+            if (count == 0)
+                return 0;
+
+            if (!InternalWait(_readTimeout, cancellationToken))
+                throw new TimeoutException();
+
+            lock (_input)
+            {
+                var read = 0;
+                while (read < count && _input.Count > 0)
+                    buffer[offset + read++] = _input.Dequeue();
+                if (_input.Count == 0)
+                    _inputAvailable.Reset();
+                return read;
+            }
+        }
+
+        protected override void InternalWrite(byte[] buffer, int offset, int count, CancellationToken cancellationToken)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+
+            if (!LineMatches)
+                return;
+
+            byte[] answer;
+            lock (_device)
+                answer = _device.Receive(buffer, offset, count);
+
+            if (answer == null || answer.Length == 0)
+                return;
+
+            lock (_input)
+            {
+                foreach (var value in answer)
+                    _input.Enqueue(value);
+                _inputAvailable.Set();
+            }
+        }
+
+        protected override bool InternalWait(int millisecondsTimeout, CancellationToken cancellationToken)
+        {
+            using (var linked = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken, _closed.Token))
+            {
+                try
+                {
+                    return _inputAvailable.Wait(millisecondsTimeout, linked.Token);
+                }
+                catch (OperationCanceledException)
+                {
+                    cancellationToken.ThrowIfCancellationRequested();
+                    throw new ObjectDisposedException(null);
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                lock (SyncRoot)
+                {
+                    if (!_closed.IsCancellationRequested)
+                    {
+                        _closed.Cancel();
+                        SimulatedPorts.Close(_portName);
+                    }
+                }
+            }
+
+            base.Dispose(disposing);
+        }
+    }
+}
