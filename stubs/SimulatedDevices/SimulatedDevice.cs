@@ -185,6 +185,16 @@ namespace SimulatedDevices
 
         #endregion
 
+        #region Records
+
+        /// <summary>
+        /// Stores the history of one event or error (records newest first) the way the protocol
+        /// keeps it; all records have the same size.
+        /// </summary>
+        public abstract void SetRecords(int index, int subIndex, IList<byte[]> records);
+
+        #endregion
+
         #region Line
 
         /// <summary>

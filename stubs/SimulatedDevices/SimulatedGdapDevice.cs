@@ -5,6 +5,7 @@
 //   03 link test -> the header; 04 read multiple (data = last index u16) -> one frame per stored
 //   entry of each index in the range, ascending, each index closed by an IndexNoParameter error
 //   frame that settles whatever else was asked of it.
+// Event and error histories: record n of id s at index i is the entry (i, s | n << 8).
 // An error answer is the header with bit 0x80 set in the command, followed by one GdapError code.
 // GDAP has no memory and no commit: the device saves through a command of its own (see Persist).
 // Identity entries, as the core's DeviceFactory reads them (layout assumed, see README):
@@ -50,6 +51,15 @@ namespace SimulatedDevices
             SetParameter(CommProtocolVersionIndex, 0, new[] { (byte)commProtocolVersion.Major, (byte)commProtocolVersion.Minor });
             SetParameter(AccessLevelIndex, 0, new byte[1]);
             SetParameter(UserIDIndex, 0, new byte[6]);
+        }
+
+        /// <summary>
+        /// Record n of an event or error sits at the sub-index id | n &lt;&lt; 8.
+        /// </summary>
+        public override void SetRecords(int index, int subIndex, IList<byte[]> records)
+        {
+            for (var i = 0; i < records.Count; i++)
+                SetParameter(index, subIndex | (i << 8), records[i]);
         }
 
         protected internal override byte[] Receive(byte[] buffer, int offset, int count)

@@ -7,6 +7,9 @@
 //   08 -> 13 <info> CS 15 (read the user info), 03 -> 10, 11 <info> CS -> 12 (write it).
 // Mode 1 addresses the parameter table (a write to a command entry runs the command), mode 2
 // the memory (sub-index = bank). CS = 1 + sum of the bytes after the 0x11/0x13 start, mod 256.
+// Event and error histories (SetRecords at index i, id s): the record number written as a byte
+// to the selector (i - 1, s) chooses the record that a read of (i, s) returns; a number past the
+// end of the history reads as an empty record (all zero).
 // Identity entries, as the core's DeviceFactory reads them (layout assumed, see README):
 //   (0x01, 0) protocol version: major, minor; (0x0C, 0) device info: device type (u16), firmware
 //   major, firmware minor; login entries (0x02, 0) user ID (6 bytes), (0x04, 0) access level (1 byte).
@@ -39,6 +42,8 @@ namespace SimulatedDevices
         private int _index, _subIndex, _size;
         private bool _memory, _info;
 
+        private readonly Dictionary<long, IList<byte[]>> _records = new Dictionary<long, IList<byte[]>>();
+
         public SimulatedGilpDevice(DeviceType deviceType, Version firmwareVersion, Version commProtocolVersion)
             : base(deviceType, firmwareVersion, commProtocolVersion)
         {
@@ -48,6 +53,32 @@ namespace SimulatedDevices
             SetParameter(UserIDIndex, 0, new byte[6]);
             SetParameter(AccessLevelIndex, 0, new byte[1]);
             SetParameter(UserInfoIndex, UserInfoSubIndex, new byte[Marshal.SizeOf(typeof(GilpUserInfo))]);
+        }
+
+        public override void SetRecords(int index, int subIndex, IList<byte[]> records)
+        {
+            if (records == null || records.Count == 0)
+                throw new ArgumentOutOfRangeException("records");
+
+            SetParameter(index - 1, subIndex, new byte[1]);
+            SetParameter(index, subIndex, new byte[records[0].Length]);
+            lock (_records)
+                _records[Key(index, subIndex)] = new List<byte[]>(records);
+        }
+
+        /// <summary>
+        /// The value a read returns: the selected record for a history, else the stored entry.
+        /// </summary>
+        private byte[] Read(int index, int subIndex)
+        {
+            IList<byte[]> records;
+            lock (_records)
+                _records.TryGetValue(Key(index, subIndex), out records);
+            if (records == null)
+                return GetParameter(index, subIndex);
+
+            var selected = GetParameter(index - 1, subIndex)[0];
+            return selected < records.Count ? records[selected] : new byte[records[0].Length];
         }
 
         private enum State
@@ -155,7 +186,7 @@ namespace SimulatedDevices
                             return DataAnswer(ReadMemory(_index, _subIndex, _size));
                         if (GetCommand(_index, _subIndex) != null && !HasParameter(_index, _subIndex))
                             return new byte[] { 0x20 };
-                        return DataAnswer(GetParameter(_index, _subIndex));
+                        return DataAnswer(Read(_index, _subIndex));
                     }
                     if (value == 0x1A)
                     {
