@@ -140,10 +140,10 @@ namespace Zalrelio.RALVEREL
 			mainWindow.Show();
 			// The warnings come after base startup so they are owned by the shown main window.
 			base.OnStartup(e);
-			if (_corruptedConfig) TaskDialog.Show(mainWindow, Properties.Resources.Main_CorruptedConfig_Description, Properties.Resources.Main_CorruptedConfig, ApplicationTitle, TaskDialogButton.Ok, TaskDialogImage.Warning);
+			if (_corruptedConfig) TaskDialog.Show(mainWindow, global::Zalrelio.RALVEREL.Properties.Resources.Main_CorruptedConfig_Description, global::Zalrelio.RALVEREL.Properties.Resources.Main_CorruptedConfig, ApplicationTitle, TaskDialogButton.OK, TaskDialogImage.Warning);
 			// The missing-licence warning is skipped when files were passed, since a licence file
 			// may be among them.
-			if (String.IsNullOrEmpty(SecuritySettings.Default.License) && e.Args.Length == 0) TaskDialog.Show(mainWindow, Properties.Resources.Main_NoLicense_Description, Properties.Resources.Main_NoLicense, ApplicationTitle, TaskDialogButton.Ok, TaskDialogImage.Warning);
+			if (String.IsNullOrEmpty(SecuritySettings.Default.License) && e.Args.Length == 0) TaskDialog.Show(mainWindow, global::Zalrelio.RALVEREL.Properties.Resources.Main_NoLicense_Description, global::Zalrelio.RALVEREL.Properties.Resources.Main_NoLicense, ApplicationTitle, TaskDialogButton.OK, TaskDialogImage.Warning);
 		}
 
 		/// <inheritdoc />

@@ -34,7 +34,7 @@ namespace Zalrelio.Win32
 			internal static IntPtr DefWindowProcAddr {
 				get {
 					if (defWindowProcAddr == IntPtr.Zero) {
-						IntPtr user32Handle = SafeNativeMethods.GetModuleHandle(null);
+						IntPtr user32Handle = SafeNativeMethods.GetModuleHandle("user32.dll");
 						// The A or W entry point is chosen to match the default character size.
 						// The lookup repeats while the cached result is zero.
 						string procName = Marshal.SystemDefaultCharSize == 1

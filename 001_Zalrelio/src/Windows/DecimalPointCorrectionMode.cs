@@ -3,9 +3,9 @@ namespace Zalrelio.Windows
 	public enum DecimalPointCorrectionMode
 	{
 		/// <summary>
-		/// Default is 0, so an unset field of this type means Default.
+		/// None is 0, so an unset field of this type means None.
 		/// </summary>
-		Default		= 0,
+		None		= 0,
 		Number,
 		Currency,
 		Percent,

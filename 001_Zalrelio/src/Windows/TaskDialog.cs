@@ -349,7 +349,7 @@ namespace Zalrelio.Windows
         {
             if (hwnd != SafeNativeMethods.INVALID_HANDLE_VALUE)
             {
-                SafeNativeMethods.SendMessage(hwnd, (uint) SafeNativeMethods.TASKDIALOG_MESSAGES.TDM_CLICK_BUTTON, (UIntPtr) (uint) TaskDialogButton.Cancel, IntPtr.Zero);
+                SafeNativeMethods.SendMessage(hwnd, (uint) SafeNativeMethods.TASKDIALOG_MESSAGES.TDM_CLICK_BUTTON, (UIntPtr) (uint) TaskDialogResult.Cancel, IntPtr.Zero);
             }
         }
 

@@ -605,7 +605,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 					{
 						Options = TaskDialogOptions.ShowProgressBar,
 						Button = TaskDialogButton.Cancel,
-						ProgressState = TaskDialogProgressState.Indefinite,
+						ProgressState = TaskDialogProgressState.Indeterminate,
 						Caption = App.ApplicationTitle
 					};
 					// Starts at 1 so the division in PrintProgressChanged cannot be by zero before
