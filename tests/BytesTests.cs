@@ -52,9 +52,11 @@ namespace Zalrelio.RALVEREL.Tests
 		}
 
 		[Fact]
-		public void EmptyReplyIsRefusedBeforeAnyRead()
+		public void ReplyShorterThanItsTypeIsRefused()
 		{
 			Assert.Throws<ArgumentOutOfRangeException>(() => Bytes.ToObject<Header>(new byte[0], 0));
+			var error = Assert.Throws<ArgumentException>(() => Bytes.ToObject<Header>(new byte[Bytes.SizeOf<Header>() - 1], 0));
+			Assert.Equal(Zalrelio.Properties.Resources.Argument_DestinationSizePlusSourceOffsetLargerThanSourceSize, error.Message);
 		}
 	}
 }
