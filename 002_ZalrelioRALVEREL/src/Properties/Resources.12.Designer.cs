@@ -283,9 +283,9 @@ namespace Zalrelio.RALVEREL.Properties {
             }
         }
         
-        public static string DeviceItemItem_GreenCanSettings_Load_FactoryDefaults_ConfirmationDescription {
+        public static string DeviceItemItem_GreenCanSettings_Load_FactoryDefaults_Confirmation_Description {
             get {
-                return ResourceManager.GetString("DeviceItemItem_GreenCanSettings_Load_FactoryDefaults_ConfirmationDescription", resourceCulture);
+                return ResourceManager.GetString("DeviceItemItem_GreenCanSettings_Load_FactoryDefaults_Confirmation_Description", resourceCulture);
             }
         }
         

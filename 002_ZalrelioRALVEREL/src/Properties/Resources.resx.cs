@@ -441,11 +441,11 @@ namespace Zalrelio.RALVEREL.Properties {
         /// <summary>
         ///   Looks up a localized string similar to Current Rejected Fill Commands Errors.
         /// </summary>
-        public static string DeviceItemItem_InclinoCurrentRejectedFillCommandErrors_DisplayName1 {
+        public static string DeviceItemItem_InclinoCurrentRejectedFillCommandErrors_DisplayName {
             get {
                 // The trailing "1" is part of the resource key. Both the key and the property name
                 // must keep it for the lookup to find the entry.
-                return ResourceManager.GetString("DeviceItemItem_InclinoCurrentRejectedFillCommandErrors_DisplayName1", resourceCulture);
+                return ResourceManager.GetString("DeviceItemItem_InclinoCurrentRejectedFillCommandErrors_DisplayName", resourceCulture);
             }
         }
         
