@@ -13,5 +13,13 @@ public enum GpaV02_14DeviceDisplayModeType : byte
     [EnumMember]
     ManualOn = 2,
     [EnumMember]
-    Cycle1 = 3
+    Cycle1 = 3,
+    /// <summary>
+    /// Names of the application's device model: Off is automatic mode (output not forced),
+    /// Manual is forced off, On is forced on, Undefined is the display cycle.
+    /// </summary>
+    Off = Auto,
+    Manual = ManualOff,
+    On = ManualOn,
+    Undefined = Cycle1
 }

@@ -11,5 +11,12 @@ public enum GpaV02_14DeviceLampModeType : byte
     [EnumMember]
     ManualOff = 1,
     [EnumMember]
-    ManualOn = 2
+    ManualOn = 2,
+    /// <summary>
+    /// Names of the application's device model: Off is automatic mode (output not forced),
+    /// Manual is forced off, On is forced on.
+    /// </summary>
+    Off = Auto,
+    Manual = ManualOff,
+    On = ManualOn
 }

@@ -11,6 +11,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum EcoPlusOutputStatus : byte
     {
         [EnumMember]
+        None = 0,
+        [EnumMember]
         Motor = 0x01,
         [EnumMember]
         Lamp = 0x02,

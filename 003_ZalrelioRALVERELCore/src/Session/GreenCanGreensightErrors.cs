@@ -11,6 +11,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum GreenCanGreensightErrors : ushort
     {
         [EnumMember]
+        None = 0,
+        [EnumMember]
         Timeout = 0x0001,
         [EnumMember]
         OvercurrentOutput1 = 0x0002,

@@ -11,6 +11,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum GreenCanGreensightInvertedOutputs : byte
     {
         [EnumMember]
+        None = 0,
+        [EnumMember]
         Out1 = 0x01,
         [EnumMember]
         Out2 = 0x02,

@@ -12,6 +12,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum GreenCanGreensightManualMode : byte
     {
         [EnumMember]
+        None = 0,
+        [EnumMember]
         Out1 = 0x01,
         [EnumMember]
         Out2 = 0x02,

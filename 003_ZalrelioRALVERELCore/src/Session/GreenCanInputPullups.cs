@@ -11,6 +11,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum GreenCanInputPullups : byte
     {
         [EnumMember]
+        None = 0,
+        [EnumMember]
         In1 = 0x02,
         [EnumMember]
         In2 = 0x04,

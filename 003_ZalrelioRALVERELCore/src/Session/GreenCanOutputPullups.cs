@@ -11,6 +11,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum GreenCanOutputPullups : byte
     {
         [EnumMember]
+        None = 0,
+        [EnumMember]
         Out1 = 0x02,
         [EnumMember]
         Out2 = 0x04,

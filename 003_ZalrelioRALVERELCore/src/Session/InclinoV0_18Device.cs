@@ -12,48 +12,48 @@ namespace Zalrelio.RALVEREL.Core.Session
 	public class InclinoV0_18Device : InclinoDevice
 	{
 		public static readonly DeviceCommand ClearCountersCommand
-			= DeviceItem.RegisterCommand(0x50, 0x30, nameof(ClearCounters), typeof(byte), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterCommand(0x50, 0x30, "ClearCounters", typeof(byte), typeof(InclinoV0_18Device),
 				AccessLevel.Supervisor, 0);
 
 		/// <summary>
 		/// The power supply offset is limited to 0 through 1500.
 		/// </summary>
 		public static readonly DeviceParameter PowerSupplyOffsetParameter
-			= DeviceItem.RegisterParameter(0x45, 0x00, nameof(PowerSupplyOffset), typeof(ushort), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameter(0x45, 0x00, "PowerSupplyOffset", typeof(ushort), typeof(InclinoV0_18Device),
 				AccessLevel.Maintenance, AccessLevel.Service, 0, 1500, 0);
 
 		public static readonly DeviceParameter InputStateParameter
-			= DeviceItem.RegisterParameterReadOnly(0x55, 0x05, nameof(InputState), typeof(InclinoInputStatus), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameterReadOnly(0x55, 0x05, "InputState", typeof(InclinoInputStatus), typeof(InclinoV0_18Device),
 				AccessLevel.Calibration2, 0, true, false);
 		public static readonly DeviceParameter OutputStateParameter
-			= DeviceItem.RegisterParameterReadOnly(0x56, 0x05, nameof(OutputState), typeof(InclinoOutputStatus), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameterReadOnly(0x56, 0x05, "OutputState", typeof(InclinoOutputStatus), typeof(InclinoV0_18Device),
 				AccessLevel.Calibration2, 0, true, false);
 		public static readonly DeviceParameter OutputParameter
-			= DeviceItem.RegisterParameter(0x57, 0x05, nameof(Output), 
+			= DeviceItem.RegisterParameter(0x57, 0x05, "Output", 
 				typeof(InclinoOutputStatus), typeof(InclinoV0_18Device),
 				AccessLevel.Calibration2, AccessLevel.Calibration2, 0, true);
 		public static readonly DeviceParameter OperatingModeParameter
-			= DeviceItem.RegisterParameter(0x58, 0x05, nameof(OperatingMode), typeof(InclinoOperatingMode), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameter(0x58, 0x05, "OperatingMode", typeof(InclinoOperatingMode), typeof(InclinoV0_18Device),
 				AccessLevel.Calibration2, AccessLevel.Calibration2, 0, true);
 		public static readonly DeviceParameter AdcPowerSupplyParameter
-			= DeviceItem.RegisterParameterReadOnly(0x5a, 0x05, nameof(AdcPowerSupply), typeof(ushort), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameterReadOnly(0x5a, 0x05, "AdcPowerSupply", typeof(ushort), typeof(InclinoV0_18Device),
 				AccessLevel.Service, 0, true, false);
 		public static readonly DeviceParameter AdcExternalLampFeedbackParameter
-			= DeviceItem.RegisterParameterReadOnly(0x5b, 0x05, nameof(AdcExternalLampFeedback), typeof(ushort), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameterReadOnly(0x5b, 0x05, "AdcExternalLampFeedback", typeof(ushort), typeof(InclinoV0_18Device),
 				AccessLevel.Service, 0, true, false);
 
 		public static readonly DeviceParameter InclinoSensorVersionParameter
-			= DeviceItem.RegisterParameterReadOnly(0x60, 0x05, nameof(InclinoSensorVersion), typeof(byte), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameterReadOnly(0x60, 0x05, "InclinoSensorVersion", typeof(byte), typeof(InclinoV0_18Device),
 				AccessLevel.Supervisor, 0, false, false);
 		/// <summary>
 		/// These fields are filled in automatically after a successful Calibrate command in
 		/// InternalExecuteCommand.
 		/// </summary>
 		public static readonly DeviceParameter LastCalibrateUserIDParameter
-			= DeviceItem.RegisterParameter(0x61, 0x00, nameof(LastCalibrateUserID), typeof(Fixed6ByteAsciiString), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameter(0x61, 0x00, "LastCalibrateUserID", typeof(Fixed6ByteAsciiString), typeof(InclinoV0_18Device),
 				AccessLevel.Calibration, AccessLevel.Service, 0, true);
 		public static readonly DeviceParameter LastCalibrateTimestampParameter
-			= DeviceItem.RegisterParameter(0x62, 0x00, nameof(LastCalibrateTimestamp), typeof(uint), typeof(InclinoV0_18Device),
+			= DeviceItem.RegisterParameter(0x62, 0x00, "LastCalibrateTimestamp", typeof(uint), typeof(InclinoV0_18Device),
 				AccessLevel.Calibration, AccessLevel.Service, 0, true);
 
 		/// <summary>

@@ -2,12 +2,9 @@
 
 using System;
 
-using Zalrelio.RALVEREL.Core.Devices;
-using Zalrelio.RALVEREL.Core.Helpers;
 using Zalrelio.RALVEREL.Core.Transport;
 using Zalrelio.RALVEREL.Security;
 
-using StaticHelpers;
 
 
 namespace Zalrelio.RALVEREL.Core.Session

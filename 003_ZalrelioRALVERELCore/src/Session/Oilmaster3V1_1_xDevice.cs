@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 
-using Zalrelio.RALVEREL.Core.Communication;
 using Zalrelio.RALVEREL.Core.Transport;
 using Zalrelio.RALVEREL.Security;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Zalrelio.RALVEREL.Core.Transport;
-using Zalrelio.RALVEREL.Extensions;
 using Zalrelio.RALVEREL.Security;
 
 namespace Zalrelio.RALVEREL.Core.Session

@@ -1,5 +1,3 @@
-using Zalrelio.RALVEREL.Core.Config;
-using Zalrelio.RALVEREL.Core.Config.Storage;
 using Zalrelio.RALVEREL.Core.Transport;
 using Zalrelio.RALVEREL.Security;
 using System;

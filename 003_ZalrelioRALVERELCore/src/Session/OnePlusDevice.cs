@@ -189,7 +189,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                 // before anything is sent to the device.
                 throw new UnauthorizedAccessException();
             }
-            byte index = parameter.SubIndex;
+            byte index = (byte)parameter.SubIndex;
             // Indices 31 and 33 are banked tables of ten slots each, cycle times and delivery
             // amounts. Their register is never addressed by sub index directly. The wanted slot is
             // first written as a byte to the selector register one index lower (30 or 32), and
@@ -228,7 +228,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                 // refused before any traffic starts.
                 throw new UnauthorizedAccessException();
             }
-            byte index = parameter.SubIndex;
+            byte index = (byte)parameter.SubIndex;
             // Writes to the banked tables use the same two steps as reads: select the slot through
             // register Index - 1, then write slot 0. With SelectedCycleTime-style banking, writing
             // CycleTime0Parameter (31, 0) first writes 0 to (30, 0).

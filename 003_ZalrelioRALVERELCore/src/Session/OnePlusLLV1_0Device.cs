@@ -1,5 +1,4 @@
 using System;
-using Zalrelio.RALVEREL.Core.Util;
 using Zalrelio.RALVEREL.Core.Transport;
 using Zalrelio.RALVEREL.Security;
 

@@ -136,6 +136,7 @@ namespace Zalrelio.RALVEREL.Core.Session
     [Flags]
     public enum SingleLineV1_3ProcessError : byte
     {
+        [EnumMember] None = 0,
         [EnumMember] LowLevel = 1,
         [EnumMember] EmptyReservoir = 2,
         [EnumMember] LowPressure = 4,
@@ -180,6 +181,7 @@ namespace Zalrelio.RALVEREL.Core.Session
     [Flags]
     public enum SingleLineV1_3SystemError : ushort
     {
+        [EnumMember] None = 0,
         [EnumMember]
         [Obsolete]
         MotorHighCurrent = 1,
@@ -210,6 +212,7 @@ namespace Zalrelio.RALVEREL.Core.Session
     [Flags]
     public enum SingleLineV2_0ProcessError : byte
     {
+        [EnumMember] None = 0,
         [EnumMember] LowLevel = 1,
         [EnumMember] EmptyReservoir = 2,
         [EnumMember] LowPressure = 4,
@@ -264,6 +267,7 @@ namespace Zalrelio.RALVEREL.Core.Session
     [Flags]
     public enum SingleLineV2_0SystemError : ushort
     {
+        [EnumMember] None = 0,
         [EnumMember] ValveOvercurrent = 1,
         [EnumMember] MotorOvercurrent = 2,
         [EnumMember] MotorOpenLoad = 4,

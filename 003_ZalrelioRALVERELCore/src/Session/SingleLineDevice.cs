@@ -10,7 +10,6 @@ using System.Security.Permissions;
 using System.Threading;
 using System.Timers;
 using Zalrelio.RALVEREL.Core.Transport;
-using Zalrelio.RALVEREL.Impl;
 using Zalrelio.RALVEREL.Security;
 
 namespace Zalrelio.RALVEREL.Core.Session

@@ -32,7 +32,8 @@ namespace Zalrelio.RALVEREL.Core.Session
     public enum TriPlus3CanMode : byte
     {
         [EnumMember] Disabled = 0,
-        [EnumMember] J1939Krone = 1
+        [EnumMember] J1939Krone = 1,
+        [EnumMember] J1939Torvovan = 2
     }
 
     /// <summary>

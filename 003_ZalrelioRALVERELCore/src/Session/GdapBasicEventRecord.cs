@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+
+namespace Zalrelio.RALVEREL.Core.Session
+{
+    /// <summary>
+    /// An event of a GDAP device: the time stamp (4 bytes, seconds since
+    /// GdapDevice.ProductionDateBase) and the index within that second (2 bytes, steps of 3 ms),
+    /// followed by the data of the event type.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    [DataContract]
+    public class GdapBasicEventRecord : HistoryRecord
+    {
+        [DataMember(Name = "Timestamp")]
+        private readonly uint _timestamp;
+        [DataMember(Name = "Index")]
+        private readonly ushort _index;
+
+        internal GdapBasicEventRecord()
+        {
+        }
+
+        /// <summary>
+        /// Seconds since GdapDevice.ProductionDateBase.
+        /// </summary>
+        public uint Timestamp { get { return _timestamp; } }
+        /// <summary>
+        /// Steps of 3 ms within the second.
+        /// </summary>
+        public ushort Index { get { return _index; } }
+
+        /// <summary>
+        /// A slot that was never written (zero) or is erased (all bits set).
+        /// </summary>
+        public override bool IsEmpty { get { return _timestamp == 0 || _timestamp == uint.MaxValue; } }
+
+        public override bool Equals(HistoryRecord other)
+        {
+            var record = other as GdapBasicEventRecord;
+            return record != null && base.Equals(record) && _timestamp == record._timestamp && _index == record._index;
+        }
+
+        public override string ToString(IFormatProvider provider)
+        {
+            return string.Format(provider, "{0}, {1}, {2}", base.ToString(provider), _timestamp, _index);
+        }
+    }
+}

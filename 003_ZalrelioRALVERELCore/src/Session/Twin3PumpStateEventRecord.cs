@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+
+namespace Zalrelio.RALVEREL.Core.Session
+{
+    /// <summary>
+    /// A high-resolution GILP event with one byte of data: the new pump state.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    [DataContract]
+    public sealed class Twin3PumpStateEventRecord : GilpHighResolutionEventRecord
+    {
+        [DataMember(Name = "State")]
+        private readonly Twin3PumpState _state;
+
+        internal Twin3PumpStateEventRecord()
+        {
+        }
+
+        /// <summary>
+        /// The new pump state.
+        /// </summary>
+        public Twin3PumpState State { get { return _state; } }
+
+        public override bool Equals(HistoryRecord other)
+        {
+            var record = other as Twin3PumpStateEventRecord;
+            return record != null && base.Equals(record) && _state == record._state;
+        }
+
+        public override string ToString(IFormatProvider provider)
+        {
+            return string.Format(provider, "{0}, {1}", base.ToString(provider), _state);
+        }
+    }
+}
