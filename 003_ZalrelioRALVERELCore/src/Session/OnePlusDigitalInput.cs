@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+
+namespace Zalrelio.RALVEREL.Core.Session
+{
+    /// <summary>
+    /// The state of a digital input: flags (1 byte) and debounce state (1 byte).
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    [DataContract]
+    public struct OnePlusDigitalInput
+    {
+        [DataMember(Name = "Flags")]
+        private readonly OnePlusDigInpFlags _flags;
+        [DataMember(Name = "State")]
+        private readonly OnePlusDigInpState _state;
+
+        public OnePlusDigInpFlags Flags { get { return _flags; } }
+        public OnePlusDigInpState State { get { return _state; } }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+
+namespace Zalrelio.RALVEREL.Core.Session
+{
+    /// <summary>
+    /// The state of a digital input: flags (1 byte) and debounce state (1 byte).
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    [DataContract]
+    public struct TriPlus3DigitalInput
+    {
+        [DataMember(Name = "Flags")]
+        private readonly TriPlus3DigInpFlags _flags;
+        [DataMember(Name = "State")]
+        private readonly TriPlus3DigInpState _state;
+
+        public TriPlus3DigInpFlags Flags { get { return _flags; } }
+        public TriPlus3DigInpState State { get { return _state; } }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+
+namespace Zalrelio.RALVEREL.Core.Session
+{
+    /// <summary>
+    /// The state of the lamp: what drives it, its current action and the actions pending (1 byte each).
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    [DataContract]
+    public struct Twin3Lamp
+    {
+        [DataMember(Name = "State")]
+        private readonly Twin3LampState _state;
+        [DataMember(Name = "Action")]
+        private readonly Twin3LampAction _action;
+        [DataMember(Name = "Pending")]
+        private readonly Twin3LampPending _pending;
+
+        public Twin3LampState State { get { return _state; } }
+        public Twin3LampAction Action { get { return _action; } }
+        public Twin3LampPending Pending { get { return _pending; } }
+    }
+}
