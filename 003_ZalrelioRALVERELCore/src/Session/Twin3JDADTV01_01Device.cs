@@ -24,10 +24,10 @@ namespace Zalrelio.RALVEREL.Core.Session
             LowLevelLimitParameter          = RegisterParameter          ( 108, 0, "LowLevelLimit", typeof( byte                 ), typeof( Twin3JDADTV01_01Device  ), AccessLevel.User1, AccessLevel.Ralverel, 1, 50 );
             // Mode uses Twin3V10_88CanMode, from NotUsed up to J1939_250_Extended.
             CanModeParameter                = RegisterParameter          ( 113, 0, "CanMode", typeof( Twin3V10_88CanMode         ), typeof( Twin3JDADTV01_01Device  ), AccessLevel.User1, AccessLevel.Ralverel, Twin3V10_88CanMode.NotUsed, Twin3V10_88CanMode.J1939_250_Extended );
-            // Instance is registered against Twin3Device with a range of 0 to 31.
-            CanJ1939FunctionInstanceParameter = RegisterParameter        ( 114, 0, "CanJ1939FunctionInstance", typeof( byte      ), typeof( Twin3Device             ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
+            // Instance is registered against this class with a range of 0 to 31.
+            CanJ1939FunctionInstanceParameter = RegisterParameter        ( 114, 0, "CanJ1939FunctionInstance", typeof( byte      ), typeof( Twin3JDADTV01_01Device             ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
             // Status is read-only, and User1 rights are enough to read it.
-            CanJ1939StatusParameter         = RegisterParameterReadOnly  ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3Device             ), AccessLevel.User1 );
+            CanJ1939StatusParameter         = RegisterParameterReadOnly  ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3JDADTV01_01Device             ), AccessLevel.User1 );
         }
 
         /// <summary>

@@ -26,10 +26,10 @@ namespace Zalrelio.RALVEREL.Core.Session
             // Mode borrows Twin3V10_88CanMode, so the J1939 mode bounds are the same as the 10.88
             // firmware.
             CanModeParameter                = RegisterParameter          ( 113, 0, "CanMode", typeof( Twin3V10_88CanMode         ), typeof( Twin3RenvevioV01_01Device   ), AccessLevel.User1, AccessLevel.Ralverel, Twin3V10_88CanMode.NotUsed, Twin3V10_88CanMode.J1939_250_Extended );
-            // Instance is registered against Twin3Device and limited to 0 to 31.
-            CanJ1939FunctionInstanceParameter = RegisterParameter        ( 114, 0, "CanJ1939FunctionInstance", typeof( byte      ), typeof( Twin3Device             ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
+            // Instance is registered against this class and limited to 0 to 31.
+            CanJ1939FunctionInstanceParameter = RegisterParameter        ( 114, 0, "CanJ1939FunctionInstance", typeof( byte      ), typeof( Twin3RenvevioV01_01Device             ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
             // Status is read-only and readable with User1 rights.
-            CanJ1939StatusParameter         = RegisterParameterReadOnly  ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3Device             ), AccessLevel.User1 );
+            CanJ1939StatusParameter         = RegisterParameterReadOnly  ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3RenvevioV01_01Device             ), AccessLevel.User1 );
         }
 
         /// <summary>

@@ -27,11 +27,11 @@ namespace Zalrelio.RALVEREL.Core.Session
             LowLevelLimitParameter          = RegisterParameter                 ( 108, 0, "LowLevelLimit", typeof( byte ), typeof( Twin3V10_78Device ), AccessLevel.User1, AccessLevel.Ralverel, 1, 10 );
             // Mode uses Twin3CanMode, bounded from NotUsed to J1939.
             CanModeParameter                = RegisterParameter                 ( 113, 0, "CanMode", typeof( Twin3CanMode ), typeof( Twin3V10_78Device ), AccessLevel.User1, AccessLevel.Ralverel, Twin3CanMode.NotUsed, Twin3CanMode.J1939 );
-            // The function instance is registered against Twin3Device rather than this class, and
-            // its value must stay within 0 to 31.
-            CanJ1939FunctionInstanceParameter = RegisterParameter               ( 114, 0, "CanJ1939FunctionInstance", typeof( byte ), typeof( Twin3Device        ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
+            // The function instance is registered against this class, and its value must stay
+            // within 0 to 31.
+            CanJ1939FunctionInstanceParameter = RegisterParameter               ( 114, 0, "CanJ1939FunctionInstance", typeof( byte ), typeof( Twin3V10_78Device        ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
             // The J1939 status is read-only and only needs User1 rights to read.
-            CanJ1939StatusParameter         = RegisterParameterReadOnly         ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3Device ), AccessLevel.User1 );
+            CanJ1939StatusParameter         = RegisterParameterReadOnly         ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3V10_78Device ), AccessLevel.User1 );
         }
 
         /// <summary>

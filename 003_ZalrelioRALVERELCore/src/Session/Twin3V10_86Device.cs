@@ -27,11 +27,11 @@ namespace Zalrelio.RALVEREL.Core.Session
             // Mode uses Twin3V10_86CanMode, bounded from NotUsed to J1939_500, so values from the
             // older enumeration do not carry over.
             CanModeParameter                = RegisterParameter                 ( 113, 0, "CanMode", typeof( Twin3V10_86CanMode ), typeof( Twin3V10_86Device ), AccessLevel.User1, AccessLevel.Ralverel, Twin3V10_86CanMode.NotUsed, Twin3V10_86CanMode.J1939_500 );
-            // Instance is registered against Twin3Device with a 0 to 31 range, as in every other
+            // Instance is registered against this class with a 0 to 31 range, as in every other
             // J1939 class.
-            CanJ1939FunctionInstanceParameter = RegisterParameter               ( 114, 0, "CanJ1939FunctionInstance", typeof( byte ), typeof( Twin3Device        ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
+            CanJ1939FunctionInstanceParameter = RegisterParameter               ( 114, 0, "CanJ1939FunctionInstance", typeof( byte ), typeof( Twin3V10_86Device        ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
             // Status is read-only and readable with User1 rights.
-            CanJ1939StatusParameter         = RegisterParameterReadOnly         ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3Device ), AccessLevel.User1 );
+            CanJ1939StatusParameter         = RegisterParameterReadOnly         ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3V10_86Device ), AccessLevel.User1 );
         }
 
         /// <summary>

@@ -26,11 +26,10 @@ namespace Zalrelio.RALVEREL.Core.Session
             // Mode uses Twin3V10_88CanMode with the upper bound J1939_250_Extended; the 10.89 and
             // variant classes reuse this enumeration.
             CanModeParameter                = RegisterParameter                 ( 113, 0, "CanMode", typeof( Twin3V10_88CanMode ), typeof( Twin3V10_88Device ), AccessLevel.User1, AccessLevel.Ralverel, Twin3V10_88CanMode.NotUsed, Twin3V10_88CanMode.J1939_250_Extended );
-            // Instance is registered against Twin3Device, not this class, and is limited to 0 to
-            // 31.
-            CanJ1939FunctionInstanceParameter = RegisterParameter               ( 114, 0, "CanJ1939FunctionInstance", typeof( byte ), typeof( Twin3Device        ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
+            // Instance is registered against this class and is limited to 0 to 31.
+            CanJ1939FunctionInstanceParameter = RegisterParameter               ( 114, 0, "CanJ1939FunctionInstance", typeof( byte ), typeof( Twin3V10_88Device        ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
             // Status is read-only, with User1 rights needed to read it.
-            CanJ1939StatusParameter         = RegisterParameterReadOnly         ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3Device ), AccessLevel.User1 );
+            CanJ1939StatusParameter         = RegisterParameterReadOnly         ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3V10_88Device ), AccessLevel.User1 );
         }
 
         /// <summary>

@@ -30,10 +30,10 @@ namespace Zalrelio.RALVEREL.Core.Session
             // Mode reuses Twin3V10_88CanMode and its NotUsed to J1939_250_Extended bounds, but is
             // registered against this class.
             CanModeParameter                = RegisterParameter          ( 113, 0, "CanMode", typeof( Twin3V10_88CanMode         ), typeof( Twin3V10_89Device       ), AccessLevel.User1, AccessLevel.Ralverel, Twin3V10_88CanMode.NotUsed, Twin3V10_88CanMode.J1939_250_Extended );
-            // Instance is registered against Twin3Device with a range of 0 to 31.
-            CanJ1939FunctionInstanceParameter = RegisterParameter        ( 114, 0, "CanJ1939FunctionInstance", typeof( byte      ), typeof( Twin3Device             ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
+            // Instance is registered against this class with a range of 0 to 31.
+            CanJ1939FunctionInstanceParameter = RegisterParameter        ( 114, 0, "CanJ1939FunctionInstance", typeof( byte      ), typeof( Twin3V10_89Device             ), AccessLevel.User1, AccessLevel.Ralverel, 0, 31 );
             // Status is read-only and needs User1 rights to read.
-            CanJ1939StatusParameter         = RegisterParameterReadOnly  ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3Device             ), AccessLevel.User1 );
+            CanJ1939StatusParameter         = RegisterParameterReadOnly  ( 117, 0, "CanJ1939Status", typeof( Twin3CanJ1939Status ), typeof( Twin3V10_89Device             ), AccessLevel.User1 );
         }
 
         /// <summary>
