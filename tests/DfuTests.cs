@@ -39,6 +39,12 @@ namespace Zalrelio.RALVEREL.Tests
 			return (0x1F0000000000UL + (ulong)Interlocked.Increment(ref _lastSerial)).ToString("X12");
 		}
 
+		private static T Wait<T>(Task<T> task, string what)
+		{
+			Assert.True(task.Wait(Timeout), what);
+			return task.Result;
+		}
+
 		/// <summary>Waits until the scanner reports the DFU device with this serial number.</summary>
 		private static DfuDeviceFactory Find(DfuDeviceScanner scanner, string serial, bool enterDfuModeAfterStart)
 		{
@@ -49,8 +55,7 @@ namespace Zalrelio.RALVEREL.Tests
 			scanner.Start();
 			if (enterDfuModeAfterStart)
 				SIM_EnterDfuMode(serial);
-			Assert.True(found.Task.Wait(Timeout), "DFU device not found");
-			return found.Task.Result;
+			return Wait(found.Task, "DFU device not found");
 		}
 
 		private static AsyncCompletedEventArgs Update(DfuDevice device, string fileName)
@@ -58,8 +63,7 @@ namespace Zalrelio.RALVEREL.Tests
 			var completed = new TaskCompletionSource<AsyncCompletedEventArgs>();
 			device.UpdateFirmwareCompleted += (sender, e) => completed.TrySetResult(e);
 			device.UpdateFirmwareAsync(fileName, null);
-			Assert.True(completed.Task.Wait(Timeout), "update did not complete");
-			return completed.Task.Result;
+			return Wait(completed.Task, "update did not complete");
 		}
 
 		private static byte[] ReadMemory(uint address, int length)
@@ -205,12 +209,10 @@ namespace Zalrelio.RALVEREL.Tests
 				{
 					device.LeaveDfuModeCompleted += (sender, e) => completed.TrySetResult(e);
 					device.LeaveDfuModeAsync(null);
-					Assert.True(completed.Task.Wait(Timeout), "leaving DFU mode did not complete");
+					Assert.Null(Wait(completed.Task, "leaving DFU mode did not complete").Error);
 				}
 
-				Assert.Null(completed.Task.Result.Error);
-				Assert.True(lost.Task.Wait(Timeout), "DFU device not lost");
-				Assert.Same(factory, lost.Task.Result);
+				Assert.Same(factory, Wait(lost.Task, "DFU device not lost"));
 				Assert.DoesNotContain(factory, scanner.Devices);
 			}
 		}

@@ -3,10 +3,13 @@
  * user32.dll/kernel32.dll calls of Zalrelio.Win32.DeviceEvents, enough for a hidden window with a
  * message loop that receives WM_DEVICECHANGE when the simulated DFU device arrives or leaves.
  *
- * Strings are 8-bit: CharSet.Auto is Ansi under Mono on Unix, and Marshal.PtrToStringAuto reads
- * 8-bit strings there. Mono's Marshal.GetLastWin32Error reads errno after a SetLastError call, so
- * errors are reported through errno with their Win32 numbers.
+ * Strings: setupapi (CharSet.Auto) and the WM_DEVICECHANGE device path are 8-bit, since Auto is
+ * Ansi under Mono on Unix and DeviceEvents reads the path with Marshal.PtrToStringAuto; the user32
+ * and kernel32 calls that SafeNativeMethods declares with CharSet.Unicode get UTF-16 strings.
+ * Mono's Marshal.GetLastWin32Error reads errno after a SetLastError call, so errors are reported
+ * through errno with their Win32 numbers.
  */
+#define _GNU_SOURCE /* dladdr */
 #include "dfusim.h"
 
 #include <dlfcn.h>
@@ -14,7 +17,6 @@
 #include <pthread.h>
 #include <stdlib.h>
 #include <string.h>
-#include <strings.h>
 #include <time.h>
 
 #define ERROR_INVALID_HANDLE 6
@@ -187,9 +189,60 @@ EXPORT int32_t SetupDiGetDeviceInterfaceDetail(void *DeviceInfoSet, const SP_DEV
 
 /* ---- kernel32.dll ---------------------------------------------------------------------- */
 
-EXPORT void *GetModuleHandle(const char *lpModuleName)
+typedef uint16_t WCHAR;  /* CharSet.Unicode strings */
+
+static size_t wlen(const WCHAR *s)
 {
-	void *h = dlopen(lpModuleName, RTLD_LAZY | RTLD_NOLOAD);
+	size_t n = 0;
+	while (s[n])
+		n++;
+	return n;
+}
+
+static WCHAR *wdup(const WCHAR *s)
+{
+	if (s == NULL)
+		return NULL;
+	size_t n = (wlen(s) + 1) * sizeof(WCHAR);
+	WCHAR *d = malloc(n);
+	if (d != NULL)
+		memcpy(d, s, n);
+	return d;
+}
+
+static WCHAR lower(WCHAR c)
+{
+	return c >= 'A' && c <= 'Z' ? (WCHAR)(c + 32) : c;
+}
+
+/* Case-insensitive (ASCII letters) comparison of two UTF-16 strings. */
+static int wequal_nocase(const WCHAR *a, const WCHAR *b)
+{
+	while (*a && lower(*a) == lower(*b))
+		a++, b++;
+	return lower(*a) == lower(*b);
+}
+
+static int wequal_ascii_nocase(const WCHAR *a, const char *b)
+{
+	while (*a && *b && lower(*a) == lower((WCHAR)(unsigned char)*b))
+		a++, b++;
+	return *a == 0 && *b == 0;
+}
+
+/* NULL is the program; the names of the DLLs this library stands in for give this library. */
+EXPORT void *GetModuleHandle(const WCHAR *lpModuleName)
+{
+	static const char *const names[] = { "user32.dll", "kernel32.dll", "setupapi.dll", "STDFU.dll", "STDFUPRT.dll", "STDFUFiles.dll",
+		"user32", "kernel32", "setupapi", "STDFU", "STDFUPRT", "STDFUFiles" };
+	void *h = NULL;
+	Dl_info self;
+	if (lpModuleName == NULL)
+		h = dlopen(NULL, RTLD_LAZY);
+	else
+		for (size_t i = 0; i < sizeof(names) / sizeof(names[0]); i++)
+			if (wequal_ascii_nocase(lpModuleName, names[i]) && dladdr((void *)GetModuleHandle, &self))
+				h = dlopen(self.dli_fname, RTLD_LAZY | RTLD_NOLOAD);
 	if (h == NULL)
 		errno = ERROR_MOD_NOT_FOUND;
 	return h;
@@ -219,13 +272,13 @@ EXPORT void *GetProcAddress(void *hModule, const char *lpProcName)
 
 typedef intptr_t (*WNDPROC)(void *hWnd, uint32_t uMsg, uintptr_t wParam, intptr_t lParam);
 
-/* WNDCLASS (SafeNativeMethods.cs) */
+/* WNDCLASS (SafeNativeMethods.cs, CharSet.Unicode) */
 typedef struct {
 	uint32_t style;
 	WNDPROC lpfnWndProc;
 	int32_t cbClsExtra, cbWndExtra;
 	void *hInstance, *hIcon, *hCursor, *hbrBackground;
-	char *lpszMenuName, *lpszClassName;
+	WCHAR *lpszMenuName, *lpszClassName;
 } WNDCLASS;
 
 /* MSG (SafeNativeMethods.cs) */
@@ -238,7 +291,8 @@ typedef struct {
 	int32_t ptX, ptY;
 } MSG;
 
-/* DEV_BROADCAST_HDR and DEV_BROADCAST_DEVICEINTERFACE (8-bit name) */
+/* DEV_BROADCAST_HDR and DEV_BROADCAST_DEVICEINTERFACE; the name is 8-bit, as DeviceEvents reads
+ * it with PtrToStringAuto (the filter it registers is read for its device type only). */
 typedef struct {
 	uint32_t dbch_size, dbch_devicetype, dbch_reserved;
 } DEV_BROADCAST_HDR;
@@ -287,10 +341,10 @@ static struct registration *registrations;
 static uint16_t next_atom = 0xC000;
 static uintptr_t next_handle = 0x10000;
 
-static struct window_class *find_class_locked(const char *name)
+static struct window_class *find_class_locked(const WCHAR *name)
 {
 	for (struct window_class *c = classes; c != NULL; c = c->next)
-		if (strcasecmp(c->wc.lpszClassName, name) == 0)
+		if (wequal_nocase(c->wc.lpszClassName, name))
 			return c;
 	return NULL;
 }
@@ -324,11 +378,6 @@ static void unlink_locked(struct message **pm)
 		messages_tail = pm;
 }
 
-static char *dup_string(const char *s)
-{
-	return s != NULL ? strdup(s) : NULL;
-}
-
 EXPORT uint16_t RegisterClass(const WNDCLASS *lpWndClass)
 {
 	if (lpWndClass == NULL || lpWndClass->lpszClassName == NULL || lpWndClass->lpfnWndProc == NULL) {
@@ -348,8 +397,8 @@ EXPORT uint16_t RegisterClass(const WNDCLASS *lpWndClass)
 		return 0;
 	}
 	c->wc = *lpWndClass;
-	c->wc.lpszClassName = dup_string(lpWndClass->lpszClassName);
-	c->wc.lpszMenuName = dup_string(lpWndClass->lpszMenuName);
+	c->wc.lpszClassName = wdup(lpWndClass->lpszClassName);
+	c->wc.lpszMenuName = wdup(lpWndClass->lpszMenuName);
 	c->atom = next_atom++;
 	c->next = classes;
 	classes = c;
@@ -358,7 +407,7 @@ EXPORT uint16_t RegisterClass(const WNDCLASS *lpWndClass)
 	return atom;
 }
 
-EXPORT int32_t GetClassInfo(void *hInstance, const char *lpClassName, WNDCLASS *lpWndClass)
+EXPORT int32_t GetClassInfo(void *hInstance, const WCHAR *lpClassName, WNDCLASS *lpWndClass)
 {
 	(void)hInstance;
 	if (lpClassName == NULL || lpWndClass == NULL) {
@@ -370,8 +419,8 @@ EXPORT int32_t GetClassInfo(void *hInstance, const char *lpClassName, WNDCLASS *
 	if (c != NULL) {
 		*lpWndClass = c->wc;
 		/* Fresh copies: the marshaller may free the strings of an out structure. */
-		lpWndClass->lpszClassName = dup_string(c->wc.lpszClassName);
-		lpWndClass->lpszMenuName = dup_string(c->wc.lpszMenuName);
+		lpWndClass->lpszClassName = wdup(c->wc.lpszClassName);
+		lpWndClass->lpszMenuName = wdup(c->wc.lpszMenuName);
 	}
 	pthread_mutex_unlock(&wlock);
 	if (c == NULL)
@@ -379,13 +428,13 @@ EXPORT int32_t GetClassInfo(void *hInstance, const char *lpClassName, WNDCLASS *
 	return c != NULL;
 }
 
-EXPORT int32_t UnregisterClass(const char *lpClassName, void *hInstance)
+EXPORT int32_t UnregisterClass(const WCHAR *lpClassName, void *hInstance)
 {
 	(void)hInstance;
 	int error = 0;
 	pthread_mutex_lock(&wlock);
 	struct window_class **pc = &classes;
-	while (*pc != NULL && (lpClassName == NULL || strcasecmp((*pc)->wc.lpszClassName, lpClassName) != 0))
+	while (*pc != NULL && (lpClassName == NULL || !wequal_nocase((*pc)->wc.lpszClassName, lpClassName)))
 		pc = &(*pc)->next;
 	if (*pc == NULL)
 		error = ERROR_CLASS_DOES_NOT_EXIST;
@@ -407,7 +456,7 @@ EXPORT int32_t UnregisterClass(const char *lpClassName, void *hInstance)
 	return !error;
 }
 
-EXPORT void *CreateWindowEx(uint32_t dwExStyle, const char *lpClassName, const char *lpWindowName, uint32_t dwStyle, int32_t x, int32_t y, int32_t nWidth, int32_t nHeight, void *hWndParent, void *hMenu, void *hInstance, void *lpParam)
+EXPORT void *CreateWindowEx(uint32_t dwExStyle, const WCHAR *lpClassName, const WCHAR *lpWindowName, uint32_t dwStyle, int32_t x, int32_t y, int32_t nWidth, int32_t nHeight, void *hWndParent, void *hMenu, void *hInstance, void *lpParam)
 {
 	(void)dwExStyle; (void)lpWindowName; (void)dwStyle; (void)x; (void)y; (void)nWidth; (void)nHeight;
 	(void)hWndParent; (void)hMenu; (void)hInstance; (void)lpParam;
@@ -466,7 +515,7 @@ EXPORT int32_t DestroyWindow(void *hWnd)
 	return !error;
 }
 
-EXPORT intptr_t SetWindowLongPtr(void *hWnd, int32_t nIndex, intptr_t dwNewLong)
+EXPORT intptr_t SetWindowLongPtrW(void *hWnd, int32_t nIndex, intptr_t dwNewLong)
 {
 	intptr_t old = 0;
 	pthread_mutex_lock(&wlock);
@@ -481,7 +530,7 @@ EXPORT intptr_t SetWindowLongPtr(void *hWnd, int32_t nIndex, intptr_t dwNewLong)
 	return old;
 }
 
-EXPORT uintptr_t SetClassLongPtr(void *hWnd, int32_t nIndex, intptr_t dwNewLong)
+EXPORT uintptr_t SetClassLongPtrW(void *hWnd, int32_t nIndex, intptr_t dwNewLong)
 {
 	uintptr_t old = 0;
 	pthread_mutex_lock(&wlock);
@@ -496,11 +545,26 @@ EXPORT uintptr_t SetClassLongPtr(void *hWnd, int32_t nIndex, intptr_t dwNewLong)
 	return old;
 }
 
+/* 32-bit processes call these instead of the Ptr entry points. */
+EXPORT int32_t SetWindowLongW(void *hWnd, int32_t nIndex, int32_t dwNewLong)
+{
+	return (int32_t)SetWindowLongPtrW(hWnd, nIndex, dwNewLong);
+}
+
+EXPORT int32_t SetClassLongW(void *hWnd, int32_t nIndex, int32_t dwNewLong)
+{
+	return (int32_t)SetClassLongPtrW(hWnd, nIndex, dwNewLong);
+}
+
+/* Nothing here needs default handling. DefWindowProcA is what GetProcAddress is asked for where
+ * the default character size is 1 (Mono on Unix). */
 EXPORT intptr_t DefWindowProc(void *hWnd, uint32_t Msg, uintptr_t wParam, intptr_t lParam)
 {
 	(void)hWnd; (void)Msg; (void)wParam; (void)lParam;
 	return 0;
 }
+
+EXPORT intptr_t DefWindowProcA(void *hWnd, uint32_t Msg, uintptr_t wParam, intptr_t lParam) __attribute__((alias("DefWindowProc")));
 
 EXPORT int32_t PostMessage(void *hWnd, uint32_t Msg, uintptr_t wParam, intptr_t lParam)
 {
