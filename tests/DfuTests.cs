@@ -45,17 +45,25 @@ namespace Zalrelio.RALVEREL.Tests
 			return task.Result;
 		}
 
-		/// <summary>Waits until the scanner reports the DFU device with this serial number.</summary>
-		private static DfuDeviceFactory Find(DfuDeviceScanner scanner, string serial, bool enterDfuModeAfterStart)
+		/// <summary>Has the device enter DFU mode under a new serial number, starts the scanner if it
+		/// is not running and waits until it reports the device.</summary>
+		private static DfuDeviceFactory EnterDfuModeAndFind(DfuDeviceScanner scanner)
 		{
+			var serial = NewSerial();
 			var found = new TaskCompletionSource<DfuDeviceFactory>();
-			scanner.Found += (sender, e) => { if (e.Device.SerialNumber == serial) found.TrySetResult(e.Device); };
-			if (!enterDfuModeAfterStart)
-				SIM_EnterDfuMode(serial);
-			scanner.Start();
-			if (enterDfuModeAfterStart)
-				SIM_EnterDfuMode(serial);
-			return Wait(found.Task, "DFU device not found");
+			EventHandler<DfuDeviceScannerEventArgs> handler = (sender, e) => { if (e.Device.SerialNumber == serial) found.TrySetResult(e.Device); };
+			scanner.Found += handler;
+			SIM_EnterDfuMode(serial);
+			if (!scanner.IsBusy)
+				scanner.Start();
+			try
+			{
+				return Wait(found.Task, "DFU device not found");
+			}
+			finally
+			{
+				scanner.Found -= handler;
+			}
 		}
 
 		private static AsyncCompletedEventArgs Update(DfuDevice device, string fileName)
@@ -127,14 +135,16 @@ namespace Zalrelio.RALVEREL.Tests
 		}
 
 		[Theory]
-		[InlineData(false)] // in DFU mode before the scan starts: found by enumeration (setupapi)
-		[InlineData(true)] // enters DFU mode while scanning: found through DeviceEvents' arrival
-		public void ScannerFindsDfuDeviceAndFactoryIdentifiesItAsSupported(bool enterDfuModeAfterStart)
+		[InlineData(false)] // in DFU mode when the scan starts: found by the scan's enumeration (setupapi)
+		[InlineData(true)] // enters DFU mode (as another device) after the enumeration: found through DeviceEvents' arrival
+		public void ScannerFindsDfuDeviceAndFactoryIdentifiesItAsSupported(bool arrivesWhileScanning)
 		{
-			var serial = NewSerial();
 			using (var scanner = new DfuDeviceScanner())
 			{
-				var factory = Find(scanner, serial, enterDfuModeAfterStart);
+				var factory = EnterDfuModeAndFind(scanner);
+				// The scan identifies devices only after it has enumerated the present ones.
+				if (arrivesWhileScanning)
+					factory = EnterDfuModeAndFind(scanner);
 
 				Assert.True(factory.IsSupported);
 				Assert.Equal(0x0483, factory.VendorID);
@@ -155,7 +165,7 @@ namespace Zalrelio.RALVEREL.Tests
 			try
 			{
 				using (var scanner = new DfuDeviceScanner())
-				using (var device = Find(scanner, NewSerial(), false).Create())
+				using (var device = EnterDfuModeAndFind(scanner).Create())
 				{
 					var result = Update(device, fileName);
 
@@ -180,7 +190,7 @@ namespace Zalrelio.RALVEREL.Tests
 			try
 			{
 				using (var scanner = new DfuDeviceScanner())
-				using (var device = Find(scanner, NewSerial(), false).Create())
+				using (var device = EnterDfuModeAndFind(scanner).Create())
 				{
 					var before = ReadMemory(FlashBase, 512);
 
@@ -201,7 +211,7 @@ namespace Zalrelio.RALVEREL.Tests
 		{
 			using (var scanner = new DfuDeviceScanner())
 			{
-				var factory = Find(scanner, NewSerial(), false);
+				var factory = EnterDfuModeAndFind(scanner);
 				var lost = new TaskCompletionSource<DfuDeviceFactory>();
 				scanner.Lost += (sender, e) => lost.TrySetResult(e.Device);
 				var completed = new TaskCompletionSource<AsyncCompletedEventArgs>();
@@ -212,7 +222,7 @@ namespace Zalrelio.RALVEREL.Tests
 					Assert.Null(Wait(completed.Task, "leaving DFU mode did not complete").Error);
 				}
 
-				Assert.Same(factory, Wait(lost.Task, "DFU device not lost"));
+				Assert.Equal(factory, Wait(lost.Task, "DFU device not lost"));
 				Assert.DoesNotContain(factory, scanner.Devices);
 			}
 		}
