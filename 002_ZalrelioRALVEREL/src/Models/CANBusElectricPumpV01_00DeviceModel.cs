@@ -35,7 +35,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 },
                 IntervalTypeConvertCallback, IntervalTypeConvertBackCallback,
-                isEnabledCallback: IntervalTypeIsEnabledCallback, order: 4);
+                isEnabledCallback: IntervalTypeIsEnabledCallback, displayIndex: 4);
 
         public static readonly DeviceParameterModel EnableArbitraryAddressJ1939Parameter =
             RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup,
@@ -48,7 +48,7 @@ namespace Zalrelio.RALVEREL.Models
                 },
                 EnableArbitraryAddressJ1939ConvertCallback, EnableArbitraryAddressJ1939ConvertBackCallback,
                 isVisibleCallback: EnableArbitraryAddressJ1939IsVisibleCallback, 
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, order: 20);
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, displayIndex: 20);
 
         public static readonly DeviceParameterModel EnableIntervalTimerJ1939Parameter =
             RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool),
@@ -61,7 +61,7 @@ namespace Zalrelio.RALVEREL.Models
                 EnableIntervalTimerJ1939ConvertCallback,
                 EnableIntervalTimerJ1939ConvertBackCallback,
                 isVisibleCallback: EnableIntervalTimerJ1939IsVisibleCallback,
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, order: 5);
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, displayIndex: 5);
 
         /// <summary>
         /// LowLevelLimit is listed before Options, so in its callbacks the limit is index 0 and
@@ -76,7 +76,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.OptionsParameter
                 },
                 LowLevelLimitConvertCallback, LowLevelLimitConvertBackCallback,
-                isEnabledCallback: LowLevelLimitIsEnabledCallback, minValue: 1, maxValue: 50, order: 6);
+                isEnabledCallback: LowLevelLimitIsEnabledCallback, minValue: 1, maxValue: 50, displayIndex: 6);
 
         /// <summary>
         /// No conversion callbacks are registered, so the device's CanMode value is shown directly
@@ -86,7 +86,7 @@ namespace Zalrelio.RALVEREL.Models
             RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_88CanMode),
                 typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanModeParameter,
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, order: 19);
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, displayIndex: 19);
 
         public static readonly DeviceParameterModel CanJ1939FunctionInstanceParameter =
             RegisterParameter("CanJ1939FunctionInstance", ParametersGeneralGeneralGroup, typeof(int),
@@ -96,7 +96,7 @@ namespace Zalrelio.RALVEREL.Models
                 CanJ1939FunctionInstanceConvertCallback, CanJ1939FunctionInstanceConvertBackCallback,
                 isVisibleCallback: CanJ1939FunctionInstanceIsVisibleCallback,
                 accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer,
-                minValue: 0, maxValue: 31, order: 22);
+                minValue: 0, maxValue: 31, displayIndex: 22);
 
         public static readonly DeviceParameterModel CanJ1939PreferredSourceAddressParameter =
             RegisterParameter("CanJ1939PreferredSourceAddress", ParametersGeneralGeneralGroup, typeof(int),
@@ -107,7 +107,7 @@ namespace Zalrelio.RALVEREL.Models
                 CanJ1939PreferredSourceAddressConvertBackCallback,
                 isVisibleCallback: CanJ1939PreferredSourceAddressIsVisibleCallback,
                 accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer,
-                minValue: 128, maxValue: 247, order: 21);
+                minValue: 128, maxValue: 247, displayIndex: 21);
 #endregion
 
 #region DatalogParameters
@@ -119,13 +119,13 @@ namespace Zalrelio.RALVEREL.Models
             RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup,
                 typeof(int), typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanJ1939StatusParameter, CanDebugTecConvertCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel CanDebugRecParameter =
             RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup,
                 typeof(int), typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanJ1939StatusParameter, CanDebugRecConvertCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         /// <summary>
         /// Every J1939 diagnostic below lists CanMode second, so its visibility callback reads
@@ -138,7 +138,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939ClaimStateConvertCallback,
                 isVisibleCallback: CanJ1939ClaimStateIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel CanJ1939SourceAddressParameter = 
             RegisterParameterReadOnly("CanJ1939SourceAddress", DiagnosisJ1939StatusGroup, typeof(int),
@@ -146,7 +146,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939SourceAddressConvertCallback,
                 isVisibleCallback: CanJ1939SourceAddressIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         /// <summary>
         /// Each DTC group pairs a pending flag (listIndex 0) with an error count (listIndex 1). The
@@ -158,7 +158,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5531_04ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5531_04ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc0629_12ErrorParameter =
             RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool),
@@ -166,7 +166,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc0629_12ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc0629_12ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc0628_12ErrorParameter =
             RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group,
@@ -174,7 +174,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc0628_12ErrorConvertCallback,
                 isVisibleCallback: PendingDtc0628_12ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
         
         public static readonly DeviceParameterModel PendingDtc5524_07ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group,
@@ -182,7 +182,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5524_07ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5524_07ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5522_07ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group,
@@ -190,7 +190,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5522_07ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc5522_07ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5527_05ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group,
@@ -198,7 +198,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5527_05ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5527_05ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5527_06ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, 
@@ -206,7 +206,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5527_06ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc5527_06ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc3597_04ErrorParameter =
             RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, 
@@ -214,7 +214,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc3597_04ErrorConvertCallback,
                 isVisibleCallback: PendingDtc3597_04ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5519_18ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, 
@@ -222,7 +222,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5519_18ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5519_18ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5521_11ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group,
@@ -230,7 +230,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5521_11ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5521_11ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         /// <summary>
         /// The VLS counters are at positions 2 and 3 of the CanJ1939Counters source and, like the
@@ -242,7 +242,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939CountersParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939Vls1RequestsReceivedConvertCallback,
                 isVisibleCallback: CanJ1939Vls1RequestsReceivedIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 2);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 2);
 
         public static readonly DeviceParameterModel CanJ1939Vls2TransmittedParameter =
             RegisterParameterReadOnly("CanJ1939Vls2Transmitted", DiagnosisJ1939StatusGroup,
@@ -250,7 +250,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939CountersParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939Vls2TransmittedConvertCallback,
                 isVisibleCallback: CanJ1939Vls2TransmittedIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 3);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 3);
 
         /// <summary>
         /// Error counts come from CanJ1939DtcCounters1, except for 5519_18, which uses Counters2,
@@ -262,7 +262,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5531_04ErrorsConvertCallback,
                 isVisibleCallback: Dtc5531_04ErrorsIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc0629_12ErrorsParameter =
             RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int),
@@ -270,7 +270,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc0629_12ErrorsConvertCallback,
                 isVisibleCallback: Dtc0629_12ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc0628_12ErrorsParameter =
             RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int),
@@ -278,7 +278,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc0628_12ErrorsConvertCallback,
                 isVisibleCallback: Dtc0628_12ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5524_07ErrorsParameter =
             RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int),
@@ -286,7 +286,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5524_07ErrorsConvertCallback, 
                 isVisibleCallback: Dtc5524_07ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5522_07ErrorsParameter =
             RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int),
@@ -294,7 +294,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5522_07ErrorsConvertCallback,
                 isVisibleCallback: Dtc5522_07ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5527_05ErrorsParameter =
             RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int),
@@ -302,7 +302,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5527_05ErrorsConvertCallback, 
                 isVisibleCallback: Dtc5527_05ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5527_06ErrorsParameter =
             RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int),
@@ -310,7 +310,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5527_06ErrorsConvertCallback,
                 isVisibleCallback: Dtc5527_06ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc3597_04ErrorsParameter =
             RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int),
@@ -318,7 +318,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc3597_04ErrorsConvertCallback,
                 isVisibleCallback: Dtc3597_04ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5519_18ErrorsParameter =
             RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int),
@@ -326,7 +326,7 @@ namespace Zalrelio.RALVEREL.Models
                 new []{CANBusElectricPumpDevice.CanJ1939DtcCounters2Parameter,
                     CANBusElectricPumpDevice.CanModeParameter}, Dtc5519_18ErrorsConvertCallback,
                 isVisibleCallback: Dtc5519_18ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5521_11ErrorsParameter =
             RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int),
@@ -337,7 +337,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 }, Dtc5521_11ErrorsConvertCallback,
                 isVisibleCallback: Dtc5521_11ErrorsIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 #endregion
 
         /// <summary>

@@ -47,15 +47,15 @@ namespace Zalrelio.RALVEREL.Models
               name: "MasterReset",
               group: InfoDeviceGroup,
 
-              definingType: typeof(InclinoV0_14DeviceModel),
+              ownerType: typeof(InclinoV0_14DeviceModel),
 
-              items: new DeviceItem[]
+              underlyingItems: new DeviceItem[]
               {
                   InclinoDevice.RestoreFactoryIdentityCommand,
                   InclinoDevice.RestoreFactoryParametersCommand
               },
 
-              convertValueBackCallback: delegate(DeviceItemModel item, object value, IList underlyingValues)
+              convertBackCallback: delegate(DeviceItemModel item, object value, IList underlyingValues)
               {
                   // Each slot of underlyingValues matches the items array by position, so slot 0
                   // is the identity restore and slot 1 the parameter restore. Reordering the items
@@ -67,9 +67,9 @@ namespace Zalrelio.RALVEREL.Models
                   underlyingValues[1] = (byte)1;
               },
 
-              isItemEnabledCallback: null,
-              isItemVisibleCallback: null,
-              sortOrder: 100);
+              isEnabledCallback: null,
+              isVisibleCallback: null,
+              displayIndex: 100);
         }
 
         /// <summary>

@@ -273,35 +273,35 @@ namespace Zalrelio.RALVEREL.Models
             // the manual group second (sortOrder 1).
             DiagnosisOperatingModeAutomaticGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOperatingModeAutomatic",
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
                 parent: DiagnosisOperatingModeGroup,
-                sortOrder: 0);
+                displayIndex: 0);
 
             DiagnosisOperatingModeManualGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOperatingModeManual",
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
                 parent: DiagnosisOperatingModeGroup,
-                sortOrder: 1);
+                displayIndex: 1);
 
             DiagnosisOutputControlExternalLampOutputGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOutputControlExternalLampOutput",
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
                 parent: DiagnosisOutputControlGroup,
-                sortOrder: 1);
+                displayIndex: 1);
 
             DiagnosisOutputControlRelayGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOutputControlRelay",
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
                 parent: DiagnosisOutputControlGroup,
-                sortOrder: 2);
+                displayIndex: 2);
 
             // With sortOrder 0, the fill command output group is listed before the lamp group (1)
             // and the relay group (2), even though it is declared last.
             DiagnosisOutputControlInternalFillCommandOutputGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOutputControlInternalFillCommandOutput",
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
                 parent: DiagnosisOutputControlGroup,
-                sortOrder: 0);
+                displayIndex: 0);
 
             #endregion Diagnosis Group Definitions
 
@@ -313,16 +313,16 @@ namespace Zalrelio.RALVEREL.Models
               name: "MasterReset",
               group: InfoDeviceGroup,
 
-              definingType: typeof(InclinoV0_18DeviceModel),
+              ownerType: typeof(InclinoV0_18DeviceModel),
 
-              items: new DeviceItem[]
+              underlyingItems: new DeviceItem[]
               {
                   InclinoV0_18Device.ClearCountersCommand,
                   InclinoDevice.RestoreFactoryIdentityCommand,
                   InclinoDevice.RestoreFactoryParametersCommand
               },
 
-              convertValueBackCallback: delegate(DeviceItemModel item, object value, IList underlyingValues)
+              convertBackCallback: delegate(DeviceItemModel item, object value, IList underlyingValues)
               {
                   // Slot 0 is ClearCountersCommand, slot 1 the identity restore and slot 2 the
                   // parameter restore, all by position in the items array. Adding or removing an
@@ -332,39 +332,39 @@ namespace Zalrelio.RALVEREL.Models
                   underlyingValues[2] = (byte)1;
               },
 
-              isItemEnabledCallback: null,
-              isItemVisibleCallback: null,
-              sortOrder: 100);
+              isEnabledCallback: null,
+              isVisibleCallback: null,
+              displayIndex: 100);
 
             // sortOrder int.MaxValue keeps this command last in TotalCountersSystemCountersGroup,
             // whatever sort orders the other entries use.
             ClearCountersCommand = DeviceItemModel.RegisterCommand(
                 name: "ClearCounters",
                 group: TotalCountersSystemCountersGroup,
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.ClearCountersCommand,
-                convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.ClearCountersCommand,
+                convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // The incoming value is ignored. Any invocation writes 1 to the clear counters
                     // command.
                     underlyingValues[0] = (byte)1;
                 },
-                sortOrder: int.MaxValue);
+                displayIndex: int.MaxValue);
 
             // This writes both the mode and the output mask in one command, so switching to
             // automatic also drops any output left forced in manual mode.
             SetAutomaticCommand = DeviceItemModel.RegisterCommand(
                 name: "SetAutomatic",
                 group: DiagnosisOperatingModeAutomaticGroup,
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OperatingModeParameter,
                     InclinoV0_18Device.OutputParameter
                 },
 
-                convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+                convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // Slot 0 is OperatingModeParameter and slot 1 is OutputParameter, matching the
                     // items order.
@@ -379,22 +379,22 @@ namespace Zalrelio.RALVEREL.Models
                           InclinoOutputStatus.InternalFillCommandOutput);
                 },
 
-                sortOrder: 0);
+                displayIndex: 0);
 
             SetManualCommand = DeviceItemModel.RegisterCommand(
                 name: "SetManual",
                 group: DiagnosisOperatingModeManualGroup,
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.OperatingModeParameter,
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.OperatingModeParameter,
 
-                convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+                convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // Only the mode changes here. The output mask keeps its last value, so outputs
                     // set before leaving manual mode reappear as the control state.
                     underlyingValues[0] = InclinoOperatingMode.ManualOutputControl;
                 },
 
-                sortOrder: 0);
+                displayIndex: 0);
 
             // In this command the items order is reversed relative to SetAutomatic:
             // OutputParameter is slot 0 and OperatingModeParameter slot 1. The callbacks below
@@ -402,15 +402,15 @@ namespace Zalrelio.RALVEREL.Models
             ToggleExternalLampOuputCommand = DeviceItemModel.RegisterCommand(
                 name: "ToggleExternalLampOuput",
                 group: DiagnosisOutputControlExternalLampOutputGroup,
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OutputParameter,
                     InclinoV0_18Device.OperatingModeParameter
                 },
 
-                convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+                convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // XOR flips only the external lamp bit of the current mask and leaves the
                     // relay and fill bits untouched.
@@ -418,7 +418,7 @@ namespace Zalrelio.RALVEREL.Models
                       ^ InclinoOutputStatus.ExternalLampOutput;
                 },
 
-                isItemEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
+                isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // The toggle is enabled only in manual output control. In automatic mode the
                     // device's own state decides the outputs, as the state parameters below show.
@@ -430,15 +430,15 @@ namespace Zalrelio.RALVEREL.Models
             ToggleRelayCommand = DeviceItemModel.RegisterCommand(
                 name: "ToggleRelay",
                 group: DiagnosisOutputControlRelayGroup,
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OutputParameter,
                     InclinoV0_18Device.OperatingModeParameter
                 },
 
-                convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+                convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // XOR flips only the relay bit. Applying it twice gives back the original
                     // mask.
@@ -446,34 +446,34 @@ namespace Zalrelio.RALVEREL.Models
                       ^ InclinoOutputStatus.RelayOutput;
                 },
 
-                isItemEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
+                isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // The toggle is usable only in manual output control, and it is further
                     // limited to ExpertUser by the access level below.
                     return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.ManualOutputControl;
                 },
 
-                accessLevel: AccessLevel.ExpertUser);
+                accessLevelWrite: AccessLevel.ExpertUser);
 
             ToggleInternalFillCommandOuputCommand = DeviceItemModel.RegisterCommand(
                 name: "ToggleInternalFillCommandOuput",
                 group: DiagnosisOutputControlInternalFillCommandOutputGroup,
-                definingType: typeof(InclinoV0_18DeviceModel),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OutputParameter,
                     InclinoV0_18Device.OperatingModeParameter
                 },
 
-                convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+                convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // XOR flips only the internal fill command output bit.
                     underlyingValues[0] = (InclinoOutputStatus)underlyingValues[0]
                       ^ InclinoOutputStatus.InternalFillCommandOutput;
                 },
 
-                isItemEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
+                isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // The toggle is enabled only in manual output control, like the other output
                     // toggles.
@@ -490,11 +490,11 @@ namespace Zalrelio.RALVEREL.Models
                 name: "PowerSupplyOffset",
                 group: ParametersSystemAdcCalibrationGroup,
 
-                dataType: typeof(double),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.PowerSupplyOffsetParameter,
+                itemType: typeof(double),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.PowerSupplyOffsetParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // Dividing by 1000d forces floating point division. Integer division would
@@ -502,7 +502,7 @@ namespace Zalrelio.RALVEREL.Models
                         return ((ushort)underlyingValues[0]) / 1000d;
                     },
 
-                convertValueBackCallback:
+                convertBackCallback:
                     delegate (DeviceItemModel item, object value, IList underlyingValues)
                     {
                         // The value is rounded after scaling so that binary float error does not
@@ -512,7 +512,7 @@ namespace Zalrelio.RALVEREL.Models
                           (ushort)((((double)value) * 1000d).RoundTo(1));
                     },
 
-                canConvertValueBackCallback:
+                canConvertCallback:
                     delegate (DeviceItemModel item, object value, IList underlyingValues)
                     {
                         // Inputs finer than 1 mV are rejected with a message instead of being
@@ -522,19 +522,19 @@ namespace Zalrelio.RALVEREL.Models
                             : null;
                     },
 
-                min: 0d,
-                max: 1.5);
+                minValue: 0d,
+                maxValue: 1.5);
 
             // Both input states read the same InputStateParameter and each picks out its own flag.
             InternalLampInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "InternalLampInputState",
                 group: DiagnosisIOStatusGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.InputStateParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.InputStateParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // The result is true when the internal lamp flag is set.
@@ -542,17 +542,17 @@ namespace Zalrelio.RALVEREL.Models
                           .HasFlag(InclinoInputStatus.InternalLamp) == true;
                     },
 
-                sortOrder: 4);
+                displayIndex: 4);
 
             ExternalFillCommandInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "ExternalFillCommandInputState",
                 group: DiagnosisIOStatusGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.InputStateParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.InputStateParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // This flag is inverted: the fill command input shows as active when its
@@ -561,7 +561,7 @@ namespace Zalrelio.RALVEREL.Models
                           .HasFlag(InclinoInputStatus.ExternalFillCommand) == false; // Command pulls high by default.
                     },
 
-                sortOrder: 2);
+                displayIndex: 2);
 
             // The state source depends on the mode. In manual mode the commanded mask (slot 1) is
             // shown, and otherwise the device reported state (slot 0). Slot 2 is the operating
@@ -570,17 +570,17 @@ namespace Zalrelio.RALVEREL.Models
                 name: "ExternalLampOutputState",
                 group: DiagnosisIOStatusGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OutputStateParameter,
                     InclinoV0_18Device.OutputParameter,
                     InclinoV0_18Device.OperatingModeParameter
                 },
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // Slot indexes follow the items order: 0 is OutputStateParameter, 1 is
@@ -592,9 +592,9 @@ namespace Zalrelio.RALVEREL.Models
                               .HasFlag(InclinoOutputStatus.ExternalLampOutput);
                     },
 
-                isItemVisibleCallback: null,
+                isVisibleCallback: null,
 
-                sortOrder: 5);
+                displayIndex: 5);
 
             // This uses the same mode dependent source selection and slot layout as the external
             // lamp output state.
@@ -602,17 +602,17 @@ namespace Zalrelio.RALVEREL.Models
                 name: "RelayState",
                 group: DiagnosisIOStatusGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OutputStateParameter,
                     InclinoV0_18Device.OutputParameter,
                     InclinoV0_18Device.OperatingModeParameter
                 },
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // In manual mode this reads the commanded relay bit, and otherwise the
@@ -624,9 +624,9 @@ namespace Zalrelio.RALVEREL.Models
                               .HasFlag(InclinoOutputStatus.RelayOutput);
                     },
 
-                isItemVisibleCallback: null,
+                isVisibleCallback: null,
 
-                sortOrder: 6);
+                displayIndex: 6);
 
             // This uses the same mode dependent source selection and slot layout as the other
             // output states.
@@ -634,17 +634,17 @@ namespace Zalrelio.RALVEREL.Models
                 name: "InternalFillCommandOutputState",
                 group: DiagnosisIOStatusGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
 
-                items: new DeviceItem[]
+                underlyingItems: new DeviceItem[]
                 {
                     InclinoV0_18Device.OutputStateParameter,
                     InclinoV0_18Device.OutputParameter,
                     InclinoV0_18Device.OperatingModeParameter
                 },
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // In manual mode this reads the commanded fill output bit, and otherwise
@@ -656,9 +656,9 @@ namespace Zalrelio.RALVEREL.Models
                               .HasFlag(InclinoOutputStatus.InternalFillCommandOutput);
                     },
 
-                isItemVisibleCallback: null,
+                isVisibleCallback: null,
 
-                sortOrder: 3);
+                displayIndex: 3);
 
             // This always reads the commanded mask, whatever the mode, so it shows what the toggle
             // command will flip.
@@ -666,18 +666,18 @@ namespace Zalrelio.RALVEREL.Models
                 name: "ExternalLampOutputControlState",
                 group: DiagnosisOutputControlExternalLampOutputGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.OutputParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.OutputParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return ((InclinoOutputStatus)underlyingValues[0])
                           .HasFlag(InclinoOutputStatus.ExternalLampOutput);
                     },
 
-                sortOrder: 1);
+                displayIndex: 1);
 
             // The access level matches ToggleRelayCommand, so the relay control state is shown
             // only to ExpertUser, like its toggle.
@@ -685,37 +685,37 @@ namespace Zalrelio.RALVEREL.Models
                 name: "RelayControlState",
                 group: DiagnosisOutputControlRelayGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.OutputParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.OutputParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return ((InclinoOutputStatus)underlyingValues[0])
                           .HasFlag(InclinoOutputStatus.RelayOutput);
                     },
 
-                accessLevel: AccessLevel.ExpertUser,
-                sortOrder: 1);
+                accessLevelRead: AccessLevel.ExpertUser,
+                displayIndex: 1);
 
             // This reads the commanded mask that ToggleInternalFillCommandOuputCommand flips.
             InternalFillCommandOutputControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "InternalFillCommandOutputControlState",
                 group: DiagnosisOutputControlInternalFillCommandOutputGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.OutputParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.OutputParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return ((InclinoOutputStatus)underlyingValues[0])
                           .HasFlag(InclinoOutputStatus.InternalFillCommandOutput);
                     },
 
-                sortOrder: 1);
+                displayIndex: 1);
 
             // Automatic and manual are tested separately, so a mode that is neither shows both as
             // false.
@@ -723,17 +723,17 @@ namespace Zalrelio.RALVEREL.Models
                 name: "AutomaticState",
                 group: DiagnosisOperatingModeAutomaticGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.OperatingModeParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.OperatingModeParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return (InclinoOperatingMode)underlyingValues[0] == InclinoOperatingMode.Automatic;
                     },
 
-                sortOrder: 1);
+                displayIndex: 1);
 
             // This is true only in ManualOutputControl, the same condition that enables the output
             // toggles.
@@ -741,44 +741,44 @@ namespace Zalrelio.RALVEREL.Models
                 name: "ManualState",
                 group: DiagnosisOperatingModeManualGroup,
 
-                dataType: typeof(bool),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.OperatingModeParameter,
+                itemType: typeof(bool),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.OperatingModeParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return (InclinoOperatingMode)underlyingValues[0] == InclinoOperatingMode.ManualOutputControl;
                     },
 
-                sortOrder: 1);
+                displayIndex: 1);
 
             AdcPowerSupplyParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "AdcPowerSupply",
                 group: DebugAdcGroup,
 
-                dataType: typeof(int),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.AdcPowerSupplyParameter,
-                sortOrder: 0);
+                itemType: typeof(int),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.AdcPowerSupplyParameter,
+                displayIndex: 0);
 
             AdcExternalLampFeedbackParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "AdcExternalLampFeedback",
                 group: DebugAdcGroup,
 
-                dataType: typeof(int),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.AdcExternalLampFeedbackParameter,
-                sortOrder: 1);
+                itemType: typeof(int),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.AdcExternalLampFeedbackParameter,
+                displayIndex: 1);
 
             InclinoSensorVersionParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "InclinoSensorVersion",
                 group: InfoDeviceGroup,
 
-                dataType: typeof(int),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.InclinoSensorVersionParameter,
-                sortOrder: 8);
+                itemType: typeof(int),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.InclinoSensorVersionParameter,
+                displayIndex: 8);
 
             // The device stores the user ID as a fixed 6 byte ASCII field, which is converted to a
             // string here.
@@ -786,11 +786,11 @@ namespace Zalrelio.RALVEREL.Models
                 name: "LastCalibrateUserID",
                 group: InfoConnectionGroup,
 
-                dataType: typeof(string),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.LastCalibrateUserIDParameter,
-                convertValueCallback: ConvertFixedSizeAsciiString<Fixed6ByteAsciiString>,
-                sortOrder: 4);
+                itemType: typeof(string),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.LastCalibrateUserIDParameter,
+                convertCallback: ConvertFixedSizeAsciiString<Fixed6ByteAsciiString>,
+                displayIndex: 4);
 
             // A raw value of seconds is counted from GilpDevice.ProductionDateBase and shown in
             // local time.
@@ -798,11 +798,11 @@ namespace Zalrelio.RALVEREL.Models
                 name: "LastCalibrateTimestamp",
                 group: InfoConnectionGroup,
 
-                dataType: typeof(DateTimeOffset),
-                definingType: typeof(InclinoV0_18DeviceModel),
-                item: InclinoV0_18Device.LastCalibrateTimestampParameter,
+                itemType: typeof(DateTimeOffset),
+                ownerType: typeof(InclinoV0_18DeviceModel),
+                underlyingItem: InclinoV0_18Device.LastCalibrateTimestampParameter,
 
-                convertValueCallback:
+                convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         // A raw value of 0 and InvalidTimestamp both mean no calibration was
@@ -824,7 +824,7 @@ namespace Zalrelio.RALVEREL.Models
                           ).ToLocalTime();
                     },
 
-                sortOrder: 5);
+                displayIndex: 5);
 
             #endregion Parameter Definitions
         }

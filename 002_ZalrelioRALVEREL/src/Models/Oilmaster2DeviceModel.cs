@@ -77,21 +77,21 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		public static readonly DeviceItemGroupModel DiagnosisOutputControlPumpSuctionGroup = DeviceItemGroupModel.RegisterGroup(
 			"DiagnosisOutputControlPumpSuction", typeof(Oilmaster2DeviceModel),
-			DeviceModel.DiagnosisOutputControlGroup, order: 0);
+			DeviceModel.DiagnosisOutputControlGroup, displayIndex: 0);
 
 		/// <summary>
 		/// Diagnosis / Output Control / Pump Injection
 		/// </summary>
 		public static readonly DeviceItemGroupModel DiagnosisOutputControlPumpInjectionGroup = DeviceItemGroupModel.RegisterGroup(
 			"DiagnosisOutputControlPumpInjection", typeof(Oilmaster2DeviceModel),
-			DeviceModel.DiagnosisOutputControlGroup, order: 1);
+			DeviceModel.DiagnosisOutputControlGroup, displayIndex: 1);
 
 		/// <summary>
 		/// Diagnosis / Output Control / Lamp
 		/// </summary>
 		public static readonly DeviceItemGroupModel DiagnosisOutputControlLampGroup = DeviceItemGroupModel.RegisterGroup(
 			"DiagnosisOutputControlLamp", typeof(Oilmaster2DeviceModel),
-			DeviceModel.DiagnosisOutputControlGroup, order: 2);
+			DeviceModel.DiagnosisOutputControlGroup, displayIndex: 2);
 		#endregion
 
 		#region TotalCountersProcessErrorsGroup
@@ -103,35 +103,35 @@ namespace Zalrelio.RALVEREL.Models
 		/// </remarks>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsLowLevelGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsLowLevel", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 0);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 0);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Empty
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsEmptyGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsEmpty", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 1);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 1);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Suction
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsSuctionGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsSuction", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 2);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 2);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Injection
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsInjectionGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsInjection", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 3);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 3);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Overflow
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsOverflowGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsOverflow", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 4);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 4);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Aborted
@@ -141,28 +141,28 @@ namespace Zalrelio.RALVEREL.Models
 		/// </remarks>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsAbortedGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsAborted", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 5);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 5);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Pump Open Load
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsPumpOpenLoadGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsPumpOpenLoad", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 6);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 6);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Pump Overcurrent
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsPumpOvercurrentGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsPumpOvercurrent", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 7);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 7);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors / Pump Short-Circuit
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersProcessErrorsPumpShortCircuitGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersProcessErrorsPumpShortCircuit", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersProcessErrorsGroup, order: 8);
+			DeviceModel.TotalCountersProcessErrorsGroup, displayIndex: 8);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / Process Errors (Clear)
@@ -178,21 +178,21 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersSystemErrorsLampOpenLoadGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersSystemErrorsLampOpenLoad", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersSystemErrorsGroup, order: 0);
+			DeviceModel.TotalCountersSystemErrorsGroup, displayIndex: 0);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / System Errors / Parameter Checksum
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersSystemErrorsParameterChecksumGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersSystemErrorsParameterChecksum", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersSystemErrorsGroup, order: 1);
+			DeviceModel.TotalCountersSystemErrorsGroup, displayIndex: 1);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / System Errors / Power-Up Status
 		/// </summary>
 		public static readonly DeviceItemGroupModel TotalCountersSystemErrorsPowerUpStatusGroup = DeviceItemGroupModel.RegisterGroup(
 			"TotalCountersSystemErrorsPowerUpStatus", typeof(Oilmaster2DeviceModel),
-			DeviceModel.TotalCountersSystemErrorsGroup, order: 2);
+			DeviceModel.TotalCountersSystemErrorsGroup, displayIndex: 2);
 
 		/// <summary>
 		/// Diagnosis / Total Counters / System Errors (Clear)
@@ -234,7 +234,7 @@ namespace Zalrelio.RALVEREL.Models
 				var pumpPhase2 = (Oilmaster2PumpState)underlyingValues[1];
 				return (pumpPhase2 == Oilmaster2PumpState.Suction) || (pumpPhase2 == Oilmaster2PumpState.CoolDownSuction)
 					|| (pumpPhase2 == Oilmaster2PumpState.Injection) || (pumpPhase2 == Oilmaster2PumpState.CoolDownInjection);
-			}), _accessLevel: AccessLevel.Service, _order: 2);
+			}), accessLevelWrite: AccessLevel.Service, displayIndex: 2);
 		/// <summary>
 		/// Zeroes both remaining-interval counters. It is visible only in Interval mode and needs
 		/// Operator access or higher.
@@ -385,7 +385,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.LampOpenLoadError);
 				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.ParameterChecksumError);
 			}),
-			_accessLevel: AccessLevel.Installer, _order: int.MaxValue);
+			accessLevelWrite: AccessLevel.Installer, displayIndex: int.MaxValue);
 		/// <summary>
 		/// Clears the pending process error bits in both error words. The lamp open-load bit is
 		/// left set, because it belongs to the system errors.
@@ -401,7 +401,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.PumpShortCircuitError | Oilmaster2Error.PumpOpenLoadError | Oilmaster2Error.EmptyError | Oilmaster2Error.LowLevelError | Oilmaster2Error.AbortedError | Oilmaster2Error.PumpOvercurrentError);
 				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.FillError | Oilmaster2ErrorEx.SuctionError | Oilmaster2ErrorEx.InjectionError | Oilmaster2ErrorEx.OverflowError);
 			}),
-			_order: int.MaxValue);
+			displayIndex: int.MaxValue);
 		/// <summary>
 		/// Resets all nine process error counters in a single write.
 		/// </summary>
@@ -443,7 +443,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[0] = (byte)0;
 				underlyingValues[1] = (byte)0;
 				underlyingValues[2] = (byte)0;
-			}), _order: 0);
+			}), displayIndex: 0);
 		/// <summary>
 		/// Sets the device clock to the PC's current UTC time. It is visible only in the modes that
 		/// show the RTC, and uses the RTC date's write access level.
@@ -461,10 +461,10 @@ namespace Zalrelio.RALVEREL.Models
 				// a given day gives a time of 14:30:05. This relies on slot 0 having just been set
 				// on the line above.
 				underlyingValues[1] = new Oilmaster2RtcTime(now - (Oilmaster2RtcDate)underlyingValues[0]);
-			}), _isItemVisibleCallback: (item, underlyingValues) => {
+			}), isVisibleCallback: (item, underlyingValues) => {
 				// These are the same modes in which the RTC date/time item is visible.
 				return (((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration));
-				}, _accessLevel: Oilmaster2Device.RtcDateParameter.AccessLevelWrite, _order: 23);
+				}, accessLevelWrite: Oilmaster2Device.RtcDateParameter.AccessLevelWrite, displayIndex: 23);
 
 		/// <summary>
 		/// This virtual item is filled in OnInitializing, not by a device read, so it shows the
@@ -476,7 +476,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel LastAccessTimestampParameter = DeviceItemModel.RegisterVirtualParameterReadOnly(
 			"LastAccessTimestamp", DeviceModel.InfoConnectionGroup, typeof(DateTimeOffset),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.LastUserInfoParameter.AccessLevelRead,
-			order: 1);
+			displayIndex: 1);
 		/// <summary>
 		/// Unlike the access fields, the last-change fields are read live from the device record,
 		/// because connecting does not change them.
@@ -485,7 +485,7 @@ namespace Zalrelio.RALVEREL.Models
 			"LastChangeUserID", DeviceModel.InfoConnectionGroup, typeof(string), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.LastUserInfoParameter,
 			((item, underlyingValues) => ((GilpUserInfo)underlyingValues[0]).LastChangeUserID.ToString()),
-			order: 2);
+			displayIndex: 2);
 		public static readonly DeviceParameterModel LastChangeTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"LastChangeTimestamp", DeviceModel.InfoConnectionGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.LastUserInfoParameter,
@@ -494,7 +494,7 @@ namespace Zalrelio.RALVEREL.Models
 				// converted.
 				return ((GilpUserInfo)underlyingValues[0]).LastChangeTimestamp.IsValid ? ((DateTimeOffset)((GilpUserInfo)underlyingValues[0]).LastChangeTimestamp).ToLocalTime() : DateTimeOffset.MinValue;
 			}),
-			order: 3);
+			displayIndex: 3);
 		/// <summary>
 		/// The string is limited to the 14-byte ASCII field on the device. Longer input is checked
 		/// by the CanConvert callback.
@@ -505,7 +505,7 @@ namespace Zalrelio.RALVEREL.Models
 			new ConvertValueCallback(DeviceModel.ConvertFixedSizeAsciiString<Fixed14ByteAsciiString>),
 			new ConvertValueBackCallback(DeviceModel.ConvertFixedSizeAsciiStringBack<Fixed14ByteAsciiString>),
 			new CanConvertValueBackCallback(DeviceModel.CanConvertFixedSizeAsciiString<Fixed14ByteAsciiString>),
-			order: 5);
+			displayIndex: 5);
 		public static readonly DeviceParameterModel SuctionTimeParameter = DeviceItemModel.RegisterParameter(
 			"SuctionTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.SuctionTimeParameter);
@@ -514,7 +514,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.MotorMaxCurrentParameter);
 		public static readonly DeviceParameterModel InjectionTimeParameter = DeviceItemModel.RegisterParameter(
 			"InjectionTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.InjectionTimeParameter, order: 3);
+			Oilmaster2Device.InjectionTimeParameter, displayIndex: 3);
 		/// <summary>
 		/// Stored as a ushort on the device. It is shown and editable only in FiveCycle mode,
 		/// within the range 0 to 999.
@@ -524,20 +524,20 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.FallbackTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
-			_accessLevelRead: Oilmaster2Device.FallbackTimeParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.FallbackTimeParameter.AccessLevelWrite,
-			_minimumValue: 0, _maximumValue: 999,
-			order: 7);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			accessLevelRead: Oilmaster2Device.FallbackTimeParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.FallbackTimeParameter.AccessLevelWrite,
+			minValue: 0, maxValue: 999,
+			displayIndex: 7);
 		public static readonly DeviceParameterModel MainTankDelayParameter = DeviceItemModel.RegisterParameter(
 			"MainTankDelay", DeviceModel.ParametersGeneralGeneralGroup, typeof(int),
-			typeof(Oilmaster2DeviceModel), Oilmaster2Device.MainTankDelayParameter, order: 4);
+			typeof(Oilmaster2DeviceModel), Oilmaster2Device.MainTankDelayParameter, displayIndex: 4);
 		public static readonly DeviceParameterModel RollTimeParameter = DeviceItemModel.RegisterParameter(
 			"RollTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.RollTimeParameter, order: 2);
+			Oilmaster2Device.RollTimeParameter, displayIndex: 2);
 		public static readonly DeviceParameterModel ShortCircuitCoolTimeParameter = DeviceItemModel.RegisterParameter(
 			"ShortCircuitCoolTime", DeviceModel.ParametersSystemGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.ShortCircuitCoolTimeParameter, order: 4);
+			Oilmaster2Device.ShortCircuitCoolTimeParameter, displayIndex: 4);
 		/// <summary>
 		/// Visible in FiveCycle and OffPulse. The upper limit of 32767 keeps the value within the
 		/// positive range of a signed 16-bit value, even though it is stored as a ushort.
@@ -547,14 +547,14 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.LampOnTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse)),
-			_accessLevelRead: Oilmaster2Device.LampOnTimeParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.LampOnTimeParameter.AccessLevelWrite,
-			_minimumValue: 0, _maximumValue: 32767,
-			order: 18);
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse)),
+			accessLevelRead: Oilmaster2Device.LampOnTimeParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.LampOnTimeParameter.AccessLevelWrite,
+			minValue: 0, maxValue: 32767,
+			displayIndex: 18);
 		public static readonly DeviceParameterModel OvercurrentCoolTimeParameter = DeviceItemModel.RegisterParameter(
 			"OvercurrentCoolTime", DeviceModel.ParametersSystemGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.OvercurrentCoolTimeParameter, order: 3);
+			Oilmaster2Device.OvercurrentCoolTimeParameter, displayIndex: 3);
 		/// <summary>
 		/// The device stores this value in milliseconds as a ushort, and it is shown in seconds.
 		/// For example, a raw value of 1234 is shown as 1.234 s, and 1.234 is written back as 1234.
@@ -570,7 +570,7 @@ namespace Zalrelio.RALVEREL.Models
 				// write.
 				return !((double)value).IsMultipleOf(0.001) ? string.Format(Properties.Resources.Device_ValueTooPrecise, 0.001) : null;
 			},
-			_minimumValue: 0.0, _maximumValue: 32.767, order: 2);
+			minValue: 0.0, maxValue: 32.767, displayIndex: 2);
 		/// <summary>
 		/// Byte-sized, limited to 1 to 25. Visible in FiveCycle, Calibration and Interval.
 		/// </summary>
@@ -579,14 +579,14 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MaxLowLevelParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.MaxLowLevelParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.MaxLowLevelParameter.AccessLevelWrite,
-			_minimumValue: 1, _maximumValue: 25,
-			order: 13);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.MaxLowLevelParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.MaxLowLevelParameter.AccessLevelWrite,
+			minValue: 1, maxValue: 25,
+			displayIndex: 13);
 		public static readonly DeviceParameterModel StartPeakDelayParameter = DeviceItemModel.RegisterParameter(
 			"StartPeakDelay", DeviceModel.ParametersSystemGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.StartPeakDelayParameter, order: 1);
+			Oilmaster2Device.StartPeakDelayParameter, displayIndex: 1);
 		/// <summary>
 		/// Together with IntervalMinutes, this forms the interval. Hours are limited to 0 to 127
 		/// and minutes to 0 to 59.
@@ -596,51 +596,51 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.IntervalHoursParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.IntervalHoursParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.IntervalHoursParameter.AccessLevelWrite,
-			_minimumValue: 0, _maximumValue: 127,
-			order: 10);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.IntervalHoursParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.IntervalHoursParameter.AccessLevelWrite,
+			minValue: 0, maxValue: 127,
+			displayIndex: 10);
 		public static readonly DeviceParameterModel IntervalMinutesParameter = DeviceItemModel.RegisterParameter(
 			"IntervalMinutes", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.IntervalMinutesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.IntervalMinutesParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.IntervalMinutesParameter.AccessLevelWrite,
-			_minimumValue: 0, _maximumValue: 59,
-			order: 11);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.IntervalMinutesParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.IntervalMinutesParameter.AccessLevelWrite,
+			minValue: 0, maxValue: 59,
+			displayIndex: 11);
 		public static readonly DeviceParameterModel MeasureDelayParameter = DeviceItemModel.RegisterParameter(
 			"MeasureDelay", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.MeasureDelayParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration),
-			_accessLevelRead: Oilmaster2Device.MeasureDelayParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.MeasureDelayParameter.AccessLevelWrite,
-			_minimumValue: 0, _maximumValue: 500,
-			order: 8);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration),
+			accessLevelRead: Oilmaster2Device.MeasureDelayParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.MeasureDelayParameter.AccessLevelWrite,
+			minValue: 0, maxValue: 500,
+			displayIndex: 8);
 		public static readonly DeviceParameterModel SampleIntervalParameter = DeviceItemModel.RegisterParameter(
 			"SampleInterval", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SampleIntervalParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.SampleIntervalParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.SampleIntervalParameter.AccessLevelWrite,
-			_minimumValue: 1, _maximumValue: 60,
-			order: 14);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.SampleIntervalParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.SampleIntervalParameter.AccessLevelWrite,
+			minValue: 1, maxValue: 60,
+			displayIndex: 14);
 		public static readonly DeviceParameterModel NrOfSamplesParameter = DeviceItemModel.RegisterParameter(
 			"NrOfSamples", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.NrOfSamplesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.NrOfSamplesParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.NrOfSamplesParameter.AccessLevelWrite,
-			_minimumValue: 1, _maximumValue: 10,
-			order: 15);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.NrOfSamplesParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.NrOfSamplesParameter.AccessLevelWrite,
+			minValue: 1, maxValue: 10,
+			displayIndex: 15);
 		/// <summary>
 		/// Backed by one bit of the shared settings word. Only that bit is changed, so the other
 		/// settings flags such as InclinoSensor and the lamp bits are kept.
@@ -650,10 +650,10 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.NeutralSensorNormalDirection) ? Oilmaster2NeutralSwitchType.NormallyOpen : Oilmaster2NeutralSwitchType.NormallyClosed),
 			((item, value, underlyingValues) => underlyingValues[0] = (Oilmaster2NeutralSwitchType)value == Oilmaster2NeutralSwitchType.NormallyOpen ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.NeutralSensorNormalDirection : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.NeutralSensorNormalDirection)),
-			_isItemVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration,
-			_accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, _accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
-			_minimumValue: Oilmaster2NeutralSwitchType.NormallyClosed, _maximumValue: Oilmaster2NeutralSwitchType.NormallyOpen,
-			order: 9);
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration,
+			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
+			minValue: Oilmaster2NeutralSwitchType.NormallyClosed, maxValue: Oilmaster2NeutralSwitchType.NormallyOpen,
+			displayIndex: 9);
 		/// <summary>
 		/// Shares the settings word with the neutral-switch and lamp items. Each converter changes
 		/// only its own bit.
@@ -663,23 +663,23 @@ namespace Zalrelio.RALVEREL.Models
 			Oilmaster2Device.SettingsParameter,
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.InclinoSensor)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.InclinoSensor : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.InclinoSensor)),
-			order: 5);
+			displayIndex: 5);
 		public static readonly DeviceParameterModel LampInvertedParameter = DeviceItemModel.RegisterParameter(
 			"LampInverted", DeviceModel.ParametersGeneralGeneralGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.LampInverted)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.LampInverted : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.LampInverted)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, _accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
-			order: 20);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
+			displayIndex: 20);
 		public static readonly DeviceParameterModel LampAlwaysOnParameter = DeviceItemModel.RegisterParameter(
 			"LampAlwaysOn", DeviceModel.ParametersGeneralGeneralGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.LampAlwaysOn)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.LampAlwaysOn : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.LampAlwaysOn)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
-			_accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, _accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
-			order: 19);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
+			displayIndex: 19);
 		/// <summary>
 		/// The maximum is given as a byte to match the device width. The minimum is 1, so zero
 		/// cycles cannot be entered.
@@ -689,11 +689,11 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MaxNrOfCyclesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
-			_accessLevelRead: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelWrite,
-			_minimumValue: 1, _maximumValue: (byte)255,
-			order: 12);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			accessLevelRead: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelWrite,
+			minValue: 1, maxValue: (byte)255,
+			displayIndex: 12);
 		/// <summary>
 		/// Limited to 50 to 100. Visible only in Calibration and Interval.
 		/// </summary>
@@ -702,14 +702,14 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.SampleCheckParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			_accessLevelRead: Oilmaster2Device.SampleCheckParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.SampleCheckParameter.AccessLevelWrite,
-			_minimumValue: 50, _maximumValue: 100,
-			order: 16);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			accessLevelRead: Oilmaster2Device.SampleCheckParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.SampleCheckParameter.AccessLevelWrite,
+			minValue: 50, maxValue: 100,
+			displayIndex: 16);
 		public static readonly DeviceParameterModel ExtraSuctionTimeParameter = DeviceItemModel.RegisterParameter(
 			"ExtraSuctionTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.ExtraSuctionTimeParameter, order: 1);
+			Oilmaster2Device.ExtraSuctionTimeParameter, displayIndex: 1);
 		/// <summary>
 		/// The range check allows 1 to 255, but in FiveCycle, Calibration and Interval the
 		/// validator further limits the value to 4. In OnPulse and OffPulse the full byte range
@@ -720,7 +720,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.FillQuantityParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
-			_validateValueCallback: ((item, underlyingValues) =>
+			validateCallback: ((item, underlyingValues) =>
 			{
 				// The raw byte value is checked here, after conversion, so the limit applies to
 				// what would be written.
@@ -731,39 +731,39 @@ namespace Zalrelio.RALVEREL.Models
 				}
 				return null;
 			}),
-			_accessLevelRead: Oilmaster2Device.FillQuantityParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.FillQuantityParameter.AccessLevelWrite,
-			_minimumValue: 1,
-			_maximumValue: (byte)255, order: 6);
+			accessLevelRead: Oilmaster2Device.FillQuantityParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.FillQuantityParameter.AccessLevelWrite,
+			minValue: 1,
+			maxValue: (byte)255, displayIndex: 6);
 		public static readonly DeviceParameterModel FillCommandInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"FillCommandInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.FillCommand)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
-			order: 4);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			displayIndex: 4);
 		public static readonly DeviceParameterModel SumpSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"SumpSwitchInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.FillCommand)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			order: 4);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			displayIndex: 4);
 		public static readonly DeviceParameterModel TestSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TestSwitchInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.TestSwitch)),
-			_isItemVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
-			order: 7);
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
+			displayIndex: 7);
 		public static readonly DeviceParameterModel CalibrationTankSwitchStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"CalibrationTankSwitchState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.InputStateParameter,
 			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.CalibrationTankSwitch)),
-			order: 5);
+			displayIndex: 5);
 		public static readonly DeviceParameterModel IgnitionInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"IgnitionInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.Ignition)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
-			order: 1);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			displayIndex: 1);
 		/// <summary>
 		/// The raw input bit is inverted and then XORed with the normal-direction setting, so the
 		/// display shows the logical switch state. For example, with the bit clear and normally
@@ -773,14 +773,14 @@ namespace Zalrelio.RALVEREL.Models
 			"NeutralSwitchInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => !((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.NeutralSwitch) ^ ((Oilmaster2Settings)underlyingValues[1]).HasFlag(Oilmaster2Settings.NeutralSensorNormalDirection)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration),
-			order: 1);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration),
+			displayIndex: 1);
 		public static readonly DeviceParameterModel IntervalInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"IntervalInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.NeutralSwitch)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
-			order: 1);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			displayIndex: 1);
 		/// <summary>
 		/// The same device parameter as ApplicationModeState. This item is shown in raw value mode
 		/// on the application-type page, and the other one is shown under Info.
@@ -788,13 +788,13 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel ApplicationModeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"ApplicationMode", DeviceModel.ParametersApplicationApplicationTypeGroup, typeof(Oilmaster2ApplicationMode),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.ApplicationModeParameter,
-			order: 1, rawValueMode: true);
+			displayIndex: 1, applicationType: true);
 		public static readonly DeviceParameterModel ApplicationModeStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"ApplicationModeState", DeviceModel.InfoDeviceGroup, typeof(Oilmaster2ApplicationMode), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.ApplicationModeParameter, order: 9);
+			Oilmaster2Device.ApplicationModeParameter, displayIndex: 9);
 		public static readonly DeviceParameterModel MaxCyclesLowLevelParameter = DeviceItemModel.RegisterParameter(
 			"MaxCyclesLowLevel", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.MaxCyclesLowLevelParameter, order: 5);
+			Oilmaster2Device.MaxCyclesLowLevelParameter, displayIndex: 5);
 		/// <summary>
 		/// Stored as a ushort, limited to 1 to 3000. Visible only in the pulse modes.
 		/// </summary>
@@ -803,36 +803,36 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MinimumPulseTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
-			_accessLevelRead: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelRead,
-			_accessLevelWrite: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelWrite,
-			_minimumValue: 1, _maximumValue: 3000,
-			order: 17);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			accessLevelRead: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelRead,
+			accessLevelWrite: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelWrite,
+			minValue: 1, maxValue: 3000,
+			displayIndex: 17);
 		public static readonly DeviceParameterModel RemainingCyclesPowerParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingCyclesPower", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RemainingCyclesPowerParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
-			order: 10);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			displayIndex: 10);
 		/// <summary>
 		/// The raw ushort value is read as seconds. For example, 90 is shown as 00:01:30.
 		/// </summary>
 		public static readonly DeviceParameterModel PumpPhaseTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpPhaseTime", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.PumpPhaseTimeParameter,
-			((item, underlyingValues) => (TimeSpan.FromSeconds((ushort)underlyingValues[0]))), order: 1);
+			((item, underlyingValues) => (TimeSpan.FromSeconds((ushort)underlyingValues[0]))), displayIndex: 1);
 		public static readonly DeviceParameterModel RemainingIntervalParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingInterval", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RemainingIntervalHoursParameter, Oilmaster2Device.RemainingIntervalMinutesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => TimeSpan.FromSeconds((byte)underlyingValues[0] * 60 + (byte)underlyingValues[1])),
-			_isItemVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval,
-			order: 3);
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval,
+			displayIndex: 3);
 		public static readonly DeviceParameterModel NeutralTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"NeutralTime", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.NeutralTimeMinutesParameter, Oilmaster2Device.NeutralTimeSecondsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => TimeSpan.FromSeconds((byte)underlyingValues[0] * 60 + (byte)underlyingValues[1])),
-			_isItemVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration,
-			order: 3);
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration,
+			displayIndex: 3);
 		/// <summary>
 		/// Derives the pump mode from the output flags. Disabled takes priority, and then the mode
 		/// bit chooses injection (set) or suction (clear).
@@ -844,15 +844,15 @@ namespace Zalrelio.RALVEREL.Models
 				var pumpState = (Oilmaster2OutputStatus)underlyingValues[0];
 				if(!pumpState.HasFlag(Oilmaster2OutputStatus.PumpEnabled)) { return Oilmaster2PumpMode.Off; }
 				if(pumpState.HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)) { return Oilmaster2PumpMode.Injection; }else { return Oilmaster2PumpMode.Suction; }
-			}), order: 12);
+			}), displayIndex: 12);
 		public static readonly DeviceParameterModel PumpStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled)), order: 2);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled)), displayIndex: 2);
 		public static readonly DeviceParameterModel LampOutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"LampOutputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.LampEnabled)), order: 6);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.LampEnabled)), displayIndex: 6);
 		/// <summary>
 		/// Automatic means neither manual nor single-cycle is set. These three state items are
 		/// mutually exclusive, because single-cycle always sets manual as well.
@@ -861,30 +861,30 @@ namespace Zalrelio.RALVEREL.Models
 			"AutomaticState", Oilmaster2DeviceModel.DiagnosisOperatingModeAutomaticGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
 			((item, underlyingValues) => !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled) &&
-					    !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), order: 1);
+					    !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), displayIndex: 1);
 		public static readonly DeviceParameterModel ManualStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"ManualState", Oilmaster2DeviceModel.DiagnosisOperatingModeManualGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
 			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled) &&
-							!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), order: 1);
+							!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), displayIndex: 1);
 		public static readonly DeviceParameterModel SingleCycleStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"SingleCycleState", Oilmaster2DeviceModel.DiagnosisOperatingModeSingleCycleGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), order: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), displayIndex: 1);
 		public static readonly DeviceParameterModel PumpSuctionControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpSuctionControlState", Oilmaster2DeviceModel.DiagnosisOutputControlPumpSuctionGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
 			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled) &&
-			!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)), order: 1);
+			!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)), displayIndex: 1);
 		public static readonly DeviceParameterModel PumpInjectionControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpInjectionControlState", Oilmaster2DeviceModel.DiagnosisOutputControlPumpInjectionGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
 			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled) &&
-				((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)), order: 1);
+				((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)), displayIndex: 1);
 		public static readonly DeviceParameterModel LampControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"LampControlState", Oilmaster2DeviceModel.DiagnosisOutputControlLampGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.LampEnabled)), order: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.LampEnabled)), displayIndex: 1);
 		/// <summary>
 		/// Each counted cycle counts as half a unit. For example, 7 cycles are shown as 3.5.
 		/// </summary>
@@ -894,11 +894,11 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel TotalPumpOpenLoadErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalPumpOpenLoadErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsPumpOpenLoadGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalPumpOpenLoadErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel TotalPumpOvercurrentErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalPumpOvercurrentErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsPumpOvercurrentGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalPumpOvercurrentErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		/// <summary>
 		/// Visible only in FiveCycle, Calibration and Interval. Installer access is required, like
 		/// the matching pending lamp error.
@@ -907,28 +907,28 @@ namespace Zalrelio.RALVEREL.Models
 			"TotalLampOpenLoadErrors", Oilmaster2DeviceModel.TotalCountersSystemErrorsLampOpenLoadGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), new DeviceItem[] { Oilmaster2Device.TotalLampOpenLoadErrorsParameter, Oilmaster2Device.ApplicationModeParameter },
 			(item, underlyingValues) => (int)(byte)underlyingValues[0],
-			_isItemVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
-			_accessLevel: AccessLevel.Installer, order: 0);
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
+			accessLevelRead: AccessLevel.Installer, displayIndex: 0);
 		public static readonly DeviceParameterModel TotalLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalLowLevelErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsLowLevelGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalLowLevelErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel TotalAbortedErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalAbortedErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsAbortedGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalAbortedFillCommandsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel TotalSuctionErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalSuctionErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsSuctionGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalSuctionErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel TotalInjectionErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalInjectionErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsInjectionGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalInjectionErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel TotalPumpShortCircuitErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalPumpShortCircuitErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsPumpShortCircuitGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalPumpShortCircuitErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		/// <summary>
 		/// The remaining cool-down is stored as ushort seconds.
 		/// </summary>
@@ -936,7 +936,7 @@ namespace Zalrelio.RALVEREL.Models
 			"RemainingPumpCoolDown", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.RemainingPumpCoolDownParameter,
 			((item, underlyingValues) => (TimeSpan.FromSeconds((ushort)underlyingValues[0]))),
-			order: 14);
+			displayIndex: 14);
 		/// <summary>
 		/// The remaining low-level time is stored as byte seconds, so it is at most 255 s.
 		/// </summary>
@@ -944,85 +944,85 @@ namespace Zalrelio.RALVEREL.Models
 			"RemainingLowLevel", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.RemainingLowLevelParameter,
 			((item, underlyingValues) => TimeSpan.FromSeconds((byte)underlyingValues[0])),
-			order: 13);
+			displayIndex: 13);
 		public static readonly DeviceParameterModel PumpPhaseParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpPhase", DeviceModel.DiagnosisGeneralGroup, typeof(Oilmaster2PumpState), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.PumpStateParameter);
 		public static readonly DeviceParameterModel RemainingCyclesParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingCycles", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.RemainingCyclesParameter,
-			order: 8);
+			displayIndex: 8);
 		public static readonly DeviceParameterModel TotalValidFillCommandsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalValidFillCommands", DeviceModel.TotalCountersSystemCountersGroup, typeof(int), typeof(Oilmaster2DeviceModel),
-			Oilmaster2Device.TotalValidFillCommandsParameter, order: 1);
+			Oilmaster2Device.TotalValidFillCommandsParameter, displayIndex: 1);
 		public static readonly DeviceParameterModel TotalEmptyErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalEmptyErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsEmptyGroup, typeof(int),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalEmptyErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel TotalOverflowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalOverflowErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsOverflowGroup, typeof(int),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalOverflowErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel SuccessiveFillCommandsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"SuccessiveFillCommands", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SuccessiveFillCommandsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
-			_isItemVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
-			order: 10);
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
+			displayIndex: 10);
 		public static readonly DeviceParameterModel TotalPowerUpStatusErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalPowerUpStatusErrors", Oilmaster2DeviceModel.TotalCountersSystemErrorsPowerUpStatusGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalPowerUpStatusErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel PendingPumpShortCircuitErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingPumpShortCircuitError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpShortCircuitError)),
-			order: 8);
+			displayIndex: 8);
 		public static readonly DeviceParameterModel PendingPumpOpenLoadErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingPumpOpenLoadError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpOpenLoadError)),
-			order: 6);
+			displayIndex: 6);
 		public static readonly DeviceParameterModel PendingLampOpenLoadErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingLampOpenLoadError", DeviceModel.DiagnosisPendingSystemErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.LampOpenLoadError)),
-			_accessLevel: AccessLevel.Installer, order: 0);
+			accessLevelRead: AccessLevel.Installer, displayIndex: 0);
 		public static readonly DeviceParameterModel PendingEmptyErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingEmptyError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.EmptyError)),
-			order: 1);
+			displayIndex: 1);
 		public static readonly DeviceParameterModel PendingLowLevelErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingLowLevelError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.LowLevelError)),
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel PendingAbortedErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingAbortedError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.AbortedError)),
-			order: 5);
+			displayIndex: 5);
 		public static readonly DeviceParameterModel PendingPumpOvercurrentErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingPumpOvercurrentError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
 			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpOvercurrentError)),
-			order: 7);
+			displayIndex: 7);
 		public static readonly DeviceParameterModel PendingSuctionErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingSuctionError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsExParameter,
 			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.SuctionError)),
-			order: 2);
+			displayIndex: 2);
 		public static readonly DeviceParameterModel PendingInjectionErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingInjectionError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsExParameter,
 			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.InjectionError)),
-			order: 3);
+			displayIndex: 3);
 		public static readonly DeviceParameterModel PendingOverflowErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingOverflowError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsExParameter,
 			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.OverflowError)),
-			order: 4);
+			displayIndex: 4);
 		public static readonly DeviceParameterModel PartNumberParameter = DeviceItemModel.RegisterParameter(
 			"PartNumber", DeviceModel.InfoDeviceGroup, typeof(string), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.PartNumberParameter,
@@ -1035,7 +1035,7 @@ namespace Zalrelio.RALVEREL.Models
 			new ConvertValueCallback(DeviceModel.ConvertFixedSizeAsciiString<Fixed10ByteAsciiString>),
 			new ConvertValueBackCallback(DeviceModel.ConvertFixedSizeAsciiStringBack<Fixed10ByteAsciiString>),
 			new CanConvertValueBackCallback(DeviceModel.CanConvertFixedSizeAsciiString<Fixed10ByteAsciiString>),
-			order: 1);
+			displayIndex: 1);
 		public static readonly DeviceParameterModel PowerSupplyVoltageParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PowerSupplyVoltage", DeviceModel.DiagnosisIOStatusGroup, typeof(double), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.PowerSupplyVoltageParameter,
@@ -1044,7 +1044,7 @@ namespace Zalrelio.RALVEREL.Models
 			"PumpCurrent", DeviceModel.DiagnosisIOStatusGroup, typeof(double), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.PumpCurrentParameter,
 			((item, underlyingValues) => ((double)(float)underlyingValues[0]).RoundTo(0.1)),
-			order: 3);
+			displayIndex: 3);
 		/// <summary>
 		/// The value is shown in whole minutes. A BCD span of 99 hours or more throws instead of
 		/// returning a value. For example, 1 h 30 min is shown as 90.
@@ -1053,8 +1053,8 @@ namespace Zalrelio.RALVEREL.Models
 			"PowerDownPeriod", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.PowerDownPeriodParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => { if(((TimeSpan)(BcdTimeSpan)underlyingValues[0]).TotalHours >= 99) { throw new System.InvalidOperationException(); } return (int)((TimeSpan)(BcdTimeSpan)underlyingValues[0]).TotalMinutes; }),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
-			order: 4);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			displayIndex: 4);
 		/// <summary>
 		/// Date and time are combined and then shown in local time. An invalid date gives
 		/// DateTimeOffset.MinValue, and in that case the time part is ignored.
@@ -1063,7 +1063,7 @@ namespace Zalrelio.RALVEREL.Models
 			"FirmwareDateTime", DeviceModel.InfoDeviceGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.FirmwareDateParameter, Oilmaster2Device.FirmwareTimeParameter },
 			((item, underlyingValues) => ((((Oilmaster2RtcDate)underlyingValues[0]).IsValid) ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			order: 8);
+			displayIndex: 8);
 		/// <summary>
 		/// Reads the clock that SyncRtc writes, using the same visibility modes.
 		/// </summary>
@@ -1071,8 +1071,8 @@ namespace Zalrelio.RALVEREL.Models
 			"RtcDateTime", DeviceModel.InfoDeviceGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RtcDateParameter, Oilmaster2Device.RtcTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (((Oilmaster2RtcDate)underlyingValues[0]).IsValid ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration),
-			order: 22);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration),
+			displayIndex: 22);
 		/// <summary>
 		/// Visible only in FiveCycle. Installer access is required.
 		/// </summary>
@@ -1080,24 +1080,24 @@ namespace Zalrelio.RALVEREL.Models
 			"RtcPowerDownDateTime", DeviceModel.DiagnosisGeneralGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RtcPowerDownDateParameter, Oilmaster2Device.RtcPowerDownTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (((Oilmaster2RtcDate)underlyingValues[0]).IsValid ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			_isItemVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle,
-			_accessLevel: AccessLevel.Installer,
-			order: 5);
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle,
+			accessLevelRead: AccessLevel.Installer,
+			displayIndex: 5);
 		public static readonly DeviceParameterModel RtcPowerUpDateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RtcPowerUpDateTime", DeviceModel.DiagnosisGeneralGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RtcPowerUpDateParameter, Oilmaster2Device.RtcPowerUpTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (((Oilmaster2RtcDate)underlyingValues[0]).IsValid ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			_isItemVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle,
-			_accessLevel: AccessLevel.Installer,
-			order: 6);
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle,
+			accessLevelRead: AccessLevel.Installer,
+			displayIndex: 6);
 		public static readonly DeviceParameterModel TotalParameterChecksumErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalParameterChecksumErrors", Oilmaster2DeviceModel.TotalCountersSystemErrorsParameterChecksumGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalParameterChecksumErrorsParameter,
-			order: 0);
+			displayIndex: 0);
 		public static readonly DeviceParameterModel RemainingCyclesEmptyParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingCyclesEmpty", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.RemainingCyclesEmptyParameter,
-			order: 9);
+			displayIndex: 9);
 		/// <summary>
 		/// Stored as a ushort and shown unchanged. Visible only in FiveCycle.
 		/// </summary>
@@ -1105,14 +1105,14 @@ namespace Zalrelio.RALVEREL.Models
 			"IgnitionOffTime", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.IgnitionOffTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
-			_isItemVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
-			order: 3);
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			displayIndex: 3);
 		public static readonly DeviceParameterModel RemainingSamplesParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingSamples", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RemainingSamplesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
-			_isItemVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration)),
-			order: 11);
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration)),
+			displayIndex: 11);
 }
 
 

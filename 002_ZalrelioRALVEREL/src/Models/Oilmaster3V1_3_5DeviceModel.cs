@@ -41,7 +41,7 @@ namespace Zalrelio.RALVEREL.Models
             Common_Can_ProprietaryMode_BaudRateParameter = RegisterParameter(
             name: "Common_Can_ProprietaryMode_BaudRate",
             group: ParametersGeneralGeneralGroup,
-            type: typeof(Oilmaster3CanBaudrate),
+            itemType: typeof(Oilmaster3CanBaudrate),
             ownerType: typeof(Oilmaster3V1_3_5DeviceModel),
             underlyingItems:
             new[]
@@ -49,16 +49,16 @@ namespace Zalrelio.RALVEREL.Models
                 Oilmaster3V1_3_5Device.Common_Can_ProprietaryMode_BaudRateParameter,
                 Oilmaster3V1_3_xDevice.Common_Can_ModeParameter
             },
-            convertValueCallback: (item, underlyingValues) => (Oilmaster3CanBaudrate) underlyingValues[0],
-            convertValueBackCallback: (item, value, underlyingValues) =>
+            convertCallback: (item, underlyingValues) => (Oilmaster3CanBaudrate) underlyingValues[0],
+            convertBackCallback: (item, value, underlyingValues) =>
                 underlyingValues[0] = (Oilmaster3CanBaudrate) value,
-            isItemVisibleCallback: (item, underlyingValues) =>
+            isVisibleCallback: (item, underlyingValues) =>
                 (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Proprietary,
             accessLevelRead: Oilmaster3V1_3_5Device.Common_Can_ProprietaryMode_BaudRateParameter.AccessLevelRead,
             accessLevelWrite: Oilmaster3V1_3_5Device.Common_Can_ProprietaryMode_BaudRateParameter.AccessLevelWrite,
-            minimumValue: Oilmaster3CanBaudrate.Baud1000000,
-            maximumValue: Oilmaster3CanBaudrate.Baud10000,
-            displayNumber: 39
+            minValue: Oilmaster3CanBaudrate.Baud1000000,
+            maxValue: Oilmaster3CanBaudrate.Baud10000,
+            displayIndex: 39
             );
         }
 

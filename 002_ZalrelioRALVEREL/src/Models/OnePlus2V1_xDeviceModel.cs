@@ -15,238 +15,238 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceEventModel ParameterChangedEvent = DeviceItemModel.RegisterEvent(
             name: "ParameterChanged",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.ParameterChangedEvent,
-            convertValueCallback: ConvertUserIDEvent,
-            priority: 52);
+            convertCallback: ConvertUserIDEvent,
+            displayIndex: 52);
 
         /// <summary>
         /// Gets the event that gets raised when the pump cycle starts.
         /// </summary>
         public static readonly DeviceEventModel StartPumpCycleEvent = DeviceItemModel.RegisterEvent(
             name: "StartPumpCycle",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.StartPumpCycleEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 54);
+            convertCallback: ConvertEvent,
+            displayIndex: 54);
 
         /// <summary>
         /// Gets the event that gets raised when the pump cycle ends.
         /// </summary>
         public static readonly DeviceEventModel EndPumpCycleEvent = DeviceItemModel.RegisterEvent(
             name: "EndPumpCycle",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.EndPumpCycleEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 55);
+            convertCallback: ConvertEvent,
+            displayIndex: 55);
 
         /// <summary>
         /// Gets the event that gets raised when the test input got triggered and set the device into the test cycle mode.
         /// </summary>
         public static readonly DeviceEventModel TestCycleStartedEvent = DeviceItemModel.RegisterEvent(
             name: "TestCycleStarted",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TestCycleStartedEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 56);
+            convertCallback: ConvertEvent,
+            displayIndex: 56);
 
         /// <summary>
         /// Gets the event that gets raised when the state of the low level switch changes.
         /// </summary>
         public static readonly DeviceEventModel LowLevelSwitchStateChangeEvent = DeviceItemModel.RegisterEvent(
             name: "LowLevelSwitchStateChange",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.LowLevelSwitchStateChangeEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 59);
+            convertCallback: ConvertEvent,
+            displayIndex: 59);
 
         /// <summary>
         /// Gets the event that gets raised when the state of the block switch changes.
         /// </summary>
         public static readonly DeviceEventModel BlockSwitchStateChangeEvent = DeviceItemModel.RegisterEvent(
             name: "BlockSwitchStateChange",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.BlockSwitchStateChangeEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 60);
+            convertCallback: ConvertEvent,
+            displayIndex: 60);
 
         /// <summary>
         /// Gets the event that gets raised when the greased point timer was activated.
         /// </summary>
         public static readonly DeviceEventModel TimerActivatedEvent = DeviceItemModel.RegisterEvent(
             name: "TimerActivated",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TimerActivatedEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 57);
+            convertCallback: ConvertEvent,
+            displayIndex: 57);
 
         /// <summary>
         /// Gets the event that gets raised when the greased point timer was deactivated.
         /// </summary>
         public static readonly DeviceEventModel TimerDeactivatedEvent = DeviceItemModel.RegisterEvent(
             name: "TimerDeactivated",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeEventRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeEventRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TimerDeactivatedEvent,
-            convertValueCallback: ConvertEvent,
-            priority: 58);
+            convertCallback: ConvertEvent,
+            displayIndex: 58);
 
         /// <summary>
         /// Gets the 'pump current low' error.
         /// </summary>
         public static readonly DeviceErrorModel PumpOLError = DeviceItemModel.RegisterError(
             name: "PumpOL",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PumpOLError,
-            convertValueCallback: ConvertErrorError,
-            priority: 5);
+            convertCallback: ConvertErrorError,
+            displayIndex: 5);
 
         /// <summary>
         /// Gets the 'pump current high' error.
         /// </summary>
         public static readonly DeviceErrorModel PumpOCError = DeviceItemModel.RegisterError(
             name: "PumpOC",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PumpOCError,
-            convertValueCallback: ConvertErrorError,
-            priority: 6);
+            convertCallback: ConvertErrorError,
+            displayIndex: 6);
 
         /// <summary>
         /// Gets the 'pump current short circuit' error.
         /// </summary>
         public static readonly DeviceErrorModel PumpSCError = DeviceItemModel.RegisterError(
             name: "PumpSC",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PumpSCError,
-            convertValueCallback: ConvertErrorError,
-            priority: 7);
+            convertCallback: ConvertErrorError,
+            displayIndex: 7);
 
         /// <summary>
         /// Gets the 'pump revolution timeout' error.
         /// </summary>
         public static readonly DeviceErrorModel PumpRevTimeoutError = DeviceItemModel.RegisterError(
             name: "PumpRevTimeout",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PumpRevTimeoutError,
-            convertValueCallback: ConvertErrorError,
-            priority: 4);
+            convertCallback: ConvertErrorError,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'lamp current low' error.
         /// </summary>
         public static readonly DeviceErrorModel LampOLError = DeviceItemModel.RegisterError(
             name: "LampOL",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.LampOLError,
-            convertValueCallback: ConvertErrorError,
-            priority: 9);
+            convertCallback: ConvertErrorError,
+            displayIndex: 9);
 
         /// <summary>
         /// Gets the 'lamp current high' error.
         /// </summary>
         public static readonly DeviceErrorModel LampOCError = DeviceItemModel.RegisterError(
             name: "LampOC",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.LampOCError,
-            convertValueCallback: ConvertErrorError,
-            priority: 10);
+            convertCallback: ConvertErrorError,
+            displayIndex: 10);
 
         /// <summary>
         /// Gets the 'low level' error.
         /// </summary>
         public static readonly DeviceErrorModel LowLevelError = DeviceItemModel.RegisterError(
             name: "LowLevel",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.LowLevelError,
-            convertValueCallback: ConvertErrorError,
-            priority: 0);
+            convertCallback: ConvertErrorError,
+            displayIndex: 0);
 
         /// <summary>
         /// Gets the 'empty reservoir' error.
         /// </summary>
         public static readonly DeviceErrorModel EmptyReservoirError = DeviceItemModel.RegisterError(
             name: "EmptyReservoir",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.EmptyReservoirError,
-            convertValueCallback: ConvertErrorError,
-            priority: 1);
+            convertCallback: ConvertErrorError,
+            displayIndex: 1);
 
         /// <summary>
         /// Gets the 'block switch open load' error.
         /// </summary>
         public static readonly DeviceErrorModel BlockSwitchOpenLoadError = DeviceItemModel.RegisterError(
             name: "BlockSwitchOpenLoad",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.BlockSwitchOpenLoadError,
-            convertValueCallback: ConvertErrorError,
-            priority: 2);
+            convertCallback: ConvertErrorError,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'no grease flow' error.
         /// </summary>
         public static readonly DeviceErrorModel NoGreaseFlowError = DeviceItemModel.RegisterError(
             name: "NoGreaseFlow",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.NoGreaseFlowError,
-            convertValueCallback: ConvertErrorError,
-            priority: 3);
+            convertCallback: ConvertErrorError,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'bad wiring' error.
         /// </summary>
         public static readonly DeviceErrorModel BadWiringError = DeviceItemModel.RegisterError(
             name: "BadWiring",
-            displayGroup: DeviceModel.HistoryDataRelativeGroup,
-            treeValueType: typeof(DeviceRelativeErrorRecord),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.HistoryDataRelativeGroup,
+            itemType: typeof(DeviceRelativeErrorRecord),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.BadWiringError,
-            convertValueCallback: ConvertErrorError,
-            priority: 8);
+            convertCallback: ConvertErrorError,
+            displayIndex: 8);
 
         /// <summary>
         /// Gets the command to clear the pending system errors.
         /// </summary>
         public static readonly DeviceCommandModel ClearPendingSystemErrorsCommand = DeviceItemModel.RegisterCommand(
             name: "ClearPendingSystemErrors",
-            displayGroup: DeviceModel.DiagnosisPendingSystemErrorsGroup,
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.DiagnosisPendingSystemErrorsGroup,
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueBackCallback: (item, value, underlyingValues) => {
+            convertBackCallback: (item, value, underlyingValues) => {
                 // Removes only the four system-error flags (parameter checksum, lamp current low,
                 // lamp current high, bad wiring) from the pending value and keeps every other flag
                 // as it was. This command and the process-errors command write to the same
@@ -264,10 +264,10 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceCommandModel ClearPendingProcessErrorsCommand = DeviceItemModel.RegisterCommand(
             name: "ClearPendingProcessErrors",
-            displayGroup: DeviceModel.DiagnosisPendingProcessErrorsGroup,
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DeviceModel.DiagnosisPendingProcessErrorsGroup,
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueBackCallback: (item, value, underlyingValues) => {
+            convertBackCallback: (item, value, underlyingValues) => {
                 // Clears every pending-error flag except the four system-error flags (parameter
                 // checksum, lamp current low, lamp current high, bad wiring), so process errors
                 // are cleared and system errors are left alone. The mask is the exact set the
@@ -286,405 +286,405 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceParameterModel CurrentPumpOLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentPumpOLErrors",
-            displayGroup: TotalCountersProcessErrorsPumpOLGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpOLGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest pump current low errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpOLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpOLErrors",
-            displayGroup: TotalCountersProcessErrorsPumpOLGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpOLGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest pump current low timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpOLTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpOLTimestamp",
-            displayGroup: TotalCountersProcessErrorsPumpOLGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpOLGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current pump current high errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentPumpOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentPumpOCErrors",
-            displayGroup: TotalCountersProcessErrorsPumpOCGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpOCGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest pump current high errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpOCErrors",
-            displayGroup: TotalCountersProcessErrorsPumpOCGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpOCGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest pump current high timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpOCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpOCTimestamp",
-            displayGroup: TotalCountersProcessErrorsPumpOCGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpOCGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current pump current short circuit errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentPumpSCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentPumpSCErrors",
-            displayGroup: TotalCountersProcessErrorsPumpSCGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpSCGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest pump current short circuit errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpSCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpSCErrors",
-            displayGroup: TotalCountersProcessErrorsPumpSCGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpSCGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest pump current short circuit timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpSCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpSCTimestamp",
-            displayGroup: TotalCountersProcessErrorsPumpSCGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpSCGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current pump revolution timeout errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentPumpRevTimeoutErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentPumpRevTimeoutErrors",
-            displayGroup: TotalCountersProcessErrorsPumpRevTimeoutGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpRevTimeoutGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest pump revolution timeout errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpRevTimeoutErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpRevTimeoutErrors",
-            displayGroup: TotalCountersProcessErrorsPumpRevTimeoutGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpRevTimeoutGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest pump revolution timeout timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestPumpRevTimeoutTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestPumpRevTimeoutTimestamp",
-            displayGroup: TotalCountersProcessErrorsPumpRevTimeoutGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsPumpRevTimeoutGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current lamp current low errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentLampOLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentLampOLErrors",
-            displayGroup: TotalCountersSystemErrorsLampOLGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsLampOLGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest lamp current low errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestLampOLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestLampOLErrors",
-            displayGroup: TotalCountersSystemErrorsLampOLGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsLampOLGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest lamp current low timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestLampOLTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestLampOLTimestamp",
-            displayGroup: TotalCountersSystemErrorsLampOLGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsLampOLGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current lamp current high errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentLampOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentLampOCErrors",
-            displayGroup: TotalCountersSystemErrorsLampOCGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsLampOCGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest lamp current high errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestLampOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestLampOCErrors",
-            displayGroup: TotalCountersSystemErrorsLampOCGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsLampOCGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest lamp current high timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestLampOCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestLampOCTimestamp",
-            displayGroup: TotalCountersSystemErrorsLampOCGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsLampOCGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current low level errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentLowLevelErrors",
-            displayGroup: TotalCountersProcessErrorsLowLevelGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsLowLevelGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest low level errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestLowLevelErrors",
-            displayGroup: TotalCountersProcessErrorsLowLevelGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsLowLevelGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest low level timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestLowLevelTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestLowLevelTimestamp",
-            displayGroup: TotalCountersProcessErrorsLowLevelGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsLowLevelGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current empty reservoir errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentEmptyReservoirErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentEmptyReservoirErrors",
-            displayGroup: TotalCountersProcessErrorsEmptyReservoirGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsEmptyReservoirGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest empty reservoir errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestEmptyReservoirErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestEmptyReservoirErrors",
-            displayGroup: TotalCountersProcessErrorsEmptyReservoirGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsEmptyReservoirGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest empty reservoir timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestEmptyReservoirTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestEmptyReservoirTimestamp",
-            displayGroup: TotalCountersProcessErrorsEmptyReservoirGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsEmptyReservoirGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current block switch open load errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentBlockSwitchOpenLoadErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentBlockSwitchOpenLoadErrors",
-            displayGroup: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest block switch open load errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestBlockSwitchOpenLoadErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestBlockSwitchOpenLoadErrors",
-            displayGroup: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest block switch open load timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestBlockSwitchOpenLoadTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestBlockSwitchOpenLoadTimestamp",
-            displayGroup: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current no grease errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentNoGreaseFlowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentNoGreaseFlowErrors",
-            displayGroup: TotalCountersProcessErrorsNoGreaseFlowGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsNoGreaseFlowGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest no grease errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestNoGreaseFlowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestNoGreaseFlowErrors",
-            displayGroup: TotalCountersProcessErrorsNoGreaseFlowGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsNoGreaseFlowGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest no grease timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestNoGreaseFlowTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestNoGreaseFlowTimestamp",
-            displayGroup: TotalCountersProcessErrorsNoGreaseFlowGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsNoGreaseFlowGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'current bad wiring errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel CurrentBadWiringErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "CurrentBadWiringErrors",
-            displayGroup: TotalCountersSystemErrorsBadWiringGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsBadWiringGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError },
-            convertValueCallback: ConvertCurrentXErrorsParameter,
-            priority: 2);
+            convertCallback: ConvertCurrentXErrorsParameter,
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the 'largest bad wiring errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestBadWiringErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestBadWiringErrors",
-            displayGroup: TotalCountersSystemErrorsBadWiringGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsBadWiringGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError },
-            convertValueCallback: ConvertLargestXErrorsParameter,
-            priority: 3);
+            convertCallback: ConvertLargestXErrorsParameter,
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'largest bad wiring timestamp' parameter.
         /// </summary>
         public static readonly DeviceParameterModel LargestBadWiringTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LargestBadWiringTimestamp",
-            displayGroup: TotalCountersSystemErrorsBadWiringGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsBadWiringGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: ConvertLargestXTimestampParameter,
-            priority: 4);
+            convertCallback: ConvertLargestXTimestampParameter,
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the 'total low level errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel TotalLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "TotalLowLevelErrors",
-            displayGroup: TotalCountersProcessErrorsLowLevelGroup,
-            valueType: typeof(long),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsLowLevelGroup,
+            itemType: typeof(long),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TotalLowLevelErrorsParameter);
 
         /// <summary>
@@ -692,9 +692,9 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceParameterModel TotalEmptyReservoirErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "TotalEmptyReservoirErrors",
-            displayGroup: TotalCountersProcessErrorsEmptyReservoirGroup,
-            valueType: typeof(long),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsEmptyReservoirGroup,
+            itemType: typeof(long),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TotalEmptyReservoirErrorsParameter);
 
         /// <summary>
@@ -702,9 +702,9 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceParameterModel TotalBlockSwitchOpenLoadErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "TotalBlockSwitchOpenLoadErrors",
-            displayGroup: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
-            valueType: typeof(long),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
+            itemType: typeof(long),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TotalBlockSwitchOpenLoadErrorsParameter);
 
         /// <summary>
@@ -712,20 +712,20 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceParameterModel TotalNoGreaseFlowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "TotalNoGreaseFlowErrors",
-            displayGroup: TotalCountersProcessErrorsNoGreaseFlowGroup,
-            valueType: typeof(long),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersProcessErrorsNoGreaseFlowGroup,
+            itemType: typeof(long),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TotalNoGreaseFlowErrorsParameter,
-            minAccessLevel: AccessLevel.Level150);
+            accessLevelRead: AccessLevel.Level150);
 
         /// <summary>
         /// Gets the 'total bad wiring errors' parameter.
         /// </summary>
         public static readonly DeviceParameterModel TotalBadWiringErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "TotalBadWiringErrors",
-            displayGroup: TotalCountersSystemErrorsBadWiringGroup,
-            valueType: typeof(long),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: TotalCountersSystemErrorsBadWiringGroup,
+            itemType: typeof(long),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.TotalBadWiringErrorsParameter);
 
         /// <summary>
@@ -733,11 +733,11 @@ namespace Zalrelio.RALVEREL.Models {
         /// </summary>
         public static readonly DeviceParameterModel LastChangeUserIDParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LastChangeUserID",
-            displayGroup: InfoConnectionGroup,
-            valueType: typeof(string),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: InfoConnectionGroup,
+            itemType: typeof(string),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.ParameterChangedEvent },
-            convertValueCallback: (item, underlyingValues) => {
+            convertCallback: (item, underlyingValues) => {
                 // Index 0 is the ParameterChanged event history, passed as a sequence of
                 // GilpUserIDEventRecord. This cast throws if the underlying value has any other
                 // element type. The newest event by Timestamp is chosen with the same ordering as
@@ -755,18 +755,18 @@ namespace Zalrelio.RALVEREL.Models {
                 // user sees when the history is empty.
                 return string.Empty;
             },
-            priority: 2);
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the LastChangeTimestamp parameter.
         /// </summary>
         public static readonly DeviceParameterModel LastChangeTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LastChangeTimestamp",
-            displayGroup: InfoConnectionGroup,
-            valueType: typeof(TimeSpan),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: InfoConnectionGroup,
+            itemType: typeof(TimeSpan),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.ParameterChangedEvent, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
-            convertValueCallback: (item, underlyingValues) => {
+            convertCallback: (item, underlyingValues) => {
                 // The total operating time must arrive as a boxed uint, because this unboxing cast
                 // fails on any other boxed numeric type. Index 1 matches the second entry in
                 // underlyingItems, so the order of that array and these indexes must stay
@@ -797,242 +797,242 @@ namespace Zalrelio.RALVEREL.Models {
                 // recognise this value instead of treating it as a real time.
                 return TimeSpan.MinValue;
             },
-            priority: 3);
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the block switch input state parameter.
         /// </summary>
         public static readonly DeviceParameterModel BlockSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "BlockSwitchInputState",
-            displayGroup: DiagnosisIOStatusGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisIOStatusGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.BlockSwitchInputStateParameter,
-            convertValueCallback: (item, underlyingValues) => (bool)underlyingValues[0],
-            minAccessLevel: AccessLevel.Level150,
-            priority: 8);
+            convertCallback: (item, underlyingValues) => (bool)underlyingValues[0],
+            accessLevelRead: AccessLevel.Level150,
+            displayIndex: 8);
 
         /// <summary>
         /// Gets the low level switch input state parameter.
         /// </summary>
         public static readonly DeviceParameterModel LowLevelSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "LowLevelSwitchInputState",
-            displayGroup: DiagnosisIOStatusGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisIOStatusGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.LowLevelSwitchInputStateParameter,
-            convertValueCallback: (item, underlyingValues) => (bool)underlyingValues[0],
-            minAccessLevel: AccessLevel.Level150,
-            priority: 7);
+            convertCallback: (item, underlyingValues) => (bool)underlyingValues[0],
+            accessLevelRead: AccessLevel.Level150,
+            displayIndex: 7);
 
         /// <summary>
         /// Gets the block switch installed parameter.
         /// </summary>
         public static readonly DeviceParameterModel BlockSwitchInstalledParameter = DeviceItemModel.RegisterParameter(
             name: "BlockSwitchInstalled",
-            displayGroup: ParametersGeneralGeneralGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: ParametersGeneralGeneralGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.NumOfCyclesPerBlockSwitchStateChangeParameter,
-            convertValueCallback: (item, underlyingValues) => ((byte)underlyingValues[0] != 0),
-            convertValueBackCallback: (item, value, underlyingValues) => underlyingValues[0] = ((bool)value ? (byte)3 : (byte)0),
-            priority: 7);
+            convertCallback: (item, underlyingValues) => ((byte)underlyingValues[0] != 0),
+            convertBackCallback: (item, value, underlyingValues) => underlyingValues[0] = ((bool)value ? (byte)3 : (byte)0),
+            displayIndex: 7);
 
         /// <summary>
         /// Gets the numer of cycles per block switch detection parameter.
         /// </summary>
         public static readonly DeviceParameterModel NumOfCyclesPerBlockSwitchStateChangeParameter = DeviceItemModel.RegisterParameter(
             name: "NumOfCyclesPerBlockSwitchStateChange",
-            displayGroup: ParametersGeneralGeneralGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: ParametersGeneralGeneralGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NumOfCyclesPerBlockSwitchStateChangeParameter },
-            convertValueCallback: (item, underlyingValues) => (int)(byte)underlyingValues[0],
-            convertValueBackCallback: (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
-            isItemVisibleCallback: (item, underlyingValues) => (byte)underlyingValues[0] != 0,
+            convertCallback: (item, underlyingValues) => (int)(byte)underlyingValues[0],
+            convertBackCallback: (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+            isVisibleCallback: (item, underlyingValues) => (byte)underlyingValues[0] != 0,
             minValue: 1,
             maxValue: 40,
-            priority: 8);
+            displayIndex: 8);
 
         /// <summary>
         /// Gets the grease left after low level parameter.
         /// </summary>
         public static readonly DeviceParameterModel GreaseLeftAfterLowLevelParameter = DeviceItemModel.RegisterParameter(
             name: "GreaseLeftAfterLowLevel", 
-            displayGroup: ParametersGeneralGeneralGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: ParametersGeneralGeneralGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.GreaseLeftAfterLowLevelParameter,
-            priority: 1);
+            displayIndex: 1);
 
         /// <summary>
         /// Gets the pump revolutions until reservoir empty parameter.
         /// </summary>
         public static readonly DeviceParameterModel PumpRevsUntilReservoirEmptyParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PumpRevsUntilReservoirEmpty",
-            displayGroup: DiagnosisGeneralGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisGeneralGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PumpRevsUntilReservoirEmptyParameter,
-            priority: 6);
+            displayIndex: 6);
 
         /// <summary>
         /// Gets the 'parameter check sum error' parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingParamChecksumErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingParamChecksumError",
-            displayGroup: DiagnosisPendingSystemErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingSystemErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.ParamChecksumError),
-            priority: 3);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.ParamChecksumError),
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the 'pump current low error' parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingPumpOLErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingPumpOLError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOLError),
-            priority: 5);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOLError),
+            displayIndex: 5);
 
         /// <summary>
         /// Gets the 'pump current high error' parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingPumpOCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingPumpOCError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOCError),
-            priority: 6);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOCError),
+            displayIndex: 6);
 
         /// <summary>
         /// Gets the 'pump current short circuit error' parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingPumpSCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingPumpSCError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpSCError),
-            priority: 7);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpSCError),
+            displayIndex: 7);
 
         /// <summary>
         /// Gets the pump revolution timeout error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingPumpRevTimeoutErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingPumpRevTimeoutError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpRevTimeoutError),
-            priority: 4);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpRevTimeoutError),
+            displayIndex: 4);
 
         /// <summary>
         /// Gets the lamp current low error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingLampOLErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingLampOLError",
-            displayGroup: DiagnosisPendingSystemErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingSystemErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOLError),
-            priority: 1);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOLError),
+            displayIndex: 1);
 
         /// <summary>
         /// Gets the lamp current high error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingLampOCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingLampOCError",
-            displayGroup: DiagnosisPendingSystemErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingSystemErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOCError),
-            priority: 2);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOCError),
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the low level error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingLowLevelErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingLowLevelError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LowLevelError),
-            priority: 0);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LowLevelError),
+            displayIndex: 0);
 
         /// <summary>
         /// Gets the empty reservoir error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingEmptyReservoirErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingEmptyReservoirError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.EmptyReservoirError),
-            priority: 1);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.EmptyReservoirError),
+            displayIndex: 1);
 
         /// <summary>
         /// Gets the block switch open load error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingBlockSwitchOpenLoadErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingBlockSwitchOpenLoadError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BlockSwitchOpenLoadError),
-            priority: 2);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BlockSwitchOpenLoadError),
+            displayIndex: 2);
 
         /// <summary>
         /// Gets the no grease flow error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingNoGreaseFlowErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingNoGreaseFlowError",
-            displayGroup: DiagnosisPendingProcessErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingProcessErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.NoGreaseFlowError),
-            priority: 3);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.NoGreaseFlowError),
+            displayIndex: 3);
 
         /// <summary>
         /// Gets the bad wiring error parameter.
         /// </summary>
         public static readonly DeviceParameterModel PendingBadWiringErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "PendingBadWiringError",
-            displayGroup: DiagnosisPendingSystemErrorsGroup,
-            valueType: typeof(bool),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisPendingSystemErrorsGroup,
+            itemType: typeof(bool),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertValueCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BadWiringError),
-            priority: 0);
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BadWiringError),
+            displayIndex: 0);
 
         /// <summary>
         /// Gets the number of cycles since the last block switch state change parameter.
         /// </summary>
         public static readonly DeviceParameterModel NumOfCyclesSinceLastBlockSwitchStateChangeParameter = DeviceItemModel.RegisterParameterReadOnly(
             name: "NumOfCyclesSinceLastBlockSwitchStateChange",
-            displayGroup: DiagnosisGeneralGroup,
-            valueType: typeof(int),
-            deviceType: typeof(OnePlus2V1_xDeviceModel),
+            group: DiagnosisGeneralGroup,
+            itemType: typeof(int),
+            ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NumOfCyclesSinceLastBlockSwitchStateChangeParameter, OnePlus2V1_xDevice.NumOfCyclesPerBlockSwitchStateChangeParameter },
-            convertValueCallback: (item, underlyingValues) => (int)(byte)underlyingValues[0],
-            isItemVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] > 0),
-            minAccessLevel: AccessLevel.Level50,
-            priority: 11);
+            convertCallback: (item, underlyingValues) => (int)(byte)underlyingValues[0],
+            isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] > 0),
+            accessLevelRead: AccessLevel.Level50,
+            displayIndex: 11);
 
         /// <summary>
         /// Initializes a new instance of the <see cref="OnePlus2V1_xDeviceModel" /> class.

@@ -644,7 +644,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.ParamChecksumError);
                     }),
-                orderNr: 3);
+                displayIndex: 3);
 
         /// <summary>
         /// Model for the parameter which describes the pending pump overload error state.
@@ -661,7 +661,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.PumpOLError);
                     }),
-                orderNr: 5);
+                displayIndex: 5);
 
         /// <summary>
         /// Model for the parameter which describes the pending pump overcurrent error state.
@@ -678,7 +678,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.PumpOCError);
                     }),
-                orderNr: 6);
+                displayIndex: 6);
 
         /// <summary>
         /// Model for the parameter which describes the pending pump short circuit error state.
@@ -694,7 +694,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.PumpSCError);
                     }),
-                orderNr: 7);
+                displayIndex: 7);
 
         /// <summary>
         /// Model for the parameter which describes the pending pump revolutions timeout error state.
@@ -711,7 +711,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.PumpRevTimeoutError);
                     }),
-                orderNr: 4);
+                displayIndex: 4);
 
         /// <summary>
         /// Model for the parameter which describes the pending lamp overload error state.
@@ -728,7 +728,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.LampOLError);
                     }),
-                orderNr: 1);
+                displayIndex: 1);
 
         /// <summary>
         /// Model for the parameter which describes the pending lamp overcurrent error state.
@@ -744,7 +744,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.LampOCError);
                     }),
-                orderNr: 2);
+                displayIndex: 2);
 
         /// <summary>
         /// Model for the parameter which describes the pending low level error state.
@@ -760,7 +760,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.LowLevelError);
                     }),
-                orderNr: 0);
+                displayIndex: 0);
 
         /// <summary>
         /// Model for the parameter which describes the pending empty reservoir error state.
@@ -776,7 +776,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.EmptyReservoirError);
                     }),
-                orderNr: 1);
+                displayIndex: 1);
 
         /// <summary>
         /// Model for the parameter which describes the pending bad wiring error state.
@@ -792,7 +792,7 @@ namespace Zalrelio.RALVEREL.Models
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.BadWiringError);
                     }),
-                orderNr: 0);
+                displayIndex: 0);
 
         /// <summary>
         /// Model for the supported device parameter which describes the remaining number of pump revolutions
@@ -801,7 +801,7 @@ namespace Zalrelio.RALVEREL.Models
         public static readonly DeviceParameterModel PumpRevsUntilReservoirEmptyParameter =
             DeviceItemModel.RegisterParameterReadOnly("PumpRevsUntilReservoirEmpty", DeviceModel.DiagnosisGeneralGroup,
                 typeof(Int32), typeof(OnePlusLLV1_0DeviceModel), OnePlusLLV1_0Device.PumpRevsUntilReservoirEmptyParameter,
-                orderNr: 6);
+                displayIndex: 6);
         #endregion PARAMETERS: DIAGNOSIS
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Zalrelio.RALVEREL.Models
         /// <para/>- <see cref="SingleLineDevice.OutputParameter"/>
         /// </summary>
         public static readonly DeviceCommandModel SetFastMultipleCyclesCommand = DeviceItemModel.RegisterCommand("SetFastMultipleCycles", DiagnosisOperatingModeFastMultipleCyclesGroup, typeof(SingleLineV1_4DeviceModel), SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter, SingleLineDevice.NextProcessStateParameter
-           , convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+           , convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
            {
                // The command always writes T1, whatever value was passed in. Index 0 is the
                // operating mode because OperatingModeParameter is the first item listed in the
@@ -57,13 +57,13 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceErrorModel AutoBleedExecutedError = DeviceItemModel.RegisterError("AutoBleedExecuted", HistoryDataGroup,
             typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_4DeviceModel),
-            SingleLineV1_3Device.ErrorError, convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            SingleLineV1_3Device.ErrorError, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The system part is passed as zero, so only the AutoBleedExecuted process bit
                 // decides this error. The value 7 matches the configuration of the
                 // AutoBleedExecuted alarm and record mask parameters below.
                 return ConvertError(item, underlyingValues, (SingleLineV1_3SystemError)0, SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, configuration: 7);
+            }, displayIndex: 7);
 
         /// <summary>
         /// Represents the AutoBleed Status error in GINA.
@@ -75,12 +75,12 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceErrorModel AutoBleedStatusError = DeviceItemModel.RegisterError("AutoBleedStatus", HistoryDataGroup,
             typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_4DeviceModel),
-            SingleLineV1_3Device.ErrorError, convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            SingleLineV1_3Device.ErrorError, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The system part is zero, so only the AutoBleedStatus process bit counts here.
                 // The value 6 matches the configuration of the AutoBleedStatus mask parameters.
                 return ConvertError(item, underlyingValues, (SingleLineV1_3SystemError)0, SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, configuration: 6);
+            }, displayIndex: 6);
 
         /// <summary>
         /// Represents the Pump Connection error in GINA.
@@ -92,12 +92,12 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceErrorModel PumpConnectionError = DeviceItemModel.RegisterError("PumpConnection", HistoryDataGroup,
             typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_4DeviceModel),
-            SingleLineV1_3Device.ErrorError, convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            SingleLineV1_3Device.ErrorError, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The process part is zero, so only the PumpConnection system bit counts here. The
                 // value 12 matches the configuration of the PumpConnection mask parameters.
                 return ConvertError(item, underlyingValues, SingleLineV1_3SystemError.PumpConnection, (SingleLineV1_3ProcessError)0);
-            }, configuration: 12);
+            }, displayIndex: 12);
 
         #endregion
 
@@ -108,21 +108,21 @@ namespace Zalrelio.RALVEREL.Models
         /// This parameter is bound to the <see cref="SingleLineV1_4Device.FastMultipleTestCyclesParameter"/> device item.<para />
         /// </summary>
         public static readonly DeviceParameterModel FastMultipleTestCyclesParameter = DeviceItemModel.RegisterParameter("FastMultipleTestCycles", ParametersGeneralGeneralGroup,
-            typeof(int), typeof(SingleLineV1_4DeviceModel), SingleLineV1_4Device.FastMultipleTestCyclesParameter, configuration: 21);
+            typeof(int), typeof(SingleLineV1_4DeviceModel), SingleLineV1_4Device.FastMultipleTestCyclesParameter, displayIndex: 21);
 
         /// <summary>
         /// Gets the read-write model item to represent the fast multiple test interval parameter in GINA.
         /// This parameter is bound to the <see cref="SingleLineV1_4Device.FastMultipleTestIntervalParameter"/> device item.<para />
         /// </summary>
         public static readonly DeviceParameterModel FastMultipleTestIntervalParameter = DeviceItemModel.RegisterParameter("FastMultipleTestInterval", ParametersGeneralGeneralGroup,
-            typeof(int), typeof(SingleLineV1_4DeviceModel), SingleLineV1_4Device.FastMultipleTestIntervalParameter, configuration: 22);
+            typeof(int), typeof(SingleLineV1_4DeviceModel), SingleLineV1_4Device.FastMultipleTestIntervalParameter, displayIndex: 22);
 
         /// <summary>
         /// Gets the read-write model item to represent the fast multiple test pulse duration parameter in GINA.
         /// This parameter is bound to the <see cref="SingleLineV1_4Device.FastMultipleTestPulseDurationParameter"/> device item.<para />
         /// </summary>
         public static readonly DeviceParameterModel FastMultipleTestPulseDurationParameter = DeviceItemModel.RegisterParameter("FastMultipleTestPulseDuration", ParametersGeneralGeneralGroup,
-            typeof(int), typeof(SingleLineV1_4DeviceModel), SingleLineV1_4Device.FastMultipleTestPulseDurationParameter, configuration: 23);
+            typeof(int), typeof(SingleLineV1_4DeviceModel), SingleLineV1_4Device.FastMultipleTestPulseDurationParameter, displayIndex: 23);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Executed alarm mask in GINA.
@@ -132,12 +132,12 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceParameterModel AutoBleedExecutedAlarmMaskParameter = DeviceItemModel.RegisterParameter("AutoBleedExecutedAlarmMask", ParametersSystemErrorAlarmMaskGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineV1_3Device.ErrorAlarmMaskParameter,
-            convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // Reads one bit out of the shared alarm mask. Other mask parameters bound to
                 // ErrorAlarmMaskParameter read other bits of the same value.
                 return ((SingleLineV1_3ErrorMask)underlyingValues[0]).Process.HasFlag(SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+            }, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
             {
                 // The current mask has to be read first. The device item holds every system and
                 // process alarm bit in one value, so the new mask must start from the existing
@@ -149,7 +149,7 @@ namespace Zalrelio.RALVEREL.Models
                 // All other alarm bits survive the write.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedExecuted) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, configuration: 7);
+            }, displayIndex: 7);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Status alarm mask in GINA.
@@ -159,11 +159,11 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceParameterModel AutoBleedStatusAlarmMaskParameter = DeviceItemModel.RegisterParameter("AutoBleedStatusAlarmMask", ParametersSystemErrorAlarmMaskGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineV1_3Device.ErrorAlarmMaskParameter,
-            convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // True when the AutoBleedStatus process bit is set in the alarm mask.
                 return ((SingleLineV1_3ErrorMask)underlyingValues[0]).Process.HasFlag(SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+            }, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Reads the whole shared mask first, so the bits owned by the other alarm mask
                 // parameters are kept.
@@ -172,7 +172,7 @@ namespace Zalrelio.RALVEREL.Models
                 // bit are copied from the mask that was read.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedStatus) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, configuration: 6);
+            }, displayIndex: 6);
 
         /// <summary>
         /// Gets the read-write model item to represent the Pump Connection alarm mask in GINA.
@@ -182,12 +182,12 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceParameterModel PumpConnectionAlarmMaskParameter = DeviceItemModel.RegisterParameter("PumpConnectionAlarmMask", ParametersSystemErrorAlarmMaskGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineV1_3Device.ErrorAlarmMaskParameter,
-            convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // Checks the System half of the mask, because PumpConnection is defined in
                 // SingleLineV1_3SystemError.
                 return ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.PumpConnection);
-            }, convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+            }, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
             {
                 // The full mask is read first, so only the PumpConnection bit is rewritten.
                 var errorMask = (SingleLineV1_3ErrorMask)underlyingValues[0];
@@ -196,7 +196,7 @@ namespace Zalrelio.RALVEREL.Models
                 // error.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System | SingleLineV1_3SystemError.PumpConnection, errorMask.Process) :
                     new SingleLineV1_3ErrorMask(errorMask.System & ~SingleLineV1_3SystemError.PumpConnection, errorMask.Process);
-            }, configuration: 12);
+            }, displayIndex: 12);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Executed record mask in GINA.
@@ -206,11 +206,11 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceParameterModel AutoBleedExecutedRecordMaskParameter = DeviceItemModel.RegisterParameter("AutoBleedExecutedRecordMask", ParametersSystemErrorRecordMaskGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineV1_3Device.ErrorRecordMaskParameter,
-            convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // True when the AutoBleedExecuted process bit is set in the record mask.
                 return ((SingleLineV1_3ErrorMask)underlyingValues[0]).Process.HasFlag(SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+            }, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Reads the whole record mask, so the bits of the other record mask parameters are
                 // kept.
@@ -220,7 +220,7 @@ namespace Zalrelio.RALVEREL.Models
                 // so toggling one never touches the other.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedExecuted) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, configuration: 7);
+            }, displayIndex: 7);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Status record mask in GINA.
@@ -230,11 +230,11 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceParameterModel AutoBleedStatusRecordMaskParameter = DeviceItemModel.RegisterParameter("AutoBleedStatusRecordMask", ParametersSystemErrorRecordMaskGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineV1_3Device.ErrorRecordMaskParameter,
-            convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // True when the AutoBleedStatus process bit is set in the record mask.
                 return ((SingleLineV1_3ErrorMask)underlyingValues[0]).Process.HasFlag(SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+            }, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
             {
                 // The existing record mask is the starting point, so unrelated bits are preserved.
                 var errorMask = (SingleLineV1_3ErrorMask)underlyingValues[0];
@@ -242,7 +242,7 @@ namespace Zalrelio.RALVEREL.Models
                 // copied unchanged.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedStatus) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, configuration: 6);
+            }, displayIndex: 6);
 
         /// <summary>
         /// Gets the read-write model item to represent the Pump Connection record mask in GINA.
@@ -252,11 +252,11 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         public static readonly DeviceParameterModel PumpConnectionRecordMaskParameter = DeviceItemModel.RegisterParameter("PumpConnectionRecordMask", ParametersSystemErrorRecordMaskGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineV1_3Device.ErrorRecordMaskParameter,
-            convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // PumpConnection lives in the System half, so this checks System, not Process.
                 return ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.PumpConnection);
-            }, convertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+            }, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Reads the current record mask before replacing it, so the other bits survive.
                 var errorMask = (SingleLineV1_3ErrorMask)underlyingValues[0];
@@ -264,7 +264,7 @@ namespace Zalrelio.RALVEREL.Models
                 // unchanged.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System | SingleLineV1_3SystemError.PumpConnection, errorMask.Process) :
                     new SingleLineV1_3ErrorMask(errorMask.System & ~SingleLineV1_3SystemError.PumpConnection, errorMask.Process);
-            }, configuration: 12);
+            }, displayIndex: 12);
 
         #endregion
 
@@ -277,13 +277,13 @@ namespace Zalrelio.RALVEREL.Models
         /// <para />- Fast Multiple Cycle (<see cref="SingleLineDevice.OperatingModeParameter"/> is equal to 51)<para/>
         /// </summary>
         public static readonly DeviceParameterModel FastMultipleCyclesStateParameter = DeviceItemModel.RegisterParameterReadOnly("FastMultipleCyclesState", DiagnosisOperatingModeFastMultipleCyclesGroup,
-            typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineDevice.OperatingModeParameter, convertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+            typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineDevice.OperatingModeParameter, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // True only while the operating mode equals T1, the same mode the
                 // SetFastMultipleCycles command writes. Any other mode, including Off, reads as
                 // false.
                 return (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.T1;
-            }, configuration: 1);
+            }, displayIndex: 1);
 
         #endregion
          

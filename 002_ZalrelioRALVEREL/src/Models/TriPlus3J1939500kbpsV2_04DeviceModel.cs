@@ -148,7 +148,7 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[11] = (byte)0;
 					underlyingValues[12] = (byte)0;
 				},
-				defaultAccessLevel: AccessLevel.ProductionEngineer);
+				accessLevelWrite: AccessLevel.ProductionEngineer);
 
 			ClearCanProcessorCountersCommand = RegisterCommand(
 				"ClearCanProcessorCounters",
@@ -165,7 +165,7 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[0] = (byte)0;
 					underlyingValues[1] = (byte)0;
 				},
-				defaultAccessLevel: AccessLevel.ProductionEngineer);
+				accessLevelWrite: AccessLevel.ProductionEngineer);
 
 			// The underlying item 0 is Delivery1, stored as a float. Reads and writes are both
 			// rounded to 0.01, so 1.234 is written as 1.23. The first check rejects any value that
@@ -216,11 +216,11 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Pressure ||
 					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.PressureTank,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelWrite,
-				validateMinValue: 0.1,
-				validateMaxValue: 20.0,
-				order: 4);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelWrite,
+				minValue: 0.1,
+				maxValue: 20.0,
+				displayIndex: 4);
 
 			// Reading compares the stored float with a tolerance, because 0.1, 0.2 and 0.6 have no
 			// exact float form. Any stored value that matches none of them reads as enum value 0.
@@ -260,10 +260,10 @@ namespace Zalrelio.RALVEREL.Models
 					}
 				},
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.PressureTank,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelWrite,
-				validateMinValue: TriPlus3DeliveryPerRotation._0_2cc,
-				validateMaxValue: TriPlus3DeliveryPerRotation._0_2cc);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelWrite,
+				minValue: TriPlus3DeliveryPerRotation._0_2cc,
+				maxValue: TriPlus3DeliveryPerRotation._0_2cc);
 
 			// While the outlet 1 CAN status bit (index 3) is zero, the stored interval type is
 			// shown. The cast through byte keeps its numeric value when moving to the truck enum.
@@ -288,11 +288,11 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertIntervalTypeBack,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelWrite,
-				validateMinValue: TriPlus3IntervalTypeTruck.Time,
-				validateMaxValue: TriPlus3IntervalTypeTruck.Distance,
-				order: 2);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelWrite,
+				minValue: TriPlus3IntervalTypeTruck.Time,
+				maxValue: TriPlus3IntervalTypeTruck.Distance,
+				displayIndex: 2);
 
 			// Same scheme as outlet 1. The difference is that a set outlet 2 CAN status bit forces
 			// the reading to Distance, not Time.
@@ -314,11 +314,11 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertIntervalTypeBack,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelWrite,
-				validateMinValue: TriPlus3IntervalTypeTruck.Time,
-				validateMaxValue: TriPlus3IntervalTypeTruck.Distance,
-				order: 2);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelWrite,
+				minValue: TriPlus3IntervalTypeTruck.Time,
+				maxValue: TriPlus3IntervalTypeTruck.Distance,
+				displayIndex: 2);
 
 			// Same scheme as outlet 1. A set outlet 3 CAN status bit forces the reading to Time.
 			// The registered name is "IntervalType3", even though the field name differs.
@@ -340,11 +340,11 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertIntervalTypeBack,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelWrite,
-				validateMinValue: TriPlus3IntervalTypeTruck.Time,
-				validateMaxValue: TriPlus3IntervalTypeTruck.Distance,
-				order: 2);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelWrite,
+				minValue: TriPlus3IntervalTypeTruck.Time,
+				maxValue: TriPlus3IntervalTypeTruck.Distance,
+				displayIndex: 2);
 
 			// TimerStateTruck, TimerStateTrailer and TimerStateBreakAlube all decode the same raw
 			// timer byte, each with its own enum. Each one is visible in exactly one application
@@ -361,7 +361,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (TriPlus3TimerStateTruck)(byte)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevel: AccessLevel.KeyUserOrServiceAgent);
+				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// This is the same raw timer byte as TimerStateTruck, decoded for Pressure mode.
 			TimerStateTrailerParameter = RegisterParameterReadOnly(
@@ -375,7 +375,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (TriPlus3TimerStateTrailer)(byte)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Pressure,
-				defaultAccessLevel: AccessLevel.KeyUserOrServiceAgent);
+				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// This is the same raw timer byte as TimerStateTruck, decoded for PressureTank mode.
 			TimerStateBreakAlubeParameter = RegisterParameterReadOnly(
@@ -389,7 +389,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (TriPlus3TimerStateBreakAlube)(byte)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.PressureTank,
-				defaultAccessLevel: AccessLevel.KeyUserOrServiceAgent);
+				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// The status bits are listed as underlying items so that the writer below can clear
 			// them together with the mode. CAN mode is shown only in TruckTrailer mode, and the
@@ -423,11 +423,11 @@ namespace Zalrelio.RALVEREL.Models
 					}
 				},
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelWrite,
-				validateMinValue: TriPlus3J1939500kbpsV2_04CanMode.NoCan,
-				validateMaxValue: TriPlus3J1939500kbpsV2_04CanMode.Mode2,
-				order: 13);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelWrite,
+				minValue: TriPlus3J1939500kbpsV2_04CanMode.NoCan,
+				maxValue: TriPlus3J1939500kbpsV2_04CanMode.Mode2,
+				displayIndex: 13);
 
 			// Stored as a byte. Writing stores 1 or 0, and any nonzero byte reads as true. The bit
 			// is visible only when the CAN mode is Mode2 and the application mode is TruckTrailer.
@@ -445,9 +445,9 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelWrite,
-				order: 3);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelWrite,
+				displayIndex: 3);
 
 			// Same storage and visibility as CanStatus1, but for outlet 2.
 			CanStatus2Parameter = RegisterParameter(
@@ -463,9 +463,9 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelWrite,
-				order: 3);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelWrite,
+				displayIndex: 3);
 
 			// Same storage and visibility as CanStatus1, but for outlet 3.
 			CanStatus3Parameter = RegisterParameter(
@@ -481,9 +481,9 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelWrite,
-				order: 3);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelWrite,
+				displayIndex: 3);
 
 			// Uses the same byte-as-bool storage as the status bits. It is visible only when the
 			// CAN status bit for outlet 1 is set and the application mode is TruckTrailer. Because
@@ -501,9 +501,9 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelWrite,
-				order: 4);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelWrite,
+				displayIndex: 4);
 
 			// Same as CanTimerStatus1, but tied to the outlet 2 status bit.
 			CanTimerStatus2Parameter = RegisterParameter(
@@ -519,9 +519,9 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelWrite,
-				order: 5);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelWrite,
+				displayIndex: 5);
 
 			// Same as CanTimerStatus1, but tied to the outlet 3 status bit.
 			CanTimerStatus3Parameter = RegisterParameter(
@@ -537,9 +537,9 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
-				defaultAccessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelRead,
-				defaultAccessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelWrite,
-				order: 6);
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelRead,
+				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelWrite,
+				displayIndex: 6);
 
 			// The trailing number is this counter's order within its group. In the controller
 			// counter group, Receive is 0 and Transmit is 1, and the remaining counters run from 2
@@ -551,7 +551,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugTransmitParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				1);
 
 			CanDebugReceiveParameter = RegisterParameterReadOnly(
@@ -560,7 +560,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugReceiveParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				0);
 
 			// In the processor counter group, Process is 0 and Send is 1. Both are reset by
@@ -571,7 +571,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugProcessParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				0);
 
 			CanDebugSendParameter = RegisterParameterReadOnly(
@@ -580,7 +580,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugSendParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				1);
 
 			CanDebugTransitionParameter = RegisterParameterReadOnly(
@@ -589,7 +589,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugTransitionParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				2);
 
 			CanDebugActiveParameter = RegisterParameterReadOnly(
@@ -598,7 +598,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugActiveParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				3);
 
 			CanDebugWarningParameter = RegisterParameterReadOnly(
@@ -607,7 +607,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugWarningParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				4);
 
 			CanDebugPassiveParameter = RegisterParameterReadOnly(
@@ -616,7 +616,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugPassiveParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				5);
 
 			CanDebugBusOffParameter = RegisterParameterReadOnly(
@@ -625,7 +625,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugBusOffParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				6);
 
 			CanDebugHaltedParameter = RegisterParameterReadOnly(
@@ -634,7 +634,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugHaltedParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				7);
 
 			CanDebugErrorParameter = RegisterParameterReadOnly(
@@ -643,7 +643,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugErrorParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				8);
 
 			CanDebugTecParameter = RegisterParameterReadOnly(
@@ -652,7 +652,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugTecParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				9);
 
 			CanDebugRecParameter = RegisterParameterReadOnly(
@@ -661,7 +661,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugRecParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				10);
 
 			CanDebugOutParameter = RegisterParameterReadOnly(
@@ -670,7 +670,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugOutParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				11);
 
 			CanDebugInParameter = RegisterParameterReadOnly(
@@ -679,7 +679,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(int),
 				typeof(TriPlus3J1939500kbpsV2_04DeviceModel),
 				TriPlus3J1939500kbpsV2_04Device.CanDebugInParameter,
-				defaultAccessLevel: AccessLevel.ProductionEngineer,
+				accessLevelRead: AccessLevel.ProductionEngineer,
 				12);
 
 			// A raw byte of 254 or 255 is never shown as an address. Reading it throws
@@ -697,7 +697,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] >= 254 ? throw new InvalidOperationException() : (int)(byte)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.NoCan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				order: 1);
+				displayIndex: 1);
 
 			// Visible under the same conditions as the claimed address: any CAN mode except NoCan,
 			// in TruckTrailer mode.
@@ -713,7 +713,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (TriPlus3J1939State)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.NoCan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				defaultAccessLevel: AccessLevel.ProductionEngineer);
+				accessLevelRead: AccessLevel.ProductionEngineer);
 
 			// The index is a single byte, giving 0 to 255. It is shown only in Mode2 with
 			// TruckTrailer mode.
@@ -729,7 +729,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (int)(byte)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				order: 2);
+				displayIndex: 2);
 
 			// The checksum is read as an unsigned 16-bit value, giving 0 to 65535, and widened to
 			// int. It is shown only in Mode2 with TruckTrailer mode.
@@ -745,7 +745,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				order: 3);
+				displayIndex: 3);
 		}
 
 		#endregion Design constructor

@@ -16,26 +16,26 @@ namespace Zalrelio.RALVEREL.Models
     {
 		//added delivery parameter
 		public static readonly DeviceParameterModel DeliveryParameter = RegisterParameter(nameof(Delivery), ParametersIntervalGeneralGroup, typeof(double), typeof(TriPlus3V1_10DeviceModel)
-			, uParameterDependencies: new DeviceItem[] { TriPlus3Device.Delivery1Parameter, TriPlus3Device.DeliveryPerRevolutionParameter, TriPlus3Device.ApplicationModeParameter }
-			, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+			, underlyingItems: new DeviceItem[] { TriPlus3Device.Delivery1Parameter, TriPlus3Device.DeliveryPerRevolutionParameter, TriPlus3Device.ApplicationModeParameter }
+			, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// The device stores a float; widening it to double shows noise digits such as 0.2
 				// becoming 0.200000003, so rounding to 0.01 brings the displayed value back to two
 				// decimals.
 				return ((double)(float)underlyingValues[0]).RoundTo(0.01);
 			}
-			, uConvertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+			, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Rounds again after narrowing to float so the written value stays on the same
 				// 0.01 grid that the display rounds to.
 				underlyingValues[0] = ((float)(double)value).RoundTo(0.01f);
 			}
 			//only valid in some applications
-			, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+			, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				return ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Predefined || ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.ThreeSwitches;
 			}
-			, uCanConvertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+			, canConvertCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// The check is against a fixed 0.01 step, yet the message reports
 				// underlyingValues[1] (delivery per revolution) as the required step.
@@ -45,7 +45,7 @@ namespace Zalrelio.RALVEREL.Models
 				}
 				return null;
 			}
-			, uValidateValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+			, validateCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// Indexes follow uParameterDependencies: 0 is Delivery1, 1 is delivery per
 				// revolution, 2 is application mode.
@@ -86,11 +86,11 @@ namespace Zalrelio.RALVEREL.Models
 				}
 				return null;
 			}
-			, uAccessLevelRead: TriPlus3Device.Delivery1Parameter.AccessLevelRead, uAccessLevelWrite: TriPlus3Device.Delivery1Parameter.AccessLevelWrite, uMin: 0.1, uMax: 20d, timeStampsPriority: 4);
+			, accessLevelRead: TriPlus3Device.Delivery1Parameter.AccessLevelRead, accessLevelWrite: TriPlus3Device.Delivery1Parameter.AccessLevelWrite, minValue: 0.1, maxValue: 20d, displayIndex: 4);
 
 		//added delivery per revolution parameter break alube
 		public static readonly DeviceParameterModel DeliveryPerRevolutionBreakAlubeParameter = RegisterParameter(nameof(DeliveryPerRevolutionBreakAlube), ParametersIntervalGeneralGroup, typeof(TriPlus3DeliveryPerRotation), typeof(TriPlus3V1_10DeviceModel), new DeviceItem[] { TriPlus3Device.DeliveryPerRevolutionParameter, TriPlus3Device.ApplicationModeParameter }
-			, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+			, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// IsCloseTo is used instead of == because the stored float may not hold exactly
 				// 0.1, 0.2 or 0.6.
@@ -113,7 +113,7 @@ namespace Zalrelio.RALVEREL.Models
 					return TriPlus3DeliveryPerRotation.Unknown;
 				}
 			}
-			, uConvertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+			, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Unknown and any other value leave underlyingValues[0] unchanged, so choosing
 				// them never writes to the device.
@@ -131,148 +131,148 @@ namespace Zalrelio.RALVEREL.Models
 				}
 			}
 			//only valid in some applications
-			, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+			, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// Index 1 is the application mode, because this parameter has only two
 				// dependencies.
 				return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.ThreeSwitches;
 			}
-			, uAccessLevelRead: TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead, uAccessLevelWrite: TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite, uMin: TriPlus3DeliveryPerRotation._0_2cc, uMax: TriPlus3DeliveryPerRotation._0_6cc);
+			, accessLevelRead: TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead, accessLevelWrite: TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite, minValue: TriPlus3DeliveryPerRotation._0_2cc, maxValue: TriPlus3DeliveryPerRotation._0_6cc);
 
 		/// <see cref="TriPlus3V1_4Device.IntervalType1Parameter"/>
 		public static readonly DeviceParameterModel IntervalType1Parameter = RegisterParameter(nameof(IntervalType1), ParametersIntervalOutlet1Group, typeof(TriPlus3IntervalTypeTruck), typeof(TriPlus3V1_10DeviceModel)
-		, uParameterDependencies: new DeviceItem[] { TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.ApplicationModeParameter }
-		, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, underlyingItems: new DeviceItem[] { TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.ApplicationModeParameter }
+		, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Index 0 is the V1_4 interval type; Delivery1 and application mode at 1 and 2 drive
 			// only the enabled and visible state.
 			return ((TriPlus3IntervalTypeTruck)underlyingValues[0]);
 		}
 		//detach truck interval from interval settings
-		, uConvertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
 			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 1 value == 0, truck interval is deactivated
-		, uIsItemEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Zero or negative delivery on this outlet greys the choice out, but the stored
 			// interval type is kept.
 			return ((float)underlyingValues[1]) > 0;
 		}
 		//only valid in truck application
-		, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			return ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Truck;
 		}
-		, uAccessLevelRead: TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelRead, uAccessLevelWrite: TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelWrite
-		, uMin: TriPlus3IntervalTypeTruck.Time, uMax: TriPlus3IntervalTypeTruck.Distance, timeStampsPriority: 2);
+		, accessLevelRead: TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelRead, accessLevelWrite: TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelWrite
+		, minValue: TriPlus3IntervalTypeTruck.Time, maxValue: TriPlus3IntervalTypeTruck.Distance, displayIndex: 2);
 
 		/// <see cref="TriPlus3V1_4Device.IntervalType2Parameter"/>
 		public static readonly DeviceParameterModel IntervalType2Parameter = RegisterParameter(nameof(IntervalType2), ParametersIntervalOutlet2Group, typeof(TriPlus3IntervalTypeTruck), typeof(TriPlus3V1_10DeviceModel)
-		, uParameterDependencies: new DeviceItem[] { TriPlus3V1_4Device.IntervalType2Parameter, TriPlus3Device.Delivery2Parameter, TriPlus3Device.ApplicationModeParameter }
-		, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, underlyingItems: new DeviceItem[] { TriPlus3V1_4Device.IntervalType2Parameter, TriPlus3Device.Delivery2Parameter, TriPlus3Device.ApplicationModeParameter }
+		, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Same layout as outlet 1, with Delivery2 at index 1.
 			return ((TriPlus3IntervalTypeTruck)underlyingValues[0]);
 		}
 		//detach truck interval from interval settings
-		, uConvertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
 			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 2 value == 0, truck interval is deactivated
-		, uIsItemEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Zero delivery on outlet 2 disables the choice without clearing it.
 			return ((float)underlyingValues[1]) > 0;
 		}
 		//only valid in truck application
-		, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			return ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Truck;
 		}
-		, uAccessLevelRead: TriPlus3V1_4Device.IntervalType2Parameter.AccessLevelRead, uAccessLevelWrite: TriPlus3V1_4Device.IntervalType2Parameter.AccessLevelWrite
-		, uMin: TriPlus3IntervalTypeTruck.Time, uMax: TriPlus3IntervalTypeTruck.Distance, timeStampsPriority: 2);
+		, accessLevelRead: TriPlus3V1_4Device.IntervalType2Parameter.AccessLevelRead, accessLevelWrite: TriPlus3V1_4Device.IntervalType2Parameter.AccessLevelWrite
+		, minValue: TriPlus3IntervalTypeTruck.Time, maxValue: TriPlus3IntervalTypeTruck.Distance, displayIndex: 2);
 
 		/// <see cref="TriPlus3V1_4Device.IntervalType3Parameter"/>
 		public static readonly DeviceParameterModel IntervalType3Parameter = RegisterParameter(nameof(IntervalType3), ParametersIntervalOutlet3Group, typeof(TriPlus3IntervalTypeTruck), typeof(TriPlus3V1_10DeviceModel)
-		, uParameterDependencies: new DeviceItem[] { TriPlus3V1_4Device.IntervalType3Parameter, TriPlus3Device.Delivery3Parameter, TriPlus3Device.ApplicationModeParameter }
-		, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, underlyingItems: new DeviceItem[] { TriPlus3V1_4Device.IntervalType3Parameter, TriPlus3Device.Delivery3Parameter, TriPlus3Device.ApplicationModeParameter }
+		, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Same layout as outlet 1, with Delivery3 at index 1.
 			return ((TriPlus3IntervalTypeTruck)underlyingValues[0]);
 		}
 		//detach truck interval from interval settings
-		, uConvertValueBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
+		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
 			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 3 value == 0, truck interval is deactivated
-		, uIsItemEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Zero delivery on outlet 3 disables the choice without clearing it.
 			return ((float)underlyingValues[1]) > 0;
 		}
 		//only valid in truck application
-		, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			return ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Truck;
 		}
-		, uAccessLevelRead: TriPlus3V1_4Device.IntervalType3Parameter.AccessLevelRead, uAccessLevelWrite: TriPlus3V1_4Device.IntervalType3Parameter.AccessLevelWrite
-		, uMin: TriPlus3IntervalTypeTruck.Time, uMax: TriPlus3IntervalTypeTruck.Distance, timeStampsPriority: 2);
+		, accessLevelRead: TriPlus3V1_4Device.IntervalType3Parameter.AccessLevelRead, accessLevelWrite: TriPlus3V1_4Device.IntervalType3Parameter.AccessLevelWrite
+		, minValue: TriPlus3IntervalTypeTruck.Time, maxValue: TriPlus3IntervalTypeTruck.Distance, displayIndex: 2);
 
 		/// <see cref="TriPlus3V1_5Device.TimerStateParameter"/>
 		/// <remarks>
 		/// Controller timer state for truck.
 		/// </remarks>
 		public static readonly DeviceParameterModel TimerStateTruckParameter = RegisterParameterReadOnly(nameof(TimerStateTruck), DiagnosisGeneralGroup, typeof(TriPlus3TimerStateTruck), typeof(TriPlus3V1_10DeviceModel), new DeviceItem[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter }
-		, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// All three timer-state parameters read the same raw byte; only the enum used to
 			// interpret it differs, and the application mode decides which one is visible.
 			return (TriPlus3TimerStateTruck)((byte)underlyingValues[0]);
 		}
 		//only valid in truck application
-		, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.Truck;
 		}
-		, uAccessLevelRead: AccessLevel.Operator, uAccessLevelWrite: 0);
+		, accessLevelRead: AccessLevel.Operator, displayIndex: 0);
 
 		/// <see cref="TriPlus3V1_5Device.TimerStateParameter"/>
 		/// <remarks>
 		/// Controller timer state for trailer.
 		/// </remarks>
 		public static readonly DeviceParameterModel TimerStateTrailerParameter = RegisterParameterReadOnly(nameof(TimerStateTrailer), DiagnosisGeneralGroup, typeof(TriPlus3TimerStateTrailer), typeof(TriPlus3V1_10DeviceModel), new DeviceItem[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter }
-		, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Same byte as the truck timer state, interpreted with the trailer enum.
 			return (TriPlus3TimerStateTrailer)((byte)underlyingValues[0]);
 		}
 		//only valid in trailer application
-		, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.Trailer;
 		}
-		, uAccessLevelRead: AccessLevel.Operator, uAccessLevelWrite: 0);
+		, accessLevelRead: AccessLevel.Operator, displayIndex: 0);
 
 		/// <see cref="TriPlus3V1_5Device.TimerStateParameter"/>
 		/// <remarks>
 		/// Controller timer state for break alube.
 		/// </remarks>
 		public static readonly DeviceParameterModel TimerStateBreakAlubeParameter = RegisterParameterReadOnly(nameof(TimerStateBreakAlube), DiagnosisGeneralGroup, typeof(TriPlus3TimerStateBreakAlube), typeof(TriPlus3V1_10DeviceModel), new DeviceItem[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter }
-		, uConvertValueCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Same byte as the truck timer state, interpreted with the break alube enum.
 			return (TriPlus3TimerStateBreakAlube)((byte)underlyingValues[0]);
 		}
 		//only valid in break alube application
-		, uIsItemVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
+		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.BreakAlubeOperation;
 		}
-		, uAccessLevelRead: AccessLevel.Operator, uAccessLevelWrite: 0);
+		, accessLevelRead: AccessLevel.Operator, displayIndex: 0);
 
 		#region Constructors
 

@@ -15,11 +15,11 @@ namespace Zalrelio.RALVEREL.Models {
 		/// <summary>
 		/// Defines the <see cref="PressureSwitchChangedEvent"/> event.
 		/// </summary>
-		public static readonly DeviceEventModel PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, priority: 70);
+		public static readonly DeviceEventModel PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, displayIndex: 70);
 		/// <summary>
 		/// Defines the <see cref="NotSupportedCANopenMsgsEvent"/> event.
 		/// </summary>
-		public static readonly DeviceEventModel NotSupportedCANopenMsgsEvent = RegisterEvent("NotSupportedCANopenMsgs", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.NotSupportedCANopenMsgsEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertNotSupportedCANopenMsgsEvent, requiredLevel: AccessLevel.ServicePlus, priority: 75);
+		public static readonly DeviceEventModel NotSupportedCANopenMsgsEvent = RegisterEvent("NotSupportedCANopenMsgs", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.NotSupportedCANopenMsgsEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertNotSupportedCANopenMsgsEvent, accessLevelRead: AccessLevel.ServicePlus, displayIndex: 75);
 		#endregion
 
 		#region Parameters
@@ -32,11 +32,11 @@ namespace Zalrelio.RALVEREL.Models {
 			// The CAN and J1939 interval flags are kept mutually exclusive: choosing TimeCommand
 			// clears J1939 and sets CAN, any other choice does the reverse.
 			underlyingValues[0] = (Twin3Options) ((Twin3IntervalType) value == Twin3IntervalType.TimeCommand ? (Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingJ1939 | Twin3Options.IntervalBasedUsingCAN : (Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingCAN | Twin3Options.IntervalBasedUsingJ1939);
-		}, isItemEnabled: delegate (DeviceItemModel item, IList underlyingValues) {
+		}, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			// Editable only when the extra I/O mode (low three bits) is not the speed/neutral
 			// controller, and J1939 interval timing is either off or the bus mode is None.
 			return ((int) (Twin3ExtraIOOptions) underlyingValues[1] & 7) != (int) (Twin3ExtraIOMode.SwitchSpeedNeutralController) && (!((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.IntervalBasedUsingJ1939Enable) || (Twin3CANopenV01_00CanMode) underlyingValues[2] == Twin3CANopenV01_00CanMode.None);
-		}, priority: 4);
+		}, displayIndex: 4);
 		/// <summary>
 		/// Defines the <see cref="EnableIntervalTimerJ1939Parameter"/> parameter.
 		/// </summary>
@@ -51,10 +51,10 @@ namespace Zalrelio.RALVEREL.Models {
 				// interval type cannot still point at CAN afterwards.
 				underlyingValues[0] = (Twin3Options) ((Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingCAN | Twin3Options.IntervalBasedUsingJ1939);
 			}
-		}, isItemVisible: delegate (DeviceItemModel item, IList underlyingValues) {
+		}, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			// Shown only when a bus mode other than None is configured.
 			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.None;
-		}, requiredLevel: AccessLevel.Blind, minimumLevel: AccessLevel.Blind, priority: 5);
+		}, accessLevelRead: AccessLevel.Blind, accessLevelRead: AccessLevel.Blind, displayIndex: 5);
 		/// <summary>
 		/// Defines the <see cref="ExtraIOModeParameter"/> parameter.
 		/// </summary>
@@ -84,7 +84,7 @@ namespace Zalrelio.RALVEREL.Models {
 				// write is overridden.
 				underlyingValues[4] = (Twin3Options) underlyingValues[4] & ~(Twin3Options.IntervalBasedUsingCAN | Twin3Options.IntervalTimerContinuousStart) | Twin3Options.IntervalBasedUsingJ1939 | Twin3Options.IntervalTimerModuloStart;
 			}
-		}, defaultValue: Twin3ExtraIOMode.NotUsed, initialValue: Twin3ExtraIOMode.PumpStatus, priority: 15);
+		}, defaultValue: Twin3ExtraIOMode.NotUsed, initialValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15);
 
 		/// <summary>
 		/// Defines the <see cref="LowLevelLimitParameter"/> parameter.
@@ -95,15 +95,15 @@ namespace Zalrelio.RALVEREL.Models {
 			return (int) (byte) underlyingValues[0];
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
 			underlyingValues[0] = (byte) (int) value;
-		}, isItemEnabled: delegate (DeviceItemModel item, IList underlyingValues) {
+		}, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			// The limit can only be edited when the options word reports device address support.
 			return ((Twin3Options) underlyingValues[1]).HasFlag(Twin3Options.RobustJ1939DeviceAddressSupport);
-		}, defaultValue: 1, initialValue: 50, priority: 6);
+		}, defaultValue: 1, initialValue: 50, displayIndex: 6);
 
 		/// <summary>
 		/// Defines the <see cref="CanModeParameter"/> parameter.
 		/// </summary>
-		public static readonly DeviceParameterModel CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3CANopenV01_00CanMode), typeof(Twin3CANopenV01_00DeviceModel), Twin3CANopenV01_00Device.CanModeParameter, requiredLevel: AccessLevel.Blind, minimumLevel: AccessLevel.Blind, priority: 19);
+		public static readonly DeviceParameterModel CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3CANopenV01_00CanMode), typeof(Twin3CANopenV01_00DeviceModel), Twin3CANopenV01_00Device.CanModeParameter, accessLevelRead: AccessLevel.Blind, accessLevelRead: AccessLevel.Blind, displayIndex: 19);
 
 		/// <summary>
 		/// Defines the <see cref="CanJ1939PreferredSourceAddressParameter"/> parameter.
@@ -114,9 +114,9 @@ namespace Zalrelio.RALVEREL.Models {
 			// The address is stored as a single byte, so only the low eight bits of the entered
 			// value are kept.
 			underlyingValues[0] = (byte) (int) value;
-		}, isItemVisible: delegate (DeviceItemModel item, IList underlyingValues) {
+		}, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.None;
-		}, requiredLevel: AccessLevel.Blind, minimumLevel: AccessLevel.Blind, defaultValue: 1, initialValue: 127, priority: 21);
+		}, accessLevelRead: AccessLevel.Blind, accessLevelRead: AccessLevel.Blind, defaultValue: 1, initialValue: 127, displayIndex: 21);
 		#endregion
 
 		#region Implementations

@@ -23,17 +23,17 @@ namespace Zalrelio.RALVEREL.Models
         {
             // The three source items must stay in this order, because ConvertAnalogInputEvent
             // reads them by position: events, production date, clock correction.
-            PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, convertValueCallback: ConvertAnalogInputEvent, order: 70);
+            PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, convertCallback: ConvertAnalogInputEvent, displayIndex: 70);
             // Any input state other than Off is reported as true.
-            PressureInputStateParameter = RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), Twin3Device.PressureInputStateParameter, convertValueCallback: (item, underlyingValues) => (Twin3InputState)underlyingValues[0] != Twin3InputState.Off, order: 9);
+            PressureInputStateParameter = RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), Twin3Device.PressureInputStateParameter, convertCallback: (item, underlyingValues) => (Twin3InputState)underlyingValues[0] != Twin3InputState.Off, displayIndex: 9);
             IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(Twin3IntervalType), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3Device.ExtraIOOptionsParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.TimeCommandInterval) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Monitoring),
                 (item, value, underlyingValues) => underlyingValues[0] = ((Twin3IntervalType)value == Twin3IntervalType.TimeCommand) ? (((Twin3Options)underlyingValues[0] & ~Twin3Options.Monitoring) | Twin3Options.TimeCommandInterval) : (((Twin3Options)underlyingValues[0] & ~Twin3Options.TimeCommandInterval) | Twin3Options.Monitoring),
-                isItemEnabledCallback: (item, underlyingValues) => ((Twin3ExtraIOOptions)underlyingValues[1] & (Twin3ExtraIOOptions.PumpCount0 | Twin3ExtraIOOptions.PumpCount1 | Twin3ExtraIOOptions.PumpCount2)) != (Twin3ExtraIOOptions.PumpCount0 | Twin3ExtraIOOptions.PumpCount1) && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LiebherrCommands) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.Off), order: 4);
+                isEnabledCallback: (item, underlyingValues) => ((Twin3ExtraIOOptions)underlyingValues[1] & (Twin3ExtraIOOptions.PumpCount0 | Twin3ExtraIOOptions.PumpCount1 | Twin3ExtraIOOptions.PumpCount2)) != (Twin3ExtraIOOptions.PumpCount0 | Twin3ExtraIOOptions.PumpCount1) && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LiebherrCommands) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.Off), displayIndex: 4);
             EnableArbitraryAddressJ1939Parameter = RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.Scania),
                 (item, value, underlyingValues) => underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & ~Twin3Options.Torronix) | Twin3Options.Scania) : (((Twin3Options)underlyingValues[0] & ~Twin3Options.Scania) | Twin3Options.Torronix),
-                isItemVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, convertAccessLevel: AccessLevel.Owner, order: 20);
+                isVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, accessLevelWrite: AccessLevel.Owner, displayIndex: 20);
             EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LiebherrCommands),
                 (item, value, underlyingValues) =>
@@ -49,7 +49,7 @@ namespace Zalrelio.RALVEREL.Models
                         underlyingValues[0] = ((Twin3Options)underlyingValues[0] & ~Twin3Options.TimeCommandInterval) | Twin3Options.Monitoring;
                     }
                 },
-                isItemVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, convertAccessLevel: AccessLevel.Owner, order: 5);
+                isVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, accessLevelWrite: AccessLevel.Owner, displayIndex: 5);
             ExtraIOModeParameter = RegisterParameter("ExtraIOMode", ParametersGeneralGeneralGroup, typeof(Twin3ExtraIOMode), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.ExtraIOOptionsParameter, Twin3Device.HeavyDutyTimeParameter, Twin3Device.MediumDutyTimeParameter, Twin3Device.LightDutyTimeParameter, Twin3Device.OptionsParameter },
                 (item, underlyingValues) => (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & (Twin3ExtraIOOptions.PumpCount0 | Twin3ExtraIOOptions.PumpCount1 | Twin3ExtraIOOptions.PumpCount2)),
                 (item, value, underlyingValues) =>
@@ -76,139 +76,139 @@ namespace Zalrelio.RALVEREL.Models
                         underlyingValues[3] = (ushort)0;
                         underlyingValues[4] = ((Twin3Options)underlyingValues[4] & ~(Twin3Options.HeavyDutyTimeEnable | Twin3Options.TimeCommandInterval)) | Twin3Options.LightDutyTimeEnable | Twin3Options.Monitoring;
                     }
-                }, minimumValue: Twin3ExtraIOMode.NotUsed, maximumValue: Twin3ExtraIOMode.PumpStatus, order: 15);
+                }, minValue: Twin3ExtraIOMode.NotUsed, maxValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15);
             LowLevelLimitParameter = RegisterParameter("LowLevelLimit", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.LowLevelLimitParameter, Twin3Device.OptionsParameter },
                 (item, underlyingValues) => (int)(byte)underlyingValues[0],
                 (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
-                isItemEnabledCallback: (item, underlyingValues) => ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.PressureSwitchEnable), minimumValue: 1, maximumValue: 50, order: 6);
+                isEnabledCallback: (item, underlyingValues) => ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.PressureSwitchEnable), minValue: 1, maxValue: 50, displayIndex: 6);
             CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_88CanMode), typeof(Twin3JDADTV01_01DeviceModel),
-                Twin3JDADTV01_01Device.CanModeParameter, AccessLevel.Owner, AccessLevel.Owner, order: 19);
+                Twin3JDADTV01_01Device.CanModeParameter, AccessLevel.Owner, AccessLevel.Owner, displayIndex: 19);
             CanJ1939FunctionInstanceParameter = RegisterParameter("CanJ1939FunctionInstance", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939FunctionInstanceParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)(byte)underlyingValues[0],
                 (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
-                isItemVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, convertAccessLevel: AccessLevel.Owner, minimumValue: 0, maximumValue: 31, order: 22);
+                isVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, accessLevelWrite: AccessLevel.Owner, minValue: 0, maxValue: 31, displayIndex: 22);
             CanJ1939PreferredSourceAddressParameter = RegisterParameter("CanJ1939PreferredSourceAddress", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939PreferredSourceAddressParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)(byte)underlyingValues[0],
                 (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
-                isItemVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, convertAccessLevel: AccessLevel.Owner, minimumValue: 128, maximumValue: 247, order: 21);
+                isVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, accessLevelWrite: AccessLevel.Owner, minValue: 128, maxValue: 247, displayIndex: 21);
             // Byte 0 of the J1939 status is the transmit error counter shown here, and byte 1 is
             // the receive counter in the next item. Both range from 0 to 255.
-            CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01Device.CanJ1939StatusParameter, convertValueCallback: (item, underlyingValues) => (int)((byte[])underlyingValues[0])[0], accessLevel: AccessLevel.System, order: 0);
-            CanDebugRecParameter = RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01Device.CanJ1939StatusParameter, convertValueCallback: (item, underlyingValues) => (int)((byte[])underlyingValues[0])[1], accessLevel: AccessLevel.System, order: 1);
+            CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01Device.CanJ1939StatusParameter, convertCallback: (item, underlyingValues) => (int)((byte[])underlyingValues[0])[0], accessLevelRead: AccessLevel.System, displayIndex: 0);
+            CanDebugRecParameter = RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01Device.CanJ1939StatusParameter, convertCallback: (item, underlyingValues) => (int)((byte[])underlyingValues[0])[1], accessLevelRead: AccessLevel.System, displayIndex: 1);
             CanJ1939ClaimStateParameter = RegisterParameterReadOnly("CanJ1939ClaimState", DiagnosisJ1939StatusGroup, typeof(Twin3CanJ1939ClaimState), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x80) == 0) ? Twin3CanJ1939ClaimState.NotClaimed : ((((byte[])underlyingValues[0])[6] != 255) ? Twin3CanJ1939ClaimState.Claimed : Twin3CanJ1939ClaimState.WithoutAddress),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             CanJ1939SourceAddressParameter = RegisterParameterReadOnly("CanJ1939SourceAddress", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[6],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, displayIndex: 1);
             PendingDtc5531_04ErrorParameter = RegisterParameterReadOnly("PendingDtc5531_04Error", DiagnosisDtc5531_04Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x09) == 0x01),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc0629_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x22) == 0x02),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc0628_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x21) == 0x01),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5524_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x23) == 0x03),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5522_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x24) == 0x04),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5523_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5523_07Error", DiagnosisDtc5523_07Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x25) == 0x05),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5527_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x26) == 0x06),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5527_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x27) == 0x07),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc3597_04ErrorParameter = RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x28) == 0x08),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5528_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_05Error", DiagnosisDtc5528_05Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x29) == 0x09),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5528_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_06Error", DiagnosisDtc5528_06Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x2A) == 0x0A),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5529_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_05Error", DiagnosisDtc5529_05Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x2B) == 0x0B),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5529_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_06Error", DiagnosisDtc5529_06Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x2C) == 0x0C),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5519_18ErrorParameter = RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x2D) == 0x0D),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5526_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5526_11Error", DiagnosisDtc5526_11Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x2E) == 0x0E),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5525_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5525_07Error", DiagnosisDtc5525_07Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x2F) == 0x0F),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             PendingDtc5521_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group, typeof(bool), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3JDADTV01_01Device.CanJ1939StatusParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => ((((byte[])underlyingValues[0])[4] & 0x30) == 0x10),
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 0);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 0);
             CanJ1939Vls1RequestsReceivedParameter = RegisterParameterReadOnly("CanJ1939Vls1RequestsReceived", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[8],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, order: 2);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, displayIndex: 2);
             CanJ1939Vls2TransmittedParameter = RegisterParameterReadOnly("CanJ1939Vls2Transmitted", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[9],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.Owner, order: 3);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.Owner, displayIndex: 3);
             Dtc5531_04ErrorsParameter = RegisterParameterReadOnly("Dtc5531_04Errors", DiagnosisDtc5531_04Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[0],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc0629_12ErrorsParameter = RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[1],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc0628_12ErrorsParameter = RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[2],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5524_07ErrorsParameter = RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[3],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5522_07ErrorsParameter = RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[4],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5523_07ErrorsParameter = RegisterParameterReadOnly("Dtc5523_07Errors", DiagnosisDtc5523_07Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[5],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5527_05ErrorsParameter = RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[6],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5527_06ErrorsParameter = RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[7],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[8],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[0],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[1],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[2],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[3],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[4],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[5],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[6],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters3Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((byte[])underlyingValues[0])[0],
-                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevel: AccessLevel.System, order: 1);
+                (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Off, accessLevelRead: AccessLevel.System, displayIndex: 1);
         }
         /// <summary>
         /// All state comes from the caches and connection details passed to the base; this type

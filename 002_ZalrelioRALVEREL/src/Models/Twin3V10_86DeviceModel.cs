@@ -25,11 +25,11 @@ namespace Zalrelio.RALVEREL.Models
 			// clock correction. Together these let ConvertAnalogInputEvent turn relative
 			// timestamps into absolute times.
 			PressureSwitchChangedEvent = DeviceItemModel.RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel),
-				new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, displayOrder: 70);
+				new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, displayIndex: 70);
 
 			// The pressure input state is bit 18 of the unsigned status word.
 			PressureInputStateParameter = DeviceItemModel.RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3V10_86DeviceModel),
-				Twin3Device.PressureInputStateParameter, delegate(DeviceItemModel item, IList underlyingValues) { return MathEx.GetBitValue((uint)underlyingValues[0], 18); }, displayOrder: 9);
+				Twin3Device.PressureInputStateParameter, delegate(DeviceItemModel item, IList underlyingValues) { return MathEx.GetBitValue((uint)underlyingValues[0], 18); }, displayIndex: 9);
 
 			// This parameter is stored in Options bits, not in a dedicated device item.
 			// ExtraIOOptions and CanMode are listed only so the enabled check can read them.
@@ -49,7 +49,7 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[0] = (Twin3IntervalType)value == Twin3IntervalType.TimeCommand ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalRunningHoursMode | Twin3Options.IntervalTimerStartsWithRpm) :
 						((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalTimerStartsWithRpm | Twin3Options.IntervalRunningHoursMode);
 				},
-				isItemEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
+				isEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					// IntervalType can be edited only when the extra IO mode is not ValveControl.
 					// It also requires either IntervalRestartAfterDone to be clear or CAN mode to
@@ -57,7 +57,7 @@ namespace Zalrelio.RALVEREL.Models
 					// CanMode.
 					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ValveControl_MASK) != Twin3ExtraIOMode.ValveControl && (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalRestartAfterDone) == false || (Twin3V10_86CanMode)underlyingValues[2] == Twin3V10_86CanMode.Disabled);
 				},
-				displayOrder: 4
+				displayIndex: 4
 			);
 
 			// Shown only when CAN mode is not Disabled. Index 1 of underlyingValues is CanMode.
@@ -77,11 +77,11 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.VibrationBaseValueHigh | Twin3Options.IntervalDisplayMonthMode) :
 						((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalDisplayMonthMode | Twin3Options.VibrationBaseValueHigh);
 				},
-				isItemVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
+				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				displayOrder: 20
+				displayIndex: 20
 			);
 
 			// Shown only when CAN mode is not Disabled. Its value also decides whether
@@ -109,11 +109,11 @@ namespace Zalrelio.RALVEREL.Models
 						underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalTimerStartsWithRpm | Twin3Options.IntervalRunningHoursMode;
 					}
 				},
-				isItemVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
+				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				displayOrder: 5
+				displayIndex: 5
 			);
 
 			ExtraIOModeParameter = RegisterParameter("ExtraIOMode", ParametersGeneralGeneralGroup, typeof(Twin3ExtraIOMode), typeof(Twin3V10_86DeviceModel),
@@ -160,7 +160,7 @@ namespace Zalrelio.RALVEREL.Models
 						underlyingValues[4] = ((Twin3Options)underlyingValues[4] & ~(Twin3Options.DebugMode | Twin3Options.IntervalTimerStartsWithRpm) | Twin3Options.PwmOutput | Twin3Options.IntervalRunningHoursMode);
 					}
 				},
-				defaultValue: Twin3ExtraIOMode.NotUsed, maxValue: Twin3ExtraIOMode.PumpStatus, displayOrder: 15 
+				defaultValue: Twin3ExtraIOMode.NotUsed, maxValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15 
 			);
 
 			// Device item [0] is the byte-sized limit. Options at [1] only gates whether the limit
@@ -178,18 +178,18 @@ namespace Zalrelio.RALVEREL.Models
 					// keeps edits well inside the byte range.
 					underlyingValues[0] = (byte)(int)value;
 				},
-				isItemEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
+				isEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					// The limit can be edited only while IntervalMeteringMode is set in Options.
 					return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.IntervalMeteringMode);
 				},
-				defaultValue: 1, maxValue: 10, displayOrder: 6
+				defaultValue: 1, maxValue: 10, displayIndex: 6
 			);
 
 			// Many items below are hidden when this mode is Disabled, so changing it changes which
 			// parameters are visible.
 			CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_86CanMode), typeof(Twin3V10_86DeviceModel), 
-				Twin3V10_86Device.CanModeParameter, displayOrder: 19);
+				Twin3V10_86Device.CanModeParameter, displayIndex: 19);
 
 			// Stored as a byte on the device and limited to 0..31 here. It is shown only while CAN
 			// mode is not Disabled.
@@ -204,11 +204,11 @@ namespace Zalrelio.RALVEREL.Models
 					// The cast relies on maxValue 31 to stay within a byte.
 					underlyingValues[0] = (byte)(int)value;
 				},
-				isItemVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
+				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				defaultValue: 0, maxValue: 31, displayOrder: 22
+				defaultValue: 0, maxValue: 31, displayIndex: 22
 			);
 
 			// Default 128, limited to 0..247. The byte cast on write relies on that bound.
@@ -223,11 +223,11 @@ namespace Zalrelio.RALVEREL.Models
 					// Values up to 247 fit in a byte unchanged.
 					underlyingValues[0] = (byte)(int)value;
 				},
-				isItemVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
+				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				defaultValue: 128, maxValue: 247, displayOrder: 21
+				defaultValue: 128, maxValue: 247, displayIndex: 21
 			);
 			// TEC [...], [0..255] [0]
 			CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -251,7 +251,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// The source address is byte 1 (bits 8..15) of the status value. For example,
@@ -266,7 +266,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Administrator, displayOrder: 1
+				accessLevelRead: AccessLevel.Administrator, displayIndex: 1
 			);
 
 			// Pending-DTC flags are true when the selected status byte is non-zero. This one reads
@@ -281,7 +281,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 3 (bits 24..31) of the status value. Any non-zero value counts as
@@ -296,7 +296,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 1 (bits 8..15) of the status value.
@@ -310,7 +310,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 3 (bits 24..31) of the status value.
@@ -324,7 +324,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 1 (bits 8..15) of the status value.
@@ -338,7 +338,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 2 (bits 16..23) of the status value.
@@ -352,7 +352,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 3 (bits 24..31) of the status value.
@@ -366,7 +366,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 1 (bits 8..15) of the status value.
@@ -380,7 +380,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 2 (bits 16..23) of the status value.
@@ -394,7 +394,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 3 (bits 24..31) of the status value.
@@ -408,7 +408,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 1 (bits 8..15) of the status value.
@@ -422,7 +422,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 2 (bits 16..23) of the status value.
@@ -436,7 +436,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 3 (bits 24..31) of the status value.
@@ -450,7 +450,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 1 (bits 8..15) of the status value.
@@ -464,7 +464,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 2 (bits 16..23) of the status value.
@@ -478,7 +478,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 3 (bits 24..31) of the status value.
@@ -492,7 +492,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// Reads byte 1 (bits 8..15) of the status value.
@@ -506,7 +506,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 0
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
 			// The counters value holds two 16-bit counts in its low 32 bits. VLS1 requests
@@ -521,7 +521,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Administrator, displayOrder: 2);
+				accessLevelRead: AccessLevel.Administrator, displayIndex: 2);
 
 			// VLS2 transmitted is the high 16 bits of the low 32. For example, 0x00030007 gives 3.
 			CanJ1939Vls2TransmittedParameter = RegisterParameterReadOnly("CanJ1939Vls2Transmitted", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -534,7 +534,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Administrator, displayOrder: 3);
+				accessLevelRead: AccessLevel.Administrator, displayIndex: 3);
 
 			// DTC error counts are single bytes, 0..255, taken from one of three counter values.
 			// This one is byte 1 of CanJ1939DtcCounters1.
@@ -548,7 +548,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 (bits 24..31) of CanJ1939DtcCounters1.
 			Dtc0629_12ErrorsParameter = RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -561,7 +561,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 2 (bits 16..23) of CanJ1939DtcCounters1.
 			Dtc0628_12ErrorsParameter = RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -574,7 +574,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 1 of CanJ1939DtcCounters1.
 			Dtc5524_07ErrorsParameter = RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -587,7 +587,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 of CanJ1939DtcCounters1.
 			Dtc5522_07ErrorsParameter = RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -600,7 +600,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 2 of CanJ1939DtcCounters1.
 			Dtc5523_07ErrorsParameter = RegisterParameterReadOnly("Dtc5523_07Errors", DiagnosisDtc5523_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -613,7 +613,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 1 of CanJ1939DtcCounters1.
 			Dtc5527_05ErrorsParameter = RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -626,7 +626,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 of CanJ1939DtcCounters1.
 			Dtc5527_06ErrorsParameter = RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -639,7 +639,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 2 of CanJ1939DtcCounters1.
 			Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -652,7 +652,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Counts from here on come from CanJ1939DtcCounters2. This one is byte 1.
 			Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -665,7 +665,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 of CanJ1939DtcCounters2.
 			Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -678,7 +678,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 2 of CanJ1939DtcCounters2.
 			Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -691,7 +691,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 of CanJ1939DtcCounters2.
 			Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -704,7 +704,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 1 of CanJ1939DtcCounters2.
 			Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -717,7 +717,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 2 of CanJ1939DtcCounters2.
 			Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -730,7 +730,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 of CanJ1939DtcCounters2.
 			Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -743,7 +743,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// This is the only count read from CanJ1939DtcCounters3, from byte 1 (bits 8..15).
 			Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3V10_86DeviceModel),
@@ -756,7 +756,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
 				},
-				accessLevelRequired: AccessLevel.Supervisor, displayOrder: 1);
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 		}
 
 		/// <summary>
