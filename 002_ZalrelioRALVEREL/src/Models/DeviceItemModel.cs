@@ -36,67 +36,6 @@ namespace Zalrelio.RALVEREL.Models
 		private static readonly SortedSet<DeviceItemModel> _registeredApplicationTypeItems = new SortedSet<DeviceItemModel>(DeviceItemModelComparer.ApplicationType);
 
 		/// <summary>
-		/// Event handler delegate for converting the values of the underlying device items.
-		/// </summary>
-		/// <param name="item">The high level device item.</param>
-		/// <param name="underlyingValues">The values of the underlying device items.</param>
-		/// <returns>The converted value of the high level device item.</returns>
-		/// <remarks>
-		/// Derived classes must override this callback (internally) in order to handle conversion properly.
-		/// </remarks>
-		/// <exception cref="System.InvalidCastException><paramref name="value"/> is invalid for the high level device item type.</exception>
-		/// <exception cref="System.InvalidOperationException">The conversion failed.</exception>
-		internal delegate object ConvertValueCallback(DeviceItemModel item, IList underlyingValues);
-
-		/// <summary>
-		/// Event handler delegate for converting the values of the underlying device items.
-		/// </summary>
-		/// <param name="item">The high level device item.</param>
-		/// <param name="value">The converted value of the high level device item.</param>
-		/// <param name="underlyingValues">The values of the underlying device items.</param>
-		/// <remarks>
-		/// Derived classes must override this callback (internally) in order to handle conversion properly. The device items
-		/// that are supported by the high level device item might therefore support more valid values.
-		/// </remarks>
-		/// <exception cref="System.InvalidCastException><paramref name="value"/> is invalid for the high level device item type.</exception>
-		/// <exception cref="System.InvalidOperationException">The conversion failed.</exception>
-		internal delegate void ConvertValueBackCallback(DeviceItemModel item, object value, IList underlyingValues);
-
-		/// <summary>
-		/// Event handler delegate for determining whether a value of a high level device item is supported.
-		/// </summary>
-		/// <param name="item">The high level device item.</param>
-		/// <param name="value">The converted value of the high level device item.</param>
-		/// <param name="underlyingValues">The values of the underlying device items.</param>
-		/// <returns>If <paramref name="value"/> is supported, this method returns <see langword="null"/>. Otherwise, it returns an explaining message.</returns>
-		internal delegate string CanConvertValueBackCallback(DeviceItemModel item, object value, IList underlyingValues);
-
-		/// <summary>
-		/// Event handler delegate for determining whether a high level device item contains valid values of its underlying
-		/// device items.
-		/// </summary>
-		/// <param name="item">The high level device item.</param>
-		/// <param name="underlyingValues">The values of the underlying device items.</param>
-		/// <returns>If the values are valid, this method returns <see langword="null"/>. Otherwise, it returns an explaining message.</returns>
-		internal delegate string ValidateValueCallback(DeviceItemModel item, IList underlyingValues);
-
-		/// <summary>
-		/// Event handler delegate for determining whether (conversion to) a high level device item is supported.
-		/// </summary>
-		/// <param name="item">The high level device item.</param>
-		/// <param name="underlyingValues">The values of the underlying device items.</param>
-		/// <returns><see langword="true"/> if (conversion to) the high level device item is supported; otherwise, <see langword="false" />.</returns>
-		internal delegate bool IsItemEnabledCallback(DeviceItemModel item, IList underlyingValues);
-
-		/// <summary>
-		/// Event handler delegate for determining whether a high level device item is visible.
-		/// </summary>
-		/// <param name="item">The high level device item.</param>
-		/// <param name="underlyingValues">The values of the underlying device items.</param>
-		/// <returns><see langword="true"/> if the high level device item is visible; otherwise, <see langword="false" />.</returns>
-		internal delegate bool IsItemVisibleCallback(DeviceItemModel item, IList underlyingValues);
-
-		/// <summary>
 		/// Retrieves a specific registered high level device item.
 		/// </summary>
 		/// <typeparam name="T">The type of the high level device item.</typeparam>
@@ -1457,7 +1396,7 @@ namespace Zalrelio.RALVEREL.Models
 		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "Method overload is used")]
 		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Method overload is used")]
 		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "3", Justification = "Method overload is used")]
-		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type ownerType, DeviceItem[] underlyingItems, ConvertValueBackCallback convertBackCallback, IsItemEnabledCallback isEnabledCallback, IsItemVisibleCallback isVisibleCallback, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
+		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type ownerType, DeviceItem[] underlyingItems, ConvertValueBackCallback convertBackCallback, IsItemEnabledCallback isEnabledCallback = null, IsItemVisibleCallback isVisibleCallback = null, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
 		{
 			if (underlyingItems == null)
 				throw new ArgumentNullException("underlyingItems");
