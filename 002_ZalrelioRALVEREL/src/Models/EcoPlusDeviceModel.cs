@@ -137,7 +137,6 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterParameter(
                 "MotorCurrentOffset", ParametersSystemAdcCalibrationGroup, typeof(double),
                 typeof(EcoPlusDeviceModel), EcoPlusDevice.MotorCurrentOffsetParameter,
-                null,
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     // The device stores the offset in thousandths; for example a raw 250 displays
                     // as 0.25, and the allowed range is 0.0 to 0.5.
@@ -168,7 +167,6 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterParameter(
                 "PowerSupplyOffset", ParametersSystemAdcCalibrationGroup, typeof(double),
                 typeof(EcoPlusDeviceModel), EcoPlusDevice.PowerSupplyOffsetParameter,
-                null,
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     // Same thousandths encoding as MotorCurrentOffset, but the allowed range here
                     // is 0.0 to 1.5.
@@ -194,7 +192,6 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterParameter(
                 "MotorMaxCurrent", ParametersSystemMotorGroup, typeof(double),
                 typeof(EcoPlusDeviceModel), EcoPlusDevice.MotorMaxCurrentParameter,
-                null,
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     // The maximum current is stored in tenths in a single byte; for example a raw
                     // 35 displays as 3.5, and the range 0.0 to 20.0 maps to raw values 0 to 200,
@@ -223,7 +220,6 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterParameter(
                 "MotorOpenLoadCurrent", ParametersSystemMotorGroup, typeof(double),
                 typeof(EcoPlusDeviceModel), EcoPlusDevice.MotorOpenLoadCurrentParameter,
-                null,
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     // Thousandths again, with a range of 0.0 to 0.5, which is raw 0 to 500.
                     ushort cumulativeValue = (ushort)underlyingValues[0];
@@ -311,7 +307,6 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterParameter(
                 "Contrast", ParametersSystemUserInterfaceGroup, typeof(int),
                 typeof(EcoPlusDeviceModel), EcoPlusDevice.ContrastParameter,
-                null,
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     byte cumulativeValue = (byte)underlyingValues[0];
 

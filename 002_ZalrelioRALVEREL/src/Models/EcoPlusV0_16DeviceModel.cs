@@ -192,7 +192,7 @@ namespace Zalrelio.RALVEREL.Models
 			// a count of 12, switched off and on again, becomes 3.
 			BlockSwitchAInstalledParameter = RegisterParameter ("BlockSwitchAInstalled", ParametersGeneralBlockSwitch1Group, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.MaxCyclesBlockSwitchAParameter,
 				(DeviceItemModel item, IList underlyingValues) => (byte)underlyingValues[0] != 0,
-				(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (byte)3 : (byte)0);
+				(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (byte)3 : (byte)0, null, null);
 			// The visibility delegate shows this value only while the shared byte is non-zero,
 			// which means only while the switch counts as installed. The 1 to 29 range is the only
 			// guard before the (byte) cast. Without it an int of 300 would be stored as 44.
@@ -209,7 +209,7 @@ namespace Zalrelio.RALVEREL.Models
 			// B. Writing true stores 3 and writing false stores 0.
 			BlockSwitchBInstalledParameter = RegisterParameter ("BlockSwitchBInstalled", ParametersGeneralBlockSwitch2Group, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.MaxCyclesBlockSwitchBParameter,
 				(DeviceItemModel item, IList underlyingValues) => (byte)underlyingValues[0] != 0,
-				(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (byte)3 : (byte)0);
+				(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (byte)3 : (byte)0, null, null);
 			// This is visible only while the switch B byte is non-zero. The 1 to 29 range must
 			// stay, because the (byte) cast truncates silently.
 			MaxCyclesBlockSwitchBParameter = RegisterParameter ("MaxCyclesBlockSwitchB", ParametersGeneralBlockSwitch2Group, typeof (int), typeof (EcoPlusV0_16DeviceModel), new DeviceItem[] { EcoPlusDevice.MaxCyclesBlockSwitchBParameter },

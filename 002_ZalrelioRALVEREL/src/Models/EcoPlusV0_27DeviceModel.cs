@@ -1,4 +1,3 @@
-using Zalrelio.RALVEREL.Core.Controls;
 using Zalrelio.RALVEREL.Core.Session;
 using System;
 using System.Collections;
@@ -179,7 +178,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusV0_27DeviceModel),
 			EcoPlusV0_27Device.RotationTimeoutParameter,
 			(item, underlyingValues) => ((byte) underlyingValues[0] / 10D).RoundTo(0.1),
-			(item, value, underlyingValues) => underlyingValues[0] = (byte) ((double) value * 10).RoundTo(),
+			(item, value, underlyingValues) => underlyingValues[0] = (byte) ((double) value * 10).RoundTo(1),
 			(item, value, underlyingValues) =>
 				((double) value).IsMultipleOf(0.1)
 				? null
@@ -544,7 +543,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusV0_27Device.BrakeHoldOffTimeParameter, EcoPlusDevice.SettingsParameter },
 			(item, underlyingValues) => ((byte) underlyingValues[0] / 10D).RoundTo(0.1),
-			(item, value, underlyingValues) => underlyingValues[0] = (byte) ((double) value * 10).RoundTo(),
+			(item, value, underlyingValues) => underlyingValues[0] = (byte) ((double) value * 10).RoundTo(1),
 			(item, value, underlyingValues) =>
 				((double) value).IsMultipleOf(0.1)
 				? null

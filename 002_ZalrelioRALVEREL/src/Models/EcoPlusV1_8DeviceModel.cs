@@ -369,7 +369,7 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameterReadOnly("TotalBrakePulses", TotalCountersSystemCountersGroup,
 				typeof(long), typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusV1_8Device.TotalBrakePulsesParameter, EcoPlusDevice.SettingsParameter},
-				(item, underlyingValues) => (long)(uint)underlyingValues[0], null,
+				(item, underlyingValues) => (long)(uint)underlyingValues[0],
 				(item, underlyingValues) =>
 					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 6, false);
 
@@ -540,7 +540,7 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameterReadOnly("IntervalTimer", DiagnosisGeneralGroup, typeof(int),
 				typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.IntervalTimerParameter, EcoPlusDevice.SettingsParameter},
-				(item, underlyingValues) => (int)(ushort)underlyingValues[0], null,
+				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, underlyingValues) =>
 					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode) ||
 					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTrailerType), 1, false);
@@ -552,7 +552,7 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameterReadOnly("IntervalCounter", DiagnosisGeneralGroup, typeof(int),
 				typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusV1_8Device.IntervalCounterParameter, EcoPlusDevice.SettingsParameter},
-				(item, underlyingValues) => (int)(ushort)underlyingValues[0], null,
+				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, underlyingValues) =>
 					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 0, false);
 

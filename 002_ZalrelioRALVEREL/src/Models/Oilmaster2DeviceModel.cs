@@ -234,7 +234,7 @@ namespace Zalrelio.RALVEREL.Models
 				var pumpPhase2 = (Oilmaster2PumpState)underlyingValues[1];
 				return (pumpPhase2 == Oilmaster2PumpState.Suction) || (pumpPhase2 == Oilmaster2PumpState.CoolDownSuction)
 					|| (pumpPhase2 == Oilmaster2PumpState.Injection) || (pumpPhase2 == Oilmaster2PumpState.CoolDownInjection);
-			}), accessLevelWrite: AccessLevel.Service, displayIndex: 2);
+			}), null, accessLevelWrite: AccessLevel.Service, displayIndex: 2);
 		/// <summary>
 		/// Zeroes both remaining-interval counters. It is visible only in Interval mode and needs
 		/// Operator access or higher.
@@ -385,6 +385,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.LampOpenLoadError);
 				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.ParameterChecksumError);
 			}),
+			null, null,
 			accessLevelWrite: AccessLevel.Installer, displayIndex: int.MaxValue);
 		/// <summary>
 		/// Clears the pending process error bits in both error words. The lamp open-load bit is
@@ -461,7 +462,7 @@ namespace Zalrelio.RALVEREL.Models
 				// a given day gives a time of 14:30:05. This relies on slot 0 having just been set
 				// on the line above.
 				underlyingValues[1] = new Oilmaster2RtcTime(now - (Oilmaster2RtcDate)underlyingValues[0]);
-			}), isVisibleCallback: (item, underlyingValues) => {
+			}), isEnabledCallback: null, isVisibleCallback: (item, underlyingValues) => {
 				// These are the same modes in which the RTC date/time item is visible.
 				return (((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration));
 				}, accessLevelWrite: Oilmaster2Device.RtcDateParameter.AccessLevelWrite, displayIndex: 23);
@@ -505,6 +506,7 @@ namespace Zalrelio.RALVEREL.Models
 			new ConvertValueCallback(DeviceModel.ConvertFixedSizeAsciiString<Fixed14ByteAsciiString>),
 			new ConvertValueBackCallback(DeviceModel.ConvertFixedSizeAsciiStringBack<Fixed14ByteAsciiString>),
 			new CanConvertValueBackCallback(DeviceModel.CanConvertFixedSizeAsciiString<Fixed14ByteAsciiString>),
+			null, null, null,
 			displayIndex: 5);
 		public static readonly DeviceParameterModel SuctionTimeParameter = DeviceItemModel.RegisterParameter(
 			"SuctionTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int),
@@ -524,6 +526,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.FallbackTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
 			accessLevelRead: Oilmaster2Device.FallbackTimeParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.FallbackTimeParameter.AccessLevelWrite,
@@ -547,6 +550,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.LampOnTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse)),
 			accessLevelRead: Oilmaster2Device.LampOnTimeParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.LampOnTimeParameter.AccessLevelWrite,
@@ -570,6 +574,7 @@ namespace Zalrelio.RALVEREL.Models
 				// write.
 				return !((double)value).IsMultipleOf(0.001) ? string.Format(Properties.Resources.Device_ValueTooPrecise, 0.001) : null;
 			},
+			null,
 			minValue: 0.0, maxValue: 32.767, displayIndex: 2);
 		/// <summary>
 		/// Byte-sized, limited to 1 to 25. Visible in FiveCycle, Calibration and Interval.
@@ -579,6 +584,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MaxLowLevelParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.MaxLowLevelParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MaxLowLevelParameter.AccessLevelWrite,
@@ -596,6 +602,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.IntervalHoursParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.IntervalHoursParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.IntervalHoursParameter.AccessLevelWrite,
@@ -606,6 +613,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.IntervalMinutesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.IntervalMinutesParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.IntervalMinutesParameter.AccessLevelWrite,
@@ -616,6 +624,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MeasureDelayParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration),
 			accessLevelRead: Oilmaster2Device.MeasureDelayParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MeasureDelayParameter.AccessLevelWrite,
@@ -626,6 +635,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.SampleIntervalParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.SampleIntervalParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.SampleIntervalParameter.AccessLevelWrite,
@@ -636,6 +646,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.NrOfSamplesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.NrOfSamplesParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.NrOfSamplesParameter.AccessLevelWrite,
@@ -650,6 +661,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.NeutralSensorNormalDirection) ? Oilmaster2NeutralSwitchType.NormallyOpen : Oilmaster2NeutralSwitchType.NormallyClosed),
 			((item, value, underlyingValues) => underlyingValues[0] = (Oilmaster2NeutralSwitchType)value == Oilmaster2NeutralSwitchType.NormallyOpen ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.NeutralSensorNormalDirection : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.NeutralSensorNormalDirection)),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration,
 			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
 			minValue: Oilmaster2NeutralSwitchType.NormallyClosed, maxValue: Oilmaster2NeutralSwitchType.NormallyOpen,
@@ -663,12 +675,14 @@ namespace Zalrelio.RALVEREL.Models
 			Oilmaster2Device.SettingsParameter,
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.InclinoSensor)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.InclinoSensor : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.InclinoSensor)),
+			null, null,
 			displayIndex: 5);
 		public static readonly DeviceParameterModel LampInvertedParameter = DeviceItemModel.RegisterParameter(
 			"LampInverted", DeviceModel.ParametersGeneralGeneralGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.LampInverted)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.LampInverted : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.LampInverted)),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
 			displayIndex: 20);
@@ -677,6 +691,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.LampAlwaysOn)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.LampAlwaysOn : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.LampAlwaysOn)),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
 			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
 			displayIndex: 19);
@@ -689,6 +704,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MaxNrOfCyclesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
 			accessLevelRead: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelWrite,
@@ -702,6 +718,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.SampleCheckParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.SampleCheckParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.SampleCheckParameter.AccessLevelWrite,
@@ -731,6 +748,7 @@ namespace Zalrelio.RALVEREL.Models
 				}
 				return null;
 			}),
+			canConvertCallback: null, isEnabledCallback: null, isVisibleCallback: null,
 			accessLevelRead: Oilmaster2Device.FillQuantityParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.FillQuantityParameter.AccessLevelWrite,
 			minValue: 1,
@@ -803,6 +821,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.MinimumPulseTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
+			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
 			accessLevelRead: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelWrite,
@@ -1028,13 +1047,14 @@ namespace Zalrelio.RALVEREL.Models
 			Oilmaster2Device.PartNumberParameter,
 			new ConvertValueCallback(DeviceModel.ConvertFixedSizeAsciiString<Fixed5ByteAsciiString>),
 			new ConvertValueBackCallback(DeviceModel.ConvertFixedSizeAsciiStringBack<Fixed5ByteAsciiString>),
-			new CanConvertValueBackCallback(DeviceModel.CanConvertFixedSizeAsciiString<Fixed5ByteAsciiString>));
+			new CanConvertValueBackCallback(DeviceModel.CanConvertFixedSizeAsciiString<Fixed5ByteAsciiString>), null, null, null);
 		public static readonly DeviceParameterModel SerialNumberParameter = DeviceItemModel.RegisterParameter(
 			"SerialNumber", DeviceModel.InfoDeviceGroup, typeof(string), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.SerialNumberParameter,
 			new ConvertValueCallback(DeviceModel.ConvertFixedSizeAsciiString<Fixed10ByteAsciiString>),
 			new ConvertValueBackCallback(DeviceModel.ConvertFixedSizeAsciiStringBack<Fixed10ByteAsciiString>),
 			new CanConvertValueBackCallback(DeviceModel.CanConvertFixedSizeAsciiString<Fixed10ByteAsciiString>),
+			null, null, null,
 			displayIndex: 1);
 		public static readonly DeviceParameterModel PowerSupplyVoltageParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PowerSupplyVoltage", DeviceModel.DiagnosisIOStatusGroup, typeof(double), typeof(Oilmaster2DeviceModel),
@@ -1063,6 +1083,7 @@ namespace Zalrelio.RALVEREL.Models
 			"FirmwareDateTime", DeviceModel.InfoDeviceGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.FirmwareDateParameter, Oilmaster2Device.FirmwareTimeParameter },
 			((item, underlyingValues) => ((((Oilmaster2RtcDate)underlyingValues[0]).IsValid) ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
+			null,
 			displayIndex: 8);
 		/// <summary>
 		/// Reads the clock that SyncRtc writes, using the same visibility modes.

@@ -83,7 +83,7 @@ namespace Zalrelio.RALVEREL.Models
                 return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.MAN;
             },
             Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite,
-            persist: true, saveChanges: true);
+            confirm: true, applicationType: true);
 
 
             Settings_ChangeApplicationTypeManCommand = DeviceItemModel.RegisterCommand("Settings_ChangeApplicationTypeMan", ParametersApplicationApplicationTypeManGroup, typeof(Oilmaster3ApplicationTypeStandard), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
@@ -101,7 +101,7 @@ namespace Zalrelio.RALVEREL.Models
                 return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.MAN;
             },
             Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite,
-            persist: true, saveChanges: false);
+            confirm: true, applicationType: false);
 
 
             Settings_ChangeApplicationTypeOemCommand = DeviceItemModel.RegisterCommand("Settings_ChangeApplicationTypeOem", ParametersApplicationApplicationTypeOemGroup, typeof(Oilmaster3ApplicationTypeOem), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
@@ -119,7 +119,7 @@ namespace Zalrelio.RALVEREL.Models
                 return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain;
             },
             Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite,
-            persist: true, saveChanges: false);
+            confirm: true, applicationType: false);
 
 
             Common_ApplicationTypeStandardParameter = DeviceItemModel.RegisterParameterReadOnly("Common_ApplicationTypeStandard", ParametersApplicationApplicationTypeGroup, typeof(Oilmaster3ApplicationTypeStandard), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },

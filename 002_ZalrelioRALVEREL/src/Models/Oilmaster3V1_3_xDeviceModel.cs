@@ -1279,7 +1279,7 @@ namespace Zalrelio.RALVEREL.Models
                 if (r.EventType == eventType)
                 {
                     yield return new DeviceAbsoluteEventRecord(r.Timestamp == 0 ? DateTimeOffset.MinValue :
-                                                               (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(r.Timestamp) + TimeSpan.FromMilliseconds(r.Index * 3)).ToLocalTime());
+                                                               (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(r.Timestamp) + TimeSpan.FromMilliseconds(r.Index * 3)).ToLocalTime(), null);
                 }
             }
         }

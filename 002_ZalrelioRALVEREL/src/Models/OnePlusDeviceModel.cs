@@ -139,7 +139,7 @@ namespace Zalrelio.RALVEREL.Models {
             foreach (var ev in events) {
                 // Controller timestamps are in minutes. A raw 0 becomes TimeSpan.MinValue so the
                 // view can tell "no time" apart from a real zero.
-                yield return new DeviceRelativeEventRecord(ev.Timestamp == 0 ? TimeSpan.MinValue : TimeSpan.FromMinutes(ev.Timestamp));
+                yield return new DeviceRelativeEventRecord(ev.Timestamp == 0 ? TimeSpan.MinValue : TimeSpan.FromMinutes(ev.Timestamp), null);
             }
         }
 

@@ -1079,7 +1079,7 @@ namespace Zalrelio.RALVEREL.Models
             // one flag.
             ErrorDebugEvent = RegisterEvent("ErrorDebug", DebugGroup, typeof(DeviceAbsoluteEventRecord), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { ErrorError },
-                ConvertErrorEvent);
+                ConvertErrorEvent, null);
             // The last number of each error registration matches the last number of the alarm and
             // record mask parameters for the same flag further down. Keep these in step when
             // adding or moving a flag.

@@ -423,6 +423,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             (item, underlyingValues) => (TriPlus3ApplicationMode) underlyingValues[4] == TriPlus3ApplicationMode.Truck,
+            null,
             TriPlus3V2_0Device.CanModeParameter.AccessLevelRead,
             TriPlus3V2_0Device.CanModeParameter.AccessLevelWrite,
             TriPlus3CanMode.Off,
