@@ -285,7 +285,7 @@ namespace Zalrelio.RALVEREL.Models
             ReconnectedDevice = null;
 
             DeviceViewModel reconnectedDeviceViewModel;
-            reconnectedDeviceViewModel = new DeviceViewModel(reconnectedDevice);
+            reconnectedDeviceViewModel = new DeviceViewModel(reconnectedDevice, null);
             AddedDevice = reconnectedDeviceViewModel;
 
             _devices.Add(reconnectedDeviceViewModel);
@@ -338,7 +338,7 @@ namespace Zalrelio.RALVEREL.Models
             Alternate = 0;
             AlternateName = null;
             TotalAlternates = 0;
-            Operation = DfuDevice.StDfuOperation.Get;
+            Operation = DfuDevice.StDfuOperation.Erase;
             _connectedDfuDevice.UpdateFirmwareProgress += ConnectedDfuDevice_UpdateFirmwareProgress;
             _connectedDfuDevice.UpdateFirmwareCompleted += ConnectedDfuDevice_UpdateFirmwareCompleted;
 
