@@ -5,7 +5,6 @@ using System.Linq;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.RALVEREL.Security;
-using Zalrelio.RALVEREL.Views;
 
 namespace Zalrelio.RALVEREL.Models
 {

@@ -1,7 +1,6 @@
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.RALVEREL.Security;
-using Zalrelio.NET;
 using System;
 using System.Collections.Generic;
 

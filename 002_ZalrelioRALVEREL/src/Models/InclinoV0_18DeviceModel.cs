@@ -453,6 +453,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.ManualOutputControl;
                 },
 
+                isVisibleCallback: null,
                 accessLevelWrite: AccessLevel.ExpertUser);
 
             ToggleInternalFillCommandOuputCommand = DeviceItemModel.RegisterCommand(
@@ -522,6 +523,7 @@ namespace Zalrelio.RALVEREL.Models
                             : null;
                     },
 
+                validateCallback: null,
                 minValue: 0d,
                 maxValue: 1.5);
 

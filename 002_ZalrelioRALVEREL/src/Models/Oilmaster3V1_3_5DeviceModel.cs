@@ -1,11 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Zalrelio.RALVEREL.Core.Oilmaster3.Communication;
 using Zalrelio.RALVEREL.Core.Session;
-using Zalrelio.RALVEREL.Models.Module;
-using Zalrelio.RALVEREL.Services.DataIO;
-using MultiLanguageSupport;
 
 namespace Zalrelio.RALVEREL.Models
 {
@@ -52,6 +48,7 @@ namespace Zalrelio.RALVEREL.Models
             convertCallback: (item, underlyingValues) => (Oilmaster3CanBaudrate) underlyingValues[0],
             convertBackCallback: (item, value, underlyingValues) =>
                 underlyingValues[0] = (Oilmaster3CanBaudrate) value,
+            canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
             isVisibleCallback: (item, underlyingValues) =>
                 (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Proprietary,
             accessLevelRead: Oilmaster3V1_3_5Device.Common_Can_ProprietaryMode_BaudRateParameter.AccessLevelRead,

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.RALVEREL.Security;
-using Zalrelio.Util;
 
 namespace Zalrelio.RALVEREL.Models
 {
@@ -47,6 +46,7 @@ namespace Zalrelio.RALVEREL.Models
                         ? null 
                         : string.Format(Resources.Device_ValueTooPrecise, 0.1);
                 }
+                , null
                 , minValue: 5d
                 , maxValue: 11d
             );

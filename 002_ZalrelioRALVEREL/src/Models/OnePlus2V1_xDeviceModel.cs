@@ -291,6 +291,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -303,6 +304,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -315,6 +317,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -327,6 +330,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -339,6 +343,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -351,6 +356,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -363,6 +369,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -375,6 +382,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -387,6 +395,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -399,6 +408,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -411,6 +421,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -423,6 +434,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -435,6 +447,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -447,6 +460,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -459,6 +473,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -471,6 +486,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -483,6 +499,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -495,6 +512,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -507,6 +525,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -519,6 +538,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -531,6 +551,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -543,6 +564,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -555,6 +577,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -567,6 +590,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -579,6 +603,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -591,6 +616,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -603,6 +629,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -615,6 +642,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -627,6 +655,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -639,6 +668,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -651,6 +681,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError },
             convertCallback: ConvertCurrentXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -663,6 +694,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError },
             convertCallback: ConvertLargestXErrorsParameter,
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -675,6 +707,7 @@ namespace Zalrelio.RALVEREL.Models {
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
+            isVisibleCallback: null,
             displayIndex: 4);
 
         /// <summary>
@@ -755,6 +788,7 @@ namespace Zalrelio.RALVEREL.Models {
                 // user sees when the history is empty.
                 return string.Empty;
             },
+            isVisibleCallback: null,
             displayIndex: 2);
 
         /// <summary>
@@ -797,6 +831,7 @@ namespace Zalrelio.RALVEREL.Models {
                 // recognise this value instead of treating it as a real time.
                 return TimeSpan.MinValue;
             },
+            isVisibleCallback: null,
             displayIndex: 3);
 
         /// <summary>
@@ -836,6 +871,7 @@ namespace Zalrelio.RALVEREL.Models {
             underlyingItem: OnePlus2V1_xDevice.NumOfCyclesPerBlockSwitchStateChangeParameter,
             convertCallback: (item, underlyingValues) => ((byte)underlyingValues[0] != 0),
             convertBackCallback: (item, value, underlyingValues) => underlyingValues[0] = ((bool)value ? (byte)3 : (byte)0),
+            minValue: null, maxValue: null,
             displayIndex: 7);
 
         /// <summary>
@@ -849,6 +885,7 @@ namespace Zalrelio.RALVEREL.Models {
             underlyingItems: new[] { OnePlus2V1_xDevice.NumOfCyclesPerBlockSwitchStateChangeParameter },
             convertCallback: (item, underlyingValues) => (int)(byte)underlyingValues[0],
             convertBackCallback: (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+            canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
             isVisibleCallback: (item, underlyingValues) => (byte)underlyingValues[0] != 0,
             minValue: 1,
             maxValue: 40,

@@ -21,7 +21,7 @@ namespace Zalrelio.RALVEREL.Models
         /// <para/>- <see cref="SingleLineDevice.OperatingModeParameter"/>
         /// <para/>- <see cref="SingleLineDevice.OutputParameter"/>
         /// </summary>
-        public static readonly DeviceCommandModel SetFastMultipleCyclesCommand = DeviceItemModel.RegisterCommand("SetFastMultipleCycles", DiagnosisOperatingModeFastMultipleCyclesGroup, typeof(SingleLineV1_4DeviceModel), SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter, SingleLineDevice.NextProcessStateParameter
+        public static readonly DeviceCommandModel SetFastMultipleCyclesCommand = DeviceItemModel.RegisterCommand("SetFastMultipleCycles", DiagnosisOperatingModeFastMultipleCyclesGroup, typeof(SingleLineV1_4DeviceModel), new DeviceItem[] { SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter, SingleLineDevice.NextProcessStateParameter }
            , convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
            {
                // The command always writes T1, whatever value was passed in. Index 0 is the
@@ -149,7 +149,7 @@ namespace Zalrelio.RALVEREL.Models
                 // All other alarm bits survive the write.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedExecuted) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, displayIndex: 7);
+            }, minValue: null, maxValue: null, displayIndex: 7);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Status alarm mask in GINA.
@@ -172,7 +172,7 @@ namespace Zalrelio.RALVEREL.Models
                 // bit are copied from the mask that was read.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedStatus) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, displayIndex: 6);
+            }, minValue: null, maxValue: null, displayIndex: 6);
 
         /// <summary>
         /// Gets the read-write model item to represent the Pump Connection alarm mask in GINA.
@@ -196,7 +196,7 @@ namespace Zalrelio.RALVEREL.Models
                 // error.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System | SingleLineV1_3SystemError.PumpConnection, errorMask.Process) :
                     new SingleLineV1_3ErrorMask(errorMask.System & ~SingleLineV1_3SystemError.PumpConnection, errorMask.Process);
-            }, displayIndex: 12);
+            }, minValue: null, maxValue: null, displayIndex: 12);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Executed record mask in GINA.
@@ -220,7 +220,7 @@ namespace Zalrelio.RALVEREL.Models
                 // so toggling one never touches the other.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedExecuted) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedExecuted);
-            }, displayIndex: 7);
+            }, minValue: null, maxValue: null, displayIndex: 7);
 
         /// <summary>
         /// Gets the read-write model item to represent the AutoBleed Status record mask in GINA.
@@ -242,7 +242,7 @@ namespace Zalrelio.RALVEREL.Models
                 // copied unchanged.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process | SingleLineV1_3ProcessError.AutoBleedStatus) :
                     new SingleLineV1_3ErrorMask(errorMask.System, errorMask.Process & ~SingleLineV1_3ProcessError.AutoBleedStatus);
-            }, displayIndex: 6);
+            }, minValue: null, maxValue: null, displayIndex: 6);
 
         /// <summary>
         /// Gets the read-write model item to represent the Pump Connection record mask in GINA.
@@ -264,7 +264,7 @@ namespace Zalrelio.RALVEREL.Models
                 // unchanged.
                 underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(errorMask.System | SingleLineV1_3SystemError.PumpConnection, errorMask.Process) :
                     new SingleLineV1_3ErrorMask(errorMask.System & ~SingleLineV1_3SystemError.PumpConnection, errorMask.Process);
-            }, displayIndex: 12);
+            }, minValue: null, maxValue: null, displayIndex: 12);
 
         #endregion
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
-using Zalrelio.RALVEREL.Server;
 using Zalrelio.RALVEREL.Security;
 
 namespace Zalrelio.RALVEREL.Models

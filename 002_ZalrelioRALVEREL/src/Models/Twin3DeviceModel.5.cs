@@ -3,8 +3,6 @@ using System.Collections;
 using System.Printing;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
-using Zalrelio.RALVEREL.ViewModels.Session;
-using Zalrelio.RALVEREL.Views;
 
 namespace Zalrelio.RALVEREL.Models
 {

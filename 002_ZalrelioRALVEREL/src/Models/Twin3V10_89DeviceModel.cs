@@ -1,5 +1,4 @@
 using Zalrelio.RALVEREL.Core.Session;
-using Zalrelio.RALVEREL.Resources.Native;
 using Zalrelio.RALVEREL.Security;
 using System;
 using System.Collections;
