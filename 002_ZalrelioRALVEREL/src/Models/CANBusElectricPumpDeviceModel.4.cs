@@ -4,15 +4,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Printing;
 using System.Windows;
-using Zalrelio.NET;
-using Zalrelio.RALVEREL.Core.Port;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Security;
 using System.Windows.Threading;
 using Zalrelio.RALVEREL.Core;
-using Zalrelio.RALVEREL.Core.Setting.Session;
 using Zalrelio.RALVEREL.Properties;
-using Zalrelio.RALVEREL.Reporting;
 using Protocol = Zalrelio.RALVEREL.Core.Session.Protocol;
 
 namespace Zalrelio.RALVEREL.Models
@@ -99,21 +95,21 @@ namespace Zalrelio.RALVEREL.Models
 
             internal void SetStandbyMode(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = Twin3SetOperatingMode.Standby;
+                underlyingValues[0] = Twin3SetOperatingMode.SingleCycle;
             }
 
             /// <summary>
-            /// Index 1 is the current mode, 2 the pump state and 3 the error flags. Standby allows
-            /// a change before the errors are checked. Manual and Fault never allow one.
+            /// Index 1 is the current mode, 2 the pump state and 3 the error flags. A test cycle already
+            /// requested may be requested again before the errors are checked. Manual never allows one.
             /// </summary>
             internal bool CanChangeMode(DeviceItemModel item, IList underlyingValues)
             {
                 Twin3OperatingMode mode = (Twin3OperatingMode)underlyingValues[1];
-                if (mode == Twin3OperatingMode.Standby)
+                if (mode == Twin3OperatingMode.SingleCycle)
                 {
                     return true;
                 }
-                if (mode == Twin3OperatingMode.Manual || mode == Twin3OperatingMode.Fault)
+                if (mode == Twin3OperatingMode.Manual)
                 {
                     return false;
                 }
@@ -122,7 +118,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpPumpState state = (CANBusElectricPumpPumpState)underlyingValues[2];
                     // In Automatic, a change is refused while the pump is in any of these active
                     // states.
-                    if (state == CANBusElectricPumpPumpState.Starting || state == CANBusElectricPumpPumpState.Pumping || state == CANBusElectricPumpPumpState.PressureRelief || state == CANBusElectricPumpPumpState.TestRun || state == CANBusElectricPumpPumpState.ExtraLubrication || state == CANBusElectricPumpPumpState.Calibrating || state == CANBusElectricPumpPumpState.Venting || state == CANBusElectricPumpPumpState.Priming || state == CANBusElectricPumpPumpState.Filling)
+                    if (state == CANBusElectricPumpPumpState.Start || state == CANBusElectricPumpPumpState.Valve1Pre || state == CANBusElectricPumpPumpState.Valve1 || state == CANBusElectricPumpPumpState.Pump1 || state == CANBusElectricPumpPumpState.Pump2 || state == CANBusElectricPumpPumpState.KeepPressure || state == CANBusElectricPumpPumpState.Valve2Pre || state == CANBusElectricPumpPumpState.Valve2 || state == CANBusElectricPumpPumpState.PressureRelease)
                     {
                         return false;
                     }
@@ -139,17 +135,17 @@ namespace Zalrelio.RALVEREL.Models
 
             internal void SetResetFaultMode(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = Twin3SetOperatingMode.ResetFault;
+                underlyingValues[0] = Twin3SetOperatingMode.AutomaticFast;
             }
 
             internal void SetStartLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = Twin3Command.StartLubrication;
+                underlyingValues[0] = Twin3Command.ClearErrors;
             }
 
             internal void SetStopLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = Twin3Command.StopLubrication;
+                underlyingValues[0] = Twin3Command.ClearEvents;
             }
 
             internal void SetByteFlag3(DeviceItemModel item, object value, IList underlyingValues)
@@ -180,13 +176,10 @@ namespace Zalrelio.RALVEREL.Models
             {
                 underlyingValues[0] = (ushort)0;
                 underlyingValues[1] = (ushort)0;
-                underlyingValues[2] = (ushort)0;
-                underlyingValues[3] = 0u;
-                underlyingValues[4] = 0u;
-                underlyingValues[5] = (ushort)0;
-                underlyingValues[6] = (ushort)0;
-                // Slots 7 to 16 inclusive are ten uint counters.
-                for (int index = 7; index <= 16; index++)
+                underlyingValues[2] = 0u;
+                underlyingValues[3] = (ushort)0;
+                // Slots 4 to 11 inclusive are eight uint counters.
+                for (int index = 4; index <= 11; index++)
                 {
                     underlyingValues[index] = 0u;
                 }
@@ -282,22 +275,22 @@ namespace Zalrelio.RALVEREL.Models
 
             internal object GetInputLock(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.InputLockEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LampOutputInverted);
             }
 
             internal void SetInputLock(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.InputLockEnabled, Twin3Options.InputLockDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.LampOutputInverted, Twin3Options.LampOutputNormal);
             }
 
             internal bool IsExternalInputEnabledFirst(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExternalInputEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampHandling);
             }
 
             internal object GetInputType(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.InputNormallyOpen) ? Twin3InputType.NormallyOpen : Twin3InputType.NormallyClosed;
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableCommandInputPullUp) ? Twin3InputType.Ground : Twin3InputType.Power;
             }
 
             internal void SetInputType(DeviceItemModel item, object value, IList underlyingValues)
@@ -305,11 +298,11 @@ namespace Zalrelio.RALVEREL.Models
                 // Changing normally-open/normally-closed also flips active-high/low so that
                 // GetInputAction keeps returning the same Start/Stop. Both terms of its XOR change
                 // together, so the result does not.
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (Twin3InputType)value == Twin3InputType.NormallyOpen, Twin3Options.InputNormallyOpen, Twin3Options.InputNormallyClosed);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (Twin3InputType)value == Twin3InputType.Ground, Twin3Options.EnableCommandInputPullUp, Twin3Options.DisableCommandInputPullUp);
                 Twin3Options options = (Twin3Options)underlyingValues[0];
                 // The value read here already has the new normally-open state from the line above,
                 // so this must run after it.
-                underlyingValues[0] = SetOption(options, !options.HasFlag(Twin3Options.InputActiveHigh), Twin3Options.InputActiveHigh, Twin3Options.InputActiveLow);
+                underlyingValues[0] = SetOption(options, !options.HasFlag(Twin3Options.CommandInputNormal), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
 
             internal object GetInputAction(DeviceItemModel item, IList underlyingValues)
@@ -318,7 +311,7 @@ namespace Zalrelio.RALVEREL.Models
                 // Start when exactly one of "not active-high" and "normally open" holds. Normally
                 // open and active high gives false ^ true = Start. Normally closed and active high
                 // gives false ^ false = Stop.
-                return !options.HasFlag(Twin3Options.InputActiveHigh) ^ options.HasFlag(Twin3Options.InputNormallyOpen) ? Twin3InputAction.Start : Twin3InputAction.Stop;
+                return !options.HasFlag(Twin3Options.CommandInputNormal) ^ options.HasFlag(Twin3Options.EnableCommandInputPullUp) ? Twin3InputAction.Start : Twin3InputAction.Stop;
             }
 
             internal void SetInputAction(DeviceItemModel item, object value, IList underlyingValues)
@@ -326,58 +319,58 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3Options options = (Twin3Options)underlyingValues[0];
                 // Inverse of GetInputAction: active-high = !(Start ^ NormallyOpen). Start with
                 // normally open gives !(true ^ true) = active high, which reads back as Start.
-                underlyingValues[0] = SetOption(options, !((Twin3InputAction)value == Twin3InputAction.Start ^ options.HasFlag(Twin3Options.InputNormallyOpen)), Twin3Options.InputActiveHigh, Twin3Options.InputActiveLow);
+                underlyingValues[0] = SetOption(options, !((Twin3InputAction)value == Twin3InputAction.Start ^ options.HasFlag(Twin3Options.EnableCommandInputPullUp)), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
 
             internal object GetLamp(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LampEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampShowLowLevelOnly);
             }
 
             internal void SetLamp(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.LampEnabled, Twin3Options.LampDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableLampShowLowLevelOnly, Twin3Options.DisableLampShowLowLevelOnly);
             }
 
             internal bool IsExternalInputEnabledSecond(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExternalInputEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampHandling);
             }
 
             internal object GetExternalInput(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExternalInputEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampHandling);
             }
 
             internal void SetExternalInput(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.ExternalInputEnabled, Twin3Options.ExternalInputDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableLampHandling, Twin3Options.DisableLampHandling);
                 if (!(bool)value)
                 {
                     // Turning the external input off also forces the input lock off. Turning it on
                     // leaves the lock as it was.
-                    underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.InputLockEnabled | Twin3Options.InputLockDisabled;
+                    underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.LampOutputInverted | Twin3Options.LampOutputNormal;
                 }
             }
 
             internal object GetLowLevelWarning(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LowLevelWarningEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.PumpRelay);
             }
 
             internal void SetLowLevelWarning(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.LowLevelWarningEnabled, Twin3Options.LowLevelWarningDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.PumpRelay, Twin3Options.PumpDirect);
             }
 
             internal object GetPressureSwitch(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.PressureSwitchEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableDutyModeSelect);
             }
 
             internal void SetPressureSwitch(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.PressureSwitchEnabled, Twin3Options.PressureSwitchDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableDutyModeSelect, Twin3Options.DisableDutyModeSelect);
             }
 
             /// <summary>
@@ -386,7 +379,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             private static bool IsNotPressureSensor(object extraIOOptions)
             {
-                return ((Twin3ExtraIOOptions)extraIOOptions & Twin3ExtraIOOptions.ModeMask) != Twin3ExtraIOOptions.PressureSensor;
+                return ((Twin3ExtraIOOptions)extraIOOptions & Twin3ExtraIOOptions.ModeMask) != (Twin3ExtraIOOptions)3;
             }
 
             /// <summary>
@@ -400,22 +393,22 @@ namespace Zalrelio.RALVEREL.Models
 
             internal object GetExtraOutput(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.ExtraOutputEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
             }
 
             internal void SetExtraOutput(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.ExtraOutputEnabled, Twin3Options.ExtraOutputDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnablePumpLowLevelStop, Twin3Options.DisablePumpLowLevelStop);
             }
 
             internal object GetAlarmOutput(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.AlarmOutputEnabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableOperatingModeSelect);
             }
 
             internal void SetAlarmOutput(DeviceItemModel item, object value, IList underlyingValues)
             {
-                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.AlarmOutputEnabled, Twin3Options.AlarmOutputDisabled);
+                underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableOperatingModeSelect, Twin3Options.DisableOperatingModeSelect);
             }
 
             internal object GetMinimumValue(DeviceItemModel item, IList underlyingValues)

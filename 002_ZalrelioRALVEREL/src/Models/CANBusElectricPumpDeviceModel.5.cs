@@ -3,14 +3,10 @@ using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.RALVEREL.Security;
 using Zalrelio.RALVEREL.ViewModels;
-using Zalrelio.RALVEREL.ViewModels.Commands;
-using Zalrelio.RALVEREL.ViewModels.Pages;
-using Zalrelio.RALVEREL.Views.Pages;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using static Zalrelio.RALVEREL.Core.Session.CANBusRovingModel;
 
 namespace Zalrelio.RALVEREL.Models
 {

@@ -359,9 +359,9 @@ namespace Zalrelio.RALVEREL.Models
         {
             Twin3Options options = (Twin3Options)underlyingValues[0];
 
-            // Any Options value without TimeCommand reads as DirectCommand, including one where
+            // Any Options value without the command input timer reads as Time, including one where
             // neither flag is set.
-            return options.HasFlag(Twin3Options.TimeCommand) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.DirectCommand;
+            return options.HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
         }
 
         private static void IntervalTypeConvertBackCallback(DeviceItemModel item, object value, System.Collections.IList underlyingValues)
@@ -370,24 +370,24 @@ namespace Zalrelio.RALVEREL.Models
             // binds tighter than |, so the opposing flag is cleared first and then the chosen one
             // is set.
             underlyingValues[0] = (Twin3IntervalType)value == Twin3IntervalType.TimeCommand ?
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.DirectCommand | Twin3Options.TimeCommand :
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.TimeCommand | Twin3Options.DirectCommand;
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput :
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput;
         }
 
         private static bool IntervalTypeIsEnabledCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            // Index 1 is ExtraIOOptions. Only the bits under CountMask are compared, so other
+            // Index 1 is ExtraIOOptions. Only the bits under ModeMask are compared, so other
             // extra IO bits do not affect this check.
-            if (((Twin3ExtraIOOptions) underlyingValues[1] & Twin3ExtraIOOptions.CountMask) ==
-                Twin3ExtraIOOptions.Count4)
+            if (((Twin3ExtraIOOptions) underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) ==
+                (Twin3ExtraIOOptions)3)
                 return false;
 
-            // With HourlyCommand set and a CAN mode active, the interval type is fixed, because
+            // With the J1939 interval timer enabled and a CAN mode active, the interval type is fixed, because
             // enabling the interval timer already forced TimeCommand. Index 2 is CanMode, the
             // third entry of the registration array.
-            if (((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.HourlyCommand) &&
-                (Twin3V10_88CanMode) underlyingValues[2] != Twin3V10_88CanMode.None)
+            if (((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) &&
+                (Twin3V10_88CanMode) underlyingValues[2] != Twin3V10_88CanMode.NotUsed)
                 return false;
 
             return true;
@@ -398,7 +398,7 @@ namespace Zalrelio.RALVEREL.Models
         {
             Twin3Options options = (Twin3Options)underlyingValues[0];
 
-            return options.HasFlag(Twin3Options.J1939SourceAddressEnabled);
+            return options.HasFlag(Twin3Options.EnableArbitraryAddressJ1939);
         }
 
         private static void EnableArbitraryAddressJ1939ConvertBackCallback(DeviceItemModel item, object value,
@@ -407,10 +407,10 @@ namespace Zalrelio.RALVEREL.Models
             // Writes both the Enabled and the Disabled flag so that exactly one of the pair is
             // set. Other Options bits pass through unchanged.
             underlyingValues[0] = (bool)value ?
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.J1939SourceAddressDisabled | 
-                Twin3Options.J1939SourceAddressEnabled :
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.J1939SourceAddressEnabled | 
-                Twin3Options.J1939SourceAddressDisabled;
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableArbitraryAddressJ1939 | 
+                Twin3Options.EnableArbitraryAddressJ1939 :
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | 
+                Twin3Options.DisableArbitraryAddressJ1939;
         }
 
         private static bool EnableArbitraryAddressJ1939IsVisibleCallback(DeviceItemModel item,
@@ -418,34 +418,34 @@ namespace Zalrelio.RALVEREL.Models
         {
             // Index 1 is CanMode. The setting is hidden entirely when no CAN mode is selected,
             // rather than shown as disabled.
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static object EnableIntervalTimerJ1939ConvertCallback(DeviceItemModel item, System.Collections.IList underlyingValues)
         {
-            return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.HourlyCommand);
+            return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939);
         }
 
         private static void EnableIntervalTimerJ1939ConvertBackCallback(DeviceItemModel item, object value,
             System.Collections.IList underlyingValues)
         {
             // The opposing flag is cleared before the new one is set, so Options never holds both
-            // HourlyCommand and HourlyDisabled after a write from this control.
-            underlyingValues[0] = (bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.HourlyDisabled | Twin3Options.HourlyCommand:
-                (Twin3Options) underlyingValues[0] & ~Twin3Options.HourlyCommand | Twin3Options.HourlyDisabled;
+            // EnableIntervalTimerJ1939 and DisableIntervalTimerJ1939 after a write from this control.
+            underlyingValues[0] = (bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939 | Twin3Options.EnableIntervalTimerJ1939:
+                (Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.DisableIntervalTimerJ1939;
 
-            // Turning the interval timer on also forces the interval type to TimeCommand, clearing
-            // DirectCommand. Turning it off leaves the interval type as it was.
+            // Turning the interval timer on also forces the interval type to TimeCommand, clearing the
+            // plain Time. Turning it off leaves the interval type as it was.
             if ((bool) value)
             {
-                underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.DirectCommand | Twin3Options.TimeCommand;
+                underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput;
             }
         }
 
         private static bool EnableIntervalTimerJ1939IsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static object LowLevelLimitConvertCallback(DeviceItemModel item, System.Collections.IList underlyingValues)
@@ -466,8 +466,8 @@ namespace Zalrelio.RALVEREL.Models
         private static bool LowLevelLimitIsEnabledCallback(DeviceItemModel item, System.Collections.IList underlyingValues)
         {
             // Here Options is index 1 because LowLevelLimit is the first registered device
-            // parameter. The limit can be edited only while the low level detector option is on.
-            return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.LowLevelLimitDetector);
+            // parameter. The limit can be edited only while the pump low level stop option is on.
+            return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
         }
 
         private static object CanJ1939FunctionInstanceConvertCallback(DeviceItemModel item,
@@ -486,7 +486,7 @@ namespace Zalrelio.RALVEREL.Models
         private static bool CanJ1939FunctionInstanceIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static object CanJ1939PreferredSourceAddressConvertCallback(DeviceItemModel item,
@@ -506,157 +506,157 @@ namespace Zalrelio.RALVEREL.Models
         private static bool CanJ1939PreferredSourceAddressIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 #endregion
 
 #region datalog parameters callbacks
         /// <summary>
         /// This callback and all the visibility callbacks below share one rule: the parameter is
-        /// visible only while CanMode, at index 1, is not None.
+        /// visible only while CanMode, at index 1, is not NotUsed.
         /// </summary>
         private static bool CanJ1939ClaimStateIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool CanJ1939SourceAddressIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5531_04ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc0629_12ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc0628_12ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5524_07ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5522_07ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5527_05ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5527_06ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc3597_04ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5519_18ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5521_11ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool CanJ1939Vls1RequestsReceivedIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool CanJ1939Vls2TransmittedIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5531_04ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc0629_12ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc0628_12ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5524_07ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5522_07ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5527_05ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5527_06ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc3597_04ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5519_18ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5521_11ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 #endregion
     }
