@@ -1,14 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Zalrelio.RALVEREL.Communication;
-using Zalrelio.RALVEREL.Core.Protocols;
 using Zalrelio.RALVEREL.Core.Session;
-using Zalrelio.RALVEREL.Core.Session.Definitions;
-using Zalrelio.RALVEREL.Device;
-using Zalrelio.RALVEREL.Models.DeviceObjects;
 using Zalrelio.RALVEREL.Properties;
-using Zalrelio.RALVEREL.Storage;
 
 namespace Zalrelio.RALVEREL.Models
 {

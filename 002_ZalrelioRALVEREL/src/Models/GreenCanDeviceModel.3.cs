@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.RALVEREL.Security;
-using Zalrelio.Util;
 
 namespace Zalrelio.RALVEREL.Models
 {

@@ -2,14 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 
-using Zalrelio.RALVEREL.Codes;
-using Zalrelio.RALVEREL.Services;
-using Zalrelio.RALVEREL.Core.Model;
 using Zalrelio.RALVEREL.Core.Session;
 using S = Zalrelio.RALVEREL.Properties.Resources;
-using Zalrelio.RALVEREL.Controls.Models;
-using Zalrelio.RALVEREL.Support;
-using Zalrelio.RALVEREL.Controls;
 
 namespace Zalrelio.RALVEREL.Models
 {
@@ -18,10 +12,6 @@ namespace Zalrelio.RALVEREL.Models
 	/// </summary>
 	public abstract partial class GreenCanDeviceModel : DeviceModel
 	{
-		public GreenCanDeviceModel(DeviceModel prototype) : base(prototype)
-		{
-		}
-
 		/// <summary>
 		/// Each getter, setter and validator reads or writes the device value at index 0; any
 		/// further indexes hold the values its visibility depends on.
@@ -78,8 +68,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		private static bool IsStdVerAnalogInput(DeviceItemModel item, IList underlyingValues)
 		{
-			return (GreenCanStdVerInputFunction)underlyingValues[1] == GreenCanStdVerInputFunction.Analog
-				&& (GreenCanApplicationType)underlyingValues[2] == GreenCanApplicationType.StdVer;
+			return (GreenCanStdVerInputFunction)underlyingValues[1] == GreenCanStdVerInputFunction.AnalogOrDigital
+				&& (GreenCanApplicationType)underlyingValues[2] == GreenCanApplicationType.Standard;
 		}
 
 		/// <summary>
@@ -87,7 +77,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		private static bool IsGreensightApplication(DeviceItemModel item, IList underlyingValues)
 		{
-			return (GreenCanApplicationType)underlyingValues[1] == GreenCanApplicationType.Greensight;
+			return (GreenCanApplicationType)underlyingValues[1] == GreenCanApplicationType.SquarellAndPulseDivider;
 		}
 
 		private static object GetByteValue(DeviceItemModel item, IList underlyingValues)

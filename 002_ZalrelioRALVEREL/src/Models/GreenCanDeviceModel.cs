@@ -1,4 +1,3 @@
-using Zalrelio.RALVEREL.DeviceData;
 using System.Windows.Controls;
 
 namespace Zalrelio.RALVEREL.Models
