@@ -135,6 +135,7 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[11] = (byte)0;
 					underlyingValues[12] = (byte)0;
 				},
+				null, null,
 				accessLevelWrite: AccessLevel.ProductionEngineer);
 
 			ClearCanProcessorCountersCommand = RegisterCommand(
@@ -152,6 +153,7 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[0] = (byte)0;
 					underlyingValues[1] = (byte)0;
 				},
+				null, null,
 				accessLevelWrite: AccessLevel.ProductionEngineer);
 
 			// The underlying item 0 is Delivery1, stored as a float. Reads and writes are both
@@ -201,6 +203,7 @@ namespace Zalrelio.RALVEREL.Models
 						? null
 						: String.Format(Resources.Device_ValueTooPrecise, inc);
 				},
+				isEnabledCallback: null,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Pressure ||
 					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.PressureTank,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelRead,
@@ -246,6 +249,7 @@ namespace Zalrelio.RALVEREL.Models
 							break;
 					}
 				},
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.PressureTank,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelWrite,
@@ -273,6 +277,7 @@ namespace Zalrelio.RALVEREL.Models
 						? (TriPlus3IntervalTypeTruck)(byte)(TriPlus3IntervalType)underlyingValues[0]
 						: TriPlus3IntervalTypeTruck.Time,
 				ConvertIntervalTypeBack,
+				canConvertCallback: null, validateCallback: null,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelRead,
@@ -299,6 +304,7 @@ namespace Zalrelio.RALVEREL.Models
 						? (TriPlus3IntervalTypeTruck)(byte)(TriPlus3IntervalType)underlyingValues[0]
 						: TriPlus3IntervalTypeTruck.Distance,
 				ConvertIntervalTypeBack,
+				canConvertCallback: null, validateCallback: null,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelRead,
@@ -325,6 +331,7 @@ namespace Zalrelio.RALVEREL.Models
 						? (TriPlus3IntervalTypeTruck)(byte)(TriPlus3IntervalType)underlyingValues[0]
 						: TriPlus3IntervalTypeTruck.Time,
 				ConvertIntervalTypeBack,
+				canConvertCallback: null, validateCallback: null,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelRead,
@@ -409,6 +416,7 @@ namespace Zalrelio.RALVEREL.Models
 						underlyingValues[3] = (byte)0;
 					}
 				},
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelWrite,
@@ -431,6 +439,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelWrite,
@@ -449,6 +458,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelWrite,
@@ -467,6 +477,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelWrite,
@@ -487,6 +498,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelWrite,
@@ -505,6 +517,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelWrite,
@@ -523,6 +536,7 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
 				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelWrite,
@@ -733,6 +747,14 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
 				displayIndex: 3);
+		}
+
+		/// <summary>
+		/// Writes the chosen truck interval type back as the device's interval type; both enums use the same byte values.
+		/// </summary>
+		private static void ConvertIntervalTypeBack(DeviceItemModel item, object value, System.Collections.IList underlyingValues)
+		{
+			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
 		}
 
 		#endregion Design constructor

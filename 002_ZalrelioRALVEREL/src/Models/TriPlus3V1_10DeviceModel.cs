@@ -85,6 +85,7 @@ namespace Zalrelio.RALVEREL.Models
 				}
 				return null;
 			}
+			, isEnabledCallback: null
 			, accessLevelRead: TriPlus3Device.Delivery1Parameter.AccessLevelRead, accessLevelWrite: TriPlus3Device.Delivery1Parameter.AccessLevelWrite, minValue: 0.1, maxValue: 20d, displayIndex: 4);
 
 		//added delivery per revolution parameter break alube
@@ -130,6 +131,7 @@ namespace Zalrelio.RALVEREL.Models
 				}
 			}
 			//only valid in some applications
+			, canConvertCallback: null, validateCallback: null, isEnabledCallback: null
 			, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// Index 1 is the application mode, because this parameter has only two
@@ -153,6 +155,7 @@ namespace Zalrelio.RALVEREL.Models
 			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 1 value == 0, truck interval is deactivated
+		, canConvertCallback: null, validateCallback: null
 		, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Zero or negative delivery on this outlet greys the choice out, but the stored
@@ -181,6 +184,7 @@ namespace Zalrelio.RALVEREL.Models
 			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 2 value == 0, truck interval is deactivated
+		, canConvertCallback: null, validateCallback: null
 		, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Zero delivery on outlet 2 disables the choice without clearing it.
@@ -208,6 +212,7 @@ namespace Zalrelio.RALVEREL.Models
 			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 3 value == 0, truck interval is deactivated
+		, canConvertCallback: null, validateCallback: null
 		, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
 			// Zero delivery on outlet 3 disables the choice without clearing it.
