@@ -88,11 +88,11 @@ namespace Zalrelio.RALVEREL.Models
 		}
 
 		/// <summary>
-		/// The pump output counts its own overcurrent trips.
+		/// 1 while the pump output reports an overcurrent, 0 otherwise.
 		/// </summary>
 		private static object ConvertPumpOCCountParameter(DeviceItemModel item, IList underlyingValues)
 		{
-			return (int)((Twin3Output)underlyingValues[0]).OverCurrentCount;
+			return ((Twin3Output)underlyingValues[0]).Flags.HasFlag(Twin3OutputFlags.OverCurrent) ? 1 : 0;
 		}
 
 		private static object ConvertLampOutputStateParameter(DeviceItemModel item, IList underlyingValues)

@@ -658,6 +658,188 @@ namespace Zalrelio.RALVEREL.Models
         {
             return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
+
+        /// <summary>
+        /// The pressure input is an analog input; it reads as on in its High state.
+        /// </summary>
+        private static object PressureInputStateConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
+        }
+
+        /// <summary>
+        /// The transmit and receive error counters of the CAN controller.
+        /// </summary>
+        private static object CanDebugTecConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec;
+        }
+
+        private static object CanDebugRecConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).Rec;
+        }
+
+        private static object CanJ1939ClaimStateConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState;
+        }
+
+        private static object CanJ1939SourceAddressConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress;
+        }
+
+        /// <summary>
+        /// The pending fault word holds one bit per trouble code, in the order the codes are
+        /// listed above: 5531.04 is bit 0, 0629.12 bit 1, up to 5521.11 bit 9.
+        /// </summary>
+        private static bool IsDtcPending(System.Collections.IList underlyingValues, int bit)
+        {
+            return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << bit)) != 0;
+        }
+
+        private static object PendingDtc5531_04ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 0);
+        }
+
+        private static object PendingDtc0629_12ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 1);
+        }
+
+        private static object PendingDtc0628_12ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 2);
+        }
+
+        private static object PendingDtc5524_07ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 3);
+        }
+
+        private static object PendingDtc5522_07ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 4);
+        }
+
+        private static object PendingDtc5527_05ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 5);
+        }
+
+        private static object PendingDtc5527_06ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 6);
+        }
+
+        private static object PendingDtc3597_04ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 7);
+        }
+
+        private static object PendingDtc5519_18ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 8);
+        }
+
+        private static object PendingDtc5521_11ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 9);
+        }
+
+        private static object CanJ1939Vls1RequestsReceivedConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived;
+        }
+
+        private static object CanJ1939Vls2TransmittedConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted;
+        }
+
+        /// <summary>
+        /// CanJ1939DtcCounters1 holds one count byte per trouble code, in the same order as the
+        /// pending bits: 5531.04 in Byte1 up to 3597.04 in Byte8. 5519.18 and 5521.11 have the
+        /// first byte of CanJ1939DtcCounters2 and CanJ1939DtcCounters3.
+        /// </summary>
+        private static object Dtc5531_04ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
+        }
+
+        private static object Dtc0629_12ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
+        }
+
+        private static object Dtc0628_12ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3;
+        }
+
+        private static object Dtc5524_07ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4;
+        }
+
+        private static object Dtc5522_07ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5;
+        }
+
+        private static object Dtc5527_05ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6;
+        }
+
+        private static object Dtc5527_06ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7;
+        }
+
+        private static object Dtc3597_04ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8;
+        }
+
+        private static object Dtc5519_18ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
+        }
+
+        private static object Dtc5521_11ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1;
+        }
 #endregion
     }
 }
