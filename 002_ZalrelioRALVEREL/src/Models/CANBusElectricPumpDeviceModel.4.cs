@@ -9,7 +9,6 @@ using Zalrelio.RALVEREL.Security;
 using System.Windows.Threading;
 using Zalrelio.RALVEREL.Core;
 using Zalrelio.RALVEREL.Properties;
-using Protocol = Zalrelio.RALVEREL.Core.Session.Protocol;
 
 namespace Zalrelio.RALVEREL.Models
 {
