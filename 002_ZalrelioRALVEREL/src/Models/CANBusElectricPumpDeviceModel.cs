@@ -445,7 +445,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					// Masking keeps only the reset-cause bits, so the On flag itself does not
 					// appear in the shown text.
-					var c = e.Cause & Twin3PowerReason.ResetCauseMask;
+					var c = e.Cause & (Twin3PowerReason.SoftwareReset | Twin3PowerReason.ExternalReset | Twin3PowerReason.WatchdogReset);
 					yield return new DeviceAbsoluteEventRecord
 					(
 						e.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((uint)underlyingValues[1] + e.Timestamp + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(e.Index * 200)).ToLocalTime(),
@@ -468,7 +468,7 @@ namespace Zalrelio.RALVEREL.Models
 					// Only the shutdown-cause bits are kept, then reinterpreted as
 					// Twin3ShutdownReason for display. An undefined combination prints as its
 					// number.
-					Twin3ShutdownReason c = (Twin3ShutdownReason)(e.Cause & Twin3PowerReason.ShutdownCauseMask);
+					Twin3ShutdownReason c = (Twin3ShutdownReason)(e.Cause & Twin3PowerReason.ShutdownMask);
 					yield return new DeviceAbsoluteEventRecord
 					(
 						e.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((uint)underlyingValues[1] + e.Timestamp + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(e.Index * 200)).ToLocalTime(),

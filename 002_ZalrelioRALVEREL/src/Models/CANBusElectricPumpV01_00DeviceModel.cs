@@ -35,7 +35,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 },
                 IntervalTypeConvertCallback, IntervalTypeConvertBackCallback,
-                isEnabledCallback: IntervalTypeIsEnabledCallback, displayIndex: 4);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: IntervalTypeIsEnabledCallback, isVisibleCallback: null, minValue: null, maxValue: null, displayIndex: 4);
 
         public static readonly DeviceParameterModel EnableArbitraryAddressJ1939Parameter =
             RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup,
@@ -47,8 +47,8 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 },
                 EnableArbitraryAddressJ1939ConvertCallback, EnableArbitraryAddressJ1939ConvertBackCallback,
-                isVisibleCallback: EnableArbitraryAddressJ1939IsVisibleCallback, 
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, displayIndex: 20);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: EnableArbitraryAddressJ1939IsVisibleCallback, 
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, minValue: null, maxValue: null, displayIndex: 20);
 
         public static readonly DeviceParameterModel EnableIntervalTimerJ1939Parameter =
             RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool),
@@ -60,8 +60,8 @@ namespace Zalrelio.RALVEREL.Models
                 },
                 EnableIntervalTimerJ1939ConvertCallback,
                 EnableIntervalTimerJ1939ConvertBackCallback,
-                isVisibleCallback: EnableIntervalTimerJ1939IsVisibleCallback,
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, displayIndex: 5);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: EnableIntervalTimerJ1939IsVisibleCallback,
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, minValue: null, maxValue: null, displayIndex: 5);
 
         /// <summary>
         /// LowLevelLimit is listed before Options, so in its callbacks the limit is index 0 and
@@ -76,7 +76,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.OptionsParameter
                 },
                 LowLevelLimitConvertCallback, LowLevelLimitConvertBackCallback,
-                isEnabledCallback: LowLevelLimitIsEnabledCallback, minValue: 1, maxValue: 50, displayIndex: 6);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: LowLevelLimitIsEnabledCallback, isVisibleCallback: null, minValue: 1, maxValue: 50, displayIndex: 6);
 
         /// <summary>
         /// No conversion callbacks are registered, so the device's CanMode value is shown directly
@@ -94,7 +94,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] {CANBusElectricPumpDevice.CanJ1939FunctionInstanceParameter,
                     CANBusElectricPumpDevice.CanModeParameter}, 
                 CanJ1939FunctionInstanceConvertCallback, CanJ1939FunctionInstanceConvertBackCallback,
-                isVisibleCallback: CanJ1939FunctionInstanceIsVisibleCallback,
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: CanJ1939FunctionInstanceIsVisibleCallback,
                 accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer,
                 minValue: 0, maxValue: 31, displayIndex: 22);
 
@@ -105,7 +105,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter}, 
                 CanJ1939PreferredSourceAddressConvertCallback,
                 CanJ1939PreferredSourceAddressConvertBackCallback,
-                isVisibleCallback: CanJ1939PreferredSourceAddressIsVisibleCallback,
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: CanJ1939PreferredSourceAddressIsVisibleCallback,
                 accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer,
                 minValue: 128, maxValue: 247, displayIndex: 21);
 #endregion
