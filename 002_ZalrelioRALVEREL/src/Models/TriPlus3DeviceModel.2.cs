@@ -25,7 +25,7 @@ namespace Zalrelio.RALVEREL.Models
             // 3 gives base + 1070 min + 600 ms.
             foreach (GilpHighResolutionEventRecord underlyingEvent in (IEnumerable<GilpHighResolutionEventRecord>)underlyingValues[0])
                 yield return new DeviceAbsoluteEventRecord((underlyingEvent.Timestamp == 0 ? DateTimeOffset.MinValue : GilpDevice.ProductionDateBase + TimeSpan.FromMinutes(underlyingEvent.Timestamp + (uint)underlyingValues[1] + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(underlyingEvent.Index * 200))
-                                                           .ToLocalTime());
+                                                           .ToLocalTime(), null);
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using Zalrelio.Languages;
-using Zalrelio.RALVEREL.Core.DataObjects;
 
 namespace Zalrelio.RALVEREL.Models
 {
