@@ -120,11 +120,14 @@ namespace Zalrelio.RALVEREL.Models {
         Manual12V
     }
     /// <summary>
-    /// No member has the value 0, so default(InclinoValidationFunction) and uninitialised fields
-    /// hold an unnamed value. PowerOnFillCommand (3) equals PowerOn | FillCommand (1 | 2), but the
+    /// Disabled (0), no validation, is the default. PowerOnFillCommand (3) equals PowerOn | FillCommand (1 | 2), but the
     /// enum has no Flags attribute, so ToString of 3 gives the combined name, not a list of both.
     /// </summary>
     public enum InclinoValidationFunction {
+            /// <summary>
+            /// no verification
+            /// </summary>
+        Disabled = 0,
             /// <summary>
             /// verify at device power on
             /// </summary>

@@ -356,14 +356,14 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
-                    return cumulativeValue.HasFlag(EcoPlusSettings.LowLerenveViotion);
+                    return cumulativeValue.HasFlag(EcoPlusSettings.EnableLowLerenveViotion);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
                     underlyingValues[0] = (bool)value ?
-                        (cumulativeValue | EcoPlusSettings.LowLerenveViotion) :
-                        (cumulativeValue & ~EcoPlusSettings.LowLerenveViotion);
+                        (cumulativeValue | EcoPlusSettings.EnableLowLerenveViotion) :
+                        (cumulativeValue & ~EcoPlusSettings.EnableLowLerenveViotion);
                 }, null, null, 1
             );
 
@@ -378,14 +378,14 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
-                    return cumulativeValue.HasFlag(EcoPlusSettings.LampEnabled);
+                    return cumulativeValue.HasFlag(EcoPlusSettings.EnableLamp);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
                     underlyingValues[0] = (bool)value ?
-                        (cumulativeValue | EcoPlusSettings.LampEnabled) :
-                        (cumulativeValue & ~EcoPlusSettings.LampEnabled);
+                        (cumulativeValue | EcoPlusSettings.EnableLamp) :
+                        (cumulativeValue & ~EcoPlusSettings.EnableLamp);
                 }, null, null, 0
             );
 
@@ -404,7 +404,7 @@ namespace Zalrelio.RALVEREL.Models {
                     // The ForceAdcPowerSupplyManual flag set means Manual12V, and the flag clear
                     // means Automatic, so only these two choices exist.
                     return
-                        cumulativeValue.HasFlag(EcoPlusSettings.ForceAdcPowerSupplyManual) ?
+                        cumulativeValue.HasFlag(EcoPlusSettings.PowerSupply12V) ?
                         EcoPlusPowerSupply.Manual12V :
                         EcoPlusPowerSupply.Automatic;
                 },
@@ -413,8 +413,8 @@ namespace Zalrelio.RALVEREL.Models {
 
                     underlyingValues[0] =
                         (EcoPlusPowerSupply)value == EcoPlusPowerSupply.Manual12V ?
-                        (cumulativeValue | EcoPlusSettings.ForceAdcPowerSupplyManual) :
-                        (cumulativeValue & ~EcoPlusSettings.ForceAdcPowerSupplyManual);
+                        (cumulativeValue | EcoPlusSettings.PowerSupply12V) :
+                        (cumulativeValue & ~EcoPlusSettings.PowerSupply12V);
                 }, null, null, 0
             );
 
@@ -429,14 +429,14 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
-                    return cumulativeValue.HasFlag(EcoPlusSettings.LampOnDuringAlarm);
+                    return cumulativeValue.HasFlag(EcoPlusSettings.EnableLampSystemErrors);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
                     underlyingValues[0] = (bool)value ?
-                        (cumulativeValue | EcoPlusSettings.LampOnDuringAlarm) :
-                        (cumulativeValue & ~EcoPlusSettings.LampOnDuringAlarm);
+                        (cumulativeValue | EcoPlusSettings.EnableLampSystemErrors) :
+                        (cumulativeValue & ~EcoPlusSettings.EnableLampSystemErrors);
                 }, null, null, Int32.MaxValue
             );
 
@@ -454,14 +454,14 @@ namespace Zalrelio.RALVEREL.Models {
                     // Inverted flag: fast protection counts as enabled when SlowProtectionEnabled
                     // is clear, and the setter below sets the bit when fast protection is switched
                     // off.
-                    return !cumulativeValue.HasFlag(EcoPlusSettings.SlowProtectionEnabled);
+                    return !cumulativeValue.HasFlag(EcoPlusSettings.DisableFastMotorProtection);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
                     underlyingValues[0] = (!(bool)value) ?
-                        (cumulativeValue | EcoPlusSettings.SlowProtectionEnabled) :
-                        (cumulativeValue & ~EcoPlusSettings.SlowProtectionEnabled);
+                        (cumulativeValue | EcoPlusSettings.DisableFastMotorProtection) :
+                        (cumulativeValue & ~EcoPlusSettings.DisableFastMotorProtection);
                 }, null, null, 4
             );
 
@@ -478,14 +478,14 @@ namespace Zalrelio.RALVEREL.Models {
 
                     // Inverted flag: the delay counts as enabled when MotorCurrentDelayDisabled is
                     // clear.
-                    return !cumulativeValue.HasFlag(EcoPlusSettings.MotorCurrentDelayDisabled);
+                    return !cumulativeValue.HasFlag(EcoPlusSettings.DisableMotorCurrentDelay);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
                     underlyingValues[0] = (!(bool)value) ?
-                        (cumulativeValue | EcoPlusSettings.MotorCurrentDelayDisabled) :
-                        (cumulativeValue & ~EcoPlusSettings.MotorCurrentDelayDisabled);
+                        (cumulativeValue | EcoPlusSettings.DisableMotorCurrentDelay) :
+                        (cumulativeValue & ~EcoPlusSettings.DisableMotorCurrentDelay);
                 }, null, null, 3
             );
 
@@ -1070,7 +1070,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusInputStatus cumulativeValue = (EcoPlusInputStatus)underlyingValues[0];
 
-                    return cumulativeValue.HasFlag(EcoPlusInputStatus.LowLevelPulse);
+                    return cumulativeValue.HasFlag(EcoPlusInputStatus.LowLevel);
                 }, 9
             );
 
@@ -1085,7 +1085,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusInputStatus cumulativeValue = (EcoPlusInputStatus)underlyingValues[0];
 
-                    return cumulativeValue.HasFlag(EcoPlusInputStatus.GreasePulse);
+                    return cumulativeValue.HasFlag(EcoPlusInputStatus.PulseInput);
                 }, AccessLevel.Factory, 10
             );
 
@@ -1194,7 +1194,7 @@ namespace Zalrelio.RALVEREL.Models {
                 "ToggleLcd", DiagnosisOutputControlLcdGroup, typeof(EcoPlusDeviceModel),
                 new DeviceItem[] { EcoPlusDevice.OutputParameter, EcoPlusDevice.OperatingModeParameter },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
-                    underlyingValues[0] = (EcoPlusOutputStatus)underlyingValues[0] ^ EcoPlusOutputStatus.LcdBacklight;
+                    underlyingValues[0] = (EcoPlusOutputStatus)underlyingValues[0] ^ EcoPlusOutputStatus.Lcd;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     return (EcoPlusOperatingMode)underlyingValues[1] == EcoPlusOperatingMode.Manual;
@@ -1208,7 +1208,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusOutputStatus cumulativeValue = (EcoPlusOutputStatus)underlyingValues[0];
 
-                    return cumulativeValue.HasFlag(EcoPlusOutputStatus.LcdBacklight);
+                    return cumulativeValue.HasFlag(EcoPlusOutputStatus.Lcd);
                 }, AccessLevel.Service, 1
             );
 
@@ -1305,11 +1305,11 @@ namespace Zalrelio.RALVEREL.Models {
                 "SetAutomatic", DiagnosisOperatingModeAutomaticGroup, typeof(EcoPlusDeviceModel),
                 new DeviceItem[] { EcoPlusDevice.OperatingModeParameter, EcoPlusDevice.OutputParameter },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
-                    underlyingValues[0] = EcoPlusOperatingMode.Auto;
+                    underlyingValues[0] = EcoPlusOperatingMode.Automatic;
                     // Leaving manual mode also clears the motor, lamp and LCD backlight bits, so
                     // no manually switched output stays on after the device returns to automatic.
                     underlyingValues[1] = (EcoPlusOutputStatus)underlyingValues[1] &
-                        ~(EcoPlusOutputStatus.Motor | EcoPlusOutputStatus.Lamp | EcoPlusOutputStatus.LcdBacklight);
+                        ~(EcoPlusOutputStatus.Motor | EcoPlusOutputStatus.Lamp | EcoPlusOutputStatus.Lcd);
                 }, null, null, 0
             );
 
@@ -1345,7 +1345,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusOperatingMode cumulativeValue = (EcoPlusOperatingMode)underlyingValues[0];
 
-                    return cumulativeValue == EcoPlusOperatingMode.Auto;
+                    return cumulativeValue == EcoPlusOperatingMode.Automatic;
                 }, 1
             );
 

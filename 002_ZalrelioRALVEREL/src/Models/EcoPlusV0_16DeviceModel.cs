@@ -269,8 +269,8 @@ namespace Zalrelio.RALVEREL.Models
 			// a clear flag reads as Time. When writing, any value other than TimeCommand clears
 			// the flag and so is stored as Time.
 			IntervalTypeTruckParameter = RegisterParameter ("IntervalTypeTruck", ParametersIntervalGeneralGroup, typeof (EcoPlusIntervalTypeTruck), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.SettingsParameter,
-				(DeviceItemModel item, IList underlyingValues) => ((EcoPlusSettings)underlyingValues [0]).HasFlag (EcoPlusSettings.IntervalTimeCommand) ? EcoPlusIntervalTypeTruck.TimeCommand : EcoPlusIntervalTypeTruck.Time,
-				(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues [0] = (EcoPlusIntervalTypeTruck)value == EcoPlusIntervalTypeTruck.TimeCommand ? (EcoPlusSettings)underlyingValues [0] | EcoPlusSettings.IntervalTimeCommand : (EcoPlusSettings)underlyingValues [0] & ~EcoPlusSettings.IntervalTimeCommand,
+				(DeviceItemModel item, IList underlyingValues) => ((EcoPlusSettings)underlyingValues [0]).HasFlag (EcoPlusSettings.EnableCommandInput) ? EcoPlusIntervalTypeTruck.TimeCommand : EcoPlusIntervalTypeTruck.Time,
+				(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues [0] = (EcoPlusIntervalTypeTruck)value == EcoPlusIntervalTypeTruck.TimeCommand ? (EcoPlusSettings)underlyingValues [0] | EcoPlusSettings.EnableCommandInput : (EcoPlusSettings)underlyingValues [0] & ~EcoPlusSettings.EnableCommandInput,
 				EcoPlusIntervalTypeTruck.Time,
 				EcoPlusIntervalTypeTruck.TimeCommand,
 				3);
@@ -297,9 +297,9 @@ namespace Zalrelio.RALVEREL.Models
 
 			// The three input parameters read the same input-state item, and each one tests a
 			// single flag. Adding another input therefore needs no new device item.
-			BlockSwitchAInputStateParameter = RegisterParameterReadOnly ("BlockSwitchAInputState", DiagnosisIOStatusGroup, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.InputStateParameter, (DeviceItemModel item, IList underlyingValues) => ((EcoPlusInputStatus)underlyingValues [0]).HasFlag (EcoPlusInputStatus.BlockSwitchAOn), 5);
-			BlockSwitchBInputStateParameter = RegisterParameterReadOnly ("BlockSwitchBInputState", DiagnosisIOStatusGroup, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.InputStateParameter, (DeviceItemModel item, IList underlyingValues) => ((EcoPlusInputStatus)underlyingValues [0]).HasFlag (EcoPlusInputStatus.BlockSwitchBOn), 7);
-			CommandInputStateParameter = RegisterParameterReadOnly ("CommandInputState", DiagnosisIOStatusGroup, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.InputStateParameter, (DeviceItemModel item, IList underlyingValues) => ((EcoPlusInputStatus)underlyingValues [0]).HasFlag (EcoPlusInputStatus.CommandOn), 1);
+			BlockSwitchAInputStateParameter = RegisterParameterReadOnly ("BlockSwitchAInputState", DiagnosisIOStatusGroup, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.InputStateParameter, (DeviceItemModel item, IList underlyingValues) => ((EcoPlusInputStatus)underlyingValues [0]).HasFlag (EcoPlusInputStatus.BlockSwitchA), 5);
+			BlockSwitchBInputStateParameter = RegisterParameterReadOnly ("BlockSwitchBInputState", DiagnosisIOStatusGroup, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.InputStateParameter, (DeviceItemModel item, IList underlyingValues) => ((EcoPlusInputStatus)underlyingValues [0]).HasFlag (EcoPlusInputStatus.BlockSwitchB), 7);
+			CommandInputStateParameter = RegisterParameterReadOnly ("CommandInputState", DiagnosisIOStatusGroup, typeof (bool), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.InputStateParameter, (DeviceItemModel item, IList underlyingValues) => ((EcoPlusInputStatus)underlyingValues [0]).HasFlag (EcoPlusInputStatus.CommandInput), 1);
 			// The raw value is in millivolts and is shown in volts to one decimal. Example: 12345
 			// shows as 12.3.
 			BlockSwitchAVoltageParameter = RegisterParameterReadOnly ("BlockSwitchAVoltage", DiagnosisIOStatusGroup, typeof (double), typeof (EcoPlusV0_16DeviceModel), EcoPlusDevice.BlockSwitchAVoltageParameter, (DeviceItemModel item, IList underlyingValues) => ((ushort)underlyingValues [0] / 1000d).RoundTo (0.1d), 6);

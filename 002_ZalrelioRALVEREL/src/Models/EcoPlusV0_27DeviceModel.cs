@@ -73,13 +73,13 @@ namespace Zalrelio.RALVEREL.Models
 				// max-cycles bytes change as a unit.
 				if ((EcoPlusApplicationMode) value == EcoPlusApplicationMode.Trailer)
 				{
-					underlyingValues[0] = ((EcoPlusSettings) underlyingValues[0] & ~EcoPlusSettings.IntervalTypeTruck)
-						| EcoPlusSettings.ApplicationMode;
+					underlyingValues[0] = ((EcoPlusSettings) underlyingValues[0] & ~EcoPlusSettings.EnableCommandInput)
+						| EcoPlusSettings.EnableTrailerMode;
 					underlyingValues[1] = (byte) 0;
 					underlyingValues[2] = (byte) 0;
 				}
 				else
-					underlyingValues[0] = ((EcoPlusSettings) underlyingValues[0] & ~EcoPlusSettings.ApplicationMode);
+					underlyingValues[0] = ((EcoPlusSettings) underlyingValues[0] & ~EcoPlusSettings.EnableTrailerMode);
 			},
 			null, null, null, null,
 			(int) DataOrder.Zero,
@@ -105,7 +105,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (int) (ushort) underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (ushort) (int) value,
 			null, null, null,
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode) || ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTypeTrailer),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode) || ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTimeAndBrake),
 			EcoPlusDevice.IntervalParameter.MinValue, EcoPlusDevice.IntervalParameter.MaxValue,
 			(int) DataOrder.Two
 		);
@@ -119,7 +119,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (byte) underlyingValues[0] != 0,
 			(item, value, underlyingValues) => underlyingValues[0] = (byte) ((bool) value ? 3 : 0),
 			null, null, null,
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			null, null,
 			(int) DataOrder.Zero
 		);
@@ -133,7 +133,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (int) (byte) underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (byte) (int) value,
 			null, null, null,
-			(item, underlyingValues) => (byte) underlyingValues[0] != 0 && !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => (byte) underlyingValues[0] != 0 && !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			1, 29,
 			(int) DataOrder.One
 		);
@@ -147,7 +147,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (byte) underlyingValues[0] != 0,
 			(item, value, underlyingValues) => underlyingValues[0] = (byte) ((bool) value ? 3 : 0),
 			null, null, null,
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			null, null,
 			(int) DataOrder.Zero
 		);
@@ -161,7 +161,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (int) (byte) underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (byte) (int) value,
 			null, null, null,
-			(item, underlyingValues) => (byte) underlyingValues[0] != 0 && !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => (byte) underlyingValues[0] != 0 && !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			1, 29,
 			(int) DataOrder.One
 		);
@@ -201,7 +201,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (int) (ushort) underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (ushort) (int) value,
 			null, null, null,
-			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			EcoPlusV0_27Device.IntervalBrakeParameter.MinValue, EcoPlusV0_27Device.IntervalBrakeParameter.MaxValue,
 			(int) DataOrder.One
 		);
@@ -212,13 +212,13 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusInputAction),
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.SettingsParameter },
-			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.CommandInputAction) ? EcoPlusInputAction.Stop : EcoPlusInputAction.Start),
+			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.InvertCommandInput) ? EcoPlusInputAction.Stop : EcoPlusInputAction.Start),
 			(item, value, underlyingValues) => underlyingValues[0] =
 				  ((EcoPlusInputAction) value == EcoPlusInputAction.Stop
-				? ((EcoPlusSettings) underlyingValues[0]) | EcoPlusSettings.CommandInputAction
-				: ((EcoPlusSettings) underlyingValues[0]) & ~EcoPlusSettings.CommandInputAction),
+				? ((EcoPlusSettings) underlyingValues[0]) | EcoPlusSettings.InvertCommandInput
+				: ((EcoPlusSettings) underlyingValues[0]) & ~EcoPlusSettings.InvertCommandInput),
 			null, null, null,
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			EcoPlusInputAction.Stop, EcoPlusInputAction.Start,
 			(int) DataOrder.Nine
 		);
@@ -233,7 +233,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusIntervalTypeTruck),
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.SettingsParameter, EcoPlusDevice.MaxCyclesBlockSwitchBParameter },
-			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.IntervalTypeTruck) ? EcoPlusIntervalTypeTruck.TimeCommand : EcoPlusIntervalTypeTruck.Time),
+			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableCommandInput) ? EcoPlusIntervalTypeTruck.TimeCommand : EcoPlusIntervalTypeTruck.Time),
 			(item, value, underlyingValues) =>
 			{
 				// Time-plus-command writes 0 to the max-cycles byte of block switch B, so
@@ -241,14 +241,14 @@ namespace Zalrelio.RALVEREL.Models
 				// why MaxCyclesBlockSwitchBParameter is listed as a second underlying item here.
 				if ((EcoPlusIntervalTypeTruck) value == EcoPlusIntervalTypeTruck.TimeCommand)
 				{
-					underlyingValues[0] = (EcoPlusSettings) underlyingValues[0] |  EcoPlusSettings.IntervalTypeTruck;
+					underlyingValues[0] = (EcoPlusSettings) underlyingValues[0] |  EcoPlusSettings.EnableCommandInput;
 					underlyingValues[1] = (byte) 0;
 				}
 				else
-					underlyingValues[0] = (EcoPlusSettings) underlyingValues[0] & ~EcoPlusSettings.IntervalTypeTruck;
+					underlyingValues[0] = (EcoPlusSettings) underlyingValues[0] & ~EcoPlusSettings.EnableCommandInput;
 			},
 			null, null, null,
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			EcoPlusIntervalTypeTruck.Time, EcoPlusIntervalTypeTruck.TimeCommand,
 			(int) DataOrder.Three
 		);
@@ -263,7 +263,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusApplicationMode),
 			typeof(EcoPlusV0_27DeviceModel),
 			EcoPlusDevice.SettingsParameter,
-			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode) ? EcoPlusApplicationMode.Trailer : EcoPlusApplicationMode.EcoPlus),
+			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode) ? EcoPlusApplicationMode.Trailer : EcoPlusApplicationMode.Truck),
 			(int) DataOrder.One,
 			true
 		);
@@ -277,7 +277,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusApplicationMode),
 			typeof(EcoPlusV0_27DeviceModel),
 			EcoPlusDevice.SettingsParameter,
-			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode) ? EcoPlusApplicationMode.Trailer : EcoPlusApplicationMode.EcoPlus),
+			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode) ? EcoPlusApplicationMode.Trailer : EcoPlusApplicationMode.Truck),
 			(int) DataOrder.Nine
 		);
 		/// <summary>
@@ -297,7 +297,7 @@ namespace Zalrelio.RALVEREL.Models
 				? ((EcoPlusSettings) underlyingValues[0]) | EcoPlusSettings.DualPowerMode
 				: ((EcoPlusSettings) underlyingValues[0]) & ~EcoPlusSettings.DualPowerMode),
 			null, null, null,
-			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			null, null,
 			(int) DataOrder.One
 		);
@@ -312,13 +312,13 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusIntervalTypeTrailer),
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.SettingsParameter },
-			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.IntervalTypeTrailer) ? EcoPlusIntervalTypeTrailer.BrakePulsesOrTime : EcoPlusIntervalTypeTrailer.BrakePulses),
+			(item, underlyingValues) => (((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.IntervalTimeAndBrake) ? EcoPlusIntervalTypeTrailer.BrakePulsesOrTime : EcoPlusIntervalTypeTrailer.BrakePulses),
 			(item, value, underlyingValues) => underlyingValues[0] =
 				  ((EcoPlusIntervalTypeTrailer) value == EcoPlusIntervalTypeTrailer.BrakePulsesOrTime
-				? ((EcoPlusSettings) underlyingValues[0]) | EcoPlusSettings.IntervalTypeTrailer
-				: ((EcoPlusSettings) underlyingValues[0]) & ~EcoPlusSettings.IntervalTypeTrailer),
+				? ((EcoPlusSettings) underlyingValues[0]) | EcoPlusSettings.IntervalTimeAndBrake
+				: ((EcoPlusSettings) underlyingValues[0]) & ~EcoPlusSettings.IntervalTimeAndBrake),
 			null, null, null,
-			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			EcoPlusIntervalTypeTrailer.BrakePulses, EcoPlusIntervalTypeTrailer.BrakePulsesOrTime,
 			(int) DataOrder.Three
 		);
@@ -356,7 +356,7 @@ namespace Zalrelio.RALVEREL.Models
 				EcoPlusDevice.SettingsParameter
 			},
 			(item, underlyingValues) => (int) (ushort) underlyingValues[0],
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode) || ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTypeTrailer),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode) || ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTimeAndBrake),
 			(int) DataOrder.One
 		);
 
@@ -549,7 +549,7 @@ namespace Zalrelio.RALVEREL.Models
 				? null
 				: string.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null, null,
-			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			0D, 25.5,
 			(int) DataOrder.Seven
 		);
@@ -567,7 +567,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter },
 			(item, underlyingValues) => ((EcoPlusInputStatus) underlyingValues[0]).HasFlag(EcoPlusInputStatus.BlockSwitchA),
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.Five
 		);
 
@@ -584,7 +584,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter },
 			(item, underlyingValues) => !((EcoPlusInputStatus) underlyingValues[0]).HasFlag(EcoPlusInputStatus.BlockSwitchA),
-			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.Five
 		);
 
@@ -596,7 +596,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter },
 			(item, underlyingValues) => ((EcoPlusInputStatus) underlyingValues[0]).HasFlag(EcoPlusInputStatus.BlockSwitchB),
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.Seven
 		);
 
@@ -607,8 +607,8 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(bool),
 			typeof(EcoPlusV0_27DeviceModel),
 			new DeviceItem[] { EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter },
-			(item, underlyingValues) => ((EcoPlusInputStatus) underlyingValues[0]).HasFlag(EcoPlusInputStatus.CommandInput) ^ ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.CommandInputAction),
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusInputStatus) underlyingValues[0]).HasFlag(EcoPlusInputStatus.CommandInput) ^ ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.InvertCommandInput),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.One
 		);
 
@@ -628,7 +628,7 @@ namespace Zalrelio.RALVEREL.Models
 				EcoPlusDevice.SettingsParameter
 			},
 			(item, underlyingValues) => ((ushort) underlyingValues[0] / 1000D).RoundTo(0.1),
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.Six
 		);
 
@@ -649,7 +649,7 @@ namespace Zalrelio.RALVEREL.Models
 				EcoPlusDevice.SettingsParameter
 			},
 			(item, underlyingValues) => ((ushort) underlyingValues[0] / 1000D).RoundTo(0.1),
-			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => ((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.Six
 		);
 
@@ -668,7 +668,7 @@ namespace Zalrelio.RALVEREL.Models
 				EcoPlusDevice.SettingsParameter
 			},
 			(item, underlyingValues) => ((ushort) underlyingValues[0] / 1000D).RoundTo(0.1),
-			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+			(item, underlyingValues) => !((EcoPlusSettings) underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 			(int) DataOrder.Eight
 		);
 

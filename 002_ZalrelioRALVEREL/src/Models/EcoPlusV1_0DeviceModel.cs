@@ -28,7 +28,7 @@ namespace Zalrelio.RALVEREL.Models
                 // HasFlag returns true only when every bit of OvervoltageError is set in the
                 // shared mask word. The boxed value must unbox to the type that EcoPlusSystemError
                 // is based on, or the cast throws.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.OvervoltageError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.Overvoltage);
             },
             (item, value, underlyingValues) =>
             {
@@ -38,8 +38,8 @@ namespace Zalrelio.RALVEREL.Models
                 // LowVoltageError leaves LowVoltageError set. Writing the bool straight into the
                 // word would wipe the other seven flags.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.OvervoltageError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.OvervoltageError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.Overvoltage
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.Overvoltage;
             },
             null,
             null,
@@ -56,15 +56,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LowVoltageError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LowVoltage);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only LowVoltageError, keeping the other bits of the shared mask
                 // word through the OR and AND-NOT.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.LowVoltageError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.LowVoltageError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.LowVoltage
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.LowVoltage;
             },
             null,
             null,
@@ -81,15 +81,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOvercurrentError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOvercurrent);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only MotorOvercurrentError, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.MotorOvercurrentError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.MotorOvercurrentError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.MotorOvercurrent
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.MotorOvercurrent;
             },
             null,
             null,
@@ -106,15 +106,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOpenLoadError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOpenLoad);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only MotorOpenLoadError, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.MotorOpenLoadError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.MotorOpenLoadError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.MotorOpenLoad
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.MotorOpenLoad;
             },
             null,
             null,
@@ -131,15 +131,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LampOvercurrentError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LampOvercurrent);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only LampOvercurrentError, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.LampOvercurrentError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.LampOvercurrentError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.LampOvercurrent
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.LampOvercurrent;
             },
             null,
             null,
@@ -156,15 +156,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumParameterError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumParameter);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only ChecksumParameterError, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumParameterError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.ChecksumParameterError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumParameter
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.ChecksumParameter;
             },
             null,
             null,
@@ -181,15 +181,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumDataError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumData);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only ChecksumDataError, keeping the other bits of the shared mask
                 // word.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumDataError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.ChecksumDataError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumData
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.ChecksumData;
             },
             null,
             null,
@@ -206,15 +206,15 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumInfoError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumInfo);
             },
             (item, value, underlyingValues) =>
             {
                 // Sets or clears only ChecksumInfoError, keeping the other bits of the shared mask
                 // word.
                 underlyingValues[0] = (bool)value
-                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumInfoError
-                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.ChecksumInfoError;
+                    ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumInfo
+                    : (EcoPlusSystemError)underlyingValues[0] & ~EcoPlusSystemError.ChecksumInfo;
             },
             null,
             null,
@@ -242,7 +242,7 @@ namespace Zalrelio.RALVEREL.Models
                 // the boxed type exactly, and then widens to long so counts above int.MaxValue
                 // stay positive. For example, 3,000,000,000 stays 3,000,000,000 instead of turning
                 // negative.
-                return ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableBrakeControl);
+                return ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode);
             },
             6,
             false);
@@ -266,7 +266,7 @@ namespace Zalrelio.RALVEREL.Models
                 // This also reads Settings from index 1 and is tied to EnableBrakeControl, like
                 // the brake pulse counter. The value getter unboxes to ushort before widening to
                 // int, so the shown value always lies between 0 and 65535.
-                return ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableBrakeControl);
+                return ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode);
             },
             0,
             false);

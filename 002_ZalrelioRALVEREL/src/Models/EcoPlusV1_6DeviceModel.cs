@@ -55,7 +55,7 @@ namespace Zalrelio.RALVEREL.Models
                 // This is read-only and tests the pending system errors word rather than the mask.
                 // The flag names match the mask parameters, but the values come from a separate
                 // device parameter.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.OvervoltageError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.Overvoltage);
             },
             0,
             false);
@@ -72,7 +72,7 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) =>
             {
                 // Reads LowVoltageError from the pending errors word and never writes it back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LowVoltageError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LowVoltage);
             },
             1,
             false);
@@ -90,7 +90,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Reads MotorOvercurrentError from the pending errors word and never writes it
                 // back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOvercurrentError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOvercurrent);
             },
             2,
             false);
@@ -107,7 +107,7 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) =>
             {
                 // Reads MotorOpenLoadError from the pending errors word and never writes it back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOpenLoadError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOpenLoad);
             },
             3,
             false);
@@ -125,7 +125,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Reads LampOvercurrentError from the pending errors word and never writes it
                 // back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LampOvercurrentError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LampOvercurrent);
             },
             4,
             false);
@@ -143,7 +143,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Reads ChecksumParameterError from the pending errors word and never writes it
                 // back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumParameterError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumParameter);
             },
             5,
             false);
@@ -160,7 +160,7 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) =>
             {
                 // Reads ChecksumDataError from the pending errors word and never writes it back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumDataError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumData);
             },
             6,
             false);
@@ -177,7 +177,7 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) =>
             {
                 // Reads ChecksumInfoError from the pending errors word and never writes it back.
-                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumInfoError);
+                return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumInfo);
             },
             7,
             false);

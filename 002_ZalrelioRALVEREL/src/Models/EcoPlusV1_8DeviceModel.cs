@@ -106,14 +106,14 @@ namespace Zalrelio.RALVEREL.Models
 						// The truck interval type bit is cleared in the same write as the mode bit
 						// is set. This means a later return to truck mode starts with the plain
 						// time interval.
-						underlyingValues[0] = ((EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.IntervalTruckType) |
-						                      EcoPlusSettings.ApplicationMode;
+						underlyingValues[0] = ((EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.EnableCommandInput) |
+						                      EcoPlusSettings.EnableTrailerMode;
 						underlyingValues[1] = (byte)0;
 						underlyingValues[2] = (byte)0;
 					}
 					else
 					{
-						underlyingValues[0] = (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.ApplicationMode;
+						underlyingValues[0] = (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.EnableTrailerMode;
 					}
 				}, null, null, null, null, 0, true, true);
 
@@ -151,8 +151,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, value, underlyingValues) => { underlyingValues[0] = (ushort)(int)value; }, null, null, null,
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode) ||
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTrailerType), EcoPlusDevice.IntervalParameter.MinValue,
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode) ||
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTimeAndBrake), EcoPlusDevice.IntervalParameter.MinValue,
 				EcoPlusDevice.IntervalParameter.MaxValue, 2);
 
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => { underlyingValues[0] = (byte)((bool)value ? 3 : 0); }, null,
 				null, null,
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), null, null, 0);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), null, null, 0);
 
 		/// <summary>
 		/// This shares the byte with BlockSwitchAInstalled. Writing a value here implicitly marks
@@ -190,7 +190,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => { underlyingValues[0] = (byte)(int)value; }, null, null, null,
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0 &&
 				                            !((EcoPlusSettings)underlyingValues[1]).HasFlag(
-					                            EcoPlusSettings.ApplicationMode), 1, 29, 1);
+					                            EcoPlusSettings.EnableTrailerMode), 1, 29, 1);
 
 		/// <summary>
 		/// This uses the same scheme as block switch A: 3 on enable, 0 on disable, and truck mode
@@ -207,7 +207,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => { underlyingValues[0] = (byte)((bool)value ? 3 : 0); }, null,
 				null, null,
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), null, null, 0);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), null, null, 0);
 
 		/// <summary>
 		/// This shares the byte with BlockSwitchBInstalled. IntervalTypeTruck also writes 0 here
@@ -225,7 +225,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => { underlyingValues[0] = (byte)(int)value; }, null, null, null,
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0 &&
 				                            !((EcoPlusSettings)underlyingValues[1]).HasFlag(
-					                            EcoPlusSettings.ApplicationMode), 1, 29, 1);
+					                            EcoPlusSettings.EnableTrailerMode), 1, 29, 1);
 
 		/// <summary>
 		/// The device stores tenths of a second in one byte. For example, 37 is 3.7, and the UI
@@ -255,7 +255,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, value, underlyingValues) => { underlyingValues[0] = (ushort)(int)value; }, null, null, null,
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode),
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 				EcoPlusV1_8Device.IntervalBrakeParameter.MinValue,
 				EcoPlusV1_8Device.IntervalBrakeParameter.MaxValue, 1);
 
@@ -370,7 +370,7 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] {EcoPlusV1_8Device.TotalBrakePulsesParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => (long)(uint)underlyingValues[0],
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 6, false);
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 6, false);
 
 		public static readonly DeviceParameterModel TotalSuccessfulPumpCyclesParameter =
 			DeviceItemModel.RegisterParameterReadOnly("TotalSuccessfulPumpCycles", TotalCountersSystemCountersGroup,
@@ -401,15 +401,15 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameter("InvertBrakeInput", ParametersGeneralGeneralGroup, typeof(bool),
 				typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.SettingsParameter},
-				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.BrakePulseMode),
+				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.InvertBrakeInput),
 				(item, value, underlyingValues) =>
 				{
 					underlyingValues[0] = (EcoPlusSettings)((bool)value
-						? (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.BrakePulseMode
-						: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.BrakePulseMode);
+						? (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.InvertBrakeInput
+						: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.InvertBrakeInput);
 				}, null, null, null,
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode), null, null, 8);
+					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode), null, null, 8);
 
 		/// <summary>
 		/// If the CommandInput setting bit is set, the input means Stop; if it is clear, it means
@@ -420,17 +420,17 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(EcoPlusInputAction), typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.CommandInput)
+					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.InvertCommandInput)
 						? EcoPlusInputAction.Stop
 						: EcoPlusInputAction.Start,
 				(item, value, underlyingValues) =>
 				{
 					underlyingValues[0] = (EcoPlusSettings)(((EcoPlusInputAction)value == EcoPlusInputAction.Stop)
-						? (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.CommandInput
-						: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.CommandInput);
+						? (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.InvertCommandInput
+						: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.InvertCommandInput);
 				}, null, null, null,
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode), EcoPlusInputAction.Stop,
+					!((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode), EcoPlusInputAction.Stop,
 				EcoPlusInputAction.Start, 9);
 
 		/// <summary>
@@ -445,21 +445,21 @@ namespace Zalrelio.RALVEREL.Models
 					EcoPlusDevice.SettingsParameter,
 					EcoPlusDevice.MaxCyclesBlockSwitchBParameter
 				},
-				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.IntervalTruckType)
+				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableCommandInput)
 					? EcoPlusIntervalTypeTruck.TimeCommand
 					: EcoPlusIntervalTypeTruck.Time,
 				(item, value, underlyingValues) =>
 				{
 					if ((EcoPlusIntervalTypeTruck)value == EcoPlusIntervalTypeTruck.TimeCommand)
 					{
-						underlyingValues[0] = (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.IntervalTruckType;
+						underlyingValues[0] = (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.EnableCommandInput;
 						underlyingValues[1] = (byte)0;
 					}
 					else
-						underlyingValues[0] = (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.IntervalTruckType;
+						underlyingValues[0] = (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.EnableCommandInput;
 				}, null, null, null,
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode),
+					!((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 				EcoPlusIntervalTypeTruck.Time, EcoPlusIntervalTypeTruck.TimeCommand, 3);
 
 		/// <summary>
@@ -470,7 +470,7 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameterReadOnly("ApplicationMode", ParametersApplicationApplicationTypeGroup,
 				typeof(EcoPlusApplicationMode), typeof(EcoPlusV1_8DeviceModel), EcoPlusDevice.SettingsParameter,
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode)
+					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode)
 						? EcoPlusApplicationMode.Trailer
 						: EcoPlusApplicationMode.Truck, 1, true);
 
@@ -481,7 +481,7 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameterReadOnly("ApplicationModeState", InfoDeviceGroup,
 				typeof(EcoPlusApplicationMode), typeof(EcoPlusV1_8DeviceModel), EcoPlusDevice.SettingsParameter,
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode)
+					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode)
 						? EcoPlusApplicationMode.Trailer
 						: EcoPlusApplicationMode.Truck, 9, false);
 
@@ -500,7 +500,7 @@ namespace Zalrelio.RALVEREL.Models
 						: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.DualPowerMode);
 				}, null, null, null,
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode), null, null,
+					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode), null, null,
 				1);
 
 		/// <summary>
@@ -512,7 +512,7 @@ namespace Zalrelio.RALVEREL.Models
 			DeviceItemModel.RegisterParameter("IntervalTypeTrailer", ParametersIntervalGeneralGroup,
 				typeof(EcoPlusIntervalTypeTrailer), typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.SettingsParameter},
-				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.IntervalTrailerType)
+				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.IntervalTimeAndBrake)
 					? EcoPlusIntervalTypeTrailer.BrakePulsesOrTime
 					: EcoPlusIntervalTypeTrailer.BrakePulses,
 				(item, value, underlyingValues) =>
@@ -520,11 +520,11 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[0] =
 						(EcoPlusSettings)((EcoPlusIntervalTypeTrailer)value ==
 						                  EcoPlusIntervalTypeTrailer.BrakePulsesOrTime
-							? (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.IntervalTrailerType
-							: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.IntervalTrailerType);
+							? (EcoPlusSettings)underlyingValues[0] | EcoPlusSettings.IntervalTimeAndBrake
+							: (EcoPlusSettings)underlyingValues[0] & ~EcoPlusSettings.IntervalTimeAndBrake);
 				}, null, null, null,
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.ApplicationMode),
+					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode),
 				EcoPlusIntervalTypeTrailer.BrakePulses, EcoPlusIntervalTypeTrailer.BrakePulsesOrTime, 3);
 
 		public static readonly DeviceParameterModel TotalCyclesParameter =
@@ -541,8 +541,8 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] {EcoPlusDevice.IntervalTimerParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode) ||
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTrailerType), 1, false);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode) ||
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.IntervalTimeAndBrake), 1, false);
 
 		/// <summary>
 		/// The brake interval counter is shown only in trailer mode, alongside IntervalBrake.
@@ -553,7 +553,7 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] {EcoPlusV1_8Device.IntervalCounterParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 0, false);
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 0, false);
 
 		/// <summary>
 		/// The device stores these event times in hundredths of an operating hour, and the
@@ -684,7 +684,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null :
 					string.Format(Resources.Device_ValueTooPrecise, 0.1),
 				null, null,
-				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 0.0,
+				(item, underlyingValues) => ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 0.0,
 				25.5, 7);
 
 		/// <summary>
@@ -755,7 +755,7 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] {EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => ((EcoPlusInputStatus)underlyingValues[0]).HasFlag(EcoPlusInputStatus.BlockSwitchA),
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 5, false);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 5, false);
 
 		/// <summary>
 		/// In trailer mode the brake input is read from the BlockSwitchA input bit, negated. The
@@ -768,7 +768,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) =>
 					!((EcoPlusInputStatus)underlyingValues[0]).HasFlag(EcoPlusInputStatus.BlockSwitchA),
 				(item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 5, false);
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 5, false);
 
 		public static readonly DeviceParameterModel BlockSwitchBInputStateParameter =
 			DeviceItemModel.RegisterParameterReadOnly("BlockSwitchBInputState", DiagnosisIOStatusGroup, typeof(bool),
@@ -776,7 +776,7 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] {EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => ((EcoPlusInputStatus)underlyingValues[0]).HasFlag(EcoPlusInputStatus.BlockSwitchB),
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 7, false);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 7, false);
 
 		/// <summary>
 		/// The raw input bit is XORed with the CommandInput setting. The displayed state is
@@ -788,9 +788,9 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] {EcoPlusDevice.InputStateParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) =>
 					((EcoPlusInputStatus)underlyingValues[0]).HasFlag(EcoPlusInputStatus.CommandInput) ^
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.CommandInput),
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.InvertCommandInput),
 				(item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 1, false);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 1, false);
 
 		/// <summary>
 		/// The device reports millivolts. For example, 12345 becomes 12.3 V after rounding to 0.1.
@@ -800,7 +800,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.BlockSwitchAVoltageParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => ((ushort)underlyingValues[0] / 1000.0).RoundTo(0.1), (item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 6, false);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 6, false);
 
 		/// <summary>
 		/// In trailer mode the brake input voltage is read from the block switch A voltage item. It
@@ -811,14 +811,14 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.BlockSwitchAVoltageParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => ((ushort)underlyingValues[0] / 1000.0).RoundTo(0.1), (item, underlyingValues) =>
-					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 6, false);
+					((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 6, false);
 
 		public static readonly DeviceParameterModel BlockSwitchBVoltageParameter =
 			DeviceItemModel.RegisterParameterReadOnly("BlockSwitchBVoltage", DiagnosisIOStatusGroup, typeof(double),
 				typeof(EcoPlusV1_8DeviceModel),
 				new DeviceItem[] {EcoPlusDevice.BlockSwitchBVoltageParameter, EcoPlusDevice.SettingsParameter},
 				(item, underlyingValues) => ((ushort)underlyingValues[0] / 1000.0).RoundTo(0.1), (item, underlyingValues) =>
-					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.ApplicationMode), 8, false);
+					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 8, false);
 
 		/// <summary>
 		/// The parameter version is re-read on every refresh, even when nothing else is requested.

@@ -353,11 +353,11 @@ namespace Zalrelio.RALVEREL.Models
             DecodeOilmaster2LampCommandsParameter = DeviceItemModel.RegisterParameter("DecodeOilmaster2LampCommands", InclinoDeviceModel.ParametersOilmaster2Oilmaster2Group, typeof(bool), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     // The checkbox maps straight to the EnableOilmaster2 flag.
-                    return ((InclinoSettings)underlyingValues[0]).HasFlag(InclinoSettings.EnableOilmaster2);
+                    return ((InclinoSettings)underlyingValues[0]).HasFlag(InclinoSettings.DecodeOilmaster2LampCommands);
                 }, delegate(DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // Sets or clears only EnableOilmaster2.
-                    underlyingValues[0] = ((bool)value) ? ((InclinoSettings)underlyingValues[0]) | InclinoSettings.EnableOilmaster2 : ((InclinoSettings)underlyingValues[0]) & ~InclinoSettings.EnableOilmaster2;
+                    underlyingValues[0] = ((bool)value) ? ((InclinoSettings)underlyingValues[0]) | InclinoSettings.DecodeOilmaster2LampCommands : ((InclinoSettings)underlyingValues[0]) & ~InclinoSettings.DecodeOilmaster2LampCommands;
                 }, AccessLevel.Commissioning, AccessLevel.Commissioning, null, null, 2);
             LampFunctionParameter = DeviceItemModel.RegisterParameter("LampFunction", InclinoDeviceModel.ParametersAlarmAlarmGroup, typeof(InclinoLampFunction), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
@@ -372,13 +372,13 @@ namespace Zalrelio.RALVEREL.Models
                         return InclinoLampFunction.Disabled;
                     }
 
-                    return settings.HasFlag(InclinoSettings.EnableLampBlinkWhenStableAndValidPowerOn) ? InclinoLampFunction.Enabled : InclinoLampFunction.Blink;
+                    return settings.HasFlag(InclinoSettings.DisableBlinking) ? InclinoLampFunction.Enabled : InclinoLampFunction.Blink;
                 }, delegate(DeviceItemModel item, object value, IList underlyingValues)
                 {
                     InclinoLampFunction lampFunction = (InclinoLampFunction)value;
                     // Both lamp bits are cleared first so the chosen function fully decides them.
                     // Disabled therefore leaves both bits clear.
-                    InclinoSettings settings = ((InclinoSettings)underlyingValues[0]) & ~(InclinoSettings.EnableLamp | InclinoSettings.EnableLampBlinkWhenStableAndValidPowerOn);
+                    InclinoSettings settings = ((InclinoSettings)underlyingValues[0]) & ~(InclinoSettings.EnableLamp | InclinoSettings.DisableBlinking);
 
                     // EnableLamp is set for both Enabled and Blink. The second flag alone tells
                     // them apart.
@@ -389,7 +389,7 @@ namespace Zalrelio.RALVEREL.Models
 
                     if (lampFunction == InclinoLampFunction.Enabled)
                     {
-                        settings |= InclinoSettings.EnableLampBlinkWhenStableAndValidPowerOn;
+                        settings |= InclinoSettings.DisableBlinking;
                     }
 
                     underlyingValues[0] = settings;
@@ -409,9 +409,9 @@ namespace Zalrelio.RALVEREL.Models
                     // is PowerOnFillCommand, and neither flag is Disabled.
                     InclinoSettings settings = (InclinoSettings)underlyingValues[0];
 
-                    if (settings.HasFlag(InclinoSettings.ValidateAngleOnPowerOn))
+                    if (settings.HasFlag(InclinoSettings.CheckAtPowerOn))
                     {
-                        if (settings.HasFlag(InclinoSettings.ValidateAngleOnFillCommand))
+                        if (settings.HasFlag(InclinoSettings.CheckAtFillCommand))
                         {
                             return InclinoValidationFunction.PowerOnFillCommand;
                         }
@@ -420,7 +420,7 @@ namespace Zalrelio.RALVEREL.Models
                             return InclinoValidationFunction.PowerOn;
                         }
                     }
-                    else if (settings.HasFlag(InclinoSettings.ValidateAngleOnFillCommand))
+                    else if (settings.HasFlag(InclinoSettings.CheckAtFillCommand))
                     {
                         return InclinoValidationFunction.FillCommand;
                     }
@@ -432,18 +432,18 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Both validation bits are cleared first, so Disabled, or any value the switch
                     // does not list, ends with neither bit set.
-                    InclinoSettings settings = ((InclinoSettings)underlyingValues[0]) & ~(InclinoSettings.ValidateAngleOnPowerOn | InclinoSettings.ValidateAngleOnFillCommand);
+                    InclinoSettings settings = ((InclinoSettings)underlyingValues[0]) & ~(InclinoSettings.CheckAtPowerOn | InclinoSettings.CheckAtFillCommand);
 
                     switch ((InclinoValidationFunction)value)
                     {
                         case InclinoValidationFunction.PowerOn:
-                            settings |= InclinoSettings.ValidateAngleOnPowerOn;
+                            settings |= InclinoSettings.CheckAtPowerOn;
                             break;
                         case InclinoValidationFunction.FillCommand:
-                            settings |= InclinoSettings.ValidateAngleOnFillCommand;
+                            settings |= InclinoSettings.CheckAtFillCommand;
                             break;
                         case InclinoValidationFunction.PowerOnFillCommand:
-                            settings |= InclinoSettings.ValidateAngleOnPowerOn | InclinoSettings.ValidateAngleOnFillCommand;
+                            settings |= InclinoSettings.CheckAtPowerOn | InclinoSettings.CheckAtFillCommand;
                             break;
                     }
 
@@ -843,7 +843,7 @@ namespace Zalrelio.RALVEREL.Models
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     // Relevant only when angle validation on a fill command is switched on.
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnFillCommand);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtFillCommand);
                 }, 2, false);
             HoldOffTimeParameter = DeviceItemModel.RegisterParameter("HoldOffTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(double), typeof(InclinoDeviceModel), InclinoDevice.HoldOffTimeParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
@@ -872,7 +872,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // HoldTime is shown only while validation at power on is enabled. Settings is
                     // read here and never written.
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnPowerOn);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtPowerOn);
                 }, null, 0d, 4294967.295d, 9);
             SampleIntervalParameter = DeviceItemModel.RegisterParameter("SampleInterval", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(InclinoDeviceModel), InclinoDevice.SampleIntervalParameter, 11);
             // Pitch and roll are derived from the three axis angles. Which axes feed the vector
@@ -1014,7 +1014,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (int)((UInt16)underlyingValues[0]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnFillCommand);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtFillCommand);
                 }, 6, false);
             // The total is the accepted count (UInt16) plus the rejected count (UInt32), summed as
             // long so the addition cannot overflow.
@@ -1023,7 +1023,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (long)((UInt16)underlyingValues[0]) + (long)((UInt32)underlyingValues[1]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[2]).HasFlag(InclinoSettings.ValidateAngleOnFillCommand);
+                    return ((InclinoSettings)underlyingValues[2]).HasFlag(InclinoSettings.CheckAtFillCommand);
                 }, 7, false);
             // The power-on counters below are shown only while validation at power on is enabled.
             TotalPowerOnAcceptedFillCommandsParameter = DeviceItemModel.RegisterParameterReadOnly("TotalPowerOnAcceptedFillCommands", DeviceModel.TotalCountersSystemCountersGroup, typeof(int), typeof(InclinoDeviceModel), new DeviceItem[] {InclinoDevice.TotalPowerOnAcceptedFillCommandsParameter, InclinoDevice.SettingsParameter}, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1031,21 +1031,21 @@ namespace Zalrelio.RALVEREL.Models
                     return (int)((UInt16)underlyingValues[0]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnPowerOn);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtPowerOn);
                 }, 3, false);
             TotalPowerOnValidAngleParameter = DeviceItemModel.RegisterParameterReadOnly("TotalPowerOnValidAngle", DeviceModel.TotalCountersSystemCountersGroup, typeof(long), typeof(InclinoDeviceModel), new DeviceItem[] {InclinoDevice.TotalPowerOnValidAngleParameter, InclinoDevice.SettingsParameter}, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     return (long)((UInt32)underlyingValues[0]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnPowerOn);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtPowerOn);
                 }, 2, false);
             CurrentPowerOnInvalidAngleErrorsParameter = DeviceItemModel.RegisterParameterReadOnly("CurrentPowerOnInvalidAngleErrors", InclinoDeviceModel.TotalCountersProcessErrorsPowerOnInvalidAngleGroup, typeof(long), typeof(InclinoDeviceModel), new DeviceItem[] {InclinoDevice.CurrentPowerOnInvalidAngleErrorsParameter, InclinoDevice.SettingsParameter}, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     return (long)((UInt32)underlyingValues[0]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnPowerOn);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtPowerOn);
                 }, 2, false);
             AdcInternalFillCommandFeedbackParameter = DeviceItemModel.RegisterParameterReadOnly("AdcInternalFillCommandFeedback", InclinoDeviceModel.DebugAdcGroup, typeof(int), typeof(InclinoDeviceModel), InclinoDevice.AdcInternalFillCommandFeedbackParameter, 2, false);
             PowerSupplyVoltageParameter = DeviceItemModel.RegisterParameterReadOnly("PowerSupplyVoltage", DeviceModel.DiagnosisIOStatusGroup, typeof(double), typeof(InclinoDeviceModel), InclinoDevice.PowerSupplyVoltageParameter, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1059,7 +1059,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (long)((UInt32)underlyingValues[0]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.ValidateAngleOnPowerOn);
+                    return ((InclinoSettings)underlyingValues[1]).HasFlag(InclinoSettings.CheckAtPowerOn);
                 }, 4, false);
             // The power-on total is the accepted count (UInt16) plus the rejected count (UInt32),
             // summed as long so the sum cannot overflow.
@@ -1068,7 +1068,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (long)((UInt16)underlyingValues[0]) + (long)((UInt32)underlyingValues[1]);
                 }, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((InclinoSettings)underlyingValues[2]).HasFlag(InclinoSettings.ValidateAngleOnPowerOn);
+                    return ((InclinoSettings)underlyingValues[2]).HasFlag(InclinoSettings.CheckAtPowerOn);
                 }, 5, false);
             MinLengthFillCommandParameter = DeviceItemModel.RegisterParameter("MinLengthFillCommand", InclinoDeviceModel.ParametersOilmaster2Oilmaster2Group, typeof(int), typeof(InclinoDeviceModel), InclinoDevice.MinLengthFillCommandParameter, 1);
         }

@@ -374,9 +374,9 @@ namespace Zalrelio.RALVEREL.Models
                     // keeps only the other flag.
                     underlyingValues[1] = (InclinoOutputStatus)underlyingValues[1]
                       & ~(
-                          InclinoOutputStatus.ExternalLampOutput |
-                          InclinoOutputStatus.RelayOutput |
-                          InclinoOutputStatus.InternalFillCommandOutput);
+                          InclinoOutputStatus.ExternalLamp |
+                          InclinoOutputStatus.Relay |
+                          InclinoOutputStatus.InternalFillCommand);
                 },
 
                 displayIndex: 0);
@@ -391,7 +391,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Only the mode changes here. The output mask keeps its last value, so outputs
                     // set before leaving manual mode reappear as the control state.
-                    underlyingValues[0] = InclinoOperatingMode.ManualOutputControl;
+                    underlyingValues[0] = InclinoOperatingMode.Manual;
                 },
 
                 displayIndex: 0);
@@ -415,14 +415,14 @@ namespace Zalrelio.RALVEREL.Models
                     // XOR flips only the external lamp bit of the current mask and leaves the
                     // relay and fill bits untouched.
                     underlyingValues[0] = (InclinoOutputStatus)underlyingValues[0]
-                      ^ InclinoOutputStatus.ExternalLampOutput;
+                      ^ InclinoOutputStatus.ExternalLamp;
                 },
 
                 isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // The toggle is enabled only in manual output control. In automatic mode the
                     // device's own state decides the outputs, as the state parameters below show.
-                    return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.ManualOutputControl;
+                    return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.Manual;
                 });
 
             // This follows the same layout as the lamp toggle, with OutputParameter as slot 0 and
@@ -443,14 +443,14 @@ namespace Zalrelio.RALVEREL.Models
                     // XOR flips only the relay bit. Applying it twice gives back the original
                     // mask.
                     underlyingValues[0] = (InclinoOutputStatus)underlyingValues[0]
-                      ^ InclinoOutputStatus.RelayOutput;
+                      ^ InclinoOutputStatus.Relay;
                 },
 
                 isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // The toggle is usable only in manual output control, and it is further
                     // limited to ExpertUser by the access level below.
-                    return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.ManualOutputControl;
+                    return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.Manual;
                 },
 
                 isVisibleCallback: null,
@@ -471,14 +471,14 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // XOR flips only the internal fill command output bit.
                     underlyingValues[0] = (InclinoOutputStatus)underlyingValues[0]
-                      ^ InclinoOutputStatus.InternalFillCommandOutput;
+                      ^ InclinoOutputStatus.InternalFillCommand;
                 },
 
                 isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // The toggle is enabled only in manual output control, like the other output
                     // toggles.
-                    return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.ManualOutputControl;
+                    return (InclinoOperatingMode)underlyingValues[1] == InclinoOperatingMode.Manual;
                 });
 
             #endregion Command Definitions
@@ -587,11 +587,11 @@ namespace Zalrelio.RALVEREL.Models
                     {
                         // Slot indexes follow the items order: 0 is OutputStateParameter, 1 is
                         // OutputParameter and 2 is OperatingModeParameter.
-                        return (InclinoOperatingMode)underlyingValues[2] == InclinoOperatingMode.ManualOutputControl
+                        return (InclinoOperatingMode)underlyingValues[2] == InclinoOperatingMode.Manual
                           ? ((InclinoOutputStatus)underlyingValues[1])
-                              .HasFlag(InclinoOutputStatus.ExternalLampOutput)
+                              .HasFlag(InclinoOutputStatus.ExternalLamp)
                           : ((InclinoOutputStatus)underlyingValues[0])
-                              .HasFlag(InclinoOutputStatus.ExternalLampOutput);
+                              .HasFlag(InclinoOutputStatus.ExternalLamp);
                     },
 
                 isVisibleCallback: null,
@@ -619,11 +619,11 @@ namespace Zalrelio.RALVEREL.Models
                     {
                         // In manual mode this reads the commanded relay bit, and otherwise the
                         // reported one.
-                        return (InclinoOperatingMode)underlyingValues[2] == InclinoOperatingMode.ManualOutputControl
+                        return (InclinoOperatingMode)underlyingValues[2] == InclinoOperatingMode.Manual
                           ? ((InclinoOutputStatus)underlyingValues[1])
-                              .HasFlag(InclinoOutputStatus.RelayOutput)
+                              .HasFlag(InclinoOutputStatus.Relay)
                           : ((InclinoOutputStatus)underlyingValues[0])
-                              .HasFlag(InclinoOutputStatus.RelayOutput);
+                              .HasFlag(InclinoOutputStatus.Relay);
                     },
 
                 isVisibleCallback: null,
@@ -651,11 +651,11 @@ namespace Zalrelio.RALVEREL.Models
                     {
                         // In manual mode this reads the commanded fill output bit, and otherwise
                         // the reported one.
-                        return (InclinoOperatingMode)underlyingValues[2] == InclinoOperatingMode.ManualOutputControl
+                        return (InclinoOperatingMode)underlyingValues[2] == InclinoOperatingMode.Manual
                           ? ((InclinoOutputStatus)underlyingValues[1])
-                              .HasFlag(InclinoOutputStatus.InternalFillCommandOutput)
+                              .HasFlag(InclinoOutputStatus.InternalFillCommand)
                           : ((InclinoOutputStatus)underlyingValues[0])
-                              .HasFlag(InclinoOutputStatus.InternalFillCommandOutput);
+                              .HasFlag(InclinoOutputStatus.InternalFillCommand);
                     },
 
                 isVisibleCallback: null,
@@ -676,7 +676,7 @@ namespace Zalrelio.RALVEREL.Models
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return ((InclinoOutputStatus)underlyingValues[0])
-                          .HasFlag(InclinoOutputStatus.ExternalLampOutput);
+                          .HasFlag(InclinoOutputStatus.ExternalLamp);
                     },
 
                 displayIndex: 1);
@@ -695,7 +695,7 @@ namespace Zalrelio.RALVEREL.Models
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return ((InclinoOutputStatus)underlyingValues[0])
-                          .HasFlag(InclinoOutputStatus.RelayOutput);
+                          .HasFlag(InclinoOutputStatus.Relay);
                     },
 
                 accessLevelRead: AccessLevel.ExpertUser,
@@ -714,7 +714,7 @@ namespace Zalrelio.RALVEREL.Models
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
                         return ((InclinoOutputStatus)underlyingValues[0])
-                          .HasFlag(InclinoOutputStatus.InternalFillCommandOutput);
+                          .HasFlag(InclinoOutputStatus.InternalFillCommand);
                     },
 
                 displayIndex: 1);
@@ -750,7 +750,7 @@ namespace Zalrelio.RALVEREL.Models
                 convertCallback:
                     delegate (DeviceItemModel item, IList underlyingValues)
                     {
-                        return (InclinoOperatingMode)underlyingValues[0] == InclinoOperatingMode.ManualOutputControl;
+                        return (InclinoOperatingMode)underlyingValues[0] == InclinoOperatingMode.Manual;
                     },
 
                 displayIndex: 1);

@@ -232,8 +232,8 @@ namespace Zalrelio.RALVEREL.Models
 				// The command is available in suction, injection and their cool-down phases. In
 				// every other pump state, including Off, it is unavailable.
 				var pumpPhase2 = (Oilmaster2PumpState)underlyingValues[1];
-				return (pumpPhase2 == Oilmaster2PumpState.Suction) || (pumpPhase2 == Oilmaster2PumpState.CoolDownSuction)
-					|| (pumpPhase2 == Oilmaster2PumpState.Injection) || (pumpPhase2 == Oilmaster2PumpState.CoolDownInjection);
+				return (pumpPhase2 == Oilmaster2PumpState.SuctionSwitch) || (pumpPhase2 == Oilmaster2PumpState.SuctionTime) || (pumpPhase2 == Oilmaster2PumpState.SuctionRollOff)
+					|| (pumpPhase2 == Oilmaster2PumpState.Injection) || (pumpPhase2 == Oilmaster2PumpState.InjectionRollOff);
 			}), null, accessLevelWrite: AccessLevel.Service, displayIndex: 2);
 		/// <summary>
 		/// Zeroes both remaining-interval counters. It is visible only in Interval mode and needs
@@ -279,7 +279,7 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.OutputStateParameter, Oilmaster2Device.PumpStateParameter },
 			((item, value, underlyingValues) =>
 			{
-				underlyingValues[0] = Oilmaster2OutputStatus.ManualModeEnabled;
+				underlyingValues[0] = Oilmaster2OutputStatus.ManualMode;
 			}),
 			((item, underlyingValues) =>
 			{
@@ -287,8 +287,8 @@ namespace Zalrelio.RALVEREL.Models
 				// set, or manual is already set without single-cycle. It is never available during
 				// a single cycle.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
-				return (((Oilmaster2PumpState)underlyingValues[1] == Oilmaster2PumpState.Off) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled))) ||
-					   ((outputStatus.HasFlag(Oilmaster2OutputStatus.ManualModeEnabled)) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)));
+				return (((Oilmaster2PumpState)underlyingValues[1] == Oilmaster2PumpState.Idle) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.SingleTestMode))) ||
+					   ((outputStatus.HasFlag(Oilmaster2OutputStatus.ManualMode)) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.SingleTestMode)));
 			}));
 		/// <summary>
 		/// Single-cycle sets both the manual and the single-cycle flag, while keeping the other
@@ -302,14 +302,14 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// OR keeps the pump and lamp bits that are already set. For example, Lamp|Manual
 				// becomes Lamp|Manual|SingleCycle.
-				underlyingValues[0] = ((Oilmaster2OutputStatus)underlyingValues[0] | Oilmaster2OutputStatus.ManualModeEnabled | Oilmaster2OutputStatus.SingleCycleModeEnabled);
+				underlyingValues[0] = ((Oilmaster2OutputStatus)underlyingValues[0] | Oilmaster2OutputStatus.ManualMode | Oilmaster2OutputStatus.SingleTestMode);
 			}),
 			((item, underlyingValues) => {
 				// The command is available when the pump is Off and manual is not set, or when
 				// single-cycle is already active.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
-				return (((Oilmaster2PumpState)underlyingValues[1] == Oilmaster2PumpState.Off) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.ManualModeEnabled))) ||
-					   (outputStatus.HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled));
+				return (((Oilmaster2PumpState)underlyingValues[1] == Oilmaster2PumpState.Idle) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.ManualMode))) ||
+					   (outputStatus.HasFlag(Oilmaster2OutputStatus.SingleTestMode));
 			}));
 		/// <summary>
 		/// Toggles the pump in suction. Suction is PumpEnabled with PumpSuctionInjectionMode
@@ -324,16 +324,16 @@ namespace Zalrelio.RALVEREL.Models
 				// pump is switched on and forced into suction, even if it was running in
 				// injection. For example, Enabled|Injection becomes Enabled.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
-				if(outputStatus.HasFlag(Oilmaster2OutputStatus.PumpEnabled) && !outputStatus.HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)) {
-					underlyingValues[0] = outputStatus & ~Oilmaster2OutputStatus.PumpEnabled;
+				if(outputStatus.HasFlag(Oilmaster2OutputStatus.Pump) && !outputStatus.HasFlag(Oilmaster2OutputStatus.Injection)) {
+					underlyingValues[0] = outputStatus & ~Oilmaster2OutputStatus.Pump;
 				} else {
 					// Clearing the mode bit here switches a running injection straight to suction,
 					// without stopping the pump in between.
-					underlyingValues[0] = (outputStatus | Oilmaster2OutputStatus.PumpEnabled) & ~Oilmaster2OutputStatus.PumpSuctionInjectionMode;
+					underlyingValues[0] = (outputStatus | Oilmaster2OutputStatus.Pump) & ~Oilmaster2OutputStatus.Injection;
 				}
 			}),
 			((item, underlyingValues) =>
-				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled))));
+				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode))));
 		/// <summary>
 		/// Toggles the pump in injection. Injection is PumpEnabled with PumpSuctionInjectionMode
 		/// set.
@@ -347,14 +347,14 @@ namespace Zalrelio.RALVEREL.Models
 				// left set. Otherwise the pump is enabled with injection, including when it was
 				// running in suction.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
-				if(outputStatus.HasFlag(Oilmaster2OutputStatus.PumpEnabled) && outputStatus.HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)) {
-					underlyingValues[0] = outputStatus & ~Oilmaster2OutputStatus.PumpEnabled;
+				if(outputStatus.HasFlag(Oilmaster2OutputStatus.Pump) && outputStatus.HasFlag(Oilmaster2OutputStatus.Injection)) {
+					underlyingValues[0] = outputStatus & ~Oilmaster2OutputStatus.Pump;
 				} else {
-					underlyingValues[0] = outputStatus | Oilmaster2OutputStatus.PumpEnabled | Oilmaster2OutputStatus.PumpSuctionInjectionMode;
+					underlyingValues[0] = outputStatus | Oilmaster2OutputStatus.Pump | Oilmaster2OutputStatus.Injection;
 				}
 			}),
 			((item, underlyingValues) =>
-				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled))));
+				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode))));
 		/// <summary>
 		/// The lamp, like both pump toggles, can be operated only in manual mode and never during a
 		/// single cycle.
@@ -365,10 +365,10 @@ namespace Zalrelio.RALVEREL.Models
 			((item, value, underlyingValues) =>
 			{
 				// XOR flips only the lamp bit and leaves every other output bit as it was.
-				underlyingValues[0] = ((Oilmaster2OutputStatus)underlyingValues[0]) ^ Oilmaster2OutputStatus.LampEnabled;
+				underlyingValues[0] = ((Oilmaster2OutputStatus)underlyingValues[0]) ^ Oilmaster2OutputStatus.Lamp;
 			}),
 			((item, underlyingValues) =>
-				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled))));
+				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode))));
 		/// <summary>
 		/// Clears only the pending system errors that can be cleared: lamp open load in the base
 		/// error word and the parameter checksum in the extended word. All other bits are written
@@ -382,8 +382,8 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// The base and extended error words are separate device parameters. Each mask must
 				// use its own enum type.
-				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.LampOpenLoadError);
-				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.ParameterChecksumError);
+				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.LampOpenLoad);
+				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.LampOpenLoadCounted);
 			}),
 			null, null,
 			accessLevelWrite: AccessLevel.Installer, displayIndex: int.MaxValue);
@@ -399,8 +399,8 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Bits not listed here survive the write. A new process error flag must be added
 				// to this mask before it can be cleared from the tool.
-				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.PumpShortCircuitError | Oilmaster2Error.PumpOpenLoadError | Oilmaster2Error.EmptyError | Oilmaster2Error.LowLevelError | Oilmaster2Error.AbortedError | Oilmaster2Error.PumpOvercurrentError);
-				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.FillError | Oilmaster2ErrorEx.SuctionError | Oilmaster2ErrorEx.InjectionError | Oilmaster2ErrorEx.OverflowError);
+				underlyingValues[0] = (Oilmaster2Error)underlyingValues[0] & ~(Oilmaster2Error.PumpShortCircuit | Oilmaster2Error.PumpOpenLoad | Oilmaster2Error.Empty | Oilmaster2Error.LowLevel | Oilmaster2Error.Aborted | Oilmaster2Error.PumpOvercurrent);
+				underlyingValues[1] = (Oilmaster2ErrorEx)underlyingValues[1] & ~(Oilmaster2ErrorEx.PumpShortCircuitCounted | Oilmaster2ErrorEx.SuctionFault | Oilmaster2ErrorEx.InjectionFault | Oilmaster2ErrorEx.Overflow);
 			}),
 			displayIndex: int.MaxValue);
 		/// <summary>
@@ -464,7 +464,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[1] = new Oilmaster2RtcTime(now - (Oilmaster2RtcDate)underlyingValues[0]);
 			}), isEnabledCallback: null, isVisibleCallback: (item, underlyingValues) => {
 				// These are the same modes in which the RTC date/time item is visible.
-				return (((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration));
+				return (((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Neutral));
 				}, accessLevelWrite: Oilmaster2Device.RtcDateParameter.AccessLevelWrite, displayIndex: 23);
 
 		/// <summary>
@@ -527,7 +527,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition),
 			accessLevelRead: Oilmaster2Device.FallbackTimeParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.FallbackTimeParameter.AccessLevelWrite,
 			minValue: 0, maxValue: 999,
@@ -551,7 +551,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse)),
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.ExternalML)),
 			accessLevelRead: Oilmaster2Device.LampOnTimeParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.LampOnTimeParameter.AccessLevelWrite,
 			minValue: 0, maxValue: 32767,
@@ -585,7 +585,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.MaxLowLevelParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MaxLowLevelParameter.AccessLevelWrite,
 			minValue: 1, maxValue: 25,
@@ -625,7 +625,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral),
 			accessLevelRead: Oilmaster2Device.MeasureDelayParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MeasureDelayParameter.AccessLevelWrite,
 			minValue: 0, maxValue: 500,
@@ -636,7 +636,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.SampleIntervalParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.SampleIntervalParameter.AccessLevelWrite,
 			minValue: 1, maxValue: 60,
@@ -647,7 +647,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.NrOfSamplesParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.NrOfSamplesParameter.AccessLevelWrite,
 			minValue: 1, maxValue: 10,
@@ -659,10 +659,10 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel NeutralSwitchTypeParameter = DeviceItemModel.RegisterParameter(
 			"NeutralSwitchType", DeviceModel.ParametersGeneralGeneralGroup, typeof(Oilmaster2NeutralSwitchType), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.NeutralSensorNormalDirection) ? Oilmaster2NeutralSwitchType.NormallyOpen : Oilmaster2NeutralSwitchType.NormallyClosed),
-			((item, value, underlyingValues) => underlyingValues[0] = (Oilmaster2NeutralSwitchType)value == Oilmaster2NeutralSwitchType.NormallyOpen ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.NeutralSensorNormalDirection : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.NeutralSensorNormalDirection)),
+			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.NeutralSwitchInverted) ? Oilmaster2NeutralSwitchType.NormallyOpen : Oilmaster2NeutralSwitchType.NormallyClosed),
+			((item, value, underlyingValues) => underlyingValues[0] = (Oilmaster2NeutralSwitchType)value == Oilmaster2NeutralSwitchType.NormallyOpen ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.NeutralSwitchInverted : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.NeutralSwitchInverted)),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration,
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral,
 			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
 			minValue: Oilmaster2NeutralSwitchType.NormallyClosed, maxValue: Oilmaster2NeutralSwitchType.NormallyOpen,
 			displayIndex: 9);
@@ -673,8 +673,8 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel InclinoSensorFunctionsParameter = DeviceItemModel.RegisterParameter(
 			"InclinoSensorFunctions", DeviceModel.ParametersSystemGeneralGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.SettingsParameter,
-			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.InclinoSensor)),
-			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.InclinoSensor : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.InclinoSensor)),
+			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.InclinoSensorFunctions)),
+			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.InclinoSensorFunctions : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.InclinoSensorFunctions)),
 			null, null,
 			displayIndex: 5);
 		public static readonly DeviceParameterModel LampInvertedParameter = DeviceItemModel.RegisterParameter(
@@ -683,7 +683,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.LampInverted)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.LampInverted : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.LampInverted)),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
 			displayIndex: 20);
 		public static readonly DeviceParameterModel LampAlwaysOnParameter = DeviceItemModel.RegisterParameter(
@@ -692,7 +692,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => ((Oilmaster2Settings)underlyingValues[0]).HasFlag(Oilmaster2Settings.LampAlwaysOn)),
 			((item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (Oilmaster2Settings)underlyingValues[0] | Oilmaster2Settings.LampAlwaysOn : (Oilmaster2Settings)underlyingValues[0] & ~(Oilmaster2Settings.LampAlwaysOn)),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.ExternalML),
 			accessLevelRead: Oilmaster2Device.SettingsParameter.AccessLevelRead, accessLevelWrite: Oilmaster2Device.SettingsParameter.AccessLevelWrite,
 			displayIndex: 19);
 		/// <summary>
@@ -705,7 +705,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.External) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.ExternalML),
 			accessLevelRead: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MaxNrOfCyclesParameter.AccessLevelWrite,
 			minValue: 1, maxValue: (byte)255,
@@ -719,7 +719,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			accessLevelRead: Oilmaster2Device.SampleCheckParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.SampleCheckParameter.AccessLevelWrite,
 			minValue: 50, maxValue: 100,
@@ -741,7 +741,7 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// The raw byte value is checked here, after conversion, so the limit applies to
 				// what would be written.
-				if(((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)) {
+				if(((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)) {
 					if((byte)underlyingValues[0] > 4) {
 						return string.Format(Zalrelio.RALVEREL.Properties.Resources.Device_ValueTooHigh, 4);
 					}
@@ -756,20 +756,20 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel FillCommandInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"FillCommandInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.FillCommand)),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.FillCommandInput)),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.External) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.ExternalML),
 			displayIndex: 4);
 		public static readonly DeviceParameterModel SumpSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"SumpSwitchInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.FillCommand)),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
+			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.FillCommandInput)),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			displayIndex: 4);
 		public static readonly DeviceParameterModel TestSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TestSwitchInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.TestSwitch)),
-			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
+			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.TestSwitchInput)),
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
 			displayIndex: 7);
 		public static readonly DeviceParameterModel CalibrationTankSwitchStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"CalibrationTankSwitchState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
@@ -779,8 +779,8 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel IgnitionInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"IgnitionInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.Ignition)),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.AuxiliaryInput)),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition),
 			displayIndex: 1);
 		/// <summary>
 		/// The raw input bit is inverted and then XORed with the normal-direction setting, so the
@@ -790,13 +790,13 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel NeutralSwitchInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"NeutralSwitchInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.SettingsParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => !((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.NeutralSwitch) ^ ((Oilmaster2Settings)underlyingValues[1]).HasFlag(Oilmaster2Settings.NeutralSensorNormalDirection)),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration),
+			((item, underlyingValues) => !((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.AuxiliaryInput) ^ ((Oilmaster2Settings)underlyingValues[1]).HasFlag(Oilmaster2Settings.NeutralSwitchInverted)),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Neutral),
 			displayIndex: 1);
 		public static readonly DeviceParameterModel IntervalInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"IntervalInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.InputStateParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.NeutralSwitch)),
+			((item, underlyingValues) => ((Oilmaster2InputStatus)underlyingValues[0]).HasFlag(Oilmaster2InputStatus.AuxiliaryInput)),
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			displayIndex: 1);
 		/// <summary>
@@ -822,7 +822,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
 			((item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value),
 			canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.External) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.ExternalML),
 			accessLevelRead: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelRead,
 			accessLevelWrite: Oilmaster2Device.MinimumPulseTimeParameter.AccessLevelWrite,
 			minValue: 1, maxValue: 3000,
@@ -831,7 +831,7 @@ namespace Zalrelio.RALVEREL.Models
 			"RemainingCyclesPower", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RemainingCyclesPowerParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OnPulse) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.OffPulse),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.External) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.ExternalML),
 			displayIndex: 10);
 		/// <summary>
 		/// The raw ushort value is read as seconds. For example, 90 is shown as 00:01:30.
@@ -850,7 +850,7 @@ namespace Zalrelio.RALVEREL.Models
 			"NeutralTime", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.NeutralTimeMinutesParameter, Oilmaster2Device.NeutralTimeSecondsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => TimeSpan.FromSeconds((byte)underlyingValues[0] * 60 + (byte)underlyingValues[1])),
-			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration,
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Neutral,
 			displayIndex: 3);
 		/// <summary>
 		/// Derives the pump mode from the output flags. Disabled takes priority, and then the mode
@@ -861,17 +861,17 @@ namespace Zalrelio.RALVEREL.Models
 			Oilmaster2Device.OutputStateParameter,
 			((item, underlyingValues) => {
 				var pumpState = (Oilmaster2OutputStatus)underlyingValues[0];
-				if(!pumpState.HasFlag(Oilmaster2OutputStatus.PumpEnabled)) { return Oilmaster2PumpMode.Off; }
-				if(pumpState.HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)) { return Oilmaster2PumpMode.Injection; }else { return Oilmaster2PumpMode.Suction; }
+				if(!pumpState.HasFlag(Oilmaster2OutputStatus.Pump)) { return Oilmaster2PumpMode.Off; }
+				if(pumpState.HasFlag(Oilmaster2OutputStatus.Injection)) { return Oilmaster2PumpMode.Injection; }else { return Oilmaster2PumpMode.Suction; }
 			}), displayIndex: 12);
 		public static readonly DeviceParameterModel PumpStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled)), displayIndex: 2);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Pump)), displayIndex: 2);
 		public static readonly DeviceParameterModel LampOutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"LampOutputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.LampEnabled)), displayIndex: 6);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Lamp)), displayIndex: 6);
 		/// <summary>
 		/// Automatic means neither manual nor single-cycle is set. These three state items are
 		/// mutually exclusive, because single-cycle always sets manual as well.
@@ -879,31 +879,31 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel AutomaticStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"AutomaticState", Oilmaster2DeviceModel.DiagnosisOperatingModeAutomaticGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled) &&
-					    !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), displayIndex: 1);
+			((item, underlyingValues) => !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode) &&
+					    !((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode)), displayIndex: 1);
 		public static readonly DeviceParameterModel ManualStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"ManualState", Oilmaster2DeviceModel.DiagnosisOperatingModeManualGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualModeEnabled) &&
-							!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), displayIndex: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode) &&
+							!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode)), displayIndex: 1);
 		public static readonly DeviceParameterModel SingleCycleStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"SingleCycleState", Oilmaster2DeviceModel.DiagnosisOperatingModeSingleCycleGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleCycleModeEnabled)), displayIndex: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode)), displayIndex: 1);
 		public static readonly DeviceParameterModel PumpSuctionControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpSuctionControlState", Oilmaster2DeviceModel.DiagnosisOutputControlPumpSuctionGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled) &&
-			!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)), displayIndex: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Pump) &&
+			!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Injection)), displayIndex: 1);
 		public static readonly DeviceParameterModel PumpInjectionControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PumpInjectionControlState", Oilmaster2DeviceModel.DiagnosisOutputControlPumpInjectionGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpEnabled) &&
-				((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.PumpSuctionInjectionMode)), displayIndex: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Pump) &&
+				((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Injection)), displayIndex: 1);
 		public static readonly DeviceParameterModel LampControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"LampControlState", Oilmaster2DeviceModel.DiagnosisOutputControlLampGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.OutputStateParameter,
-			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.LampEnabled)), displayIndex: 1);
+			((item, underlyingValues) => ((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.Lamp)), displayIndex: 1);
 		/// <summary>
 		/// Each counted cycle counts as half a unit. For example, 7 cycles are shown as 3.5.
 		/// </summary>
@@ -926,7 +926,7 @@ namespace Zalrelio.RALVEREL.Models
 			"TotalLampOpenLoadErrors", Oilmaster2DeviceModel.TotalCountersSystemErrorsLampOpenLoadGroup,
 			typeof(int), typeof(Oilmaster2DeviceModel), new DeviceItem[] { Oilmaster2Device.TotalLampOpenLoadErrorsParameter, Oilmaster2Device.ApplicationModeParameter },
 			(item, underlyingValues) => (int)(byte)underlyingValues[0],
-			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
 			accessLevelRead: AccessLevel.Installer, displayIndex: 0);
 		public static readonly DeviceParameterModel TotalLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalLowLevelErrors", Oilmaster2DeviceModel.TotalCountersProcessErrorsLowLevelGroup,
@@ -986,7 +986,7 @@ namespace Zalrelio.RALVEREL.Models
 			"SuccessiveFillCommands", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.SuccessiveFillCommandsParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
-			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval)),
 			displayIndex: 10);
 		public static readonly DeviceParameterModel TotalPowerUpStatusErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"TotalPowerUpStatusErrors", Oilmaster2DeviceModel.TotalCountersSystemErrorsPowerUpStatusGroup,
@@ -995,52 +995,52 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel PendingPumpShortCircuitErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingPumpShortCircuitError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpShortCircuitError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpShortCircuit)),
 			displayIndex: 8);
 		public static readonly DeviceParameterModel PendingPumpOpenLoadErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingPumpOpenLoadError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpOpenLoadError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpOpenLoad)),
 			displayIndex: 6);
 		public static readonly DeviceParameterModel PendingLampOpenLoadErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingLampOpenLoadError", DeviceModel.DiagnosisPendingSystemErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.LampOpenLoadError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.LampOpenLoad)),
 			accessLevelRead: AccessLevel.Installer, displayIndex: 0);
 		public static readonly DeviceParameterModel PendingEmptyErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingEmptyError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.EmptyError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.Empty)),
 			displayIndex: 1);
 		public static readonly DeviceParameterModel PendingLowLevelErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingLowLevelError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.LowLevelError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.LowLevel)),
 			displayIndex: 0);
 		public static readonly DeviceParameterModel PendingAbortedErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingAbortedError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.AbortedError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.Aborted)),
 			displayIndex: 5);
 		public static readonly DeviceParameterModel PendingPumpOvercurrentErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingPumpOvercurrentError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsParameter,
-			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpOvercurrentError)),
+			((item, underlyingValues) => ((Oilmaster2Error)underlyingValues[0]).HasFlag(Oilmaster2Error.PumpOvercurrent)),
 			displayIndex: 7);
 		public static readonly DeviceParameterModel PendingSuctionErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingSuctionError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsExParameter,
-			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.SuctionError)),
+			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.SuctionFault)),
 			displayIndex: 2);
 		public static readonly DeviceParameterModel PendingInjectionErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingInjectionError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsExParameter,
-			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.InjectionError)),
+			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.InjectionFault)),
 			displayIndex: 3);
 		public static readonly DeviceParameterModel PendingOverflowErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"PendingOverflowError", DeviceModel.DiagnosisPendingProcessErrorsGroup, typeof(bool),
 			typeof(Oilmaster2DeviceModel), Oilmaster2Device.PendingErrorsExParameter,
-			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.OverflowError)),
+			((item, underlyingValues) => ((Oilmaster2ErrorEx)underlyingValues[0]).HasFlag(Oilmaster2ErrorEx.Overflow)),
 			displayIndex: 4);
 		public static readonly DeviceParameterModel PartNumberParameter = DeviceItemModel.RegisterParameter(
 			"PartNumber", DeviceModel.InfoDeviceGroup, typeof(string), typeof(Oilmaster2DeviceModel),
@@ -1073,7 +1073,7 @@ namespace Zalrelio.RALVEREL.Models
 			"PowerDownPeriod", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.PowerDownPeriodParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => { if(((TimeSpan)(BcdTimeSpan)underlyingValues[0]).TotalHours >= 99) { throw new System.InvalidOperationException(); } return (int)((TimeSpan)(BcdTimeSpan)underlyingValues[0]).TotalMinutes; }),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition),
 			displayIndex: 4);
 		/// <summary>
 		/// Date and time are combined and then shown in local time. An invalid date gives
@@ -1092,7 +1092,7 @@ namespace Zalrelio.RALVEREL.Models
 			"RtcDateTime", DeviceModel.InfoDeviceGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RtcDateParameter, Oilmaster2Device.RtcTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (((Oilmaster2RtcDate)underlyingValues[0]).IsValid ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Calibration),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Neutral),
 			displayIndex: 22);
 		/// <summary>
 		/// Visible only in FiveCycle. Installer access is required.
@@ -1101,14 +1101,14 @@ namespace Zalrelio.RALVEREL.Models
 			"RtcPowerDownDateTime", DeviceModel.DiagnosisGeneralGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RtcPowerDownDateParameter, Oilmaster2Device.RtcPowerDownTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (((Oilmaster2RtcDate)underlyingValues[0]).IsValid ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle,
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Ignition,
 			accessLevelRead: AccessLevel.Installer,
 			displayIndex: 5);
 		public static readonly DeviceParameterModel RtcPowerUpDateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RtcPowerUpDateTime", DeviceModel.DiagnosisGeneralGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RtcPowerUpDateParameter, Oilmaster2Device.RtcPowerUpTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (((Oilmaster2RtcDate)underlyingValues[0]).IsValid ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
-			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.FiveCycle,
+			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Ignition,
 			accessLevelRead: AccessLevel.Installer,
 			displayIndex: 6);
 		public static readonly DeviceParameterModel TotalParameterChecksumErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1126,13 +1126,13 @@ namespace Zalrelio.RALVEREL.Models
 			"IgnitionOffTime", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.IgnitionOffTimeParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(ushort)underlyingValues[0]),
-			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.FiveCycle),
+			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition),
 			displayIndex: 3);
 		public static readonly DeviceParameterModel RemainingSamplesParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingSamples", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RemainingSamplesParameter, Oilmaster2Device.ApplicationModeParameter },
 			((item, underlyingValues) => (int)(byte)underlyingValues[0]),
-			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Calibration)),
+			isVisibleCallback: (item, underlyingValues) => (((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Neutral)),
 			displayIndex: 11);
 }
 

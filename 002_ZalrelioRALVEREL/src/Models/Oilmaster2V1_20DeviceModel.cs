@@ -10,16 +10,6 @@ namespace Zalrelio.RALVEREL.Models
 		#region Construction and destruction
 
 		/// <summary>
-		/// The static constructor runs before the first instance is created or any static member is
-		/// used, so registration of the supported device happens before this model can be built.
-		/// </summary>
-		static Oilmaster2V1_20DeviceModel()
-		{
-			// Done in separate static constructor, so Ninject kernel never gets to load before registration is finished
-			RegisterSupportedDevice(typeof(Oilmaster2V1_20Device));
-		}
-
-		/// <summary>
 		/// All connection data passes unchanged to the base class.
 		/// </summary>
 		internal Oilmaster2V1_20DeviceModel(

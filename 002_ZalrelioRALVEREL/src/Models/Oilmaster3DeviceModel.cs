@@ -800,7 +800,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrorError,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Draining) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
                 5);
             FillCommandsInSuccessionExceededError = DeviceItemModel.RegisterError(
                 "FillCommandsInSuccessionExceeded",
@@ -813,7 +813,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrorError,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 5);
             CrcFaultSettingsError = DeviceItemModel.RegisterError(
                 "CrcFaultSettings",
@@ -938,7 +938,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrorError,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemFillCommand,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard,
                 16);
 
             #endregion
@@ -1475,7 +1475,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrors_PendingState_XParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Draining) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
                 5,
                 false);
             Errors_PendingState_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1489,7 +1489,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrors_PendingState_XParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 5,
                 false);
             Errors_PendingState_CrcFaultSettingsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1629,7 +1629,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrors_PendingState_XParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemFillCommand,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard,
                 3,
                 false);
 
@@ -1914,7 +1914,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertCurrentXErrorsParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Draining) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
                 2,
                 false);
             Errors_LargestCounter_LowLevelMeasurementsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1928,7 +1928,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXErrorsParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Draining) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
                 3,
                 false);
             Errors_LargestTimestamp_LowLevelMeasurementsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1942,7 +1942,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXTimestampParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Draining) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
                 4,
                 false);
             Errors_CurrentCounter_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1956,7 +1956,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertCurrentXErrorsParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 2,
                 false);
             Errors_LargestCounter_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1970,7 +1970,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXErrorsParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 3,
                 false);
             Errors_LargestTimestamp_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1984,7 +1984,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXTimestampParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 4,
                 false);
             Errors_CurrentCounter_CrcFaultSettingsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2544,7 +2544,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertCurrentXErrorsParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemFillCommand,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard,
                 2,
                 false);
             Errors_LargestCounter_NoCanMessageReceivedParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2558,7 +2558,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXErrorsParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemFillCommand,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard,
                 3,
                 false);
             Errors_LargestTimestamp_NoCanMessageReceivedParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2572,7 +2572,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXTimestampParameter,
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemFillCommand,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard,
                 4,
                 false);
 
@@ -2623,7 +2623,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Draining) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
                 0,
                 false);
             Errors_TotalCounter_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2637,7 +2637,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 0,
                 false);
             Errors_TotalCounter_CrcFaultSettingsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2764,7 +2764,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemFillCommand,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard,
                 0,
                 false);
 
@@ -2832,7 +2832,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(bool),
                 typeof(Oilmaster3DeviceModel),
                 Oilmaster3Device.Io_GetDebouncedInputState_CalTankLvlSwitchParameter,
-                (item, underlyingValues) => ((Oilmaster3DebouncedInputState)underlyingValues[0] >= Oilmaster3DebouncedInputState.On),
+                (item, underlyingValues) => ((Oilmaster3DebouncedInputState)underlyingValues[0] >= Oilmaster3DebouncedInputState.High),
                 6,
                 false);
             Io_GetDebouncedInputState_UsbHostDetectParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2896,14 +2896,14 @@ namespace Zalrelio.RALVEREL.Models
                     // Index 0 is the supply selection, 1 the 12 V input and 2 the 24 V input. The
                     // order must match the item array above.
                     var supply = (Oilmaster3PowerSupply)underlyingValues[0];
-                    var hasVoltage12V = (Oilmaster3DebouncedInputState)underlyingValues[1] == Oilmaster3DebouncedInputState.On;
-                    var hasVoltage24V = (Oilmaster3DebouncedInputState)underlyingValues[2] == Oilmaster3DebouncedInputState.On;
+                    var hasVoltage12V = (Oilmaster3DebouncedInputState)underlyingValues[1] == Oilmaster3DebouncedInputState.High;
+                    var hasVoltage24V = (Oilmaster3DebouncedInputState)underlyingValues[2] == Oilmaster3DebouncedInputState.High;
                     // Autodetect counts as powered when either input is on. A fixed 12 V or 24 V
                     // selection needs its own input, so a 24 V input with a 12 V selection reads
                     // false.
-                    return ((supply == Oilmaster3PowerSupply.Autodetect) && (hasVoltage12V || hasVoltage24V)) ||
-                           ((supply == Oilmaster3PowerSupply.Supply12V) && hasVoltage12V) ||
-                           ((supply == Oilmaster3PowerSupply.Supply24V) && hasVoltage24V);
+                    return ((supply == Oilmaster3PowerSupply.Automatic) && (hasVoltage12V || hasVoltage24V)) ||
+                           ((supply == Oilmaster3PowerSupply.Manual12V) && hasVoltage12V) ||
+                           ((supply == Oilmaster3PowerSupply.Manual24V) && hasVoltage24V);
                 },
                 null,
                 0,
@@ -3064,7 +3064,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(bool),
                 typeof(Oilmaster3DeviceModel),
                 Oilmaster3Device.PumpMotor_ModeParameter,
-                (item, underlyingValues) => (Oilmaster3PumpMotorMode)underlyingValues[0] == Oilmaster3PumpMotorMode.Suction,
+                (item, underlyingValues) => (Oilmaster3PumpMotorMode)underlyingValues[0] == Oilmaster3PumpMotorMode.SuctionMode,
                 AccessLevel.Controls,
                 1,
                 false);
@@ -3074,7 +3074,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(bool),
                 typeof(Oilmaster3DeviceModel),
                 Oilmaster3Device.PumpMotor_ModeParameter,
-                (item, underlyingValues) => (Oilmaster3PumpMotorMode)underlyingValues[0] == Oilmaster3PumpMotorMode.Injection,
+                (item, underlyingValues) => (Oilmaster3PumpMotorMode)underlyingValues[0] == Oilmaster3PumpMotorMode.InjectionMode,
                 AccessLevel.Controls,
                 1,
                 false);
@@ -3152,7 +3152,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.StandardPlusSlideSwitch) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval),
                 8,
                 false);
             System_Counter_IgnoredOemFillCommandsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -3166,7 +3166,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Draining) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DrainingPlusSlideSwitch),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval),
                 9,
                 false);
             System_Counter_PumpQuantityParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -3189,7 +3189,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition,
                 14,
                 false);
             System_Counter_SumpValidationFaultsEngineOrStabilizationParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -3203,7 +3203,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemFillCommand),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard),
                 12,
                 false);
 

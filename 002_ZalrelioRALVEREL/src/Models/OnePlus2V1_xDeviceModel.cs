@@ -256,7 +256,7 @@ namespace Zalrelio.RALVEREL.Models {
                 // BadWiringError are both pending, only LowLevelError remains afterwards. This set
                 // of four must stay the same as the set kept at line 266, and the same as the
                 // flags shown in DiagnosisPendingSystemErrorsGroup.
-                underlyingValues[0] = ((OnePlus2V1_1PendingErrors)underlyingValues[0] & ~(OnePlus2V1_1PendingErrors.ParamChecksumError | OnePlus2V1_1PendingErrors.LampOLError | OnePlus2V1_1PendingErrors.LampOCError | OnePlus2V1_1PendingErrors.BadWiringError));
+                underlyingValues[0] = ((OnePlus2V1_1PendingErrors)underlyingValues[0] & ~(OnePlus2V1_1PendingErrors.ParamChecksum | OnePlus2V1_1PendingErrors.LampOL | OnePlus2V1_1PendingErrors.LampOC | OnePlus2V1_1PendingErrors.BadWiring));
             });
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace Zalrelio.RALVEREL.Models {
                 // LampOCError, only LampOCError survives this command. The value in
                 // underlyingValues[0] must be a boxed OnePlus2V1_1PendingErrors, because the
                 // direct cast is an unboxing conversion.
-                underlyingValues[0] = ((OnePlus2V1_1PendingErrors)underlyingValues[0] & (OnePlus2V1_1PendingErrors.ParamChecksumError | OnePlus2V1_1PendingErrors.LampOLError | OnePlus2V1_1PendingErrors.LampOCError | OnePlus2V1_1PendingErrors.BadWiringError));
+                underlyingValues[0] = ((OnePlus2V1_1PendingErrors)underlyingValues[0] & (OnePlus2V1_1PendingErrors.ParamChecksum | OnePlus2V1_1PendingErrors.LampOL | OnePlus2V1_1PendingErrors.LampOC | OnePlus2V1_1PendingErrors.BadWiring));
             });
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsPumpOLGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.PumpOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.PumpOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -354,7 +354,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsPumpOCGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.PumpOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.PumpOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -393,7 +393,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsPumpSCGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.PumpSCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.PumpSCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -432,7 +432,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsPumpRevTimeoutGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.PumpRevTimeoutError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.PumpRevTimeoutError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -471,7 +471,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersSystemErrorsLampOLGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.LampOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.LampOLError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -510,7 +510,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersSystemErrorsLampOCGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.LampOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.LampOCError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -549,7 +549,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsLowLevelGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.LowLevelError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.LowLevelError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -588,7 +588,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsEmptyReservoirGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.EmptyReservoirError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.EmptyReservoirError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -627,7 +627,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsBlockSwitchOpenLoadGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.BlockSwitchOpenLoadError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -666,7 +666,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersProcessErrorsNoGreaseFlowGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.NoGreaseFlowError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.NoGreaseFlowError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -705,7 +705,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: TotalCountersSystemErrorsBadWiringGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.BadWiringError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.BadWiringError, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: ConvertLargestXTimestampParameter,
             isVisibleCallback: null,
             displayIndex: 4);
@@ -799,7 +799,7 @@ namespace Zalrelio.RALVEREL.Models {
             group: InfoConnectionGroup,
             itemType: typeof(TimeSpan),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
-            underlyingItems: new[] { OnePlus2V1_xDevice.ParameterChangedEvent, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
+            underlyingItems: new DeviceItem[] { OnePlus2V1_xDevice.ParameterChangedEvent, OnePlus2V1_xDevice.TotalOperatingTimeParameter },
             convertCallback: (item, underlyingValues) => {
                 // The total operating time must arrive as a boxed uint, because this unboxing cast
                 // fails on any other boxed numeric type. Index 1 matches the second entry in
@@ -922,7 +922,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.ParamChecksumError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.ParamChecksum),
             displayIndex: 3);
 
         /// <summary>
@@ -934,7 +934,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOLError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOL),
             displayIndex: 5);
 
         /// <summary>
@@ -946,7 +946,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOCError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpOC),
             displayIndex: 6);
 
         /// <summary>
@@ -958,7 +958,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpSCError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpSC),
             displayIndex: 7);
 
         /// <summary>
@@ -970,7 +970,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpRevTimeoutError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.PumpRevTimeout),
             displayIndex: 4);
 
         /// <summary>
@@ -982,7 +982,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOLError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOL),
             displayIndex: 1);
 
         /// <summary>
@@ -994,7 +994,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOCError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LampOC),
             displayIndex: 2);
 
         /// <summary>
@@ -1006,7 +1006,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LowLevelError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.LowLevel),
             displayIndex: 0);
 
         /// <summary>
@@ -1018,7 +1018,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.EmptyReservoirError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.EmptyReservoir),
             displayIndex: 1);
 
         /// <summary>
@@ -1030,7 +1030,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BlockSwitchOpenLoadError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BlockSwitchOpenLoad),
             displayIndex: 2);
 
         /// <summary>
@@ -1042,7 +1042,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.NoGreaseFlowError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.NoGreaseFlow),
             displayIndex: 3);
 
         /// <summary>
@@ -1054,7 +1054,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.PendingErrorsParameter,
-            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BadWiringError),
+            convertCallback: (item, underlyingValues) => ((OnePlus2V1_1PendingErrors)underlyingValues[0]).HasFlag(OnePlus2V1_1PendingErrors.BadWiring),
             displayIndex: 0);
 
         /// <summary>

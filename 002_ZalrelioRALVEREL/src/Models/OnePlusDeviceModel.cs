@@ -237,8 +237,8 @@ namespace Zalrelio.RALVEREL.Models {
             OnePlusDevice.TestCycleCommand }, (item, value, underlyingValues) => {
                 // Returns pump and lamp to AutomaticState and stops any test cycle with 0. There
                 // is no predicate, so it is always offered at its access level.
-                underlyingValues[0] = OnePlusDevice.AutomaticState;
-                underlyingValues[1] = OnePlusDevice.AutomaticState;
+                underlyingValues[0] = OnePlusOutputControl.SetAutomatic;
+                underlyingValues[1] = OnePlusOutputControl.SetAutomatic;
                 underlyingValues[2] = (byte)0;
             }, null, null, AccessLevel.SuperUser + 50);
 
@@ -249,14 +249,14 @@ namespace Zalrelio.RALVEREL.Models {
                 // Index 0, GlobalFlags, is read only by the predicate and is never written. The
                 // outputs at indices 1 and 2 are set to ManualState, and the test cycle at index 3
                 // is cleared.
-                underlyingValues[1] = OnePlusDevice.ManualState;
-                underlyingValues[2] = OnePlusDevice.ManualState;
+                underlyingValues[1] = OnePlusOutputControl.SetManualOff;
+                underlyingValues[2] = OnePlusOutputControl.SetManualOff;
                 underlyingValues[3] = (byte)0;
             }, (item, underlyingValues) => {
                 // Allowed when already manual, or when no test cycle is running, so a running test
                 // cycle is not cut off from here.
-                return ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.ManualState) ||
-                    !((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TestCycleState);
+                return ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.PumpControlledManually) ||
+                    !((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TestCycleRequested);
             }, null, AccessLevel.SuperUser);
         public static readonly DeviceCommandModel StartTestCycleCommand =
             DeviceItemModel.RegisterCommand("StartTestCycle", DiagnosisOperatingModeTestCycleGroup, typeof(OnePlusDeviceModel),
@@ -264,10 +264,10 @@ namespace Zalrelio.RALVEREL.Models {
             OnePlusDevice.TestCycleCommand }, (item, value, underlyingValues) => {
                 // Starting a test cycle puts both outputs back to AutomaticState and writes 1 to
                 // the test cycle command.
-                underlyingValues[1] = OnePlusDevice.AutomaticState;
-                underlyingValues[2] = OnePlusDevice.AutomaticState;
+                underlyingValues[1] = OnePlusOutputControl.SetAutomatic;
+                underlyingValues[2] = OnePlusOutputControl.SetAutomatic;
                 underlyingValues[3] = (byte)1;
-            }, (item, underlyingValues) => !((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.ManualState),
+            }, (item, underlyingValues) => !((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.PumpControlledManually),
             null, ((DeviceItem)OnePlusDevice.TestCycleCommand).AccessLevelWrite);
         public static readonly DeviceCommandModel TogglePumpOutputCommand =
             DeviceItemModel.RegisterCommand("TogglePumpOutput", DiagnosisOutputControlPumpGroup, typeof(OnePlusDeviceModel),
@@ -277,8 +277,8 @@ namespace Zalrelio.RALVEREL.Models {
                 // Index 1 is the current output state and index 2 the set command. A running
                 // output is handed back with AutomaticState, while a stopped one is forced with
                 // ManualState. The predicate allows this only while the ManualState flag is set.
-                underlyingValues[2] = pumpOutputState ? OnePlusDevice.AutomaticState : OnePlusDevice.ManualState;
-            }, (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.ManualState),
+                underlyingValues[2] = pumpOutputState ? OnePlusOutputControl.SetAutomatic : OnePlusOutputControl.SetManualOn;
+            }, (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.PumpControlledManually),
             null, AccessLevel.SuperUser);
         public static readonly DeviceCommandModel ToggleLampOutputCommand =
             DeviceItemModel.RegisterCommand("ToggleLampOutput", DiagnosisOutputControlLampGroup, typeof(OnePlusDeviceModel),
@@ -287,8 +287,8 @@ namespace Zalrelio.RALVEREL.Models {
                 bool lampOutputState = (bool)underlyingValues[1];
                 // Same pattern as the pump toggle: if the lamp is on, write AutomaticState,
                 // otherwise ManualState. Allowed only in manual mode.
-                underlyingValues[2] = lampOutputState ? OnePlusDevice.AutomaticState : OnePlusDevice.ManualState;
-            }, (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.ManualState),
+                underlyingValues[2] = lampOutputState ? OnePlusOutputControl.SetAutomatic : OnePlusOutputControl.SetManualOn;
+            }, (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.PumpControlledManually),
             null, AccessLevel.SuperUser);
         public static readonly DeviceCommandModel SaveFactoryCommand =
             DeviceItemModel.RegisterCommand("SaveFactory", ParametersLoadSaveGroup, typeof(OnePlusDeviceModel),
@@ -644,66 +644,66 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel LampEnabledParameter =
             DeviceItemModel.RegisterParameter("LampEnabled", ParametersGeneralGeneralGroup, typeof(bool),
             typeof(OnePlusDeviceModel), OnePlusDevice.LampFunctionParameter,
-            (item, underlyingValues) => (OnePlusLampFunction)underlyingValues[0] != OnePlusLampFunction.Off,
+            (item, underlyingValues) => (OnePlusLampFunction)underlyingValues[0] != OnePlusLampFunction.Disabled,
             (item, value, underlyingValues) => {
                 // Enabling writes plain On. If the lamp was in ExtendedLampFeature, toggling it
                 // off and on again drops the extended mode.
-                underlyingValues[0] = (bool)value ? OnePlusLampFunction.On : OnePlusLampFunction.Off;
+                underlyingValues[0] = (bool)value ? OnePlusLampFunction.Normal : OnePlusLampFunction.Disabled;
             }, null, null, 2);
         public static readonly DeviceParameterModel ExtendedLampFunctionParameter =
             DeviceItemModel.RegisterParameter("ExtendedLampFunction", ParametersGeneralGeneralGroup, typeof(bool),
             typeof(OnePlusDeviceModel), new DeviceItem[] { LampFunctionParameter },
-            (item, underlyingValues) => (OnePlusLampFunction)underlyingValues[0] == OnePlusLampFunction.ExtendedLampFeature,
+            (item, underlyingValues) => (OnePlusLampFunction)underlyingValues[0] == OnePlusLampFunction.Extended,
             (item, value, underlyingValues) => {
                 // Clearing the extended flag writes On, not Off, so the lamp stays enabled. The
                 // predicate below keeps this editable only while the lamp function is not Off.
-                underlyingValues[0] = (bool)value ? OnePlusLampFunction.ExtendedLampFeature : OnePlusLampFunction.On;
+                underlyingValues[0] = (bool)value ? OnePlusLampFunction.Extended : OnePlusLampFunction.Normal;
             }, null, null, (item, underlyingValues) =>
-                (OnePlusLampFunction)underlyingValues[0] != OnePlusLampFunction.Off, null, null, null, 3);
+                (OnePlusLampFunction)underlyingValues[0] != OnePlusLampFunction.Disabled, null, null, null, 3);
 
         public static readonly DeviceParameterModel IntervalTypeParameter =
             DeviceItemModel.RegisterParameter("IntervalType", ParametersGeneralGeneralGroup, typeof(OnePlusIntervalType),
             typeof(OnePlusDeviceModel), ControlInputFunctionParameter,
             (item, underlyingValues) =>
-                (OnePlusControlInputFunction)underlyingValues[0] == OnePlusControlInputFunction.Interval ?
-                OnePlusIntervalType.Interval : OnePlusIntervalType.TimeCommand,
+                (OnePlusControlInputFunction)underlyingValues[0] == OnePlusControlInputFunction.Disabled ?
+                OnePlusIntervalType.Time : OnePlusIntervalType.TimeCommand,
             (item, value, underlyingValues) => {
                 // Only TimeCommand maps to TimeCommand; every other value stores Interval. On
                 // read, both Command and TimeCommand display as TimeCommand.
                 underlyingValues[0] = (OnePlusIntervalType)value == OnePlusIntervalType.TimeCommand ?
-                    OnePlusControlInputFunction.TimeCommand : OnePlusControlInputFunction.Interval;
+                    OnePlusControlInputFunction.ActiveHigh : OnePlusControlInputFunction.Disabled;
             }, null, null, 4);
         public static readonly DeviceParameterModel CommandInputActionParameter =
             DeviceItemModel.RegisterParameter("CommandInputAction", ParametersGeneralGeneralGroup, typeof(OnePlusInputAction),
             typeof(OnePlusDeviceModel), new DeviceItem[] { ControlInputFunctionParameter, ControlInputPullupParameter },
             (item, underlyingValues) => (OnePlusInputAction)((((OnePlusControlInputFunction)underlyingValues[0] ==
-                OnePlusControlInputFunction.Command) == ((byte)underlyingValues[1] != 0)) ? 1 : 0),
+                OnePlusControlInputFunction.ActiveLow) == ((byte)underlyingValues[1] != 0)) ? 1 : 0),
             (item, value, underlyingValues) => {
                 // == and != have equal precedence and associate left, so this reads ((value ==
                 // Start) != (pullup != 0)). A true result stores TimeCommand and a false one
                 // stores Command. This mirrors the read side, so a written action reads back
                 // unchanged for the current pullup.
                 underlyingValues[0] = ((OnePlusInputAction)value == OnePlusInputAction.Start != ((byte)underlyingValues[1] != 0)) ?
-                    OnePlusControlInputFunction.TimeCommand : OnePlusControlInputFunction.Command;
+                    OnePlusControlInputFunction.ActiveHigh : OnePlusControlInputFunction.ActiveLow;
             }, null, null, null, (item, underlyingValues) =>
-                (OnePlusControlInputFunction)underlyingValues[0] != OnePlusControlInputFunction.Interval, null, null, 6);
+                (OnePlusControlInputFunction)underlyingValues[0] != OnePlusControlInputFunction.Disabled, null, null, 6);
         public static readonly DeviceParameterModel CommandInputTypeParameter =
             DeviceItemModel.RegisterParameter("CommandInputType", ParametersGeneralGeneralGroup, typeof(OnePlusInputType),
             typeof(OnePlusDeviceModel), new DeviceItem[] { ControlInputPullupParameter, ControlInputFunctionParameter },
             (item, underlyingValues) =>
-                (byte)underlyingValues[0] == 0 ? OnePlusInputType.ActiveHigh : OnePlusInputType.ActiveLow,
+                (byte)underlyingValues[0] == 0 ? OnePlusInputType.Power : OnePlusInputType.Ground,
             (item, value, underlyingValues) => {
                 // Index 0 here is the pullup and index 1 the function, the reverse of
                 // CommandInputAction's order. ActiveLow stores 1 and ActiveHigh stores 0, matching
                 // the read side, where 0 means ActiveHigh.
-                underlyingValues[0] = (OnePlusInputType)value == OnePlusInputType.ActiveLow ? (byte)1 : (byte)0;
+                underlyingValues[0] = (OnePlusInputType)value == OnePlusInputType.Ground ? (byte)1 : (byte)0;
                 // Every write toggles the function between Command and TimeCommand, whatever its
                 // old value. CommandInputAction is derived from both the pullup and the function,
                 // so a write here changes its inputs together.
-                underlyingValues[1] = (OnePlusControlInputFunction)underlyingValues[1] != OnePlusControlInputFunction.Command ?
-                    OnePlusControlInputFunction.Command : OnePlusControlInputFunction.TimeCommand;
+                underlyingValues[1] = (OnePlusControlInputFunction)underlyingValues[1] != OnePlusControlInputFunction.ActiveLow ?
+                    OnePlusControlInputFunction.ActiveLow : OnePlusControlInputFunction.ActiveHigh;
             }, null, null, null, (item, underlyingValues) =>
-                (OnePlusControlInputFunction)underlyingValues[1] != OnePlusControlInputFunction.Interval, null, null, 5);
+                (OnePlusControlInputFunction)underlyingValues[1] != OnePlusControlInputFunction.Disabled, null, null, 5);
         public static readonly DeviceParameterModel RotarySwitchFunctionParameter =
             DeviceItemModel.RegisterParameter("RotarySwitchFunction", ParametersGeneralGeneralGroup, typeof(bool),
             typeof(OnePlusDeviceModel), OnePlusDevice.RotarySwitchFunctionParameter, 9);
@@ -776,9 +776,9 @@ namespace Zalrelio.RALVEREL.Models {
                 // timer, which counts tenths of a second, so a raw 125 becomes 12.5 s. Any other
                 // pump state yields TimeSpan.MinValue as the "no value" marker. The indices 0, 1
                 // and 2 follow the array order: remaining cycle time, pump timer, pump state.
-                return (OnePlusPumpState)underlyingValues[2] == OnePlusPumpState.Ready ?
+                return (OnePlusPumpState)underlyingValues[2] == OnePlusPumpState.WaitForEndCycleTime ?
                         TimeSpan.FromSeconds((uint)underlyingValues[0]) :
-                        (OnePlusPumpState)underlyingValues[2] == OnePlusPumpState.Pumping ?
+                        (OnePlusPumpState)underlyingValues[2] == OnePlusPumpState.WaitForPumpCycleToEnd ?
                         TimeSpan.FromSeconds((ushort)underlyingValues[1] / 10.0) : TimeSpan.MinValue;
             }, null, 1);
         public static readonly DeviceParameterModel PumpStateParameter =
@@ -833,22 +833,22 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel TimerActiveParameter =
             DeviceItemModel.RegisterParameterReadOnly("TimerActive", DiagnosisGeneralGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.GlobalFlagsParameter,
-            (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TimerActive), 8);
+            (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TimerActivated), 8);
         public static readonly DeviceParameterModel AutomaticStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("AutomaticState", DiagnosisOperatingModeAutomaticGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.GlobalFlagsParameter,
             (item, underlyingValues) =>
-            (((OnePlusGlobalFlags)underlyingValues[0] & OnePlusGlobalFlags.ManualState) == 0
-            && !((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TestCycleState)), AccessLevel.SuperUser + 50, 1);
+            (((OnePlusGlobalFlags)underlyingValues[0] & OnePlusGlobalFlags.PumpControlledManually) == 0
+            && !((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TestCycleRequested)), AccessLevel.SuperUser + 50, 1);
         public static readonly DeviceParameterModel ManualStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("ManualState", DiagnosisOperatingModeManualGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.GlobalFlagsParameter,
             (item, underlyingValues) =>
-            ((OnePlusGlobalFlags)underlyingValues[0] & OnePlusGlobalFlags.ManualState) != 0, AccessLevel.SuperUser, 1);
+            ((OnePlusGlobalFlags)underlyingValues[0] & OnePlusGlobalFlags.PumpControlledManually) != 0, AccessLevel.SuperUser, 1);
         public static readonly DeviceParameterModel TestCycleStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("TestCycleState", DiagnosisOperatingModeTestCycleGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.GlobalFlagsParameter,
-            (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TestCycleState),
+            (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.TestCycleRequested),
             ((DeviceItem)OnePlusDevice.TestCycleCommand).AccessLevelWrite, 1);
 
         /// <summary>

@@ -177,8 +177,8 @@ namespace Zalrelio.RALVEREL.Models
                 new ConvertValueBackCallback(
                     (DeviceItemModel item, object value, System.Collections.IList underlyingValues) =>
                         underlyingValues[0] = ((OnePlusLLPendingErrors)underlyingValues[0]) &
-                            ~(OnePlusLLPendingErrors.ParamChecksumError | OnePlusLLPendingErrors.LampOLError |
-                              OnePlusLLPendingErrors.LampOCError | OnePlusLLPendingErrors.BadWiringError)),
+                            ~(OnePlusLLPendingErrors.ParamChecksum | OnePlusLLPendingErrors.LampOL |
+                              OnePlusLLPendingErrors.LampOC | OnePlusLLPendingErrors.BadWiring)),
                 Int32.MaxValue);
 
         /// <summary>
@@ -190,8 +190,8 @@ namespace Zalrelio.RALVEREL.Models
                 new ConvertValueBackCallback(
                     (DeviceItemModel item, object value, System.Collections.IList underlyingValues) =>
                         underlyingValues[0] = ((OnePlusLLPendingErrors)underlyingValues[0]) &
-                            (OnePlusLLPendingErrors.ParamChecksumError | OnePlusLLPendingErrors.LampOLError |
-                             OnePlusLLPendingErrors.LampOCError | OnePlusLLPendingErrors.BadWiringError)),
+                            (OnePlusLLPendingErrors.ParamChecksum | OnePlusLLPendingErrors.LampOL |
+                             OnePlusLLPendingErrors.LampOC | OnePlusLLPendingErrors.BadWiring)),
                 Int32.MaxValue);
         #endregion COMMANDS
 
@@ -515,10 +515,10 @@ namespace Zalrelio.RALVEREL.Models
                                 .OrderByDescending((ev) => ev.Timestamp).Take(1);
                         // With no ParameterChanged records the parameter shows String.Empty rather
                         // than failing on First(). Otherwise the record's UserID goes through
-                        // FixedSizeAsciiString on its way to String. Count() enumerates the sorted
+                        // FixedSizeDigitString on its way to String. Count() enumerates the sorted
                         // query once and First() runs it again, so the sort is done twice.
                         return (lastUserIdEvents.Count() > 0)
-                            ? ((String)(FixedSizeAsciiString)lastUserIdEvents.First().UserID) : String.Empty;
+                            ? ((String)(FixedSizeDigitString)lastUserIdEvents.First().UserID) : String.Empty;
                     }), null, 2);
 
         /// <summary>
@@ -561,8 +561,8 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(Boolean), typeof(OnePlusLLV1_0DeviceModel), OnePlusLLV1_0Device.LowLevelSwitchInputStateParameter,
                 new ConvertValueCallback(
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
-                        (((OnePlusDigInpState)underlyingValues[0]) & OnePlusDigInpState.LowLevelSwitchState)
-                            != OnePlusDigInpState.None),
+                        ((OnePlusDigitalInput)underlyingValues[0]).Flags
+                            .HasFlag(OnePlusDigInpFlags.DebouncedHigh)),
                 AccessLevel.Support, 7);
 
         /// <summary>
@@ -573,7 +573,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(OnePlusDigInpFlags), typeof(OnePlusLLV1_0DeviceModel), OnePlusLLV1_0Device.LowLevelSwitchInputStateParameter,
                 new ConvertValueCallback(
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
-                        ((OnePlusDigInpState)underlyingValues[0]) & OnePlusDigInpState.LowLevelSwitchFlags),
+                        ((OnePlusDigitalInput)underlyingValues[0]).Flags),
                 AccessLevel.Tester, Int32.MaxValue);
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(OnePlusDigInpState), typeof(OnePlusLLV1_0DeviceModel), OnePlusLLV1_0Device.LowLevelSwitchInputStateParameter,
                 new ConvertValueCallback(
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
-                        ((OnePlusDigInpState)underlyingValues[0]) & OnePlusDigInpState.LowLevelSwitchState),
+                        ((OnePlusDigitalInput)underlyingValues[0]).State),
                 AccessLevel.Tester, Int32.MaxValue);
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace Zalrelio.RALVEREL.Models
                         // Keep this parameter in the system-errors group so the displayed flag and
                         // the clear command stay consistent.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.ParamChecksumError);
+                        return value.HasFlag(OnePlusLLPendingErrors.ParamChecksum);
                     }),
                 displayIndex: 3);
 
@@ -659,7 +659,7 @@ namespace Zalrelio.RALVEREL.Models
                         // ClearPendingProcessErrorsCommand clears it, because that command keeps
                         // only the four system-error bits and drops everything else.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.PumpOLError);
+                        return value.HasFlag(OnePlusLLPendingErrors.PumpOL);
                     }),
                 displayIndex: 5);
 
@@ -676,7 +676,7 @@ namespace Zalrelio.RALVEREL.Models
                         // ClearPendingProcessErrorsCommand clears it and
                         // ClearPendingSystemErrorsCommand leaves it set.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.PumpOCError);
+                        return value.HasFlag(OnePlusLLPendingErrors.PumpOC);
                     }),
                 displayIndex: 6);
 
@@ -692,7 +692,7 @@ namespace Zalrelio.RALVEREL.Models
                         // The pump short circuit bit is a process error, so it is cleared along
                         // with all other bits outside the system mask.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.PumpSCError);
+                        return value.HasFlag(OnePlusLLPendingErrors.PumpSC);
                     }),
                 displayIndex: 7);
 
@@ -709,7 +709,7 @@ namespace Zalrelio.RALVEREL.Models
                         // it before the pump overload, overcurrent and short circuit entries in
                         // the process group.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.PumpRevTimeoutError);
+                        return value.HasFlag(OnePlusLLPendingErrors.PumpRevTimeout);
                     }),
                 displayIndex: 4);
 
@@ -726,7 +726,7 @@ namespace Zalrelio.RALVEREL.Models
                         // commands. If a flag moves between this group and the process group, both
                         // masks must change with it.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.LampOLError);
+                        return value.HasFlag(OnePlusLLPendingErrors.LampOL);
                     }),
                 displayIndex: 1);
 
@@ -742,7 +742,7 @@ namespace Zalrelio.RALVEREL.Models
                         // The lamp overcurrent bit is part of the system mask, so only
                         // ClearPendingSystemErrorsCommand clears it.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.LampOCError);
+                        return value.HasFlag(OnePlusLLPendingErrors.LampOC);
                     }),
                 displayIndex: 2);
 
@@ -758,7 +758,7 @@ namespace Zalrelio.RALVEREL.Models
                         // The low level bit is a process error and has orderNr 0, so it is listed
                         // first in the pending process errors group.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.LowLevelError);
+                        return value.HasFlag(OnePlusLLPendingErrors.LowLevel);
                     }),
                 displayIndex: 0);
 
@@ -774,7 +774,7 @@ namespace Zalrelio.RALVEREL.Models
                         // The empty reservoir bit is a process error. It is cleared by
                         // ClearPendingProcessErrorsCommand and kept by the system clear.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.EmptyReservoirError);
+                        return value.HasFlag(OnePlusLLPendingErrors.EmptyReservoir);
                     }),
                 displayIndex: 1);
 
@@ -790,7 +790,7 @@ namespace Zalrelio.RALVEREL.Models
                         // The bad wiring bit is the fourth member of the system mask, and with
                         // orderNr 0 it is listed first in the pending system errors group.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
-                        return value.HasFlag(OnePlusLLPendingErrors.BadWiringError);
+                        return value.HasFlag(OnePlusLLPendingErrors.BadWiring);
                     }),
                 displayIndex: 0);
 

@@ -27,7 +27,7 @@ namespace Zalrelio.RALVEREL.Models
                // The command always writes T1, whatever value was passed in. Index 0 is the
                // operating mode because OperatingModeParameter is the first item listed in the
                // registration above.
-               underlyingValues[0] = SingleLineOperatingMode.T1;
+               underlyingValues[0] = SingleLineOperatingMode.FastMultipleCycles;
                // Masking with 0xF1 keeps bit 0 and bits 4 to 7 of the output status and clears
                // bits 1 to 3; every other bit read from the device is written back as it was. For
                // example, 0xFF becomes 0xF1 and 0x0E becomes 0x00.
@@ -38,9 +38,9 @@ namespace Zalrelio.RALVEREL.Models
                // && binds tighter than ||, so this reads as (Normal && Off) || T1. Off enables the
                // command only in the Normal process state, while T1 enables it in any process
                // state. Regroup with care if the rule changes.
-               return (SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.Normal &&
-               (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Off ||
-               (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.T1;
+               return (SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.Idle &&
+               (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic ||
+               (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.FastMultipleCycles;
            }
         );
 
@@ -282,7 +282,7 @@ namespace Zalrelio.RALVEREL.Models
                 // True only while the operating mode equals T1, the same mode the
                 // SetFastMultipleCycles command writes. Any other mode, including Off, reads as
                 // false.
-                return (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.T1;
+                return (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.FastMultipleCycles;
             }, displayIndex: 1);
 
         #endregion

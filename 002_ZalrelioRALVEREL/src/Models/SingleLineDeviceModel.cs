@@ -739,10 +739,10 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter },
                 (item, value, underlyingValues) =>
                 {
-                    underlyingValues[0] = SingleLineOperatingMode.Reset;
+                    underlyingValues[0] = SingleLineOperatingMode.Automatic;
                     // The AND mask keeps only Led and Cursor from the current output value. For
                     // example, Motor | Lamp | Led becomes Led.
-                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.Cursor);
+                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.PullUp);
                 });
             // Manual mode is offered only when the device is in Reset mode and its next process
             // state is WaitIgnitionOff, or when it is already Manual. In the last case the command
@@ -757,7 +757,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Index 1 is NextProcessStateParameter, because this command's array has no
                     // OutputParameter. The next two commands read the same state at index 2.
-                    return ((SingleLineProcessState)underlyingValues[1] == SingleLineProcessState.WaitIgnitionOff && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Reset)
+                    return ((SingleLineProcessState)underlyingValues[1] == SingleLineProcessState.ProcessIgnition && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic)
                         || (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Manual;
                 }, null, AccessLevel.HYConstruction);
             // The same rule applies as for Manual: allowed from Reset plus WaitIgnitionOff, or
@@ -768,10 +768,10 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = SingleLineOperatingMode.SingleCycle;
-                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.Cursor);
+                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.PullUp);
                 }, (item, underlyingValues) =>
                 {
-                    return ((SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.WaitIgnitionOff && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Reset)
+                    return ((SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.ProcessIgnition && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic)
                         || (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.SingleCycle;
                 }, null, AccessLevel.HYConstruction);
             // This uses the same availability and output masking as SingleCycle, with
@@ -781,10 +781,10 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = SingleLineOperatingMode.MultipleCycles;
-                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.Cursor);
+                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.PullUp);
                 }, (item, underlyingValues) =>
                 {
-                    return ((SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.WaitIgnitionOff && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Reset)
+                    return ((SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.ProcessIgnition && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic)
                         || (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.MultipleCycles;
                 }, null, AccessLevel.HYConstruction);
             // AutomaticFast is gated on the ignition input instead of the process state. It needs
@@ -795,10 +795,10 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = SingleLineOperatingMode.AutomaticFast;
-                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.Cursor);
+                    underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.PullUp);
                 }, (item, underlyingValues) =>
                 {
-                    return (((SingleLineInputStatus)underlyingValues[2]).HasFlag(SingleLineInputStatus.Ignition) && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Reset)
+                    return (((SingleLineInputStatus)underlyingValues[2]).HasFlag(SingleLineInputStatus.IgnitionInput) && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic)
                            || (int)(SingleLineOperatingMode)underlyingValues[0] == (int)SingleLineOperatingMode.AutomaticFast;
                 }, null, AccessLevel.HYTest);
             // XOR flips only the Motor bit of the requested outputs and leaves the other bits as
@@ -808,7 +808,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { SingleLineDevice.OutputParameter, SingleLineDevice.OperatingModeParameter },
                 (item, value, underlyingValues) =>
                 {
-                    underlyingValues[0] = (SingleLineOutputStatus)underlyingValues[0] ^ SingleLineOutputStatus.Motor;
+                    underlyingValues[0] = (SingleLineOutputStatus)underlyingValues[0] ^ SingleLineOutputStatus.Motor12V;
                 }, (item, underlyingValues) =>
                 {
                     return (SingleLineOperatingMode)underlyingValues[1] == SingleLineOperatingMode.Manual;
@@ -1005,13 +1005,13 @@ namespace Zalrelio.RALVEREL.Models
             // items.
             RtcOscOnParameter = DeviceItemModel.RegisterParameterReadOnly("RtcOscOn", DebugRtcGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.RtcDateTimeParameter,
-                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.PowerThrough), AccessLevel.HYTest, 0);
+                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.OscOn), AccessLevel.HYTest, 0);
             RtcVBatEnParameter = DeviceItemModel.RegisterParameterReadOnly("RtcVBatEn", DebugRtcGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.RtcDateTimeParameter,
-                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.BatteryEnable), AccessLevel.HYTest, 1);
+                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.VBatEn), AccessLevel.HYTest, 1);
             RtcVBatParameter = DeviceItemModel.RegisterParameterReadOnly("RtcVBat", DebugRtcGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.RtcDateTimeParameter,
-                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.BatteryStatus), AccessLevel.HYTest, 2);
+                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.VBat), AccessLevel.HYTest, 2);
             LargestLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly("LargestLowLevelErrors", TotalCountersProcessErrorsLowLevelGroup, typeof(Int32), typeof(SingleLineDeviceModel),
                 SingleLineDevice.LargestLowLevelErrorsParameter, 3);
             MaxCyclesLowLevelParameter = DeviceItemModel.RegisterParameter("MaxCyclesLowLevel", ParametersGeneralGeneralGroup, typeof(Int32), typeof(SingleLineDeviceModel),
@@ -1065,7 +1065,7 @@ namespace Zalrelio.RALVEREL.Models
                 SingleLineDevice.OperatingModeParameter,
                 (item, underlyingValues) =>
                 {
-                    return (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Reset;
+                    return (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic;
                 }, 1);
             ManualStateParameter = DeviceItemModel.RegisterParameterReadOnly("ManualState", DiagnosisOperatingModeManualGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OperatingModeParameter,
@@ -1165,7 +1165,7 @@ namespace Zalrelio.RALVEREL.Models
             // Each input flag is decoded from the same raw InputStateParameter.
             IgnitionInputStateParameter = DeviceItemModel.RegisterParameterReadOnly("IgnitionInputState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.InputStateParameter,
-                (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.Ignition), 1);
+                (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.IgnitionInput), 1);
             PressureStateParameter = DeviceItemModel.RegisterParameterReadOnly("PressureState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.InputStateParameter,
                 (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.Pressure), 7);
@@ -1174,7 +1174,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.LowLevel), 14);
             TestButtonStateParameter = DeviceItemModel.RegisterParameterReadOnly("TestButtonState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.InputStateParameter,
-                (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.OnOffButton), 17);
+                (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.TestButton), 17);
             AdcMotorCurrentParameter = DeviceItemModel.RegisterParameterReadOnly("AdcMotorCurrent", DebugAdcGroup, typeof(Int32), typeof(SingleLineDeviceModel),
                 SingleLineDevice.AdcMotorCurrentParameter, 1);
             AdcPressureSwitchParameter = DeviceItemModel.RegisterParameterReadOnly("AdcPressureSwitch", DebugAdcGroup, typeof(Int32), typeof(SingleLineDeviceModel),
@@ -1232,7 +1232,7 @@ namespace Zalrelio.RALVEREL.Models
             // flip, not the measured output state.
             MotorControlStateParameter = DeviceItemModel.RegisterParameterReadOnly("MotorControlState", DiagnosisOutputControlMotorGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OutputParameter,
-                (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor), 1);
+                (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor12V), 1);
             BuzzerControlStateParameter = DeviceItemModel.RegisterParameterReadOnly("BuzzerControlState", DiagnosisOutputControlBuzzerGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OutputParameter,
                 (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Buzzer), 1);

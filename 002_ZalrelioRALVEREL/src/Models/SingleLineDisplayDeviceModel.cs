@@ -109,7 +109,7 @@ namespace Zalrelio.RALVEREL.Models
 					underlyingValues[1] = ((SingleLineDisplayOutputStatus)underlyingValues[1]) &
 						~(SingleLineDisplayOutputStatus.GreenLed | SingleLineDisplayOutputStatus.YellowLed |
 						SingleLineDisplayOutputStatus.RedLed | SingleLineDisplayOutputStatus.Buzzer);
-					underlyingValues[2] = SingleLineDisplayIntensityMode.NormalOperationMode;
+					underlyingValues[2] = SingleLineDisplayIntensityMode.Automatic;
 				}, null, null, 0, false, false);
 		/// <summary>
 		/// Only the mode is written. Any output bits set earlier stay as they are until they are
@@ -207,9 +207,9 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				(item, value, underlyingValues) =>
 					underlyingValues[0] = ((SingleLineDisplayIntensityMode)underlyingValues[0]) ==
-						SingleLineDisplayIntensityMode.ForceMaximumIntensityMode ?
-						SingleLineDisplayIntensityMode.NormalOperationMode :
-						SingleLineDisplayIntensityMode.ForceMaximumIntensityMode,
+						SingleLineDisplayIntensityMode.ForceMaximum ?
+						SingleLineDisplayIntensityMode.Automatic :
+						SingleLineDisplayIntensityMode.ForceMaximum,
 				(item, underlyingValues) => (SingleLineDisplayOperatingMode)underlyingValues[1] ==
 					SingleLineDisplayOperatingMode.Manual, null, 0, false, false);
 
@@ -472,7 +472,7 @@ namespace Zalrelio.RALVEREL.Models
 				SingleLineDisplayDevice.InputStateParameter,
 				(item, underlyingValues) =>
 					((SingleLineDisplayInputStatus)underlyingValues[0])
-						.HasFlag(SingleLineDisplayInputStatus.PushButton), 7, false);
+						.HasFlag(SingleLineDisplayInputStatus.Button), 7, false);
 		public static readonly DeviceParameterModel MotorInputStateParameter =
 			DeviceItemModel.RegisterParameterReadOnly(
 				"MotorInputState", DeviceModel.DiagnosisIOStatusGroup,
@@ -480,7 +480,7 @@ namespace Zalrelio.RALVEREL.Models
 				SingleLineDisplayDevice.InputStateParameter,
 				(item, underlyingValues) =>
 					((SingleLineDisplayInputStatus)underlyingValues[0])
-						.HasFlag(SingleLineDisplayInputStatus.MotorOutput), 1, false);
+						.HasFlag(SingleLineDisplayInputStatus.MotorInput), 1, false);
 		public static readonly DeviceParameterModel LampInputStateParameter =
 			DeviceItemModel.RegisterParameterReadOnly(
 				"LampInputState", DeviceModel.DiagnosisIOStatusGroup,
@@ -488,7 +488,7 @@ namespace Zalrelio.RALVEREL.Models
 				SingleLineDisplayDevice.InputStateParameter,
 				(item, underlyingValues) =>
 					((SingleLineDisplayInputStatus)underlyingValues[0])
-						.HasFlag(SingleLineDisplayInputStatus.LampOutput), 5, false);
+						.HasFlag(SingleLineDisplayInputStatus.LampInput), 5, false);
 		public static readonly DeviceParameterModel LowLevelInputStateParameter =
 			DeviceItemModel.RegisterParameterReadOnly(
 				"LowLevelInputState", DeviceModel.DiagnosisIOStatusGroup,
@@ -496,7 +496,7 @@ namespace Zalrelio.RALVEREL.Models
 				SingleLineDisplayDevice.InputStateParameter,
 				(item, underlyingValues) =>
 					((SingleLineDisplayInputStatus)underlyingValues[0])
-						.HasFlag(SingleLineDisplayInputStatus.VolumeLowLevel), 3, false);
+						.HasFlag(SingleLineDisplayInputStatus.LowLevelInput), 3, false);
 		/// <summary>
 		/// In manual mode the requested bit in OutputParameter is shown. In any other mode the
 		/// state the device reports in OutputStateParameter is shown. Indices: 0 = output state, 1
@@ -691,7 +691,7 @@ namespace Zalrelio.RALVEREL.Models
 				SingleLineDisplayDevice.IntensityModeParameter,
 				(item, underlyingValues) =>
 					((SingleLineDisplayIntensityMode)underlyingValues[0]) ==
-						SingleLineDisplayIntensityMode.ForceMaximumIntensityMode, 1, false);
+						SingleLineDisplayIntensityMode.ForceMaximum, 1, false);
 
 		/// <summary>
 		/// Passed straight through with no conversion or range limit given here.

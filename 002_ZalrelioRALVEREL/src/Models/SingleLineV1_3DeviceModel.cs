@@ -1104,7 +1104,7 @@ namespace Zalrelio.RALVEREL.Models
             LowBatteryError = RegisterError("LowBattery", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_3DeviceModel),
                 ErrorError, (item, underlyingValues) => ConvertError(item, underlyingValues, SingleLineV1_3SystemError.LowBattery, SingleLineV1_3ProcessError.None), 24);
             RTCError = RegisterError("RTC", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_3DeviceModel),
-                ErrorError, (item, underlyingValues) => ConvertError(item, underlyingValues, SingleLineV1_3SystemError.RtcLost, SingleLineV1_3ProcessError.None), 25);
+                ErrorError, (item, underlyingValues) => ConvertError(item, underlyingValues, SingleLineV1_3SystemError.RTC, SingleLineV1_3ProcessError.None), 25);
             EepromWriteUnfinishedError = RegisterError("EepromWriteUnfinished", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_3DeviceModel),
                 ErrorError, (item, underlyingValues) => ConvertError(item, underlyingValues, SingleLineV1_3SystemError.EepromWriteUnfinished, SingleLineV1_3ProcessError.None), 20);
             WatchdogResetError = RegisterError("WatchdogReset", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(SingleLineV1_3DeviceModel),
@@ -1197,7 +1197,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = (byte)(int)value;
-                }, null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.IgnitionPumpStopEnabled),
+                }, null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.EnablePumpStop),
                 null, (ushort)0, (ushort)65535, 13);
             // The device holds this current in thousandths as a ushort, and the UI shows it in
             // tenths. Example: a raw value of 12345 reads as 12.3.
@@ -1237,9 +1237,9 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) =>
                 {
                     SingleLineV1_3Settings settings = (SingleLineV1_3Settings)underlyingValues[0];
-                    return settings.HasFlag(SingleLineV1_3Settings.EnableAutomaticSupplyVoltageSelection)
+                    return settings.HasFlag(SingleLineV1_3Settings.AutoPowerSupply)
                         ? SingleLinePowerSupply.Automatic
-                        : (settings.HasFlag(SingleLineV1_3Settings.SelectManual12V)
+                        : (settings.HasFlag(SingleLineV1_3Settings.PowerSupply12V)
                             ? SingleLinePowerSupply.Manual12V
                             : SingleLinePowerSupply.Manual24V)
                         ;
@@ -1249,14 +1249,14 @@ namespace Zalrelio.RALVEREL.Models
                     SingleLinePowerSupply powerSupply = (SingleLinePowerSupply)value;
                     // Both bits are cleared before one is set, so switching choices never leaves a
                     // stale bit behind. Manual24V is the state with both bits clear.
-                    SingleLineV1_3Settings settings = (SingleLineV1_3Settings)underlyingValues[0] & ~(SingleLineV1_3Settings.EnableAutomaticSupplyVoltageSelection|SingleLineV1_3Settings.SelectManual12V);
+                    SingleLineV1_3Settings settings = (SingleLineV1_3Settings)underlyingValues[0] & ~(SingleLineV1_3Settings.AutoPowerSupply|SingleLineV1_3Settings.PowerSupply12V);
                     if (powerSupply == SingleLinePowerSupply.Manual12V)
                     {
-                        settings |= SingleLineV1_3Settings.SelectManual12V;
+                        settings |= SingleLineV1_3Settings.PowerSupply12V;
                     }
                     if (powerSupply == SingleLinePowerSupply.Automatic)
                     {
-                        settings |= SingleLineV1_3Settings.EnableAutomaticSupplyVoltageSelection;
+                        settings |= SingleLineV1_3Settings.AutoPowerSupply;
                     }
                     underlyingValues[0] = settings;
                 },
@@ -1264,29 +1264,29 @@ namespace Zalrelio.RALVEREL.Models
             // The boolean settings below each read one flag and write back the whole settings word
             // with only that flag changed. All other bits are kept.
             FinishPumpCycleParameter = RegisterParameter("FinishPumpCycle", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.FinishPumpCycleBeforePumpStop),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.FinishPumpCycleBeforePumpStop : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.FinishPumpCycleBeforePumpStop,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.FinishPumpCycle),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.FinishPumpCycle : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.FinishPumpCycle,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 28);
             // The displayed value is the inverse of the ResetIntervalPowerDown flag: true means
             // the flag is clear. The item is hidden only when both ResetIntervalPowerDown and
             // IntervalIgnoreIgnition are set.
             ResetIntervalPowerOnParameter = RegisterParameter("ResetIntervalPowerOn", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
-                new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResetIntervalPowerDown),
-                (item, value, underlyingValues) => underlyingValues[0] = !((bool)value) ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.ResetIntervalPowerDown : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.ResetIntervalPowerDown,
-                null, null, (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResetIntervalPowerDown)
+                new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResumeIntervalPowerOn),
+                (item, value, underlyingValues) => underlyingValues[0] = !((bool)value) ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.ResumeIntervalPowerOn : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.ResumeIntervalPowerOn,
+                null, null, (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResumeIntervalPowerOn)
                  || !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.IntervalIgnoreIgnition), null, AccessLevel.Technician, AccessLevel.Technician, null, null, 30);
             // PulseInputTypeSelect set means Raw, and clear means Frequency.
             PulseInputTypeParameter = RegisterParameter("PulseInputType", ParametersGeneralGeneralGroup, typeof(SingleLinePulseInputType), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.PulseInputTypeSelect) ? SingleLinePulseInputType.Raw : SingleLinePulseInputType.Frequency,
-                (item, value, underlyingValues) => underlyingValues[0] = (SingleLinePulseInputType)value == SingleLinePulseInputType.Raw ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.PulseInputTypeSelect : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.PulseInputTypeSelect,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.PulseInputPullUp) ? SingleLinePulseInputType.Ground : SingleLinePulseInputType.Power,
+                (item, value, underlyingValues) => underlyingValues[0] = (SingleLinePulseInputType)value == SingleLinePulseInputType.Ground ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.PulseInputPullUp : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.PulseInputPullUp,
                 null, null, 24);
             LampEnabledParameter = RegisterParameter("LampEnabled", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableLamp),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnableLamp : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnableLamp,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.LampEnabled),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.LampEnabled : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.LampEnabled,
                 AccessLevel.Installer, AccessLevel.Technician, null, null, 2);
             BuzzerEnabledParameter = RegisterParameter("BuzzerEnabled", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableBuzzer),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnableBuzzer : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnableBuzzer,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.BuzzerEnabled),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.BuzzerEnabled : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.BuzzerEnabled,
                 AccessLevel.Installer, AccessLevel.Technician, null, null, 0);
             // The item is visible when either IntervalIgnoreIgnition or ResetIntervalPowerDown is
             // set. This mirrors the condition on ResetIntervalPowerOn above.
@@ -1294,40 +1294,40 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.IntervalIgnoreIgnition),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.IntervalIgnoreIgnition : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.IntervalIgnoreIgnition,
                 null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.IntervalIgnoreIgnition)
-                 || ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResetIntervalPowerDown), null, AccessLevel.Technician, AccessLevel.Technician, null, null, 29);
+                 || ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResumeIntervalPowerOn), null, AccessLevel.Technician, AccessLevel.Technician, null, null, 29);
             EnablePressureSwitchDetectParameter = RegisterParameter("EnablePressureSwitchDetect", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableDetectOfPressureSwitch),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnableDetectOfPressureSwitch : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnableDetectOfPressureSwitch,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnablePressureSwitchDetect),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnablePressureSwitchDetect : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnablePressureSwitchDetect,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 14);
             EnablePumpStopParameter = RegisterParameter("EnablePumpStop", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.IgnitionPumpStopEnabled),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.IgnitionPumpStopEnabled : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.IgnitionPumpStopEnabled,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnablePumpStop),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnablePumpStop : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnablePumpStop,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 12);
             // The EnableBuzzerControl property is mapped onto the MultipleCyclesEnabled flag.
             EnableBuzzerControlParameter = RegisterParameter("EnableBuzzerControl", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.MultipleCyclesEnabled),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.MultipleCyclesEnabled : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.MultipleCyclesEnabled,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableBuzzerControl),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnableBuzzerControl : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnableBuzzerControl,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 1);
             // The value reads true only when the lamp is enabled as well. It is shown only while
             // EnableLamp is set. Writing it changes only the acknowledge flag.
             EnableLampAcknowledgeParameter = RegisterParameter("EnableLampAcknowledge", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableLampAcknowledge)
-                 && ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableLamp),
+                 && ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.LampEnabled),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnableLampAcknowledge : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnableLampAcknowledge,
-                null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableLamp), null, AccessLevel.Installer, AccessLevel.Installer, null, null, 5);
+                null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.LampEnabled), null, AccessLevel.Installer, AccessLevel.Installer, null, null, 5);
             LampSystemErrorsParameter = RegisterParameter("LampSystemErrors", ParametersSystemAlarmGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ActivateLampOnSystemError),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.ActivateLampOnSystemError : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.ActivateLampOnSystemError,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.LampSystemErrors),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.LampSystemErrors : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.LampSystemErrors,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 4);
             BuzzerSytemErrorsParameter = RegisterParameter("BuzzerSytemErrors", ParametersSystemAlarmGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ActivateBuzzerOnSystemError),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.ActivateBuzzerOnSystemError : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.ActivateBuzzerOnSystemError,
+                (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.BuzzerSytemErrors),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.BuzzerSytemErrors : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.BuzzerSytemErrors,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 5);
             // The flag is inverted: FastLampProtection set in the word shows as false. Both access
             // levels are NoAccess.
             FastLampProtectionParameter = RegisterParameter("FastLampProtection", ParametersSystemAlarmGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.FastLampProtection),
-                (item, value, underlyingValues) => underlyingValues[0] = !((bool)value) ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.FastLampProtection : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.FastLampProtection,
+                (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.DisableFastLampProtection),
+                (item, value, underlyingValues) => underlyingValues[0] = !((bool)value) ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.DisableFastLampProtection : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.DisableFastLampProtection,
                 AccessLevel.NoAccess, AccessLevel.NoAccess, null, null, 2);
             // This uses the same 0.001 scaling and 65.535 bound as LampCurrentOffset.
             LampOpenLoadCurrentParameter = RegisterParameter("LampOpenLoadCurrent", ParametersSystemAlarmGroup, typeof(double), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.LampOpenLoadCurrentParameter,
@@ -1344,8 +1344,8 @@ namespace Zalrelio.RALVEREL.Models
                 null, 0.0, 65.535, 0);
             // The flag is inverted: true means DisableMotorOvercurrentDrap is clear.
             MotorCurrentDelayParameter = RegisterParameter("MotorCurrentDelay", ParametersSystemMotorGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
-                (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.DisableMotorOvercurrentDrap),
-                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.DisableMotorOvercurrentDrap : (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.DisableMotorOvercurrentDrap,
+                (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.DisableMotorCurrentDelay),
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.DisableMotorCurrentDelay : (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.DisableMotorCurrentDelay,
                 AccessLevel.NoAccess, AccessLevel.NoAccess, null, null, 2);
 
             // The alarm and record mask parameters each read one flag from the system or process
@@ -1415,11 +1415,11 @@ namespace Zalrelio.RALVEREL.Models
                     underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(systemErrors.System | SingleLineV1_3SystemError.WatchdogReset, systemErrors.Process) : new SingleLineV1_3ErrorMask(systemErrors.System & ~SingleLineV1_3SystemError.WatchdogReset, systemErrors.Process);
                 }, null, null, 19);
             RtcAlarmMaskParameter = RegisterParameter("RtcAlarmMask", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), ErrorAlarmMaskParameter,
-                (item, underlyingValues) => ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.RtcLost),
+                (item, underlyingValues) => ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.RTC),
                 (item, value, underlyingValues) =>
                 {
                     SingleLineV1_3ErrorMask systemErrors = (SingleLineV1_3ErrorMask)underlyingValues[0];
-                    underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(systemErrors.System | SingleLineV1_3SystemError.RtcLost, systemErrors.Process) : new SingleLineV1_3ErrorMask(systemErrors.System & ~SingleLineV1_3SystemError.RtcLost, systemErrors.Process);
+                    underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(systemErrors.System | SingleLineV1_3SystemError.RTC, systemErrors.Process) : new SingleLineV1_3ErrorMask(systemErrors.System & ~SingleLineV1_3SystemError.RTC, systemErrors.Process);
                 }, null, null, 25);
             EepromWriteUnfinishedAlarmMaskParameter = RegisterParameter("EepromWriteUnfinishedAlarmMask", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), ErrorAlarmMaskParameter,
                 (item, underlyingValues) => ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.EepromWriteUnfinished),
@@ -1546,11 +1546,11 @@ namespace Zalrelio.RALVEREL.Models
                     underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(systemErrors.System | SingleLineV1_3SystemError.WatchdogReset, systemErrors.Process) : new SingleLineV1_3ErrorMask(systemErrors.System & ~SingleLineV1_3SystemError.WatchdogReset, systemErrors.Process);
                 }, null, null, 19);
             RtcRecordMaskParameter = RegisterParameter("RtcRecordMask", ParametersSystemErrorRecordMaskGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), ErrorRecordMaskParameter,
-                (item, underlyingValues) => ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.RtcLost),
+                (item, underlyingValues) => ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.RTC),
                 (item, value, underlyingValues) =>
                 {
                     SingleLineV1_3ErrorMask systemErrors = (SingleLineV1_3ErrorMask)underlyingValues[0];
-                    underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(systemErrors.System | SingleLineV1_3SystemError.RtcLost, systemErrors.Process) : new SingleLineV1_3ErrorMask(systemErrors.System & ~SingleLineV1_3SystemError.RtcLost, systemErrors.Process);
+                    underlyingValues[0] = (bool)value ? new SingleLineV1_3ErrorMask(systemErrors.System | SingleLineV1_3SystemError.RTC, systemErrors.Process) : new SingleLineV1_3ErrorMask(systemErrors.System & ~SingleLineV1_3SystemError.RTC, systemErrors.Process);
                 }, null, null, 25);
             EepromWriteUnfinishedRecordMaskParameter = RegisterParameter("EepromWriteUnfinishedRecordMask", ParametersSystemErrorRecordMaskGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), ErrorRecordMaskParameter,
                 (item, underlyingValues) => ((SingleLineV1_3ErrorMask)underlyingValues[0]).System.HasFlag(SingleLineV1_3SystemError.EepromWriteUnfinished),
@@ -1627,7 +1627,7 @@ namespace Zalrelio.RALVEREL.Models
             // pressure switch detection is enabled.
             TotalPressureSwitchErrorsParameter = RegisterParameterReadOnly("TotalPressureSwitchErrors", TotalCountersProcessErrorsPressureSwitchGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineDevice.TotalPressureSwitchErrorsParameter, SettingsParameter },
-                (item, underlyingValues) => (int)(ushort)underlyingValues[0], (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.EnableDetectOfPressureSwitch), 0);
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0], (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.EnablePressureSwitchDetect), 0);
             // The count is one byte, 0 to 255. It is shown only while pressure switch detection is
             // enabled.
             MaxCyclesPressureSwitchParameter = RegisterParameter("MaxCyclesPressureSwitch", ParametersGeneralGeneralGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
@@ -1635,7 +1635,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = (byte)(int)value;
-                }, null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.EnableDetectOfPressureSwitch),
+                }, null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.EnablePressureSwitchDetect),
                 null, (byte)0, (byte)255, 15);
 
             // Diagnosis
@@ -1649,14 +1649,14 @@ namespace Zalrelio.RALVEREL.Models
                     switch ((SingleLineProcessState)underlyingValues[0])
                     {
                         case SingleLineProcessState.Interval: return SingleLinePumpState.IntervalA;
-                        case SingleLineProcessState.Pump:
-                        case SingleLineProcessState.PumpToBeConfirmed: return SingleLinePumpState.PumpA;
+                        case SingleLineProcessState.Greasing:
+                        case SingleLineProcessState.PumpOnDelay: return SingleLinePumpState.PumpA;
                         case SingleLineProcessState.ManualMode: return SingleLinePumpState.ManualMode;
-                        case SingleLineProcessState.MultipleCycles:
+                        case SingleLineProcessState.MultipleTestCycles:
                             return SingleLinePumpState.MultipleTestCyclesA;
                         case SingleLineProcessState.Venting:
                             return SingleLinePumpState.VentingA;
-                        default: return ((SingleLineInputStatus)underlyingValues[1]).HasFlag(SingleLineInputStatus.EnginePressureSwitch)
+                        default: return ((SingleLineInputStatus)underlyingValues[1]).HasFlag(SingleLineInputStatus.Pressure)
                             ? SingleLinePumpState.Transition : SingleLinePumpState.IdleA;
                     }
                 }, null, 1
@@ -1686,11 +1686,11 @@ namespace Zalrelio.RALVEREL.Models
             PhaseTimerParameter = RegisterParameterReadOnly("PhaseTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineV1_3Device.IntervalTimerCounterParameter, SingleLineV1_3Device.IntervalTimerSecondsParameter,
                     SingleLineDevice.PulseDurationTimerParameter, SingleLineDevice.TestCycleIntervalTimerParameter, SingleLineDevice.NextProcessStateParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, (item, underlyingValues) =>
-                (SingleLineProcessState)underlyingValues[4] != SingleLineProcessState.Pump && (SingleLineProcessState)underlyingValues[4] != SingleLineProcessState.MultipleCycles
+                (SingleLineProcessState)underlyingValues[4] != SingleLineProcessState.Greasing && (SingleLineProcessState)underlyingValues[4] != SingleLineProcessState.MultipleTestCycles
                     && (SingleLineProcessState)underlyingValues[4] != SingleLineProcessState.ManualMode && (byte)underlyingValues[5] != 0
                         ? ((ushort)underlyingValues[0] == 0 ? TimeSpan.Zero : TimeSpan.FromSeconds((ushort)underlyingValues[0] * 60 - (byte)underlyingValues[1]))
-                        : (SingleLineProcessState)underlyingValues[4] == SingleLineProcessState.Pump ? TimeSpan.FromSeconds((ushort)underlyingValues[2])
-                            : (SingleLineProcessState)underlyingValues[4] == SingleLineProcessState.MultipleCycles ? TimeSpan.FromSeconds((ushort)underlyingValues[3]) : TimeSpan.MinValue, null, 2);
+                        : (SingleLineProcessState)underlyingValues[4] == SingleLineProcessState.Greasing ? TimeSpan.FromSeconds((ushort)underlyingValues[2])
+                            : (SingleLineProcessState)underlyingValues[4] == SingleLineProcessState.MultipleTestCycles ? TimeSpan.FromSeconds((ushort)underlyingValues[3]) : TimeSpan.MinValue, null, 2);
             // This uses the same formula as PhaseTimer. It is zero when the counter is 0 or the
             // switch index is 0, and shown only when the index is non-zero.
             RemainingIntervalTimeParameter = RegisterParameterReadOnly("RemainingIntervalTime", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineV1_3DeviceModel),
@@ -1722,8 +1722,8 @@ namespace Zalrelio.RALVEREL.Models
             // inverted whenever that setting is set.
             PulseInputStateParameter = RegisterParameterReadOnly("PulseInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineDevice.InputStateParameter, SettingsParameter },
-                (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.Pulse)
-                ^ ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.PulseInputTypeSelect),
+                (item, underlyingValues) => ((SingleLineInputStatus)underlyingValues[0]).HasFlag(SingleLineInputStatus.PulseInput)
+                ^ ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.PulseInputPullUp),
                 null, 15 );
             AdcLampCurrentParameter = RegisterParameterReadOnly("AdcLampCurrent",  SingleLineDeviceModel.DebugAdcGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),  SingleLineV1_3Device.AdcLampCurrentParameter,
                 3);
