@@ -238,8 +238,8 @@ namespace Zalrelio.RALVEREL.Models
             // IntervalCounter and IntervalTimer decode the same raw IntervalTimerCounterParameter,
             // and both take position 7. Their visibility callbacks receive the pulse duration
             // switch index as well.
-            IntervalCounterParameter = RegisterParameterReadOnly("IntervalCounter", DiagnosisGeneralGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineV2_0Device.IntervalTimerCounterParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, ConvertIntervalCounterParameter, VisibilityIntervalCounterParameter, AccessLevel.Manager, 7);
-            IntervalTimerParameter = RegisterParameterReadOnly("IntervalTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineV2_0Device.IntervalTimerCounterParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, ConvertIntervalTimerParameter, VisibilityIntervalTimerParameter, AccessLevel.Manager, 7);
+            IntervalCounterParameter = RegisterParameterReadOnly("IntervalCounter", DiagnosisGeneralGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineV2_0Device.IntervalTimerCounterParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, ConvertIntervalCounterParameter, VisibilityIntervalCounterParameter, AccessLevel.Supervisor, 7);
+            IntervalTimerParameter = RegisterParameterReadOnly("IntervalTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineV2_0Device.IntervalTimerCounterParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, ConvertIntervalTimerParameter, VisibilityIntervalTimerParameter, AccessLevel.Supervisor, 7);
             // The phase timer is derived from all the timers, namely interval, timer B, pulse
             // duration, test cycle and venting. It also depends on the input state, settings, next
             // process state and switch index.
