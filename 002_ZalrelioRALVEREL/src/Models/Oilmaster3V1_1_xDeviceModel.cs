@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Zalrelio.RALVEREL.Models;
 using Zalrelio.RALVEREL.Core.Session;
-using Zalrelio.RALVEREL.Controllers;
-using Zalrelio.RALVEREL.Controls.Diagnosis;
 using System.Windows.Threading;
 using System.Windows;
 
@@ -19,1107 +17,1336 @@ namespace Zalrelio.RALVEREL.Models {
         /// Groups of parameters related to Inclinometer, read from device.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersInclinoGroup =
-            new DeviceItemGroupModel("Inclino", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersInclino", typeof(Oilmaster3V1_1_xDeviceModel), ParametersGroup, 4);
 
         /// <summary>
         /// Groups of general parameters related to Inclinometer.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersInclinoGeneralGroup =
-            new DeviceItemGroupModel(ParametersInclinoGroup, "General", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersInclinoGeneral", typeof(Oilmaster3V1_1_xDeviceModel), ParametersInclinoGroup, 0);
 
         /// <summary>
         /// Groups of parameters related to Lamp, read from device.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersLampGroup =
-            new DeviceItemGroupModel("Lamp", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersLamp", typeof(Oilmaster3V1_1_xDeviceModel), ParametersGroup, 5);
 
         /// <summary>
         /// Groups of generarl parameters related to Lamp.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersLampGeneralGroup =
-            new DeviceItemGroupModel(ParametersLampGroup, "General", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersLampGeneral", typeof(Oilmaster3V1_1_xDeviceModel), ParametersLampGroup, 0);
 
         /// <summary>
         /// Groups of parameters related to Status, read from device.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersStatusGroup =
-            new DeviceItemGroupModel("Status", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersStatus", typeof(Oilmaster3V1_1_xDeviceModel), ParametersGroup, 6);
 
         /// <summary>
         /// Groups of general parameters related to Status.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersStatusGeneralGroup =
-            new DeviceItemGroupModel(ParametersStatusGroup, "General", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersStatusGeneral", typeof(Oilmaster3V1_1_xDeviceModel), ParametersStatusGroup, 0);
 
         /// <summary>
         /// Groups of parameters related to TestButton, read from device.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersTestButtonGroup =
-            new DeviceItemGroupModel("Test Button", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersTestButton", typeof(Oilmaster3V1_1_xDeviceModel), ParametersGroup, 7);
         /// <summary>
         /// Groups of general parameters related to TestButton.
         /// </summary>
         public static readonly DeviceItemGroupModel ParametersTestButtonGeneralGroup =
-            new DeviceItemGroupModel(ParametersTestButtonGroup, "General", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("ParametersTestButtonGeneral", typeof(Oilmaster3V1_1_xDeviceModel), ParametersTestButtonGroup, 0);
 
         /// <summary>
         /// Groups of debug parameters related to Inclinometer.
         /// </summary>
         public static readonly DeviceItemGroupModel DebugInclinoGroup =
-            new DeviceItemGroupModel("Inclino", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("DebugInclino", typeof(Oilmaster3V1_1_xDeviceModel), DebugGroup, 9);
 
         /// <summary>
         /// Groups of debug parameters related to Miscellaneous.
         /// </summary>
         public static readonly DeviceItemGroupModel DebugMiscellaneousGroup =
-            new DeviceItemGroupModel("Miscellaneous", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterGroup("DebugMiscellaneous", typeof(Oilmaster3V1_1_xDeviceModel), DebugGroup, 10);
         #endregion
 
         #region 3D Groups
 
-        /// <summary>
-        /// The 3D top-view group sits on the Diag3D page. Its numeric argument is 0.0, while the
-        /// technical-model group below uses -0.05. Both share the View_TopView context, so only
-        /// that value and the caption tell them apart.
-        /// </summary>
         public static readonly DeviceItemGroupModel Diagnosis3DGroup =
-            new DeviceItemGroupModel("Top View", RW_TYPE.RO, DevicePage.Diag3D, null, 0.0, DiagnosisContext.View_TopView);
+            RegisterGroup("Diagnosis3D", typeof(Oilmaster3V1_1_xDeviceModel), DiagnosisGroup, 9);
 
-        /// <summary>
-        /// The second 3D group uses the same View_TopView context as the one above but passes -0.05
-        /// where that one passes 0.0. Keep both values if either group is changed.
-        /// </summary>
         public static readonly DeviceItemGroupModel Diagnosis3DModelGroup =
-            new DeviceItemGroupModel("3D Technical Model", RW_TYPE.RO, DevicePage.Diag3D, null, -0.05, DiagnosisContext.View_TopView);
+            RegisterGroup("Diagnosis3DModel", typeof(Oilmaster3V1_1_xDeviceModel), Diagnosis3DGroup, 0, true);
         #endregion
 
         #region Events
 
-        /// <summary>
-        /// This event item is read-only and placed on the Events page. Its records are produced by
-        /// the device, not by this tool.
-        /// </summary>
         public static readonly DeviceEventModel InclinometerCalibratedEvent =
-            new DeviceEventModel("Inclinometer Calibrated", RW_TYPE.RO, DevicePage.Events);
+            RegisterEvent("InclinometerCalibrated", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.InclinometerCalibratedEvent, ConvertEvent, 68);
 
-        /// <summary>
-        /// This event is read-only on the Events page, like the calibration event above.
-        /// </summary>
         public static readonly DeviceEventModel AssertFailedEvent =
-            new DeviceEventModel("Assert Failed", RW_TYPE.RO, DevicePage.Events);
+            RegisterEvent("AssertFailed", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.AssertFailedEvent, ConvertAddressEvent, 100);
 
 
         #endregion Events
 
         #region Errors
-        /// <summary>
-        /// The error models are declared before the parameter items that take them as their parent.
-        /// Static field initializers run in textual order, so moving an error below its Pending or
-        /// Counter parameters would hand those constructors null.
-        /// </summary>
         public static readonly DeviceErrorModel LampOutputOpenLoadError =
-            new DeviceErrorModel("Lamp Output Open Load", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("LampOutputOpenLoad", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrorError, (item, underlyingValues) => !IsOem(underlyingValues[1]), 17);
 
-        /// <summary>
-        /// This is the parent of the StatusOutputOpenLoad Pending, Current, Largest and Total
-        /// counter parameters below. Keep it declared above them.
-        /// </summary>
         public static readonly DeviceErrorModel StatusOutputOpenLoadError =
-            new DeviceErrorModel("Status Output Open Load", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("StatusOutputOpenLoad", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrorError, (item, underlyingValues) => IsOem(underlyingValues[1]), 17);
 
-        /// <summary>
-        /// This is the parent of the LampOutputOvercurrent parameters below. Initialization order
-        /// matters here as for the other errors.
-        /// </summary>
         public static readonly DeviceErrorModel LampOutputOvercurrentError =
-            new DeviceErrorModel("Lamp Output Overcurrent", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("LampOutputOvercurrent", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrorError, (item, underlyingValues) => !IsOem(underlyingValues[1]), 18);
 
-        /// <summary>
-        /// This is the parent of the StatusOutputOvercurrent parameters below.
-        /// </summary>
         public static readonly DeviceErrorModel StatusOutputOvercurrentError =
-            new DeviceErrorModel("Status Output Overcurrent", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("StatusOutputOvercurrent", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrorError, (item, underlyingValues) => IsOem(underlyingValues[1]), 18);
 
-        /// <summary>
-        /// This is the parent of the HellaSensorFault parameters below.
-        /// </summary>
         public static readonly DeviceErrorModel HellaSensorFaultError =
-            new DeviceErrorModel("Hella Sensor Fault", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("HellaSensorFault", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.HellaSensorFaultError, ConvertErrorError, 6);
 
-        /// <summary>
-        /// This is the parent of the SumpSwitchCircuitFault parameters below.
-        /// </summary>
         public static readonly DeviceErrorModel SumpSwitchCircuitFaultError =
-            new DeviceErrorModel("Sump Switch Circuit Fault", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("SumpSwitchCircuitFault", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.SumpSwitchCircuitFaultError, ConvertErrorError, 7);
 
-        /// <summary>
-        /// This is the parent of the SumpLevelValidation parameters below.
-        /// </summary>
         public static readonly DeviceErrorModel SumpLevelValidationError =
-            new DeviceErrorModel("Sump Level Validation", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("SumpLevelValidation", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrorError, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 8);
 
-        /// <summary>
-        /// This is the parent of the InclinationFault parameters below.
-        /// </summary>
         public static readonly DeviceErrorModel InclinationFaultError =
-            new DeviceErrorModel("Inclination Fault", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("InclinationFault", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrorError, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 8);
 
-        /// <summary>
-        /// This is the parent of the SumpLevelTooHigh parameters below.
-        /// </summary>
         public static readonly DeviceErrorModel SumpLevelTooHighError =
-            new DeviceErrorModel("Sump Level too High", RW_TYPE.RO, DevicePage.Errors);
+            RegisterError("SumpLevelTooHigh", HistoryDataGroup, typeof(DeviceAbsoluteErrorRecord), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.SumpLevelTooHighError, ConvertErrorError, 9);
         #endregion
 
         #region Commands
-        /// <summary>
-        /// This command and the next few up to Errors_ClearHistory are created RW. Later commands
-        /// on the Parameters and Tests pages are RO, so the access type is not uniform across
-        /// commands.
-        /// </summary>
         public static readonly DeviceCommandModel ClearPumpTimeCommand =
-            new DeviceCommandModel("Clear Pump Time", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("ClearPumpTime", DiagnosisGeneralGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpCycle_PumpTimeParameter, Oilmaster3V1_1_xDevice.PumpCycle_StateParameter },
+                (item, value, underlyingValues) => underlyingValues[0] = 0U,
+                (item, underlyingValues) => (Oilmaster3V1_1_0PumpCycleState)underlyingValues[1] > Oilmaster3V1_1_0PumpCycleState.SuctionStage1,
+                null, Oilmaster3Device.PumpCycle_PumpTimeParameter.AccessLevelWrite, 3);
 
-        /// <summary>
-        /// The caption contains escaped quotes, so the visible text reads Reset "Max Latency".
-        /// </summary>
         public static readonly DeviceCommandModel ClearMaxLatencyCommand =
-            new DeviceCommandModel("Reset \"Max Latency\"", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("ClearMaxLatency", DebugLatencyGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[]
+                {
+                    Oilmaster3Device.GetMaxShutDownTimeParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SumpSensor_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Temperature_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerOutput_RunAllParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpMotor_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpCycle_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Rtc_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SerialProtocol_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Errors_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Events_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Application_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_CANTorronix_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Inclino_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_TestButton_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_LampControl_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PulseInputs_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_InitParameter
+                },
+                (item, value, underlyingValues) =>
+                {
+                    for (int i = 0; i < underlyingValues.Count; i++)
+                        underlyingValues[i] = 0U;
+                },
+                null, null, 19);
 
         public static readonly DeviceCommandModel ClearIntervalTimeCommand =
-            new DeviceCommandModel("Clear Interval Time", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("ClearIntervalTime", DiagnosisGeneralGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_IntervalTimerParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)0,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.AppInterval_IntervalTimerParameter.AccessLevelWrite, 4);
 
-        /// <summary>
-        /// The customer-defaults save is captioned as FRAM. The factory-defaults save on the next
-        /// item is captioned Default, so the two must not be swapped.
-        /// </summary>
         public static readonly DeviceCommandModel Settings_SaveChanges_CustomerDefaultsCommand =
-            new DeviceCommandModel("Save Changes in FRAM", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Settings_SaveChanges_CustomerDefaults", ParametersLoadSaveGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Settings_SaveChanges_CustomerDefaultsCommand, 0);
 
         public static readonly DeviceCommandModel Settings_SaveChanges_FactoryDefaultsCommand =
-            new DeviceCommandModel("Save Changes in Default", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Settings_SaveChanges_FactoryDefaults", ParametersLoadSaveGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Settings_SaveChanges_FactoryDefaultsCommand, 2);
 
-        /// <summary>
-        /// The caption ends with a trailing space. Any code matching on the caption text has to
-        /// include it.
-        /// </summary>
         public static readonly DeviceCommandModel Inclino_SetZeroCommand =
-            new DeviceCommandModel("Set Inclinometer Zero ", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Inclino_SetZero", ParametersInclinoGeneralGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Inclino_SetZeroCommand, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
+                (item, value, underlyingValues) => { },
+                (item, underlyingValues) => (byte)underlyingValues[1] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[2]),
+                Oilmaster3V1_1_xDevice.Inclino_SetZeroCommand.AccessLevelWrite, 13, true);
 
         public static readonly DeviceCommandModel Settings_Load_CustomerDefaultsCommand =
-            new DeviceCommandModel("Load Changes from FRAM", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Settings_Load_CustomerDefaults", ParametersLoadSaveGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Settings_Load_CustomerDefaultsCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand },
+                (item, value, underlyingValues) => { },
+                null, null, 1, true);
 
         public static readonly DeviceCommandModel Settings_Load_FactoryDefaultsCommand =
-            new DeviceCommandModel("Restore Factory Settings", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Settings_Load_FactoryDefaults", ParametersLoadSaveGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Settings_Load_FactoryDefaultsCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand },
+                (item, value, underlyingValues) => { },
+                null, null, 3, true);
 
         public static readonly DeviceCommandModel Settings_Load_FirmwareDefaultsCommand =
-            new DeviceCommandModel("Restore Firmware Defaults", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Settings_Load_FirmwareDefaults", ParametersLoadSaveGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Settings_Load_FirmwareDefaultsCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand },
+                (item, value, underlyingValues) => { },
+                null, null, 4, false);
 
-        /// <summary>
-        /// This command clears pending errors and lives on the Parameters page. The history clear
-        /// below lives on the Errors page.
-        /// </summary>
         public static readonly DeviceCommandModel Errors_ClearPendingSystemCommand =
-            new DeviceCommandModel("Clear Errors in progress", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterCommand("Errors_ClearPending_System", DiagnosisPendingSystemErrorsGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[]
+                {
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_LampOutputOpenLoadCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_LampOutputOvercurrentCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_CrcFaultSettingsCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_CrcFaultPowerdownVariablesCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_CrcFaultCountersCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_CrcFaultErrorCountersCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_RtcBatteryLowCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_RtcFaultCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_TemperatureTooLowCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_TemperatureTooHighCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_BadWiringCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_SupplyVoltageTooLowCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_SupplyVoltageTooHighCommand,
+                    Oilmaster3V1_1_xDevice.Errors_ClearPending_NoCanMessageReceivedCommand
+                },
+                (item, value, underlyingValues) => { });
 
-        /// <summary>
-        /// This is the only command placed on the Errors page. The escaped quotes make the caption
-        /// read Clear "Errors During Oil Cycle (History)".
-        /// </summary>
         public static readonly DeviceCommandModel Errors_ClearHistoryCommand =
-            new DeviceCommandModel("Clear \"Errors During Oil Cycle (History)\"", RW_TYPE.RW, DevicePage.Errors);
+            RegisterCommand("Errors_ClearHistory", HistoryCommandsGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Errors_ClearHistoryCommand, 0);
 
-        /// <summary>
-        /// The pump-cycle commands are RO even though they act on the device, which differs from
-        /// the RW commands above.
-        /// </summary>
         public static readonly DeviceCommandModel PumpCycle_AbortCycleCommand =
-            new DeviceCommandModel("Abort Suction Cycle", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterCommand("PumpCycle_AbortCycle", DiagnosisGeneralGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3V1_1_xDevice.PumpCycle_StateParameter, Oilmaster3Device.PumpCycle_RemainingCyclesToPerformParameter, Oilmaster3V1_1_xDevice.PumpCycle_AbortCycleCommand },
+                (item, value, underlyingValues) => { },
+                (item, underlyingValues) => (byte)underlyingValues[0] == 0 && (Oilmaster3V1_1_0PumpCycleState)underlyingValues[1] >= Oilmaster3V1_1_0PumpCycleState.SuctionStage1 && (byte)underlyingValues[2] > 0,
+                null, Oilmaster3V1_1_xDevice.PumpCycle_AbortCycleCommand.AccessLevelWrite, 11);
 
         public static readonly DeviceCommandModel PumpCycle_PauseCycleCommand =
-            new DeviceCommandModel("Pause Suction Cycle", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterCommand("PumpCycle_PauseCycle", DiagnosisGeneralGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPausedParameter, Oilmaster3V1_1_xDevice.PumpCycle_StateParameter, Oilmaster3V1_1_xDevice.PumpCycle_PauseCycleCommand },
+                (item, value, underlyingValues) => { },
+                (item, underlyingValues) => (byte)underlyingValues[0] == 0 && (Oilmaster3V1_1_0PumpCycleState)underlyingValues[1] >= Oilmaster3V1_1_0PumpCycleState.SuctionStage1 && (Oilmaster3V1_1_0PumpCycleState)underlyingValues[1] <= Oilmaster3V1_1_0PumpCycleState.HandleCycleResult && (Oilmaster3V1_1_0PumpCycleState)underlyingValues[1] != Oilmaster3V1_1_0PumpCycleState.RollStage,
+                null, Oilmaster3V1_1_xDevice.PumpCycle_PauseCycleCommand.AccessLevelWrite, 14);
 
         public static readonly DeviceCommandModel PumpCycle_ResumeCycleCommand =
-            new DeviceCommandModel("Resume Suction Cycle", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterCommand("PumpCycle_ResumeCycle", DiagnosisGeneralGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPausedParameter, Oilmaster3V1_1_xDevice.PumpCycle_ResumeCycleCommand },
+                (item, value, underlyingValues) => { },
+                (item, underlyingValues) => (byte)underlyingValues[0] != 0,
+                null, Oilmaster3V1_1_xDevice.PumpCycle_ResumeCycleCommand.AccessLevelWrite, 15);
 
-        /// <summary>
-        /// The caption names App_Interval although the field is SetAutomatic. Use the field name in
-        /// code and the caption only for display.
-        /// </summary>
         public static readonly DeviceCommandModel SetAutomaticCommand =
-            new DeviceCommandModel("Start Application App_Interval", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("SetAutomatic", DiagnosisOperatingModeAutomaticGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand,
+                (item, value, underlyingValues) => underlyingValues[0] = Oilmaster3PumpMotorManualMode.Automatic, 0);
 
-        /// <summary>
-        /// The caption names App_Ignition although the field is SetManual.
-        /// </summary>
         public static readonly DeviceCommandModel SetManualCommand =
-            new DeviceCommandModel("Stop Application App_Ignition", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("SetManual", DiagnosisOperatingModeManualGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPerformingTestCycleParameter, Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand },
+                (item, value, underlyingValues) => underlyingValues[2] = Oilmaster3PumpMotorManualMode.ManualOff,
+                (item, underlyingValues) => (byte)underlyingValues[0] == 0 || (byte)underlyingValues[1] != 0,
+                null, Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand.AccessLevelWrite, 0);
 
-        /// <summary>
-        /// The 30 s figure exists only in the caption. Nothing here sets a duration.
-        /// </summary>
         public static readonly DeviceCommandModel StartTestCycleCommand =
-            new DeviceCommandModel("Start App_Ignition for 30s", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("StartTestCycle", DiagnosisOperatingModeTestCycleGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPerformingTestCycleParameter, Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3V1_1_xDevice.PumpCycle_StateParameter, Oilmaster3V1_1_xDevice.PumpCycle_StartTestCycleCommand },
+                (item, value, underlyingValues) => { },
+                (item, underlyingValues) => (byte)underlyingValues[0] != 0 || ((byte)underlyingValues[1] == 0 && (Oilmaster3V1_1_0PumpCycleState)underlyingValues[2] == Oilmaster3V1_1_0PumpCycleState.Idle),
+                null, Oilmaster3V1_1_xDevice.PumpCycle_StartTestCycleCommand.AccessLevelWrite, 0);
 
         public static readonly DeviceCommandModel CanDriver_SetTestMode_NormalCommand =
-            new DeviceCommandModel("CAN: Normal Mode", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("CanDriver_SetTestMode_Normal", DebugCanGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.CanDriver_SetTestModeCommand,
+                (item, value, underlyingValues) => underlyingValues[0] = Oilmaster3CanTestMode.Normal, int.MaxValue);
 
         public static readonly DeviceCommandModel CanDriver_SetTestMode_RecessiveCommand =
-            new DeviceCommandModel("CAN: Bus Recessive", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("CanDriver_SetTestMode_Recessive", DebugCanGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.CanDriver_SetTestModeCommand,
+                (item, value, underlyingValues) => underlyingValues[0] = Oilmaster3CanTestMode.Recessive, int.MaxValue);
 
         public static readonly DeviceCommandModel CanDriver_SetTestMode_DominantCommand =
-            new DeviceCommandModel("CAN: Bus Dominant", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("CanDriver_SetTestMode_Dominant", DebugCanGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.CanDriver_SetTestModeCommand,
+                (item, value, underlyingValues) => underlyingValues[0] = Oilmaster3CanTestMode.Dominant, int.MaxValue);
 
         public static readonly DeviceCommandModel UsbUart_SetTestMode_SE1Command =
-            new DeviceCommandModel("USB-UART - Bus Recessive (SE1)", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("UsbUart_SetTestMode_SE1", DebugUsbGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.UsbUart_SetTestModeCommand,
+                (item, value, underlyingValues) => underlyingValues[0] = Oilmaster3UsbTestMode.SE1, int.MaxValue);
 
         public static readonly DeviceCommandModel UsbUart_SetTestMode_SE0Command =
-            new DeviceCommandModel("USB-UART - Bus Dominant (SE0)", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("UsbUart_SetTestMode_SE0", DebugUsbGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.UsbUart_SetTestModeCommand,
+                (item, value, underlyingValues) => underlyingValues[0] = Oilmaster3UsbTestMode.SE0, int.MaxValue);
 
-        /// <summary>
-        /// The output labels in parentheses (A3, A4, A5) are part of the display text only.
-        /// </summary>
         public static readonly DeviceCommandModel TogglePumpSuctionOutputCommand =
-            new DeviceCommandModel("Toggle Pump Suction (A3)", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("TogglePumpSuctionOutput", DiagnosisOutputControlPumpSuctionGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3Device.PumpMotor_ModeParameter, Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand },
+                (item, value, underlyingValues) => underlyingValues[2] = (Oilmaster3PumpMotorMode)underlyingValues[1] == Oilmaster3PumpMotorMode.SuctionMode ? Oilmaster3PumpMotorManualMode.ManualOff : Oilmaster3PumpMotorManualMode.ManualSuction,
+                (item, underlyingValues) => (byte)underlyingValues[0] != 0,
+                null, Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand.AccessLevelWrite, 0);
 
         public static readonly DeviceCommandModel TogglePumpInjectionOutputCommand =
-            new DeviceCommandModel("Toggle Pump Injection (A4)", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("TogglePumpInjectionOutput", DiagnosisOutputControlPumpInjectionGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3Device.PumpMotor_ModeParameter, Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand },
+                (item, value, underlyingValues) => underlyingValues[2] = (Oilmaster3PumpMotorMode)underlyingValues[1] == Oilmaster3PumpMotorMode.InjectionMode ? Oilmaster3PumpMotorManualMode.ManualOff : Oilmaster3PumpMotorManualMode.ManualInjection,
+                (item, underlyingValues) => (byte)underlyingValues[0] != 0,
+                null, Oilmaster3V1_1_xDevice.PumpMotor_SetManualModeCommand.AccessLevelWrite, 0);
 
         public static readonly DeviceCommandModel ToggleLampOutputCommand =
-            new DeviceCommandModel("Toggle Lamp Output (A5)", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("ToggleLampOutput", DiagnosisOutputControlLampGroup, typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Io_GetPowerOutputState_LampParameter, Oilmaster3V1_1_xDevice.Lamp_SetManualModeCommand, Oilmaster3Device.PumpMotor_IsInManualModeParameter },
+                (item, value, underlyingValues) => underlyingValues[1] = (Oilmaster3PowerOutputState)underlyingValues[0] == Oilmaster3PowerOutputState.Off ? Oilmaster3LampManualMode.ManualOn : Oilmaster3LampManualMode.ManualOff,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                null, Oilmaster3V1_1_xDevice.Lamp_SetManualModeCommand.AccessLevelWrite, 0);
 
-        /// <summary>
-        /// This command carries a description. \r\n breaks it into two display lines, and the +
-        /// joins are string concatenation at compile time.
-        /// </summary>
         public static readonly DeviceCommandModel System_FactoryResetCommand =
-            new DeviceCommandModel("Factory Reset", RW_TYPE.RO, DevicePage.Tests,
-                "Performs a reset to factory defaults. Already existing contents of the FRAM memory\r\n" +
-                "are deleted. All settings are reset to default values.");
+            RegisterCommand("System_FactoryReset", InfoDeviceGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.System_FactoryResetCommand, 100);
 
-        /// <summary>
-        /// This command carries a one-line description and no line break.
-        /// </summary>
         public static readonly DeviceCommandModel System_TestFramCommand =
-            new DeviceCommandModel("Test FRAM", RW_TYPE.RO, DevicePage.Tests,
-                "Check data integrity of the application settings located in the FRAM");
+            RegisterCommand("System_TestFram", DebugCommandsGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.System_TestFramCommand, 0);
 
         public static readonly DeviceCommandModel Counters_ClearCommand =
-            new DeviceCommandModel("Clear All Counters", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("Counters_Clear", TotalCountersSystemCountersGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Counters_ClearCommand, 100);
 
         public static readonly DeviceCommandModel Events_ClearHistoryCommand =
-            new DeviceCommandModel("Clear Event History", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("Events_ClearHistory", HistoryCommandsGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Events_ClearHistoryCommand, 1);
 
         public static readonly DeviceCommandModel Misc_StartFirmwareUpdateCommand =
-            new DeviceCommandModel("Start Firmware Update", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("Misc_StartFirmwareUpdate", DebugCommandsGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Misc_StartFirmwareUpdateCommand, 1);
 
         public static readonly DeviceCommandModel Misc_ResetSystemCommand =
-            new DeviceCommandModel("Reset", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("Misc_ResetSystem", DebugCommandsGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Misc_ResetSystemCommand, 2);
 
         public static readonly DeviceCommandModel Protocol_DisconnectCommand =
-            new DeviceCommandModel("Disconnect GDAP Protocol", RW_TYPE.RO, DevicePage.Tests);
+            RegisterCommand("Protocol_Disconnect", DebugCommandsGroup, typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Protocol_DisconnectCommand, 3);
         #endregion
 
         #region Parameters
-        /// <summary>
-        /// Parameters built with a caption and a key show the caption. Parameters built with only a
-        /// key string show that key as their name.
-        /// </summary>
         public static readonly DeviceParameterModel Common_EngineWarmupTimeParameter =
-            new DeviceParameterModel("Time Between Engine RUN and WARMUP Signal",
-                "Common.Engine.WarmupTime", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_EngineWarmupTime", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_EngineWarmupTimeParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Ignition,
+                Oilmaster3V1_1_xDevice.Common_EngineWarmupTimeParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_EngineWarmupTimeParameter.AccessLevelWrite, null, null, 10);
 
         public static readonly DeviceParameterModel Common_EngineWarmupTime_IgnitionParameter =
-            new DeviceParameterModel("FD WAIT App_Ignition after WARMUP Signal",
-                "Common.Engine.WarmupTime_Ignition", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_EngineWarmupTime_Ignition", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_EngineWarmupTimeParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition,
+                Oilmaster3V1_1_xDevice.Common_EngineWarmupTimeParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_EngineWarmupTimeParameter.AccessLevelWrite, null, null, 10);
 
         public static readonly DeviceParameterModel Common_DelayAfterEngineRunningBeforeCycleStartParameter =
-            new DeviceParameterModel("Warmup Duration during App_Ignition",
-                "Common.Engine.DelayAfterEngineRunningBeforeCycleStart", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_DelayAfterEngineRunningBeforeCycleStart", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_DelayAfterEngineRunningBeforeCycleStartParameter,
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                0, 30, 12);
 
-        /// <summary>
-        /// This is built from a caption alone, with no key string, unlike the warmup parameters
-        /// above.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Lamp_EnabledParameter =
-            new DeviceParameterModel("Lamp Output", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_Lamp_Enabled", ParametersLampGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Lamp_EnabledParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null,
+                null,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Lamp_EnabledParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Lamp_EnabledParameter.AccessLevelWrite, null, null, 0);
 
         public static readonly DeviceParameterModel Common_StatusOutputSignals_EnabledParameter =
-            new DeviceParameterModel("Status Output", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_StatusOutputSignals_Enabled", ParametersStatusGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Lamp_EnabledParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null,
+                null,
+                (item, underlyingValues) => IsOem(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Lamp_EnabledParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Lamp_EnabledParameter.AccessLevelWrite, null, null, 0);
 
-        /// <summary>
-        /// The parent group ParametersInclinoGeneralGroup must be initialized before this field. It
-        /// is declared earlier in the same class, so textual order guarantees it.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_EnabledParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Inclinometer Enable",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Common.Inclino.Enabled", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_Inclino_Enabled", ParametersInclinoGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null,
+                null,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter.AccessLevelWrite, null, null, 0);
 
-        /// <summary>
-        /// In this overload the key is passed where other items pass a caption, and "Comparisons"
-        /// follows it. Do not reorder these two strings.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_MeasurementMethodParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.MeasurementMethod",
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_Inclino_MeasurementMethod", ParametersInclinoGeneralGroup, typeof(Oilmaster3InclinoMeasurementMethod), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_MeasurementMethodParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (Oilmaster3InclinoMeasurementMethod)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3InclinoMeasurementMethod)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_MeasurementMethodParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_MeasurementMethodParameter.AccessLevelWrite, null, null, 1);
 
         public static readonly DeviceParameterModel Common_Inclino_GravitationalDirectionParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.OrientationGravitationalDirection",
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_Inclino_GravitationalDirection", ParametersInclinoGeneralGroup, typeof(Oilmaster3InclinoGravitationalDirection), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_GravitationalDirectionParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (Oilmaster3InclinoGravitationalDirection)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3InclinoGravitationalDirection)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_GravitationalDirectionParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_GravitationalDirectionParameter.AccessLevelWrite, null, null, 2);
 
-        /// <summary>
-        /// This is RO although its diagnosis context includes a slider, so the slider reflects the
-        /// device value rather than writing it.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_SampleFrequencyParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.SampleFrequency",
-                "0.000000", RW_TYPE.RO, DevicePage.Parameters, null, false, null, null,
-                DiagnosisContext.Slider_SampleFrequency);
+            RegisterParameter("Common_Inclino_SampleFrequency", ParametersInclinoGeneralGroup, typeof(Oilmaster3InclinoSampleFrequency), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_SampleFrequencyParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (Oilmaster3InclinoSampleFrequency)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3InclinoSampleFrequency)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_SampleFrequencyParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_SampleFrequencyParameter.AccessLevelWrite, null, null, 8);
 
-        /// <summary>
-        /// Two (min, max) tuples are passed: (0, 400) and (32, 32). Their meaning is fixed by
-        /// DeviceParameterModel, so keep their order. The contexts are combined as flags with |.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_SampleBufferSizeParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.SampleBufferSize",
-                "0", RW_TYPE.RW, DevicePage.Parameters,
-                new List<Tuple<double, double>>(new[] { Tuple.Create(0.0, 400.0), Tuple.Create(32.0, 32.0) }), false, null, null,
-                DiagnosisContext.TextBox_SampleBufferSize | DiagnosisContext.Slider_SampleBufferSize);
+            RegisterParameter("Common_Inclino_SampleBufferSize", ParametersInclinoGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_SampleBufferSizeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_SampleBufferSizeParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_SampleBufferSizeParameter.AccessLevelWrite, 1, 1000, 9);
 
-        /// <summary>
-        /// The default text is "180degree". It combines a separator slider with both the top and
-        /// rear views.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_MountingOrientationParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.Mounting.Orientation",
-                "180degree", RW_TYPE.RW, DevicePage.Parameters, null, false, null, null,
-                DiagnosisContext.Slider_Separator | DiagnosisContext.View_TopView | DiagnosisContext.View_RearView);
+            RegisterParameter("Common_Inclino_MountingOrientation", ParametersInclinoGeneralGroup, typeof(Oilmaster3InclinoMountingOrientation), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_MountingOrientationParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (Oilmaster3InclinoMountingOrientation)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3InclinoMountingOrientation)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_MountingOrientationParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_MountingOrientationParameter.AccessLevelWrite, null, null, 3);
 
-        /// <summary>
-        /// X-offset is bound to the top and back views. Y uses top and side, and Z uses side and
-        /// back, so each axis appears in exactly two views.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_ZeroOffsetXParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.Mounting.ZeroOffsetX",
-                "0.000000", RW_TYPE.RW, DevicePage.Parameters, null, false, null, null,
-                DiagnosisContext.TextBox_InclanX | DiagnosisContext.Slider_InclanX | DiagnosisContext.View_TopView | DiagnosisContext.View_BackView);
+            RegisterParameter("Common_Inclino_ZeroOffsetX", ParametersInclinoGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetXParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (int)(short)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (short)(int)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetXParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetXParameter.AccessLevelWrite, -2048, 2048, 10);
 
-        /// <summary>
-        /// The Y-offset's flags pair top view with side view, matching the axis split noted on the
-        /// X offset.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_ZeroOffsetYParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.Mounting.ZeroOffsetY",
-                "0.000000", RW_TYPE.RW, DevicePage.Parameters, null, false, null, null,
-                DiagnosisContext.TextBox_InclanY | DiagnosisContext.Slider_InclanY | DiagnosisContext.View_TopView | DiagnosisContext.View_SideView);
+            RegisterParameter("Common_Inclino_ZeroOffsetY", ParametersInclinoGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetYParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (int)(short)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (short)(int)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetYParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetYParameter.AccessLevelWrite, -2048, 2048, 11);
 
-        /// <summary>
-        /// The Z-offset's flags pair side view with back view.
-        /// </summary>
         public static readonly DeviceParameterModel Common_Inclino_ZeroOffsetZParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "Common.Inclino.Mounting.ZeroOffsetZ",
-                "0.000000", RW_TYPE.RW, DevicePage.Parameters, null, false, null, null,
-                DiagnosisContext.TextBox_InclanZ | DiagnosisContext.Slider_InclanZ | DiagnosisContext.View_SideView | DiagnosisContext.View_BackView);
+            RegisterParameter("Common_Inclino_ZeroOffsetZ", ParametersInclinoGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetZParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_1_xDevice.Common_Inclino_EnabledParameter },
+                (item, underlyingValues) => (int)(short)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (short)(int)value,
+                null, null,
+                (item, underlyingValues) => (byte)underlyingValues[2] != 0,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetZParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetZParameter.AccessLevelWrite, -2048, 2048, 12);
 
-        /// <summary>
-        /// ParametersOemSettingsGroup is used as parent here without being declared in this file
-        /// section. It must already be initialized when this field runs.
-        /// </summary>
         public static readonly DeviceParameterModel Common_PulseInput_Source1Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.Source1",
-                PARAM_TYPE.ListBoxWordWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_Source1", ParametersGeneralGeneralGroup, typeof(Oilmaster3PulseSignalType), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3PulseSignalType)value,
+                null, null, 25);
 
         public static readonly DeviceParameterModel Common_PulseInput_Source2Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.Source2",
-                PARAM_TYPE.ListBoxWordWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_Source2", ParametersGeneralGeneralGroup, typeof(Oilmaster3PulseSignalType), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType2Parameter,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3PulseSignalType)value,
+                null, null, 30);
 
-        /// <summary>
-        /// The PulsesPerUnit items use the Dword list type. Source and TripLevel use Word, and Type
-        /// uses plain ListBox. The width must match the value the device returns.
-        /// </summary>
         public static readonly DeviceParameterModel Common_PulseInput_PulsesPerUnit1Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.PulsesPerUnit1",
-                PARAM_TYPE.ListBoxDwordWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_PulsesPerUnit1", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_PulsesPerUnit1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.Disabled && (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.ExternalFillCommand,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_PulsesPerUnit1Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_PulsesPerUnit1Parameter.AccessLevelWrite, 1, 65000, 29);
 
         public static readonly DeviceParameterModel Common_PulseInput_PulsesPerUnit2Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.PulsesPerUnit2",
-                PARAM_TYPE.ListBoxDwordWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_PulsesPerUnit2", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_PulsesPerUnit2Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType2Parameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.Disabled,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_PulsesPerUnit2Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_PulsesPerUnit2Parameter.AccessLevelWrite, 1, 65000, 34);
 
         public static readonly DeviceParameterModel Common_PulseInput_TripLevel1Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.TripLevel1",
-                PARAM_TYPE.ListBoxWordWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_TripLevel1", ParametersGeneralGeneralGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                (item, underlyingValues) => DoubleExtension.RoundTo((float)underlyingValues[0], 0.1),
+                (item, value, underlyingValues) => underlyingValues[0] = SingleExtension.RoundTo((float)(double)value, 0.1f),
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.Disabled && (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.ExternalFillCommand,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel1Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel1Parameter.AccessLevelWrite, 0.5, 18.0, 28);
 
         public static readonly DeviceParameterModel Common_ExternalFillCommandInput_TripLevelParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.ExternalFillCommandInput.TripLevel",
-                PARAM_TYPE.ListBoxWordWithStringTranslationPair, "Comparisons", RW_TYPE.RW,
-                DevicePage.Parameters);
+            RegisterParameter("Common_ExternalFillCommandInput_TripLevel", ParametersGeneralGeneralGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                (item, underlyingValues) => DoubleExtension.RoundTo((float)underlyingValues[0], 0.1),
+                (item, value, underlyingValues) => underlyingValues[0] = SingleExtension.RoundTo((float)(double)value, 0.1f),
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.ExternalFillCommand,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel1Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel1Parameter.AccessLevelWrite, 0.5, 18.0, 28);
 
         public static readonly DeviceParameterModel Common_PulseInput_TripLevel2Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.TripLevel2",
-                PARAM_TYPE.ListBoxWordWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_TripLevel2", ParametersGeneralGeneralGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel2Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType2Parameter },
+                (item, underlyingValues) => DoubleExtension.RoundTo((float)underlyingValues[0], 0.1),
+                (item, value, underlyingValues) => underlyingValues[0] = SingleExtension.RoundTo((float)(double)value, 0.1f),
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.Disabled,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel2Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_TripLevel2Parameter.AccessLevelWrite, 0.5, 18.0, 33);
 
         public static readonly DeviceParameterModel Common_PulseInput_Type1Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.Type1",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_Type1", ParametersGeneralGeneralGroup, typeof(Oilmaster3InputType), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                ConvertInputType,
+                ConvertInputTypeBack,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.Disabled && (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.ExternalFillCommand,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor1Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor1Parameter.AccessLevelWrite, null, null, 26);
 
         public static readonly DeviceParameterModel Common_ExternalFillCommandInput_TypeParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.ExternalFillCommandInput.Type",
-                PARAM_TYPE.ListBoxWithStringTranslationPair, "Comparisons", RW_TYPE.RW,
-                DevicePage.Parameters);
+            RegisterParameter("Common_ExternalFillCommandInput_Type", ParametersGeneralGeneralGroup, typeof(Oilmaster3InputType), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                ConvertInputType,
+                ConvertInputTypeBack,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.ExternalFillCommand,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor1Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor1Parameter.AccessLevelWrite, null, null, 26);
 
         public static readonly DeviceParameterModel Common_PulseInput_Type2Parameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "Common.PulseInput.Type2",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_PulseInput_Type2", ParametersGeneralGeneralGroup, typeof(Oilmaster3InputType), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor2Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType2Parameter },
+                ConvertInputType,
+                ConvertInputTypeBack,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.Disabled,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor2Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_EnablePullupResistor2Parameter.AccessLevelWrite, null, null, 31);
 
-        /// <summary>
-        /// This is a checkbox with its own caption and key. The TestButton items that follow pass
-        /// only a key.
-        /// </summary>
         public static readonly DeviceParameterModel Common_TestButton_TestCycleAllowedAnyTimeParameter =
-            new DeviceParameterModel(ParametersTestButtonGeneralGroup, "Allow App_Ignition any time",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair, "Common.TestButton.TestCycleAllowedAnyTime", RW_TYPE.RW,
-                DevicePage.Parameters);
+            RegisterParameter("Common_TestButton_TestCycleAllowedAnyTime", ParametersTestButtonGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_TestButton_TestCycleAllowedTimeParameter, Oilmaster3V1_1_xDevice.Common_Default_TestButton_TestCycleAllowedTimeParameter },
+                (item, underlyingValues) => (ushort)underlyingValues[0] == ushort.MaxValue,
+                (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? ushort.MaxValue : (ushort)underlyingValues[1],
+                null, null,
+                null,
+                null,
+                Oilmaster3V1_1_xDevice.Common_TestButton_TestCycleAllowedTimeParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_TestButton_TestCycleAllowedTimeParameter.AccessLevelWrite, null, null, 0);
 
         public static readonly DeviceParameterModel Common_TestButton_TestCycleAllowedTimeParameter =
-            new DeviceParameterModel(ParametersTestButtonGeneralGroup, "Common.TestButton.TestCycleAllowedTime",
-                PARAM_TYPE.ListBoxWithStringTranslationPair, "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_TestButton_TestCycleAllowedTime", ParametersTestButtonGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_TestButton_TestCycleAllowedTimeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                (item, underlyingValues) => (ushort)underlyingValues[0] != ushort.MaxValue,
+                null,
+                Oilmaster3V1_1_xDevice.Common_TestButton_TestCycleAllowedTimeParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_TestButton_TestCycleAllowedTimeParameter.AccessLevelWrite, 30, 65534, 1);
 
         public static readonly DeviceParameterModel Common_TestButton_EnableMainTankLevelRequestParameter =
-            new DeviceParameterModel(ParametersTestButtonGeneralGroup, "Common.TestButton.EnableMainTankLevelRequest",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_TestButton_EnableMainTankLevelRequest", ParametersTestButtonGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_TestButton_EnableMainTankLevelRequestParameter,
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null, 2);
 
         public static readonly DeviceParameterModel Common_TestButton_EnableSumpLevelRequestParameter =
-            new DeviceParameterModel(ParametersTestButtonGeneralGroup, "Common.TestButton.EnableSumpLevelRequest",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_TestButton_EnableSumpLevelRequest", ParametersTestButtonGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_TestButton_EnableSumpLevelRequestParameter,
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null, 3);
 
         public static readonly DeviceParameterModel Common_TestButton_EnableTestCycleRequestParameter =
-            new DeviceParameterModel(ParametersTestButtonGeneralGroup, "Common.TestButton.EnableTestCycleRequest",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_TestButton_EnableTestCycleRequest", ParametersTestButtonGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_TestButton_EnableTestCycleRequestParameter,
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null, 4);
 
         public static readonly DeviceParameterModel Common_TestButton_EnableInclinoCalibrationParameter =
-            new DeviceParameterModel(ParametersTestButtonGeneralGroup, "Common.TestButton.EnableInclinoCalibration",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_TestButton_EnableInclinoCalibration", ParametersTestButtonGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_TestButton_EnableInclinoCalibrationParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
+                ConvertFlag,
+                ConvertFlagBack,
+                null, null,
+                null,
+                (item, underlyingValues) => HasInclino(underlyingValues[1]),
+                Oilmaster3V1_1_xDevice.Common_TestButton_EnableInclinoCalibrationParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_TestButton_EnableInclinoCalibrationParameter.AccessLevelWrite, null, null, 5);
 
-        /// <summary>
-        /// The threshold items pass "0" as default text and take their name from the key.
-        /// </summary>
         public static readonly DeviceParameterModel Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "Common.Thresholds.MaxAllowedLowLevelMeasurementsInSuccession",
-                "0", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_MaxAllowedLowLevelMeasurementsInSuccession", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter.AccessLevelWrite, null, null, 14);
 
         public static readonly DeviceParameterModel Common_MaxAllowedFillCommandsInSuccessionParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "Common.Thresholds.MaxAllowedFillCommandsInSuccession",
-                "0", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_MaxAllowedFillCommandsInSuccession", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_MaxAllowedLowLevelMeasurementsInSuccessionParameter.AccessLevelWrite, null, null, 14);
 
         public static readonly DeviceParameterModel Common_MaxAllowedInvalidMeasurementsInSuccessionParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "Common.Thresholds.MaxAllowedInvalidMeasurementsInSuccession",
-                "0", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_MaxAllowedInvalidMeasurementsInSuccession", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_MaxAllowedInvalidMeasurementsInSuccessionParameter,
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                null, null, 15);
 
         public static readonly DeviceParameterModel Common_SumpSensor_LowLevelThresholdParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "Common.SUMP_Sensor.LowLevelThreshold", "0", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_SumpSensor_LowLevelThreshold", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_SumpSensor_LowLevelThresholdParameter,
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                0, 100, 16);
 
         public static readonly DeviceParameterModel Common_SumpSensor_HighLevelThresholdParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "Common.SUMP_Sensor.HighLevelThreshold", "0", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("Common_SumpSensor_HighLevelThreshold", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Common_SumpSensor_HighLevelThresholdParameter,
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                0, 100, 17);
 
-        /// <summary>
-        /// The default text carries the unit: seconds here, milliseconds and percent on the
-        /// following items. Changing the unit text changes what is shown before the first read.
-        /// </summary>
         public static readonly DeviceParameterModel AppInterval_IntervalBetweenSumpLevelChecksParameter =
-            new DeviceParameterModel("Interval Between Sump Level Checks",
-                "App_Interval.Common.IntervalBetweenSumpLevelChecks", "0 s", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("AppInterval_IntervalBetweenSumpLevelChecks", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_IntervalBetweenSumpLevelChecksParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.AppInterval_IntervalBetweenSumpLevelChecksParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.AppInterval_IntervalBetweenSumpLevelChecksParameter.AccessLevelWrite, null, null, 18);
 
         public static readonly DeviceParameterModel AppInterval_SumpLevelSampleIntervalParameter =
-            new DeviceParameterModel("Sump Level Sample Interval",
-                "App_Interval.Common.SumpLevelSampleInterval", "0 ms", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("AppInterval_SumpLevelSampleInterval", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_SumpLevelSampleIntervalParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.AppInterval_SumpLevelSampleIntervalParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.AppInterval_SumpLevelSampleIntervalParameter.AccessLevelWrite, null, null, 19);
 
         public static readonly DeviceParameterModel AppInterval_NumOfSamplesPerSumpLevelCheckParameter =
-             new DeviceParameterModel("Oilcheck Sample Averaging",
-                    "App_Interval.Common.NumOfSamplesPerSumpLevelCheck", "0", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("AppInterval_NumOfSamplesPerSumpLevelCheck", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_NumOfSamplesPerSumpLevelCheckParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.AppInterval_NumOfSamplesPerSumpLevelCheckParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.AppInterval_NumOfSamplesPerSumpLevelCheckParameter.AccessLevelWrite, 1, 255, 20);
 
         public static readonly DeviceParameterModel AppInterval_MinPercentageOfLowSumpLevelSamplesParameter =
-            new DeviceParameterModel("Min Percentage of \"low Sump Level\" Samples",
-                "App_Interval.Common.MinPercentageOfLowSumpLevelSamples", "0%", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("AppInterval_MinPercentageOfLowSumpLevelSamples", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_MinPercentageOfLowSumpLevelSamplesParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
+                Oilmaster3V1_1_xDevice.AppInterval_MinPercentageOfLowSumpLevelSamplesParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.AppInterval_MinPercentageOfLowSumpLevelSamplesParameter.AccessLevelWrite, 10, 100, 21);
 
-        /// <summary>
-        /// This item's key is prefixed with App_OEM_Torronix rather than App_Interval.
-        /// </summary>
         public static readonly DeviceParameterModel AppOemTorronix_OilLevelFillThresholdParameter =
-            new DeviceParameterModel("Oil Level Fill Threshold",
-                "App_OEM_Torronix.Common.OilLevelFillThreshold", "0%", RW_TYPE.RW, DevicePage.Parameters);
+            RegisterParameter("AppOemTorronix_OilLevelFillThreshold", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppOemTorronix_OilLevelFillThresholdParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
+                null, null,
+                null,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix,
+                Oilmaster3V1_1_xDevice.AppOemTorronix_OilLevelFillThresholdParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.AppOemTorronix_OilLevelFillThresholdParameter.AccessLevelWrite, 0, 100, 22);
 
-        /// <summary>
-        /// The Pending items take an error model as parent and pass no DevicePage, unlike the
-        /// counter items that name DevicePage.Errors.
-        /// </summary>
         public static readonly DeviceParameterModel Errors_PendingState_LampOutputOpenLoadParameter =
-            new DeviceParameterModel(LampOutputOpenLoadError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_LampOutputOpenLoad", DiagnosisPendingSystemErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_PendingState_LampOutputOpenLoadParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrors_PendingState_XParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 4);
 
         public static readonly DeviceParameterModel Errors_PendingState_StatusOutputOpenLoadParameter =
-            new DeviceParameterModel(StatusOutputOpenLoadError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_StatusOutputOpenLoad", DiagnosisPendingSystemErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_PendingState_LampOutputOpenLoadParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrors_PendingState_XParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 4);
 
         public static readonly DeviceParameterModel Errors_PendingState_LampOutputOvercurrentParameter =
-            new DeviceParameterModel(LampOutputOvercurrentError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_LampOutputOvercurrent", DiagnosisPendingSystemErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_PendingState_LampOutputOvercurrentParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrors_PendingState_XParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 5);
 
         public static readonly DeviceParameterModel Errors_PendingState_StatusOutputOvercurrentParameter =
-            new DeviceParameterModel(StatusOutputOvercurrentError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_StatusOutputOvercurrent", DiagnosisPendingSystemErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_PendingState_LampOutputOvercurrentParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrors_PendingState_XParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 5);
 
         public static readonly DeviceParameterModel Errors_PendingState_HellaSensorFaultParameter =
-            new DeviceParameterModel(HellaSensorFaultError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_HellaSensorFault", DiagnosisPendingProcessErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_PendingState_HellaSensorFaultParameter },
+                ConvertErrors_PendingState_XParameter,
+                null, 12);
 
         public static readonly DeviceParameterModel Errors_PendingState_SumpSwitchCircuitFaultParameter =
-            new DeviceParameterModel(SumpSwitchCircuitFaultError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_SumpSwitchCircuitFault", DiagnosisPendingProcessErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_PendingState_SumpSwitchCircuitFaultParameter },
+                ConvertErrors_PendingState_XParameter,
+                null, 13);
 
         public static readonly DeviceParameterModel Errors_PendingState_SumpLevelValidationParameter =
-            new DeviceParameterModel(SumpLevelValidationError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_SumpLevelValidation", DiagnosisPendingProcessErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_PendingState_SumpLevelValidationParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrors_PendingState_XParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 14);
 
         public static readonly DeviceParameterModel Errors_PendingState_InclinationFaultParameter =
-            new DeviceParameterModel(InclinationFaultError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_InclinationFault", DiagnosisPendingProcessErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_PendingState_SumpLevelValidationParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertErrors_PendingState_XParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 14);
 
         public static readonly DeviceParameterModel Errors_PendingState_SumpLevelTooHighParameter =
-            new DeviceParameterModel(SumpLevelTooHighError, "Pending",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO);
+            RegisterParameterReadOnly("Errors_PendingState_SumpLevelTooHigh", DiagnosisPendingProcessErrorsGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_PendingState_SumpLevelTooHighParameter },
+                ConvertErrors_PendingState_XParameter,
+                null, 15);
 
-        /// <summary>
-        /// Each error has Current, Largest and Largest Timestamp items here and a Total item
-        /// further down. All four must reference the same error model.
-        /// </summary>
         public static readonly DeviceParameterModel Errors_CurrentCounter_LampOutputOpenLoadParameter =
-            new DeviceParameterModel(LampOutputOpenLoadError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_LampOutputOpenLoad", TotalCountersSystemErrorsLampOutputOpenLoadGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCurrentXErrorsParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_LampOutputOpenLoadParameter =
-            new DeviceParameterModel(LampOutputOpenLoadError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_LampOutputOpenLoad", TotalCountersSystemErrorsLampOutputOpenLoadGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXErrorsParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 3);
 
-        /// <summary>
-        /// The default timestamp text "00:00:00 00.00.00" is shown until a value is read.
-        /// </summary>
         public static readonly DeviceParameterModel Errors_LargestTimestamp_LampOutputOpenLoadParameter =
-            new DeviceParameterModel(LampOutputOpenLoadError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_LampOutputOpenLoad", TotalCountersSystemErrorsLampOutputOpenLoadGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXTimestampParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_StatusOutputOpenLoadParameter =
-            new DeviceParameterModel(StatusOutputOpenLoadError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_StatusOutputOpenLoad", TotalCountersSystemErrorsStatusOutputOpenLoadGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCurrentXErrorsParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_StatusOutputOpenLoadParameter =
-            new DeviceParameterModel(StatusOutputOpenLoadError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_StatusOutputOpenLoad", TotalCountersSystemErrorsStatusOutputOpenLoadGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXErrorsParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_StatusOutputOpenLoadParameter =
-            new DeviceParameterModel(StatusOutputOpenLoadError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_StatusOutputOpenLoad", TotalCountersSystemErrorsStatusOutputOpenLoadGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOpenLoadError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXTimestampParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_LampOutputOvercurrentParameter =
-            new DeviceParameterModel(LampOutputOvercurrentError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCurrentXErrorsParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_LampOutputOvercurrentParameter =
-            new DeviceParameterModel(LampOutputOvercurrentError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXErrorsParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_LampOutputOvercurrentParameter =
-            new DeviceParameterModel(LampOutputOvercurrentError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXTimestampParameter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_StatusOutputOvercurrentParameter =
-            new DeviceParameterModel(StatusOutputOvercurrentError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_StatusOutputOvercurrent", TotalCountersSystemErrorsStatusOutputOvercurrentGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCurrentXErrorsParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_StatusOutputOvercurrentParameter =
-            new DeviceParameterModel(StatusOutputOvercurrentError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_StatusOutputOvercurrent", TotalCountersSystemErrorsStatusOutputOvercurrentGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXErrorsParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_StatusOutputOvercurrentParameter =
-            new DeviceParameterModel(StatusOutputOvercurrentError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_StatusOutputOvercurrent", TotalCountersSystemErrorsStatusOutputOvercurrentGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXTimestampParameter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_HellaSensorFaultParameter =
-            new DeviceParameterModel(HellaSensorFaultError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_HellaSensorFault", TotalCountersProcessErrorsHellaSensorFaultGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.HellaSensorFaultError },
+                ConvertCurrentXErrorsParameter,
+                null, 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_HellaSensorFaultParameter =
-            new DeviceParameterModel(HellaSensorFaultError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_HellaSensorFault", TotalCountersProcessErrorsHellaSensorFaultGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.HellaSensorFaultError },
+                ConvertLargestXErrorsParameter,
+                null, 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_HellaSensorFaultParameter =
-            new DeviceParameterModel(HellaSensorFaultError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_HellaSensorFault", TotalCountersProcessErrorsHellaSensorFaultGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.HellaSensorFaultError },
+                ConvertLargestXTimestampParameter,
+                null, 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_SumpSwitchCircuitFaultParameter =
-            new DeviceParameterModel(SumpSwitchCircuitFaultError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_SumpSwitchCircuitFault", TotalCountersProcessErrorsSumpSwitchCircuitFaultGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpSwitchCircuitFaultError },
+                ConvertCurrentXErrorsParameter,
+                null, 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_SumpSwitchCircuitFaultParameter =
-            new DeviceParameterModel(SumpSwitchCircuitFaultError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_SumpSwitchCircuitFault", TotalCountersProcessErrorsSumpSwitchCircuitFaultGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpSwitchCircuitFaultError },
+                ConvertLargestXErrorsParameter,
+                null, 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_SumpSwitchCircuitFaultParameter =
-            new DeviceParameterModel(SumpSwitchCircuitFaultError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_SumpSwitchCircuitFault", TotalCountersProcessErrorsSumpSwitchCircuitFaultGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpSwitchCircuitFaultError },
+                ConvertLargestXTimestampParameter,
+                null, 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_SumpLevelValidationParameter =
-            new DeviceParameterModel(SumpLevelValidationError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_SumpLevelValidation", TotalCountersProcessErrorsSumpLevelValidationGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCurrentXErrorsParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_SumpLevelValidationParameter =
-            new DeviceParameterModel(SumpLevelValidationError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_SumpLevelValidation", TotalCountersProcessErrorsSumpLevelValidationGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXErrorsParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_SumpLevelValidationParameter =
-            new DeviceParameterModel(SumpLevelValidationError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_SumpLevelValidation", TotalCountersProcessErrorsSumpLevelValidationGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXTimestampParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_InclinationFaultParameter =
-            new DeviceParameterModel(InclinationFaultError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_InclinationFault", TotalCountersProcessErrorsInclinationFaultGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCurrentXErrorsParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_InclinationFaultParameter =
-            new DeviceParameterModel(InclinationFaultError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_InclinationFault", TotalCountersProcessErrorsInclinationFaultGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXErrorsParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_InclinationFaultParameter =
-            new DeviceParameterModel(InclinationFaultError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_InclinationFault", TotalCountersProcessErrorsInclinationFaultGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelValidationError, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertLargestXTimestampParameter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 4);
 
         public static readonly DeviceParameterModel Errors_CurrentCounter_SumpLevelTooHighParameter =
-            new DeviceParameterModel(SumpLevelTooHighError, "Current Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_CurrentCounter_SumpLevelTooHigh", TotalCountersProcessErrorsSumpLevelTooHighGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelTooHighError },
+                ConvertCurrentXErrorsParameter,
+                null, 2);
 
         public static readonly DeviceParameterModel Errors_LargestCounter_SumpLevelTooHighParameter =
-            new DeviceParameterModel(SumpLevelTooHighError, "Largest Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestCounter_SumpLevelTooHigh", TotalCountersProcessErrorsSumpLevelTooHighGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelTooHighError },
+                ConvertLargestXErrorsParameter,
+                null, 3);
 
         public static readonly DeviceParameterModel Errors_LargestTimestamp_SumpLevelTooHighParameter =
-            new DeviceParameterModel(SumpLevelTooHighError, "Largest Timestamp",
-                "00:00:00 00.00.00", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_LargestTimestamp_SumpLevelTooHigh", TotalCountersProcessErrorsSumpLevelTooHighGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.SumpLevelTooHighError },
+                ConvertLargestXTimestampParameter,
+                null, 4);
 
-        /// <summary>
-        /// The Total counters are grouped after all other counters. Each one still hangs on its
-        /// error model declared above.
-        /// </summary>
         public static readonly DeviceParameterModel Errors_TotalCounter_LampOutputOpenLoadParameter =
-            new DeviceParameterModel(LampOutputOpenLoadError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_LampOutputOpenLoad", TotalCountersSystemErrorsLampOutputOpenLoadGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_TotalCounter_LampOutputOpenLoadParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_StatusOutputOpenLoadParameter =
-            new DeviceParameterModel(StatusOutputOpenLoadError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_StatusOutputOpenLoad", TotalCountersSystemErrorsStatusOutputOpenLoadGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_TotalCounter_LampOutputOpenLoadParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_LampOutputOvercurrentParameter =
-            new DeviceParameterModel(LampOutputOvercurrentError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_TotalCounter_LampOutputOvercurrentParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_StatusOutputOvercurrentParameter =
-            new DeviceParameterModel(StatusOutputOvercurrentError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_StatusOutputOvercurrent", TotalCountersSystemErrorsStatusOutputOvercurrentGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Errors_TotalCounter_LampOutputOvercurrentParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_HellaSensorFaultParameter =
-            new DeviceParameterModel(HellaSensorFaultError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_HellaSensorFault", TotalCountersProcessErrorsHellaSensorFaultGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_TotalCounter_HellaSensorFaultParameter },
+                ConvertCounter,
+                null, 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_SumpSwitchCircuitFaultParameter =
-            new DeviceParameterModel(SumpSwitchCircuitFaultError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_SumpSwitchCircuitFault", TotalCountersProcessErrorsSumpSwitchCircuitFaultGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_TotalCounter_SumpSwitchCircuitFaultParameter },
+                ConvertCounter,
+                null, 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_SumpLevelValidationParameter =
-            new DeviceParameterModel(SumpLevelValidationError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_SumpLevelValidation", TotalCountersProcessErrorsSumpLevelValidationGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_TotalCounter_SumpLevelValidationParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_InclinationFaultParameter =
-            new DeviceParameterModel(InclinationFaultError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_InclinationFault", TotalCountersProcessErrorsInclinationFaultGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_TotalCounter_SumpLevelValidationParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 0);
 
         public static readonly DeviceParameterModel Errors_TotalCounter_SumpLevelTooHighParameter =
-            new DeviceParameterModel(SumpLevelTooHighError, "Total Counter",
-                "0", RW_TYPE.RO, DevicePage.Errors);
+            RegisterParameterReadOnly("Errors_TotalCounter_SumpLevelTooHigh", TotalCountersProcessErrorsSumpLevelTooHighGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Errors_TotalCounter_SumpLevelTooHighParameter },
+                ConvertCounter,
+                null, 0);
 
-        /// <summary>
-        /// The raw axis readings are RO and in the Inclino general group, with "0" as the default
-        /// text.
-        /// </summary>
         public static readonly DeviceParameterModel Inclino_GetRawAxisDataXParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "ADC X-Data",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Inclino_GetRawAxisDataX", DebugInclinoGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Inclino_GetRawAxisDataXParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
+                (item, underlyingValues) => (int)(short)underlyingValues[0],
+                (item, underlyingValues) => HasInclino(underlyingValues[1]), 0);
 
         public static readonly DeviceParameterModel Inclino_GetRawAxisDataYParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "ADC Y-Data",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Inclino_GetRawAxisDataY", DebugInclinoGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Inclino_GetRawAxisDataYParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
+                (item, underlyingValues) => (int)(short)underlyingValues[0],
+                (item, underlyingValues) => HasInclino(underlyingValues[1]), 1);
 
         public static readonly DeviceParameterModel Inclino_GetRawAxisDataZParameter =
-            new DeviceParameterModel(ParametersInclinoGeneralGroup, "ADC Z-Data",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Inclino_GetRawAxisDataZ", DebugInclinoGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.Inclino_GetRawAxisDataZParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
+                (item, underlyingValues) => (int)(short)underlyingValues[0],
+                (item, underlyingValues) => HasInclino(underlyingValues[1]), 2);
 
         public static readonly DeviceParameterModel PulseInput_GetVehicleSpeedParameter =
-            new DeviceParameterModel("Current Vehicle Speed",
-                "PulseInput.GetVehicleSpeed", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("PulseInput_GetVehicleSpeed", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.PulseInput_GetVehicleSpeedParameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType2Parameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.Speed || (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Speed, 23);
 
         public static readonly DeviceParameterModel PulseInput_GetEngineSpeedParameter =
-            new DeviceParameterModel("Current Engine Speed",
-                "PulseInput.GetEngineSpeed", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("PulseInput_GetEngineSpeed", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.PulseInput_GetEngineSpeedParameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType2Parameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.Rpm || (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Rpm, 24);
 
-        /// <summary>
-        /// Only a key-like string is given, so it serves as the displayed name.
-        /// </summary>
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_PumpCurrentParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_PumpCurrent",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_PumpCurrent", DiagnosisIOStatusGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_PumpCurrentParameter, ConvertVoltage, 4);
 
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_RtcBatteryParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_RtcBattery",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_RtcBattery", DiagnosisGeneralGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_RtcBatteryParameter, ConvertVoltage, 27);
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_SumpSwitchInputParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_SumpSwitchInput",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_SumpSwitchInput", DebugAnalogInputsGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_SumpSwitchInputParameter, ConvertVoltage, 4);
 
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_VoltageInputParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_VoltageInput",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_VoltageInput", DebugAnalogInputsGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_VoltageInputParameter, ConvertVoltage, 5);
 
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_IgnitionInputParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_IgnitionInput",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_IgnitionInput", DebugAnalogInputsGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_IgnitionInputParameter, ConvertVoltage, 6);
 
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_SupplyVoltageParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_SupplyVoltage",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_SupplyVoltage", DiagnosisIOStatusGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_SupplyVoltageParameter, ConvertVoltage, 1);
 
         public static readonly DeviceParameterModel Io_GetAnalogInputVoltage_HellaVoltageParameter =
-            new DeviceParameterModel("I/O.GetAnalogInputVoltage_HellaVoltage",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetAnalogInputVoltage_HellaVoltage", DebugAnalogInputsGroup, typeof(double), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Io_GetAnalogInputVoltage_HellaVoltageParameter, ConvertVoltage, 7);
 
-        /// <summary>
-        /// The debounced input states are RO checkboxes using the "InputState" translation pair.
-        /// The output states below use "OutputState".
-        /// </summary>
         public static readonly DeviceParameterModel Io_GetDebouncedInputState_SumpSwitchWithResistorParameter =
-            new DeviceParameterModel("I/O.GetDebouncedInputState_SumpSwitchWithResistor",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "InputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetDebouncedInputState_SumpSwitchWithResistor", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3Device.Io_GetDebouncedInputState_SumpSwitchWithResistorParameter, ConvertInputState, 3);
 
         public static readonly DeviceParameterModel Io_GetDebouncedInputState_IgnitionParameter =
-            new DeviceParameterModel("I/O.GetDebouncedInputState_Ignition",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "InputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetDebouncedInputState_Ignition", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3Device.Io_GetDebouncedInputState_IgnitionParameter, ConvertInputState, 2);
 
         public static readonly DeviceParameterModel Io_GetDebouncedInputState_TestSwitchParameter =
-            new DeviceParameterModel("I/O.GetDebouncedInputState_TestSwitch",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "InputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetDebouncedInputState_TestSwitch", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3Device.Io_GetDebouncedInputState_TestSwitchParameter, ConvertInputState, 5);
 
         public static readonly DeviceParameterModel Io_GetDebouncedInputState_Pulse1Parameter =
-            new DeviceParameterModel("I/O.GetDebouncedInputState_Pulse1",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "InputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetDebouncedInputState_Pulse1", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Io_GetDebouncedInputState_Pulse1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                ConvertInputState,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] != Oilmaster3PulseSignalType.ExternalFillCommand, 7);
 
         public static readonly DeviceParameterModel Io_GetDebouncedInputState_ExternalFillCommandParameter =
-            new DeviceParameterModel("I/O.GetDebouncedInputState_ExternalFillCommand",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "InputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetDebouncedInputState_ExternalFillCommand", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Io_GetDebouncedInputState_Pulse1Parameter, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter },
+                ConvertInputState,
+                (item, underlyingValues) => (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.ExternalFillCommand, 7);
 
         public static readonly DeviceParameterModel Io_GetDebouncedInputState_Pulse2Parameter =
-            new DeviceParameterModel("I/O.GetDebouncedInputState_Pulse2",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "InputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetDebouncedInputState_Pulse2", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3Device.Io_GetDebouncedInputState_Pulse2Parameter, ConvertInputState, 8);
 
-        /// <summary>
-        /// The power output states use the "OutputState" pair rather than "InputState".
-        /// </summary>
         public static readonly DeviceParameterModel Io_GetPowerOutputState_LampParameter =
-            new DeviceParameterModel("I/O.GetPowerOutputState_Lamp",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "OutputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetPowerOutputState_Lamp", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Io_GetPowerOutputState_LampParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (Oilmaster3PowerOutputState)underlyingValues[0] != Oilmaster3PowerOutputState.Off,
+                (item, underlyingValues) => !IsOem(underlyingValues[1]), 9);
 
         public static readonly DeviceParameterModel Io_GetPowerOutputState_StatusParameter =
-            new DeviceParameterModel("I/O.GetPowerOutputState_Status",
-                PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                "OutputState", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Io_GetPowerOutputState_Status", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.Io_GetPowerOutputState_LampParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (Oilmaster3PowerOutputState)underlyingValues[0] != Oilmaster3PowerOutputState.Off,
+                (item, underlyingValues) => IsOem(underlyingValues[1]), 9);
 
         public static readonly DeviceParameterModel Hella_GetCurrentOilLevelParameter =
-            new DeviceParameterModel("Current Oil Level",
-                "Hella.GetCurrentOilLevel", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Hella_GetCurrentOilLevel", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Hella_GetCurrentOilLevelParameter, (item, underlyingValues) => (int)(byte)underlyingValues[0], 20);
 
         public static readonly DeviceParameterModel Hella_GetCurrentOilLevelAbsoluteParameter =
-            new DeviceParameterModel("Current Oil Level (Abs. Reading)",
-                "Hella.GetCurrentOilLevelAbsolute", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Hella_GetCurrentOilLevelAbsolute", DebugMiscellaneousGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Hella_GetCurrentOilLevelAbsoluteParameter, (item, underlyingValues) => (int)(byte)underlyingValues[0], 0);
 
-        /// <summary>
-        /// This uses the Byte list type. The lamp state below uses the plain list type.
-        /// </summary>
         public static readonly DeviceParameterModel LampControl_GetCurrentModeParameter =
-            new DeviceParameterModel("Current Lamp Control Mode",
-                PARAM_TYPE.ListBoxByteWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("LampControl_GetCurrentMode", DiagnosisIOStatusGroup, typeof(Oilmaster3LampState), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.LampControl_GetCurrentModeParameter, 11);
 
         public static readonly DeviceParameterModel LampControlStateParameter =
-            new DeviceParameterModel("Lamp Output State",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("LampControlState", DiagnosisIOStatusGroup, typeof(Oilmaster3PowerOutputState), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3Device.Io_GetPowerOutputState_LampParameter, 10);
 
         public static readonly DeviceParameterModel PumpCycle_StateParameter =
-            new DeviceParameterModel("Suction Cycle State", PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("PumpCycle_State", DiagnosisGeneralGroup, typeof(Oilmaster3V1_1_0PumpCycleState), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.PumpCycle_StateParameter, 1);
 
-        /// <summary>
-        /// A checkbox built without a translation key string.
-        /// </summary>
         public static readonly DeviceParameterModel PumpCycle_IsRunningParameter =
-            new DeviceParameterModel("Suction Cycle Is Running", PARAM_TYPE.CheckBoxWithStringTranslationPair,
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("PumpCycle_IsRunning", DiagnosisGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPausedParameter, Oilmaster3Device.Common_PowerSupplySelectionParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage12VParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage24VParameter },
+                (item, underlyingValues) => (byte)underlyingValues[0] == 0 && IsPowerSupplyPresent(underlyingValues[1], underlyingValues[2], underlyingValues[3]),
+                null, 13);
 
         public static readonly DeviceParameterModel PumpCycle_SuspensionTimerParameter =
-            new DeviceParameterModel("Suspension Timer", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("PumpCycle_SuspensionTimer", DiagnosisGeneralGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.PumpCycle_SuspensionTimerParameter, ConvertCounter, 16);
 
         public static readonly DeviceParameterModel System_Counter_SumpValidationFaultsInclinationParameter =
-            new DeviceParameterModel("Suction Cycles with Failed Sump Level Check (Inclinometer)",
-                "System.Counter.SumpValidationFaultsInclination", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("System_Counter_SumpValidationFaultsInclination", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.System_Counter_SumpValidationFaultsInclinationParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OemStandard, 11);
 
         public static readonly DeviceParameterModel System_Counter_RejectedFillCommandsInclinationParameter =
-            new DeviceParameterModel("Suction Cycles Blocked by Inclinometer",
-                "System.Counter.RejectedFillCommandsInclination", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("System_Counter_RejectedFillCommandsInclination", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3Device.System_Counter_SumpValidationFaultsInclinationParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertCounter,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 11);
 
         public static readonly DeviceParameterModel System_Counter_SumpValidationFaultsSensorParameter =
-            new DeviceParameterModel("Suction Cycles with Failed Sump Level Check (Oil Level Sensor)",
-                "System.Counter.SumpValidationFaultsSensor", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("System_Counter_SumpValidationFaultsSensor", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.System_Counter_SumpValidationFaultsSensorParameter, ConvertCounter, 12);
 
         public static readonly DeviceParameterModel System_Counter_SumpValidationSuccessfulParameter =
-            new DeviceParameterModel("Suction Cycles with Passed Sump Level Check",
-                "System.Counter.SumpValidationsSuccessful", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("System_Counter_SumpValidationSuccessful", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.System_Counter_SumpValidationSuccessfulParameter, ConvertCounter, 10);
 
-        /// <summary>
-        /// Distance has no key or default text.
-        /// </summary>
         public static readonly DeviceParameterModel System_Counter_DistanceParameter =
-            new DeviceParameterModel("Distance",
-                RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("System_Counter_Distance", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.System_Counter_DistanceParameter, ConvertCounter, 13);
 
         public static readonly DeviceParameterModel System_GetHardwareVersionParameter =
-            new DeviceParameterModel("Hardware Version", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("System_GetHardwareVersion", InfoDeviceGroup, typeof(Oilmaster3V1_1_0HardwareVersion), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, 11);
 
-        /// <summary>
-        /// This is RO with a key. It shows the device's last recorded power loss.
-        /// </summary>
         public static readonly DeviceParameterModel Rtc_LatestPowerDownTimeParameter =
-            new DeviceParameterModel("Time of Latest Power Loss",
-                "Rtc.LatestPowerDownTime", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("Rtc_LatestPowerDownTime", DebugMiscellaneousGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.Rtc_LatestPowerDownTimeParameter, ConvertTime, 1);
 
-        /// <summary>
-        /// The max-execution-time items share the "SchedulerMaxTaskExecutionTime." key prefix
-        /// followed by the task name. Some task names contain a slash.
-        /// </summary>
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_SumpSensor_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (SUMP_Sensor)",
-                "SchedulerMaxTaskExecutionTime.SumpSensor.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_SumpSensor_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SumpSensor_RunParameter, 1);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_Temperature_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (Temperature)",
-                "SchedulerMaxTaskExecutionTime.Temperature.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Temperature_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Temperature_RunParameter, 2);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter =
-            new DeviceParameterModel("Max Task Execution Time (IO/DebouncedInput)",
-                "SchedulerMaxTaskExecutionTime.IO/DebouncedInput.RunAll",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_DebouncedInput_RunAll", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter, 3);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_PowerOutput_RunAllParameter =
-            new DeviceParameterModel("Max Task Execution Time (IO/PowerOutput)",
-                "SchedulerMaxTaskExecutionTime.IO/PowerOutput.RunAll",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_PowerOutput_RunAll", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerOutput_RunAllParameter, 4);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_PumpMotor_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (PumpMotor)",
-                "SchedulerMaxTaskExecutionTime.PumpMotor.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_PumpMotor_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpMotor_RunParameter, 5);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_PumpCycle_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (PumpCycle)",
-                "SchedulerMaxTaskExecutionTime.PumpCycle.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_PumpCycle_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpCycle_RunParameter, 6);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_Rtc_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (RTC)",
-                "SchedulerMaxTaskExecutionTime.RTC.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Rtc_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Rtc_RunParameter, 7);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_SerialProtocol_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (Protocol)",
-                "SchedulerMaxTaskExecutionTime.Protocol.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_SerialProtocol_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SerialProtocol_RunParameter, 8);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_Errors_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (Errors)",
-                "SchedulerMaxTaskExecutionTime.Errors.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Errors_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Errors_RunParameter, 9);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_Events_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (Events)",
-                "SchedulerMaxTaskExecutionTime.Events.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Events_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Events_RunParameter, 10);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_Application_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (Application Task)",
-                "SchedulerMaxTaskExecutionTime.Application.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Application_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Application_RunParameter, 11);
 
-        /// <summary>
-        /// The key segment "CAN/CANTorronix" differs from the caption "CAN/Torronix". The key must
-        /// match the device as written.
-        /// </summary>
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_CANTorronix_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (CAN/Torronix)",
-                "SchedulerMaxTaskExecutionTime.CAN/CANTorronix.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_CANTorronix_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_CANTorronix_RunParameter, 12);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (PowerSupplyMonitor)",
-                "SchedulerMaxTaskExecutionTime.PowerSupplyMonitor.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_PowerSupplyMonitor_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter, 13);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_Inclino_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (Inclino)",
-                "SchedulerMaxTaskExecutionTime.Inclino.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Inclino_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Inclino_RunParameter, 14);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_TestButton_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (TestButton)",
-                "SchedulerMaxTaskExecutionTime.TestButton.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_TestButton_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_TestButton_RunParameter, 15);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_LampControl_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (LampControl)",
-                "SchedulerMaxTaskExecutionTime.LampControl.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_LampControl_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_LampControl_RunParameter, 16);
 
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_PulseInputs_RunParameter =
-            new DeviceParameterModel("Max Task Execution Time (PulseInputs)",
-                "SchedulerMaxTaskExecutionTime.PulseInputs.Run",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_PulseInputs_Run", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PulseInputs_RunParameter, 17);
 
-        /// <summary>
-        /// The Init key has no trailing ".Run", unlike the per-task keys.
-        /// </summary>
         public static readonly DeviceParameterModel GetMaxTaskExecutionTime_InitParameter =
-            new DeviceParameterModel("Max Task Execution for Init",
-                "SchedulerMaxTaskExecutionTime.Init",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameter("GetMaxTaskExecutionTime_Init", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_InitParameter, 18);
 
-        /// <summary>
-        /// The value shown by this item is reset by ClearMaxLatencyCommand.
-        /// </summary>
         public static readonly DeviceParameterModel GetMaxLatencyParameter =
-            new DeviceParameterModel("Max Latency", "LatencyMonitor.GetMaxLatency",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("GetMaxLatency", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[]
+                {
+                    Oilmaster3Device.GetMaxShutDownTimeParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SumpSensor_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Temperature_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerOutput_RunAllParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpMotor_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpCycle_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Rtc_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SerialProtocol_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Errors_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Events_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Application_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_CANTorronix_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Inclino_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_TestButton_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_LampControl_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PulseInputs_RunParameter,
+                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_InitParameter
+                },
+                (item, underlyingValues) =>
+                {
+                    // The shutdown time (index 0) plus the longest task execution time.
+                    uint maxTaskExecutionTime = 0U;
+                    for (int i = 1; i < underlyingValues.Count; i++)
+                        if ((uint)underlyingValues[i] > maxTaskExecutionTime)
+                            maxTaskExecutionTime = (uint)underlyingValues[i];
+                    return (long)((uint)underlyingValues[0] + maxTaskExecutionTime);
+                },
+                null, 20);
 
-        /// <summary>
-        /// The App_Ignition state, timers and counters are RO and in the OEM settings group.
-        /// </summary>
         public static readonly DeviceParameterModel AppIgnition_StateParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_Ignition.State",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppIgnition_State", DiagnosisGeneralGroup, typeof(Oilmaster3AppIgnitionState), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppIgnition_StateParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (Oilmaster3AppIgnitionState)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 0);
 
         public static readonly DeviceParameterModel AppIgnition_EngineWarmupTimerParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_Ignition.EngineWarmupTimer",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppIgnition_EngineWarmupTimer", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppIgnition_EngineWarmupTimerParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 5);
 
         public static readonly DeviceParameterModel AppIgnition_OilStabilizationTimerParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_Ignition.OilStabilizationTimer",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppIgnition_OilStabilizationTimer", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppIgnition_OilStabilizationTimerParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 6);
 
         public static readonly DeviceParameterModel AppIgnition_NumOfPerformedCyclesInSuccessionWithoutHighSumpLevelParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "App_Ignition.NumOfPerformedCyclesInSuccessionWithoutHighSumpLevel",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppIgnition_NumOfPerformedCyclesInSuccessionWithoutHighSumpLevel", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppIgnition_NumOfPerformedCyclesInSuccessionWithoutHighSumpLevelParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 8);
 
-        /// <summary>
-        /// This is built with a caption and no group, unlike its App_Ignition neighbours.
-        /// </summary>
         public static readonly DeviceParameterModel AppIgnition_EngineWarmupTimePassedParameter =
-            new DeviceParameterModel("Engine Warmup Time Passed",
-                "App_Ignition.EngineWarmupTimePassed", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppIgnition_EngineWarmupTimePassed", DiagnosisGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppIgnition_EngineWarmupTimePassedParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                ConvertFlag,
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 7);
 
         public static readonly DeviceParameterModel AppIgnition_NumOfInvalidSumpMeasurementsInSuccessionParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "App_Ignition.NumOfInvalidSumpMeasurementsInSuccession",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppIgnition_NumOfInvalidSumpMeasurementsInSuccession", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppIgnition_NumOfInvalidSumpMeasurementsInSuccessionParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 9);
 
-        /// <summary>
-        /// The App_Interval runtime values mirror the App_Ignition set, adding an interval timer.
-        /// </summary>
         public static readonly DeviceParameterModel AppInterval_StateParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_Interval.State",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppInterval_State", DiagnosisGeneralGroup, typeof(Oilmaster3AppIntervalState), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_StateParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (Oilmaster3AppIntervalState)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval, 0);
 
         public static readonly DeviceParameterModel AppInterval_EngineWarmupTimerParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_Interval.EngineWarmupTimer",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppInterval_EngineWarmupTimer", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_EngineWarmupTimerParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval, 5);
 
         public static readonly DeviceParameterModel AppInterval_IntervalTimerParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_Interval.IntervalTimer",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppInterval_IntervalTimer", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_IntervalTimerParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(ushort)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval, 6);
 
         public static readonly DeviceParameterModel AppInterval_NumOfPerformedCyclesInSuccessionWithoutHighSumpLevelParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "App_Interval.NumOfPerformedCyclesInSuccessionWithoutHighSumpLevel",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppInterval_NumOfPerformedCyclesInSuccessionWithoutHighSumpLevel", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_NumOfPerformedCyclesInSuccessionWithoutHighSumpLevelParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval, 8);
 
         public static readonly DeviceParameterModel AppInterval_NumOfInvalidSumpMeasurementsInSuccessionParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup,
-                "App_Interval.NumOfInvalidSumpMeasurementsInSuccession",
-                "0", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppInterval_NumOfInvalidSumpMeasurementsInSuccession", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppInterval_NumOfInvalidSumpMeasurementsInSuccessionParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval, 9);
 
         public static readonly DeviceParameterModel AppOemTorronix_StateParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_OEM_Torronix.State",
-                PARAM_TYPE.ListBoxWithStringTranslationPair,
-                "Comparisons", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppOemTorronix_State", DiagnosisGeneralGroup, typeof(Oilmaster3AppTorronixState), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppOemTorronix_StateParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (Oilmaster3AppTorronixState)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix, 0);
 
-        /// <summary>
-        /// The default text "0.0%" has one decimal, unlike the "0%" of the fill threshold.
-        /// </summary>
         public static readonly DeviceParameterModel AppOemTorronix_LatestValidOilLevelPercentageParameter =
-            new DeviceParameterModel(ParametersOemSettingsGroup, "App_OEM_Torronix.LatestValidOilLevelPercentage",
-                "0.0%", RW_TYPE.RO, DevicePage.Parameters);
+            RegisterParameterReadOnly("AppOemTorronix_LatestValidOilLevelPercentage", DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_xDeviceModel),
+                new DeviceItem[] { Oilmaster3V1_1_xDevice.AppOemTorronix_LatestValidOilLevelPercentageParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
+                (item, underlyingValues) => (int)(byte)underlyingValues[0],
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix, 22);
         #endregion
 
         #region Conversion methods
+        /// <summary>
+        /// OEM applications use the lamp output as their status output.
+        /// </summary>
+        private static bool IsOem(object applicationType) {
+            return (Oilmaster3ApplicationType)applicationType == Oilmaster3ApplicationType.OemStandard ||
+                (Oilmaster3ApplicationType)applicationType == Oilmaster3ApplicationType.OemTorronix;
+        }
+
+        private static bool HasInclino(object hardwareVersion) {
+            return (Oilmaster3V1_1_0HardwareVersion)hardwareVersion != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino;
+        }
+
+        /// <summary>
+        /// The supply input that the power supply selection names reads High; the automatic
+        /// selection accepts either input.
+        /// </summary>
+        private static bool IsPowerSupplyPresent(object selection, object input12V, object input24V) {
+            switch ((Oilmaster3PowerSupply)selection) {
+                case Oilmaster3PowerSupply.Automatic:
+                    return (Oilmaster3DebouncedInputState)input12V == Oilmaster3DebouncedInputState.High || (Oilmaster3DebouncedInputState)input24V == Oilmaster3DebouncedInputState.High;
+                case Oilmaster3PowerSupply.Manual12V:
+                    return (Oilmaster3DebouncedInputState)input12V == Oilmaster3DebouncedInputState.High;
+                case Oilmaster3PowerSupply.Manual24V:
+                    return (Oilmaster3DebouncedInputState)input24V == Oilmaster3DebouncedInputState.High;
+                default:
+                    return false;
+            }
+        }
+
+        private static object ConvertFlag(DeviceItemModel item, IList underlyingValues) {
+            return (byte)underlyingValues[0] != 0;
+        }
+
+        private static void ConvertFlagBack(DeviceItemModel item, object value, IList underlyingValues) {
+            underlyingValues[0] = (bool)value ? (byte)1 : (byte)0;
+        }
+
+        /// <summary>
+        /// An input with its pull-up resistor enabled is switched to ground; without it, to power.
+        /// </summary>
+        private static object ConvertInputType(DeviceItemModel item, IList underlyingValues) {
+            return (byte)underlyingValues[0] != 0 ? Oilmaster3InputType.Ground : Oilmaster3InputType.Power;
+        }
+
+        private static void ConvertInputTypeBack(DeviceItemModel item, object value, IList underlyingValues) {
+            underlyingValues[0] = (Oilmaster3InputType)value == Oilmaster3InputType.Ground ? (byte)1 : (byte)0;
+        }
+
+        private static object ConvertVoltage(DeviceItemModel item, IList underlyingValues) {
+            return DoubleExtension.RoundTo((float)underlyingValues[0], 0.1);
+        }
+
+        private static object ConvertInputState(DeviceItemModel item, IList underlyingValues) {
+            return (Oilmaster3DebouncedInputState)underlyingValues[0] >= Oilmaster3DebouncedInputState.High;
+        }
+
+        private static object ConvertCounter(DeviceItemModel item, IList underlyingValues) {
+            return (long)(uint)underlyingValues[0];
+        }
+
+        /// <summary>
+        /// Seconds since the production date base; zero is no time.
+        /// </summary>
+        private static object ConvertTime(DeviceItemModel item, IList underlyingValues) {
+            return (uint)underlyingValues[0] == 0U ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds((uint)underlyingValues[0])).ToLocalTime();
+        }
+
         /// <summary>
         /// Expands the first underlying value, a sequence of power-on records, into one absolute
         /// event each. underlyingValues[0] is cast directly, so anything other than an IEnumerable
@@ -1136,12 +1363,12 @@ namespace Zalrelio.RALVEREL.Models {
                 // itself. Otherwise the time is ProductionDateBase plus Timestamp seconds plus
                 // Index times 3 ms, converted to local time. Example: Timestamp 3600 and Index 2
                 // give base + 1 h + 6 ms. The millisecond term gives records in the same second
-                // distinct, index-ordered times. The text is null when ResetSource is NONE, so
+                // distinct, index-ordered times. The text is null when ResetSource is Unknown, so
                 // only real reset causes get a description.
                 yield return new DeviceAbsoluteEventRecord(
                    ev.Timestamp == 0 ? DateTimeOffset.MinValue :
                        (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(ev.Timestamp) + TimeSpan.FromMilliseconds(ev.Index * 3)).ToLocalTime(),
-                   ev.ResetSource != Oilmaster3ResetSource.NONE ? string.Format("{0}", ev.ResetSource) : null);
+                   ev.ResetSource != Oilmaster3ResetSource.Unknown ? string.Format("{0}", ev.ResetSource) : null);
             }
         }
 
