@@ -669,7 +669,14 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		private void Post(Action action)
 		{
-			_asyncOperation.Post(state => action(), null);
+			try
+			{
+				_asyncOperation.Post(state => action(), null);
+			}
+			catch (InvalidOperationException)
+			{
+				// The model was disposed meanwhile; nobody listens any more.
+			}
 		}
 
 		#endregion
@@ -729,6 +736,8 @@ namespace Zalrelio.RALVEREL.Models
 				_device.Closed -= Device_Closed;
 				_device.Dispose();
 			}
+			// Tells the creator's context that no more events come.
+			_asyncOperation.OperationCompleted();
 		}
 
 		#endregion
