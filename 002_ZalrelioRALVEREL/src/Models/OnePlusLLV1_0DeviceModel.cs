@@ -595,7 +595,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(Int32), typeof(OnePlusLLV1_0DeviceModel), OnePlusLLV1_0Device.LowLevelSwitchInputStateParameter,
                 new ConvertValueCallback(
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
-                        ((OnePlusDigInpState)underlyingValues[0]).StateChangedElapsedTimeMs()),
+                        ((OnePlusDigitalInput)underlyingValues[0]).StateChangedElapsedTimeMs),
                 AccessLevel.Tester, Int32.MaxValue);
         #endregion PARAMETERS
 
