@@ -1,0 +1,271 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using SimulatedDevices;
+using Xunit;
+using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Models;
+using Zalrelio.RALVEREL.Security;
+
+namespace Zalrelio.RALVEREL.Tests
+{
+	/// <summary>
+	/// The device models over simulated serial devices, connected as the program connects them (scanner, factory,
+	/// <see cref="DeviceModel.Create"/>).
+	/// </summary>
+	[Collection("Licence")]
+	public class ModelTests : IDisposable
+	{
+		private static int _ports;
+		private readonly List<string> _portNames = new List<string>();
+
+		public void Dispose()
+		{
+			foreach (var portName in _portNames)
+				SimulatedPorts.Detach(portName);
+		}
+
+		/// <summary>
+		/// A licence whose user may work on every device type at level 100 today.
+		/// </summary>
+		private static readonly String LicenceXml =
+			"<License><UserID>123456</UserID><UserReference>T-1</UserReference><Gender>Male</Gender>" +
+			"<FirstName>Tom</FirstName><LastName>Test</LastName><Company>Test</Company><Address>Street 1</Address>" +
+			"<Phone>0</Phone><Email>tom@example.org</Email><Country>DE</Country><Features>" +
+			"<Feature DeviceType=\"GreasingGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
+			"<Feature DeviceType=\"OilManagementGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
+			"<Feature DeviceType=\"SensorGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
+			"</Features></License>";
+
+		/// <summary>
+		/// A simulated device that holds an entry, zero, for every parameter of its device class.
+		/// </summary>
+		private static SimulatedGilpDevice NewGilpDevice(DeviceType deviceType, Version firmwareVersion, Type deviceClass)
+		{
+			var device = new SimulatedGilpDevice(deviceType, firmwareVersion, new Version(1, 0));
+			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
+			{
+				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
+					device.SetParameter(parameter.Index, parameter.SubIndex, new byte[parameter.GetSize()]);
+			}
+			return device;
+		}
+
+		private static SimulatedGilpDevice NewDisplay(byte alarmFilter)
+		{
+			var device = NewGilpDevice(DeviceType.AFS_SingleLineDisplay, new Version(1, 0), typeof(SingleLineDisplayV1_0Device));
+			device.SetParameter(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex, alarmFilter);
+			return device;
+		}
+
+		private static byte GetAlarmFilter(SimulatedDevice device)
+		{
+			return device.GetParameter<byte>(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex);
+		}
+
+		/// <summary>
+		/// Puts the device on a new port, finds it with a scanner and opens a session with the licence.
+		/// </summary>
+		private Device Connect(SimulatedDevice simulated)
+		{
+			var portName = "MODELS" + Interlocked.Increment(ref _ports);
+			SimulatedPorts.Attach(portName, simulated);
+			_portNames.Add(portName);
+			Security.Properties.Settings.Default.License = String.Format(LicenceXml, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
+
+			DeviceFactory factory = null;
+			using (var found = new ManualResetEventSlim())
+			using (var scanner = new DeviceScanner())
+			{
+				scanner.Found += (sender, e) =>
+				{
+					if (e.Device.PortName == portName)
+					{
+						factory = e.Device;
+						found.Set();
+					}
+				};
+				scanner.Start();
+				Assert.True(found.Wait(30000), "The scanner did not find the device.");
+			}
+			return factory.Create();
+		}
+
+		private DeviceModel CreateReady(SimulatedDevice simulated)
+		{
+			var model = DeviceModel.Create(Connect(simulated));
+			WaitFor(() => model.IsReady);
+			return model;
+		}
+
+		private static void WaitFor(Func<bool> condition)
+		{
+			var watch = Stopwatch.StartNew();
+			while (!condition())
+			{
+				Assert.True(watch.ElapsedMilliseconds < 30000, "Timed out.");
+				Thread.Sleep(20);
+			}
+		}
+
+		private static void Commit(DeviceModel model)
+		{
+			model.CommitParameters();
+			WaitFor(() => !model.IsCommitBusy);
+			Assert.False(model.HasLastCommitFailed);
+		}
+
+		[Fact]
+		public void Create_HoldsTheDeviceValuesOnceReady()
+		{
+			var simulated = NewDisplay(3);
+			var lastAccess = SingleLineDisplayDevice.LastAccessUserIDParameter;
+			simulated.SetParameter(lastAccess.Index, lastAccess.SubIndex, (Fixed6ByteAsciiString)"OLDUSR");
+
+			using (var model = CreateReady(simulated))
+			{
+				Assert.IsType<SingleLineDisplayV1_0DeviceModel>(model);
+				Assert.False(model.IsOffline);
+				Assert.Equal(DeviceType.AFS_SingleLineDisplay, model.DeviceType);
+				Assert.Equal(3, model.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
+				// OnInitializing shows the previous access and records this one on the device.
+				Assert.Equal("OLDUSR", model.GetParameter(SingleLineDisplayDeviceModel.LastAccessUserIDParameter));
+				Assert.Equal("123456", (string)simulated.GetParameter<Fixed6ByteAsciiString>(lastAccess.Index, lastAccess.SubIndex));
+				Assert.False(model.IsDirty);
+			}
+		}
+
+		[Fact]
+		public void ChangedParameter_IsAppliedToTheDevice_CancelAndRevertRestoreIt()
+		{
+			var simulated = NewDisplay(2);
+			var alarmFilter = SingleLineDisplayDeviceModel.AlarmFilterParameter;
+			using (var model = CreateReady(simulated))
+			{
+				model.SetParameter(alarmFilter, 4);
+				Assert.True(model.IsDirty);
+				Assert.Equal(2, GetAlarmFilter(simulated));
+				Commit(model);
+				Assert.False(model.IsDirty);
+				Assert.Equal(4, GetAlarmFilter(simulated));
+
+				model.SetParameter(alarmFilter, 5);
+				model.CancelParameters();
+				Assert.False(model.IsDirty);
+				Assert.Equal(4, model.GetParameter(alarmFilter));
+
+				Assert.True(model.IsModified);
+				model.Revert();
+				Assert.Equal(2, model.GetParameter(alarmFilter));
+				Commit(model);
+				Assert.Equal(2, GetAlarmFilter(simulated));
+				Assert.False(model.IsModified);
+			}
+		}
+
+		[Fact]
+		public void ValueOutOfRange_IsShownWithItsErrorAndNotCommitted()
+		{
+			var alarmFilter = SingleLineDisplayDeviceModel.AlarmFilterParameter;
+			using (var model = CreateReady(NewDisplay(2)))
+			{
+				model.SetParameter(alarmFilter, 6);
+
+				Assert.Equal(6, model.GetParameter(alarmFilter));
+				Assert.False(model.IsValid());
+				Assert.NotNull(((System.ComponentModel.IDataErrorInfo)model)[alarmFilter.Name]);
+				model.SetParameter(alarmFilter, 5);
+				Assert.True(model.IsValid());
+				Assert.Null(((System.ComponentModel.IDataErrorInfo)model)[alarmFilter.Name]);
+			}
+		}
+
+		[Fact]
+		public void DeviceLog_OpensAgainAsAnOfflineModelWithTheSameValues()
+		{
+			var simulated = NewDisplay(3);
+			var lastAccess = SingleLineDisplayDevice.LastAccessUserIDParameter;
+			simulated.SetParameter(lastAccess.Index, lastAccess.SubIndex, (Fixed6ByteAsciiString)"OLDUSR");
+			var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ralverel-log");
+			try
+			{
+				using (var model = CreateReady(simulated))
+				{
+					model.SetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter, 5);
+					Commit(model);
+					using (var stream = File.Create(path))
+						model.Save(stream, true);
+				}
+
+				using (var stream = File.OpenRead(path))
+				using (var offline = DeviceModel.FromStream(stream))
+				{
+					Assert.IsType<SingleLineDisplayV1_0DeviceModel>(offline);
+					Assert.True(offline.IsOffline);
+					Assert.True(offline.IsReady);
+					Assert.Equal(DeviceType.AFS_SingleLineDisplay, offline.DeviceType);
+					Assert.Equal("123456", offline.UserID);
+					Assert.Equal(5, offline.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
+					Assert.Equal("OLDUSR", offline.GetParameter(SingleLineDisplayDeviceModel.LastAccessUserIDParameter));
+				}
+				// The values the device had when it was connected are kept beside the final ones.
+				using (var stream = File.OpenRead(path))
+				using (var initial = DeviceModel.FromStream(stream, true, false))
+					Assert.Equal(3, initial.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void ParameterSet_ExportedFromOneDevice_ImportsIntoAnotherOfTheSameType()
+		{
+			var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ralverel-par");
+			var target = NewDisplay(1);
+			try
+			{
+				using (var source = CreateReady(NewDisplay(5)))
+				using (var stream = File.Create(path))
+					source.Save(stream, false);
+
+				using (var model = CreateReady(target))
+				using (var stream = File.OpenRead(path))
+				using (var set = DeviceModel.FromStream(stream))
+				{
+					// DeviceViewModel.Import refuses a set whose device type differs from the device's.
+					Assert.Equal(model.DeviceType, set.DeviceType);
+					Assert.True(model.CopyFrom(set, true, "set"));
+					Assert.True(model.IsDirty);
+					Assert.Equal(5, model.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
+					Commit(model);
+					Assert.Equal(5, GetAlarmFilter(target));
+				}
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void DeviceCommand_RunsOnTheDeviceAndTheValuesAreReadAgain()
+		{
+			var simulated = NewDisplay(4);
+			var command = SingleLineDisplayDevice.RestoreFactoryParametersCommand;
+			// The device's factory defaults set the alarm filter back to 1.
+			simulated.SetCommand(command.Index, command.SubIndex, argument => simulated.SetParameter(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex, (byte)1));
+			using (var model = CreateReady(simulated))
+			{
+				model.ExecuteCommand(SingleLineDisplayDeviceModel.RestoreFlashParametersCommand);
+				WaitFor(() => !model.IsReInitBusy);
+
+				Assert.Equal(1, GetAlarmFilter(simulated));
+				Assert.Equal(1, model.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
+			}
+		}
+	}
+}
