@@ -692,7 +692,7 @@ namespace Zalrelio.RALVEREL.Models
 
 			// With several device items, the least restrictive read and write levels among them
 			// become the defaults.
-			return RegisterParameter(name, group, itemType, ownerType, underlyingItems, convertCallback, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, underlyingItems.Min(item => item.AccessLevelRead), underlyingItems.Min(item => item.AccessLevelWrite), minValue, maxValue, displayIndex);
+			return RegisterParameter(name, group, itemType, ownerType, underlyingItems, convertCallback, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, underlyingItems.Where(item => item.AccessLevelRead != AccessLevel.None).Min(item => item.AccessLevelRead), underlyingItems.Where(item => item.AccessLevelWrite != AccessLevel.None).Min(item => item.AccessLevelWrite), minValue, maxValue, displayIndex);
 		}
 
 		/// <summary>
@@ -1074,7 +1074,7 @@ namespace Zalrelio.RALVEREL.Models
 				throw new ArgumentOutOfRangeException("underlyingItems");
 
 			// The least restrictive read level among the device items is the default.
-			return RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, underlyingItems.Min(item => item.AccessLevelRead), minValue, maxValue, displayIndex, applicationType);
+			return RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, underlyingItems.Where(item => item.AccessLevelRead != AccessLevel.None).Min(item => item.AccessLevelRead), minValue, maxValue, displayIndex, applicationType);
 		}
 
 		/// <summary>
@@ -1404,7 +1404,7 @@ namespace Zalrelio.RALVEREL.Models
 				throw new ArgumentOutOfRangeException("underlyingItems");
 
 			// The least restrictive write level among the device items is the default.
-			return RegisterCommand(name, group, ownerType, underlyingItems, convertBackCallback, isEnabledCallback, isVisibleCallback, underlyingItems.Min(item => item.AccessLevelWrite), displayIndex, confirm, applicationType);
+			return RegisterCommand(name, group, ownerType, underlyingItems, convertBackCallback, isEnabledCallback, isVisibleCallback, underlyingItems.Where(item => item.AccessLevelWrite != AccessLevel.None).Min(item => item.AccessLevelWrite), displayIndex, confirm, applicationType);
 		}
 
 		/// <summary>
@@ -1573,7 +1573,7 @@ namespace Zalrelio.RALVEREL.Models
 				throw new ArgumentOutOfRangeException("underlyingItems");
 
 			// The least restrictive write level among the device items is the default.
-			return RegisterCommand(name, group, itemType, ownerType, underlyingItems, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, underlyingItems.Min(item => item.AccessLevelWrite), displayIndex, confirm, applicationType);
+			return RegisterCommand(name, group, itemType, ownerType, underlyingItems, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, underlyingItems.Where(item => item.AccessLevelWrite != AccessLevel.None).Min(item => item.AccessLevelWrite), displayIndex, confirm, applicationType);
 		}
 
 		/// <summary>
@@ -1791,7 +1791,7 @@ namespace Zalrelio.RALVEREL.Models
 				throw new ArgumentOutOfRangeException("underlyingItems");
 
 			// The least restrictive read level among the device items is the default.
-			return RegisterError(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, underlyingItems.Min(item => item.AccessLevelRead), displayIndex);
+			return RegisterError(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, underlyingItems.Where(item => item.AccessLevelRead != AccessLevel.None).Min(item => item.AccessLevelRead), displayIndex);
 		}
 
 		/// <summary>
@@ -1993,7 +1993,7 @@ namespace Zalrelio.RALVEREL.Models
 				throw new ArgumentOutOfRangeException("underlyingItems");
 
 			// The least restrictive read level among the device items is the default.
-			return RegisterEvent(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, underlyingItems.Min(item => item.AccessLevelRead), displayIndex);
+			return RegisterEvent(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, underlyingItems.Where(item => item.AccessLevelRead != AccessLevel.None).Min(item => item.AccessLevelRead), displayIndex);
 		}
 
 		/// <summary>
