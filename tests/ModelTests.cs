@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using SimulatedDevices;
 using Xunit;
@@ -42,9 +43,8 @@ namespace Zalrelio.RALVEREL.Tests
 		/// <summary>
 		/// A simulated device that holds an entry, zero, for every parameter of its device class.
 		/// </summary>
-		private static SimulatedGilpDevice NewGilpDevice(DeviceType deviceType, Version firmwareVersion, Type deviceClass)
+		private static T NewDevice<T>(T device, Type deviceClass) where T : SimulatedDevice
 		{
-			var device = new SimulatedGilpDevice(deviceType, firmwareVersion, new Version(1, 0));
 			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
 			{
 				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
@@ -55,9 +55,17 @@ namespace Zalrelio.RALVEREL.Tests
 
 		private static SimulatedGilpDevice NewDisplay(byte alarmFilter)
 		{
-			var device = NewGilpDevice(DeviceType.AFS_SingleLineDisplay, new Version(1, 0), typeof(SingleLineDisplayV1_0Device));
+			var device = NewDevice(new SimulatedGilpDevice(DeviceType.AFS_SingleLineDisplay, new Version(1, 0), new Version(1, 0)), typeof(SingleLineDisplayV1_0Device));
 			device.SetParameter(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex, alarmFilter);
 			return device;
+		}
+
+		/// <summary>
+		/// The bytes of a record, its fields one after the other.
+		/// </summary>
+		private static byte[] Record(params object[] fields)
+		{
+			return fields.SelectMany(field => Zalrelio.Bytes.GetBytes(field)).ToArray();
 		}
 
 		private static byte GetAlarmFilter(SimulatedDevice device)
@@ -265,6 +273,29 @@ namespace Zalrelio.RALVEREL.Tests
 
 				Assert.Equal(1, GetAlarmFilter(simulated));
 				Assert.Equal(1, model.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
+			}
+		}
+
+		[Fact]
+		public void ErrorsAndEventsOfTheDevice_AppearInTheModel()
+		{
+			var simulated = NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device));
+			var error = GreenCanDevice.Output1OpenLoadError;
+			var @event = GreenCanDevice.PowerOffEvent;
+			// Records newest first: an open-load error still pending, one solved before; one power-off.
+			simulated.SetRecords(error.Index, error.SubIndex, new[] { Record(500U, 0U, (ushort)3), Record(100U, 200U, (ushort)1) });
+			simulated.SetRecords(@event.Index, @event.SubIndex, new[] { Record(600U, (ushort)2) });
+			using (var model = CreateReady(simulated))
+			{
+				var errors = ((IEnumerable<DeviceAbsoluteErrorRecord>)model.GetError(GreenCanDeviceModel.Output1OpenLoadError)).ToList();
+				Assert.Equal(2, errors.Count);
+				Assert.True(errors[0].IsPending);
+				Assert.Equal(3, errors[0].Count);
+				Assert.Equal(GdapDevice.ProductionDateBase.AddSeconds(100), errors[1].StartTime);
+				Assert.Equal(TimeSpan.FromSeconds(100), errors[1].Duration);
+
+				var events = ((IEnumerable<DeviceAbsoluteEventRecord>)model.GetEvent(GreenCanDeviceModel.PowerOffEvent)).ToList();
+				Assert.Equal(GdapDevice.ProductionDateBase.AddSeconds(600).AddMilliseconds(6), Assert.Single(events).Time);
 			}
 		}
 	}
