@@ -324,7 +324,7 @@ namespace Zalrelio.RALVEREL.Models
 					final[item] = entry.Value;
 			}
 
-			var model = CreateInstance(modelType, initialValues ? initial : final, finalValues ? final : initial,
+			var model = CreateInstance(modelType, initialValues ? initial : final, new Dictionary<DeviceItem, object>(finalValues ? final : initial),
 				surrogated.AccessLevel, surrogated.UserID, surrogated.ConnectTime, surrogated.FirmwareVersion, surrogated.PortName, surrogated.CommProtocolVersion, surrogated.DeviceType);
 			foreach (var parameter in model.RegisteredParameters.Where(p => p.UnderlyingItems.Length == 0))
 			{
