@@ -296,6 +296,16 @@ namespace Zalrelio.RALVEREL.Tests
 
 				var events = ((IEnumerable<DeviceAbsoluteEventRecord>)model.GetEvent(GreenCanDeviceModel.PowerOffEvent)).ToList();
 				Assert.Equal(GdapDevice.ProductionDateBase.AddSeconds(600).AddMilliseconds(6), Assert.Single(events).Time);
+
+				// The records stay in the device log.
+				var log = new MemoryStream();
+				model.Save(log, true);
+				log.Position = 0;
+				using (var offline = DeviceModel.FromStream(log))
+				{
+					Assert.Equal(errors, (IEnumerable<DeviceAbsoluteErrorRecord>)offline.GetError(GreenCanDeviceModel.Output1OpenLoadError));
+					Assert.Equal(events, (IEnumerable<DeviceAbsoluteEventRecord>)offline.GetEvent(GreenCanDeviceModel.PowerOffEvent));
+				}
 			}
 		}
 	}
