@@ -120,8 +120,8 @@ namespace Zalrelio.RALVEREL.Models
 
         /// <summary>
         /// In every registration below, the position of an item in the DeviceItem array is its
-        /// index in underlyingValues. Reordering an array without changing the casts in its lambdas
-        /// reads or writes the wrong item.
+        /// index in underlyingValues. Reordering an array without changing the casts in its
+        /// callbacks reads or writes the wrong item.
         /// </summary>
         static Twin3V10_78DeviceModel()
         {           
@@ -134,7 +134,7 @@ namespace Zalrelio.RALVEREL.Models
                  typeof(Twin3DeviceModel),
                  new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter },
                  ConvertAnalogInputEvent,
-                 order: 70);
+                 isVisibleCallback: null, displayIndex: 70);
             
             PressureInputStateParameter = RegisterParameterReadOnly(
                 "PressureInputState",
@@ -142,53 +142,54 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                Twin3Device.PressureInputStateParameter,
-                (item, underlyingValues) => (bool)underlyingValues[0],
-                order: 9,
-                isReadOnly: false);
+               ConvertPressureInputState,
+               9);
 
-            // Reads and writes the interval measurement bit inside the shared Options word. Index
-            // 1 (extra IO options) and index 2 (CAN mode) are only read, in isEnabled.
+            // Reads and writes the interval timer command input pair inside the shared Options
+            // word. Index 1 (extra IO options) and index 2 (CAN mode) are only read, in isEnabled.
             IntervalTypeParameter = RegisterParameter(
                 "IntervalType",
                 ParametersIntervalGeneralGroup,
                 typeof(Twin3IntervalType),
                 typeof(Twin3V10_78DeviceModel),
                 new DeviceItem[] { Twin3Device.OptionsParameter, Twin3Device.ExtraIOOptionsParameter, Twin3V10_78Device.CanModeParameter },
-                (item, underlyingValues) => { return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalMeasurementMode) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.TimeDistance; },
-                (item, value, underlyingValues) => { underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalMeasurementModeMask | ((Twin3IntervalType)value == Twin3IntervalType.TimeCommand ? Twin3Options.IntervalMeasurementMode : Twin3Options.IntervalMeasurementModeInvertedMask); },
-                isEnabled: (item, underlyingValues) => { return (((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != Twin3ExtraIOOptions.ModeGeometry) && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.CanEnable) || ((Twin3CanMode)underlyingValues[2]) == Twin3CanMode.Off); },
-                order: 4);
+                ConvertIntervalType,
+                ConvertIntervalTypeBack,
+                null, null,
+                IsIntervalTypeEnabled, null,
+                null, null,
+                4);
                 
-             // Uses the same clear-mask-then-OR pattern on the J1939ArbitraryAddress bits of
-             // Options. Hidden whenever the CAN mode is Off.
+             // Uses the same enable/disable pair pattern on the J1939 arbitrary address bits of
+             // Options. Hidden whenever CAN is not used.
              EnableArbitraryAddressJ1939Parameter = RegisterParameter(
                "EnableArbitraryAddressJ1939",
                ParametersGeneralGeneralGroup,
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.OptionsParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.J1939ArbitraryAddress); },
-               (item, value, underlyingValues) => { underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.J1939ArbitraryAddressMask | ((bool)value ? Twin3Options.J1939ArbitraryAddress : Twin3Options.J1939ArbitraryAddressInvertedMask); },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1] != Twin3CanMode.Off); },
-               accessLevel: AccessLevel.Machine,
-               visibleMinLevel: AccessLevel.Machine,
-               order: 20);
+               ConvertArbitraryAddressJ1939,
+               ConvertArbitraryAddressJ1939Back,
+               null, null, null,
+               IsCanJ1939Used,
+               null, null,
+               20);
 
-                // Uses the same pattern on the IntervalMeasurementJ1939Mode bits. It shares the
-                // interval group with IntervalType but has no isEnabled rule; it is only hidden
-                // when the CAN mode is Off.
+                // Uses the same pattern on the J1939 interval timer bits. It shares the interval
+                // group with IntervalType but has no isEnabled rule; it is only hidden when CAN is
+                // not used.
                 EnableIntervalTimerJ1939Parameter = RegisterParameter(
                     "EnableIntervalTimerJ1939",
                     ParametersIntervalGeneralGroup,
                     typeof(bool),
                     typeof(Twin3V10_78DeviceModel),
                     new DeviceItem[] { Twin3Device.OptionsParameter, Twin3V10_78Device.CanModeParameter },
-                    (item, underlyingValues) => { return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalMeasurementJ1939Mode); },
-                    (item, value, underlyingValues) => { underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalMeasurementJ1939ModeMask | ((bool)value ? Twin3Options.IntervalMeasurementJ1939Mode : Twin3Options.IntervalMeasurementJ1939ModeInvertedMask); },
-                    isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1] != Twin3CanMode.Off); },
-                    accessLevel: AccessLevel.Machine,
-                    visibleMinLevel: AccessLevel.Machine,
-                    order: 5);
+                    ConvertIntervalTimerJ1939,
+                    ConvertIntervalTimerJ1939Back,
+                    null, null, null,
+                    IsCanJ1939Used,
+                    null, null,
+                    5);
 
                  // One setter call can change five items. These are the extra IO options, the
                  // three duty times at indices 1 to 3 and Options at index 4. All five must stay
@@ -199,56 +200,25 @@ namespace Zalrelio.RALVEREL.Models
                    typeof(Twin3ExtraIOMode),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3Device.ExtraIOOptionsParameter, Twin3Device.HeavyDutyTimeParameter, Twin3Device.MediumDutyTimeParameter, Twin3Device.LightDutyTimeParameter, Twin3Device.OptionsParameter },
-                   (item, underlyingValues) => { return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask); },
-                   (item, value, underlyingValues) =>
-                   {
-                       // Replaces the mode bits with the new value, narrowed through byte, and
-                       // sets AvailableInput1Mask on every write. The next statement reads the
-                       // result of this one, so the two cannot be swapped or merged without care.
-                       underlyingValues[0] = (Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask | Twin3ExtraIOOptions.AvailableInput1Mask | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value;
-                       // Clears the AvailableInput2 bits and always writes their inverted pattern,
-                       // whatever mode was chosen.
-                       underlyingValues[0] = (Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.AvailableInput2Mask | Twin3ExtraIOOptions.AvailableInput2InvertedMask;
-                       // NotUsed, Torronix, LiebherrB and LiebherrN clear the timer mode bits and
-                       // mark electricity counts as used. Other modes leave those bits as they
-                       // were.
-                       if (((Twin3ExtraIOMode)value) == Twin3ExtraIOMode.NotUsed || ((Twin3ExtraIOMode)value) == Twin3ExtraIOMode.Torronix || ((Twin3ExtraIOMode)value) == Twin3ExtraIOMode.LiebherrB || ((Twin3ExtraIOMode)value) == Twin3ExtraIOMode.LiebherrN)
-                       {
-                           underlyingValues[0] = (Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.TimerModeMask | Twin3ExtraIOOptions.ElectricityCountsUsedMask;
-                       }
-                       // LiebherrB also resets related settings. This block runs after the one
-                       // above, so LiebherrB gets both sets of changes.
-                       if (((Twin3ExtraIOMode)value) == Twin3ExtraIOMode.LiebherrB)
-                       {
-                           // The duty times are written back as ushort zero. The boxed type must
-                           // match what the device item expects.
-                           underlyingValues[1] = (ushort)0;
-                           underlyingValues[2] = (ushort)0;
-                           underlyingValues[3] = (ushort)0;
-                           // Clears IntervalMeasurementMode and the ExtraInputFunction2 bits, then
-                           // sets the inverted interval pattern and the shaft function. After
-                           // this, IntervalType reads TimeDistance.
-                           underlyingValues[4] = ((Twin3Options)underlyingValues[4] & ~(Twin3Options.IntervalMeasurementMode | Twin3Options.ExtraInputFunction2Mask)) | Twin3Options.IntervalMeasurementModeInvertedMask | Twin3Options.ExtraInputFunction2ShaftMask;
-                       }
-                   },
-                   minValue: Twin3ExtraIOMode.NotUsed,
-                   maxValue: Twin3ExtraIOMode.LiebherrN,
-                   order: 15);
+                   ConvertExtraIOMode,
+                   ConvertExtraIOModeBack,
+                   null, null, null, null,
+                   Twin3ExtraIOMode.NotUsed,
+                   Twin3ExtraIOMode.LiebherrN,
+                   15);
 
-                  // Index 1 (Options) is used only by isEnabled. The setting can be edited only
-                  // when Options reports HasAd2Sensor.
                   LowLevelLimitParameter = RegisterParameter(
                    "LowLevelLimit",
                    ParametersGeneralGeneralGroup,
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3V10_78Device.LowLevelLimitParameter, Twin3Device.OptionsParameter },
-                   (item, underlyingValues) => { return (int)(byte)underlyingValues[0]; },
-                   (item, value, underlyingValues) => { underlyingValues[0] = (byte)((int)value); },
-                   isEnabled: (item, underlyingValues) => { return (((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.HasAd2Sensor)); },
-                   minValue: 1,
-                   maxValue: 10,
-                   order: 6);
+                   ConvertByteValue,
+                   ConvertByteValueBack,
+                   null, null, null, null,
+                   1,
+                   10,
+                   6);
 
                     // This registration passes a single item with no converters, so the value is
                     // shown as the raw Twin3CanMode. Many other registrations read this same
@@ -259,9 +229,7 @@ namespace Zalrelio.RALVEREL.Models
                    typeof(Twin3CanMode),
                    typeof(Twin3V10_78DeviceModel),
                    Twin3V10_78Device.CanModeParameter,
-                   accessLevel: AccessLevel.Machine,
-                   visibleMinLevel: AccessLevel.Machine,
-                   order: 19);
+                   19);
 
                     // The declared range is 0 to 0x1F, which is 0 to 31. The value is stored as a
                     // byte.
@@ -271,14 +239,13 @@ namespace Zalrelio.RALVEREL.Models
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3V10_78Device.CanJ1939FunctionInstanceParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return (int)(byte)underlyingValues[0]; },
-                   (item, value, underlyingValues) => { underlyingValues[0] = (byte)((int)value); },
-                   isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Machine,
-                   visibleMinLevel: AccessLevel.Machine,
-                   minValue: 0,
-                   maxValue: 0x1F,
-                   order: 22);
+                   ConvertByteValue,
+                   ConvertByteValueBack,
+                   null, null, null,
+                   IsCanJ1939Used,
+                   0,
+                   0x1F,
+                   22);
 
                        // The declared range is 128 to 247. The value is stored as a byte, so any
                        // value in this range fits without truncation.
@@ -288,77 +255,68 @@ namespace Zalrelio.RALVEREL.Models
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3Device.CanJ1939PreferredSourceAddressParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return (int)(byte)underlyingValues[0]; },
-                   (item, value, underlyingValues) => { underlyingValues[0] = (byte)((int)value); },
-                   isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Machine,
-                   visibleMinLevel: AccessLevel.Machine,
-                   minValue: 128,
-                   maxValue: 247,
-                   order: 21);
+                   ConvertByteValue,
+                   ConvertByteValueBack,
+                   null, null, null,
+                   IsCanJ1939Used,
+                   128,
+                   247,
+                   21);
 
-               // The CAN status item is read here through the Twin3CanJ1939Status1 view, and Byte1
-               // is shown. Other registrations cast the same item to Status2 or to the
-               // DtcCounters3 to DtcCounters6 types. The cast type alone decides which field is
-               // read.
+               // The CAN status item holds the claim state, the source address, the pending
+               // fault bits and the transmit and receive error counters; each registration below
+               // shows one of them.
                CanDebugTecParameter = RegisterParameterReadOnly(
                    "CanDebugTec",
                    DebugCanControllerCountersGroup,
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    Twin3V10_78Device.CanJ1939StatusParameter,
-                    (item, underlyingValues) => { return (int)((Twin3CanJ1939Status1)underlyingValues[0]).Byte1; },
-                   accessLevel: AccessLevel.Internal);
+                   ConvertCanDebugTec,
+                   0);
 
-               // Byte2 of the same Status1 view. It uses the same debug group and is ordered after
-               // TEC.
+               // It uses the same debug group and is ordered after TEC.
                CanDebugRecParameter = RegisterParameterReadOnly(
                    "CanDebugRec",
                    DebugCanControllerCountersGroup,
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    Twin3V10_78Device.CanJ1939StatusParameter,
-                     (item, underlyingValues) => { return (int)((Twin3CanJ1939Status1)underlyingValues[0]).Byte2; },
-                   accessLevel: AccessLevel.Internal,
-                   order: 1);
+                   ConvertCanDebugRec,
+                   1);
 
-               // The same status item is cast to Status2 here. Unlike the debug counters, this one
-               // is hidden when the CAN mode is Off.
+               // Unlike the debug counters, this one is hidden when CAN is not used.
                CanJ1939ClaimStateParameter = RegisterParameterReadOnly(
                    "CanJ1939ClaimState",
                    DiagnosisJ1939StatusGroup,
                    typeof(Twin3CanJ1939ClaimState),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return ((Twin3CanJ1939Status2)underlyingValues[0]).ClaimState; },
-                   isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Internal);
+                   ConvertCanJ1939ClaimState,
+                   IsCanJ1939Used,
+                   0);
 
-               // Byte2 of the Status2 view. It is visible at Machine level, while the claim state
-               // above needs Internal.
                CanJ1939SourceAddressParameter = RegisterParameterReadOnly(
                    "CanJ1939SourceAddress",
                    DiagnosisJ1939StatusGroup,
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return (int)((Twin3CanJ1939Status2)underlyingValues[0]).Byte2; },
-                    isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Machine,
-                   order: 1);
+                   ConvertCanJ1939SourceAddress,
+                   IsCanJ1939Used,
+                   1);
 
-               // Each pending DTC flag comes from the CAN status item cast to the DtcCounters type
-               // that holds that flag. This one uses DtcCounters3; the next ones use 4, 5 and 6.
-               // Moving a flag to another view means changing the cast here as well.
+               // Each pending DTC flag is one bit of the pending fault word of the CAN status item,
+               // in the order of the registrations below.
                PendingDtc5531_04ErrorParameter = RegisterParameterReadOnly(
                    "PendingDtc5531_04Error",
                     DiagnosisDtc5531_04Group,
                    typeof(bool),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters3)underlyingValues[0]).PendingAndPermanentDformatDtc5531_04Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Internal);
+                   ConvertPendingDtc5531_04Error,
+                   IsCanJ1939Used,
+                   0);
 
                PendingDtc0629_12ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc0629_12Error",
@@ -366,21 +324,19 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters3)underlyingValues[0]).PendingAndPermanentDformatDtc0629_12Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc0629_12Error,
+               IsCanJ1939Used,
+               0);
 
-               // From here through 5527_06, and for 3597_04, the flags are read through the
-               // DtcCounters4 view.
                PendingDtc0628_12ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc0628_12Error",
                 DiagnosisDtc0628_12Group,
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc0628_12Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc0628_12Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5524_07ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5524_07Error",
@@ -388,9 +344,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc5524_07Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5524_07Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5522_07ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5522_07Error",
@@ -398,9 +354,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc5522_07Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5522_07Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5523_07ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5523_07Error",
@@ -409,9 +365,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc5523_07Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5523_07Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5527_05ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5527_05Error",
@@ -419,9 +375,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc5527_05Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5527_05Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5527_06ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5527_06Error",
@@ -430,9 +386,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc5527_06Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5527_06Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc3597_04ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc3597_04Error",
@@ -440,11 +396,10 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters4)underlyingValues[0]).PendingAndPermanentDformatDtc3597_04Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc3597_04Error,
+               IsCanJ1939Used,
+               0);
 
-               // The flags from 5528_05 through 5525_07 are read through the DtcCounters5 view.
                PendingDtc5528_05ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5528_05Error",
                 
@@ -452,9 +407,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5528_05Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5528_05Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5528_06ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5528_06Error",
@@ -462,9 +417,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5528_06Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5528_06Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5529_05ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5529_05Error",
@@ -472,9 +427,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5529_05Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5529_05Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5529_06ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5529_06Error",
@@ -482,9 +437,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5529_06Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5529_06Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5519_18ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5519_18Error",
@@ -492,9 +447,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5519_18Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5519_18Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5526_11ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5526_11Error",
@@ -503,9 +458,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5526_11Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5526_11Error,
+               IsCanJ1939Used,
+               0);
 
                PendingDtc5525_07ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5525_07Error",
@@ -513,33 +468,31 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters5)underlyingValues[0]).PendingAndPermanentDformatDtc5525_07Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5525_07Error,
+               IsCanJ1939Used,
+               0);
 
-               // This is the only flag read through DtcCounters6.
                PendingDtc5521_11ErrorParameter = RegisterParameterReadOnly(
                "PendingDtc5521_11Error",
                DiagnosisDtc5521_11Group,
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                 (item, underlyingValues) => { return ((Twin3CanJ1939DtcCounters6)underlyingValues[0]).PendingAndPermanentDformatDtc5521_11Flag; },
-                  isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal);
+               ConvertPendingDtc5521_11Error,
+               IsCanJ1939Used,
+               0);
 
-                  // Both VLS counters come from the separate CanJ1939Counters item cast to
-                  // Counters1. Byte1 is requests received and Byte2 is messages transmitted.
+                  // Both VLS counters come from the separate CanJ1939Counters item: requests
+                  // received and messages transmitted.
                   CanJ1939Vls1RequestsReceivedParameter = RegisterParameterReadOnly(
                    "CanJ1939Vls1RequestsReceived",
                    DiagnosisJ1939StatusGroup,
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return (int)((Twin3CanJ1939Counters1)underlyingValues[0]).Byte1; },
-                   isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Machine,
-                   order: 2);
+                   ConvertCanJ1939Vls1RequestsReceived,
+                   IsCanJ1939Used,
+                   2);
 
                 CanJ1939Vls2TransmittedParameter = RegisterParameterReadOnly(
                    "CanJ1939Vls2Transmitted",
@@ -547,26 +500,24 @@ namespace Zalrelio.RALVEREL.Models
                    typeof(int),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3V10_78Device.CanModeParameter },
-                   (item, underlyingValues) => { return (int)((Twin3CanJ1939Counters1)underlyingValues[0]).Byte2; },
-                   isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-                   accessLevel: AccessLevel.Machine,
-                   order: 3);
+                   ConvertCanJ1939Vls2Transmitted,
+                   IsCanJ1939Used,
+                   3);
 
                // The DTC occurrence counters come from three separate counter items, not from the
-               // status item. Counters1 holds the first nine codes, Counters2 holds 5528_05
-               // through 5525_07 and Counters3 holds 5521_11. Each counter shares its diagnosis
-               // group with the matching pending flag and takes order 1, so it sorts after the
-               // flag.
+               // status item, one byte per code in the order of the pending bits: Counters1 holds
+               // the first eight codes, Counters2 the next eight and Counters3 holds 5521_11. Each
+               // counter shares its diagnosis group with the matching pending flag and takes
+               // display index 1, so it sorts after the flag.
                Dtc5531_04ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5531_04Errors",
                DiagnosisDtc5531_04Group,
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc5531_04Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5531_04Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc0629_12ErrorsParameter = RegisterParameterReadOnly(
                "Dtc0629_12Errors",
@@ -574,10 +525,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc0629_12Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc0629_12Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc0628_12ErrorsParameter = RegisterParameterReadOnly(
                "Dtc0628_12Errors",
@@ -585,10 +535,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc0628_12Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc0628_12Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5524_07ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5524_07Errors",
@@ -596,10 +545,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc5524_07Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5524_07Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5522_07ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5522_07Errors",
@@ -607,10 +555,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc5522_07Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5522_07Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5523_07ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5523_07Errors",
@@ -618,10 +565,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc5523_07Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5523_07Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5527_05ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5527_05Errors",
@@ -629,10 +575,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc5527_05Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5527_05Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5527_06ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5527_06Errors",
@@ -640,10 +585,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc5527_06Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5527_06Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc3597_04ErrorsParameter = RegisterParameterReadOnly(
                "Dtc3597_04Errors",
@@ -651,10 +595,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters1)underlyingValues[0]).Dtc3597_04Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc3597_04Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5528_05ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5528_05Errors",
@@ -662,10 +605,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5528_05Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5528_05Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5528_06ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5528_06Errors",
@@ -673,10 +615,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5528_06Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5528_06Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5529_05ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5529_05Errors",
@@ -684,10 +625,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5529_05Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5529_05Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5529_06ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5529_06Errors",
@@ -695,10 +635,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5529_06Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5529_06Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5519_18ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5519_18Errors",
@@ -706,10 +645,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5519_18Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5519_18Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5526_11ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5526_11Errors",
@@ -717,10 +655,9 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5526_11Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5526_11Errors,
+               IsCanJ1939Used,
+               1);
 
                Dtc5525_07ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5525_07Errors",
@@ -728,23 +665,20 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters2)underlyingValues[0]).Dtc5525_07Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5525_07Errors,
+               IsCanJ1939Used,
+               1);
 
-               // The counter for 5521_11 is read from CanJ1939DtcCounters3Parameter, a different
-               // item from the DtcCounters3 cast used for the pending flags above.
+               // The counter for 5521_11 is read from CanJ1939DtcCounters3Parameter.
                Dtc5521_11ErrorsParameter = RegisterParameterReadOnly(
                "Dtc5521_11Errors",
                DiagnosisDtc5521_11Group,
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters3Parameter, Twin3V10_78Device.CanModeParameter },
-               (item, underlyingValues) => { return (int)((Twin3CanJ1939DtcCounters3)underlyingValues[0]).Dtc5521_11Errors; },
-               isVisible: (item, underlyingValues) => { return ((Twin3CanMode)underlyingValues[1]) != Twin3CanMode.Off; },
-               accessLevel: AccessLevel.Internal,
-               order: 1);
+               ConvertDtc5521_11Errors,
+               IsCanJ1939Used,
+               1);
         }
 
         /// <summary>
@@ -776,6 +710,326 @@ namespace Zalrelio.RALVEREL.Models
                 // in local time.
                 yield return new DeviceAbsoluteEventRecord(value.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((uint)underlyingValues[1] + value.Timestamp + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(value.Index * 200)).ToLocalTime(), $"{value.State}");
             }
+        }
+
+        /// <summary>
+        /// The pressure input is an analog input; it reads as on in its High state.
+        /// </summary>
+        private static object ConvertPressureInputState(DeviceItemModel item, IList underlyingValues)
+        {
+            return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
+        }
+
+        /// <summary>
+        /// The interval runs on time and the command input while the interval timer command input
+        /// is enabled in Options, on time alone otherwise.
+        /// </summary>
+        private static object ConvertIntervalType(DeviceItemModel item, IList underlyingValues)
+        {
+            return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
+        }
+
+        private static void ConvertIntervalTypeBack(DeviceItemModel item, object value, IList underlyingValues)
+        {
+            underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (Twin3IntervalType)value == Twin3IntervalType.TimeCommand, Twin3Options.EnableIntervalTimerCommandInput, Twin3Options.DisableIntervalTimerCommandInput);
+        }
+
+        /// <summary>
+        /// The LiebherrB extra I/O mode fixes the interval type (see ConvertExtraIOModeBack), and
+        /// the J1939 interval timer takes its place while CAN is used.
+        /// </summary>
+        private static bool IsIntervalTypeEnabled(DeviceItemModel item, IList underlyingValues)
+        {
+            return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != Twin3ExtraIOMode.LiebherrB && (Twin3CanMode)underlyingValues[2] == Twin3CanMode.NotUsed;
+        }
+
+        private static object ConvertArbitraryAddressJ1939(DeviceItemModel item, IList underlyingValues)
+        {
+            return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableArbitraryAddressJ1939);
+        }
+
+        private static void ConvertArbitraryAddressJ1939Back(DeviceItemModel item, object value, IList underlyingValues)
+        {
+            underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableArbitraryAddressJ1939, Twin3Options.DisableArbitraryAddressJ1939);
+        }
+
+        private static object ConvertIntervalTimerJ1939(DeviceItemModel item, IList underlyingValues)
+        {
+            return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939);
+        }
+
+        private static void ConvertIntervalTimerJ1939Back(DeviceItemModel item, object value, IList underlyingValues)
+        {
+            underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableIntervalTimerJ1939, Twin3Options.DisableIntervalTimerJ1939);
+        }
+
+        /// <summary>
+        /// Each option is a pair of an enabled and a disabled bit; exactly one of them is set
+        /// after a write, and the other bits are kept.
+        /// </summary>
+        private static Twin3Options SetOption(Twin3Options options, bool enabled, Twin3Options enabledFlag, Twin3Options disabledFlag)
+        {
+            return enabled ? options & ~disabledFlag | enabledFlag : options & ~enabledFlag | disabledFlag;
+        }
+
+        /// <summary>
+        /// The extra I/O mode is held in the mode bits of the extra I/O options.
+        /// </summary>
+        private static object ConvertExtraIOMode(DeviceItemModel item, IList underlyingValues)
+        {
+            return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask);
+        }
+
+        /// <summary>
+        /// Writes the new mode into the mode bits and marks it for the device to take over. The
+        /// LiebherrB mode also clears the three duty times (indices 1 to 3) and sets the interval
+        /// type to time in Options (index 4).
+        /// </summary>
+        private static void ConvertExtraIOModeBack(DeviceItemModel item, object value, IList underlyingValues)
+        {
+            underlyingValues[0] = (Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value;
+            if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
+            {
+                // The duty times are written back as ushort zero. The boxed type must match what
+                // the device item expects.
+                underlyingValues[1] = (ushort)0;
+                underlyingValues[2] = (ushort)0;
+                underlyingValues[3] = (ushort)0;
+                underlyingValues[4] = SetOption((Twin3Options)underlyingValues[4], false, Twin3Options.EnableIntervalTimerCommandInput, Twin3Options.DisableIntervalTimerCommandInput);
+            }
+        }
+
+        private static object ConvertByteValue(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)(byte)underlyingValues[0];
+        }
+
+        private static void ConvertByteValueBack(DeviceItemModel item, object value, IList underlyingValues)
+        {
+            underlyingValues[0] = (byte)(int)value;
+        }
+
+        /// <summary>
+        /// The J1939 items show while CAN runs J1939; index 1 is the CAN mode.
+        /// </summary>
+        private static bool IsCanJ1939Used(DeviceItemModel item, IList underlyingValues)
+        {
+            return (Twin3CanMode)underlyingValues[1] != Twin3CanMode.NotUsed;
+        }
+
+        private static object ConvertCanDebugTec(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec;
+        }
+
+        private static object ConvertCanDebugRec(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).Rec;
+        }
+
+        private static object ConvertCanJ1939ClaimState(DeviceItemModel item, IList underlyingValues)
+        {
+            return ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState;
+        }
+
+        private static object ConvertCanJ1939SourceAddress(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress;
+        }
+
+        /// <summary>
+        /// The pending fault word holds one bit per trouble code, in the order of the
+        /// registrations: 5531.04 is bit 0, 0629.12 bit 1, up to 5521.11 bit 16.
+        /// </summary>
+        private static bool IsDtcPending(IList underlyingValues, int bit)
+        {
+            return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << bit)) != 0;
+        }
+
+        private static object ConvertPendingDtc5531_04Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 0);
+        }
+
+        private static object ConvertPendingDtc0629_12Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 1);
+        }
+
+        private static object ConvertPendingDtc0628_12Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 2);
+        }
+
+        private static object ConvertPendingDtc5524_07Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 3);
+        }
+
+        private static object ConvertPendingDtc5522_07Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 4);
+        }
+
+        private static object ConvertPendingDtc5523_07Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 5);
+        }
+
+        private static object ConvertPendingDtc5527_05Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 6);
+        }
+
+        private static object ConvertPendingDtc5527_06Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 7);
+        }
+
+        private static object ConvertPendingDtc3597_04Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 8);
+        }
+
+        private static object ConvertPendingDtc5528_05Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 9);
+        }
+
+        private static object ConvertPendingDtc5528_06Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 10);
+        }
+
+        private static object ConvertPendingDtc5529_05Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 11);
+        }
+
+        private static object ConvertPendingDtc5529_06Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 12);
+        }
+
+        private static object ConvertPendingDtc5519_18Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 13);
+        }
+
+        private static object ConvertPendingDtc5526_11Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 14);
+        }
+
+        private static object ConvertPendingDtc5525_07Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 15);
+        }
+
+        private static object ConvertPendingDtc5521_11Error(DeviceItemModel item, IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 16);
+        }
+
+        private static object ConvertCanJ1939Vls1RequestsReceived(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived;
+        }
+
+        private static object ConvertCanJ1939Vls2Transmitted(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted;
+        }
+
+        /// <summary>
+        /// The DTC counters hold one count byte per trouble code, in the order of the pending bits:
+        /// CanJ1939DtcCounters1 the first eight codes, CanJ1939DtcCounters2 the next eight and
+        /// CanJ1939DtcCounters3 5521.11 in its first byte.
+        /// </summary>
+
+        private static object ConvertDtc5531_04Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
+        }
+
+        private static object ConvertDtc0629_12Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
+        }
+
+        private static object ConvertDtc0628_12Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3;
+        }
+
+        private static object ConvertDtc5524_07Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4;
+        }
+
+        private static object ConvertDtc5522_07Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5;
+        }
+
+        private static object ConvertDtc5523_07Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6;
+        }
+
+        private static object ConvertDtc5527_05Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7;
+        }
+
+        private static object ConvertDtc5527_06Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8;
+        }
+
+        private static object ConvertDtc3597_04Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
+        }
+
+        private static object ConvertDtc5528_05Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
+        }
+
+        private static object ConvertDtc5528_06Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
+        }
+
+        private static object ConvertDtc5529_05Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
+        }
+
+        private static object ConvertDtc5529_06Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
+        }
+
+        private static object ConvertDtc5519_18Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
+        }
+
+        private static object ConvertDtc5526_11Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
+        }
+
+        private static object ConvertDtc5525_07Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
+        }
+
+        private static object ConvertDtc5521_11Errors(DeviceItemModel item, IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1;
         }
     }
 }

@@ -94,7 +94,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertPowerOnEvent,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 50);
+            isVisibleCallback: null, displayIndex: 50);
         PowerOffEvent = DeviceItemModel.RegisterEvent(
             "PowerOff",
             HistoryDataGroup,
@@ -106,7 +106,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertPowerOffEvent,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 51);
+            isVisibleCallback: null, displayIndex: 51);
         // Communication and ParameterChanged records are converted with the user-ID converter.
         // LastAccessUserID and LastChangeUserID below read from the same events.
         CommunicationEvent = DeviceItemModel.RegisterEvent(
@@ -120,7 +120,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertUserIDEvent,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 52);
+            isVisibleCallback: null, displayIndex: 52);
         StartPumpCycleAEvent = DeviceItemModel.RegisterEvent(
             "StartPumpCycleA",
             HistoryDataGroup,
@@ -131,7 +131,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 56);
+            isVisibleCallback: null, displayIndex: 56);
         ParameterChangedEvent = DeviceItemModel.RegisterEvent(
             "ParameterChanged",
             HistoryDataGroup,
@@ -143,7 +143,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertUserIDEvent,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 53);
+            isVisibleCallback: null, displayIndex: 53);
         StartPumpCycleBEvent = DeviceItemModel.RegisterEvent(
             "StartPumpCycleB",
             HistoryDataGroup,
@@ -154,7 +154,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 57);
+            isVisibleCallback: null, displayIndex: 57);
         EndPumpCycleEvent = DeviceItemModel.RegisterEvent(
             "EndPumpCycle",
             HistoryDataGroup,
@@ -165,7 +165,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEndPumpCycleEvent,
-            uiSort: 58);
+            isVisibleCallback: null, displayIndex: 58);
         SupplyVoltageAboveLimitEvent = DeviceItemModel.RegisterEvent(
             "SupplyVoltageAboveLimit",
             HistoryDataGroup,
@@ -176,7 +176,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 72);
+            isVisibleCallback: null, displayIndex: 72);
         SprocketSessionStateChangedEvent = DeviceItemModel.RegisterEvent(
             "SprocketSessionStateChanged",
             HistoryDataGroup,
@@ -187,7 +187,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertSprocketSessionEvent,
-            uiSort: 71);
+            isVisibleCallback: null, displayIndex: 71);
         ClockCorrectionChangedEvent = DeviceItemModel.RegisterEvent(
             "ClockCorrectionChanged",
             HistoryDataGroup,
@@ -198,7 +198,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertUserIDClockCorrectionEvent,
-            uiSort: 55);
+            isVisibleCallback: null, displayIndex: 55);
         TestCycleStartedEvent = DeviceItemModel.RegisterEvent(
             "TestCycleStarted",
             HistoryDataGroup,
@@ -209,7 +209,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 60);
+            isVisibleCallback: null, displayIndex: 60);
         // This event can only be read at FactoryAgent level.
         PowerOffAfterCurrentTimeEvent = DeviceItemModel.RegisterEvent(
             "PowerOffAfterCurrentTime",
@@ -222,7 +222,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertEvent,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 74);
+            isVisibleCallback: null, displayIndex: 74);
         // This event can only be read at Electrician level.
         PdVarChecksumErrorEvent = DeviceItemModel.RegisterEvent(
             "PdVarChecksumError",
@@ -235,7 +235,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertEvent,
             accessLevelRead: AccessLevel.Electrician,
-            uiSort: 73);
+            isVisibleCallback: null, displayIndex: 73);
         // The AccessLevelAltered event also carries a user ID and an access level, hence its own
         // converter. It can only be read at FactoryAgent level.
         AccessLevelAlteredEvent = DeviceItemModel.RegisterEvent(
@@ -249,7 +249,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertUserIDAccessLevelEvent,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 54);
+            isVisibleCallback: null, displayIndex: 54);
         // Program-state changes are converted as pump states.
         ProgramStateChangedEvent = DeviceItemModel.RegisterEvent(
             "ProgramStateChanged",
@@ -261,7 +261,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertPumpStateEvent,
-            uiSort: 63);
+            isVisibleCallback: null, displayIndex: 63);
         LastPumpingDurationEvent = DeviceItemModel.RegisterEvent(
             "LastPumpingDuration",
             HistoryDataGroup,
@@ -272,7 +272,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertPumpDurationEvent,
-            uiSort: 59);
+            isVisibleCallback: null, displayIndex: 59);
         PumpOnEvent = DeviceItemModel.RegisterEvent(
             "PumpOn",
             HistoryDataGroup,
@@ -283,7 +283,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 64);
+            isVisibleCallback: null, displayIndex: 64);
         PumpOffEvent = DeviceItemModel.RegisterEvent(
             "PumpOff",
             HistoryDataGroup,
@@ -294,7 +294,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 65);
+            isVisibleCallback: null, displayIndex: 65);
         Valve1OnEvent = DeviceItemModel.RegisterEvent(
             "Valve1On",
             HistoryDataGroup,
@@ -305,7 +305,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 66);
+            isVisibleCallback: null, displayIndex: 66);
         Valve1OffEvent = DeviceItemModel.RegisterEvent(
             "Valve1Off",
             HistoryDataGroup,
@@ -316,7 +316,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 67);
+            isVisibleCallback: null, displayIndex: 67);
         Valve2OnEvent = DeviceItemModel.RegisterEvent(
             "Valve2On",
             HistoryDataGroup,
@@ -327,7 +327,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 68);
+            isVisibleCallback: null, displayIndex: 68);
         Valve2OffEvent = DeviceItemModel.RegisterEvent(
             "Valve2Off",
             HistoryDataGroup,
@@ -338,7 +338,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            uiSort: 69);
+            isVisibleCallback: null, displayIndex: 69);
         // The start and end of fast automatic cycles share one converter.
         StartFastAutomaticCyclesEvent = DeviceItemModel.RegisterEvent(
             "StartFastAutomaticCycles",
@@ -350,7 +350,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertFastAutomaticCyclesEvent,
-            uiSort: 61);
+            isVisibleCallback: null, displayIndex: 61);
         EndFastAutomaticCyclesEvent = DeviceItemModel.RegisterEvent(
             "EndFastAutomaticCycles",
             HistoryDataGroup,
@@ -361,8 +361,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertFastAutomaticCyclesEvent,
-            uiSort: 62);
-        // All error records use ConvertErrorError. Their uiSort values (0 to 22) fix the order in
+            isVisibleCallback: null, displayIndex: 62);
+        // All error records use ConvertErrorError. Their display indexes (0 to 22) fix the order in
         // the error history, independent of the order of declaration here.
         BatteryLowError = DeviceItemModel.RegisterError(
             "BatteryLow",
@@ -374,7 +374,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 21);
+            isVisibleCallback: null, displayIndex: 21);
         ClockError = DeviceItemModel.RegisterError(
             "Clock",
             HistoryDataGroup,
@@ -385,7 +385,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 22);
+            isVisibleCallback: null, displayIndex: 22);
         ParameterChecksumError = DeviceItemModel.RegisterError(
             "ParameterChecksum",
             HistoryDataGroup,
@@ -396,7 +396,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 20);
+            isVisibleCallback: null, displayIndex: 20);
         PressureBeforeCycleAError = DeviceItemModel.RegisterError(
             "PressureBeforeCycleA",
             HistoryDataGroup,
@@ -407,7 +407,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 5);
+            isVisibleCallback: null, displayIndex: 5);
         LowPressureAError = DeviceItemModel.RegisterError(
             "LowPressureA",
             HistoryDataGroup,
@@ -418,7 +418,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LowPressureBError = DeviceItemModel.RegisterError(
             "LowPressureB",
             HistoryDataGroup,
@@ -429,7 +429,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         PumpOLError = DeviceItemModel.RegisterError(
             "PumpOL",
             HistoryDataGroup,
@@ -440,7 +440,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 9);
+            isVisibleCallback: null, displayIndex: 9);
         PumpOCError = DeviceItemModel.RegisterError(
             "PumpOC",
             HistoryDataGroup,
@@ -451,7 +451,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 10);
+            isVisibleCallback: null, displayIndex: 10);
         LowLevelError = DeviceItemModel.RegisterError(
             "LowLevel",
             HistoryDataGroup,
@@ -462,9 +462,9 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 0);
-        // PumpRetry and LowPressure errors are hidden below FactoryAgent level. Their counter and
-        // pending-flag items below repeat the same restriction; keep them in step.
+            isVisibleCallback: null, displayIndex: 0);
+        // PumpRetry and LowPressure errors are hidden below FactoryAgent level. Their counter items
+        // below keep the stricter level of their device items.
         PumpRetryError = DeviceItemModel.RegisterError(
             "PumpRetry",
             HistoryDataGroup,
@@ -476,7 +476,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertErrorError,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 11);
+            isVisibleCallback: null, displayIndex: 11);
         LampOCError = DeviceItemModel.RegisterError(
             "LampOC",
             HistoryDataGroup,
@@ -487,7 +487,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 17);
+            isVisibleCallback: null, displayIndex: 17);
         BadWiringError = DeviceItemModel.RegisterError(
             "BadWiring",
             HistoryDataGroup,
@@ -498,7 +498,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 16);
+            isVisibleCallback: null, displayIndex: 16);
         Valve1OLError = DeviceItemModel.RegisterError(
             "Valve1OL",
             HistoryDataGroup,
@@ -509,7 +509,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 12);
+            isVisibleCallback: null, displayIndex: 12);
         Valve1OCError = DeviceItemModel.RegisterError(
             "Valve1OC",
             HistoryDataGroup,
@@ -520,7 +520,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 13);
+            isVisibleCallback: null, displayIndex: 13);
         Valve2OLError = DeviceItemModel.RegisterError(
             "Valve2OL",
             HistoryDataGroup,
@@ -531,7 +531,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 14);
+            isVisibleCallback: null, displayIndex: 14);
         Valve2OCError = DeviceItemModel.RegisterError(
             "Valve2OC",
             HistoryDataGroup,
@@ -542,7 +542,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 15);
+            isVisibleCallback: null, displayIndex: 15);
         TemperatureTooHighError = DeviceItemModel.RegisterError(
             "TemperatureTooHigh",
             HistoryDataGroup,
@@ -553,7 +553,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 19);
+            isVisibleCallback: null, displayIndex: 19);
         TemperatureTooLowError = DeviceItemModel.RegisterError(
             "TemperatureTooLow",
             HistoryDataGroup,
@@ -564,7 +564,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 18);
+            isVisibleCallback: null, displayIndex: 18);
         EmptyReservoirError = DeviceItemModel.RegisterError(
             "EmptyReservoir",
             HistoryDataGroup,
@@ -575,7 +575,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 1);
+            isVisibleCallback: null, displayIndex: 1);
         PumpDisabledError = DeviceItemModel.RegisterError(
             "PumpDisabled",
             HistoryDataGroup,
@@ -586,7 +586,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 8);
+            isVisibleCallback: null, displayIndex: 8);
         LowPressureError = DeviceItemModel.RegisterError(
             "LowPressure",
             HistoryDataGroup,
@@ -598,7 +598,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertErrorError,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         PressureSensorError = DeviceItemModel.RegisterError(
             "PressureSensor",
             HistoryDataGroup,
@@ -609,7 +609,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 7);
+            isVisibleCallback: null, displayIndex: 7);
         PressureBeforeCycleBError = DeviceItemModel.RegisterError(
             "PressureBeforeCycleB",
             HistoryDataGroup,
@@ -620,10 +620,9 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            uiSort: 6);
-        // The value sent is the command code. ProductionDateParameter and ClockCorrectionParameter
-        // are listed so that the item refreshes when either changes. Writing requires FactoryAgent
-        // level.
+            isVisibleCallback: null, displayIndex: 6);
+        // SetProductionDate stores the current time as the production date and resets the clock
+        // correction. Writing requires FactoryAgent level.
         SetProductionDateCommand = DeviceItemModel.RegisterCommand(
             "SetProductionDate",
             InfoDeviceGroup,
@@ -632,11 +631,10 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Gilp3Command.SetProductionDate,
+            SetDeviceClock, null, null,
             accessLevelWrite: AccessLevel.FactoryAgent,
-            uiSort: 21);
-        // SyncRtc can be written at any level (None). It depends on the device date/time so that
-        // it updates after a clock change.
+            displayIndex: 21);
+        // SyncRtc sets the clock correction so that the device date/time reads the current time.
         SyncRtcCommand = DeviceItemModel.RegisterCommand(
             "SyncRtc",
             InfoDeviceGroup,
@@ -646,16 +644,16 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.DateTimeParameter
             ],
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.SetRtc,
+            UpdateClockDeviation, null, null,
             accessLevelWrite: AccessLevel.FactoryAgent,
-            uiSort: 23);
+            displayIndex: 23);
         RestoreFlashCommand = DeviceItemModel.RegisterCommand(
             "RestoreFlash",
             ParametersLoadSaveGroup,
             typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.RestoreFlashCommand ],
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.LoadFlash,
-            uiSort: 6);
+            SetTrigger,
+            displayIndex: 6);
         // ClearRemainingTime lives in the general diagnosis group and reacts to
         // RemainingTimeParameter changes.
         ClearRemainingTimeCommand = DeviceItemModel.RegisterCommand(
@@ -665,16 +663,9 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             [
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.RemainingTimeParameter
             ],
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.ClearRemainingTime,
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // With no device attached the command reports itself enabled. With a device, it is
-                // enabled only while some time remains (value > 0) and the FastAutomatic bit is
-                // clear.
-                return device == null || (device.RemainingTimeParameter.Value > 0 && (device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) == 0);
-            },
-            uiSort: 3);
+            ClearValue,
+            IsValueSet,
+            displayIndex: 3);
         TogglePumpOutputCommand = DeviceItemModel.RegisterCommand(
             "TogglePumpOutput",
             DiagnosisOutputControlPumpGroup,
@@ -684,29 +675,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOutputStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
-            (deviceItem, value) =>
-            {
-                // Each output toggle sends an output bit mask through SetOutputsCommand and uses
-                // that command's write level.
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Without a device the value is 0, meaning no output bits.
-                if (device == null) return 0;
-                // The mask follows the current pump output state: None when Off, Pump for any
-                // other state.
-                Zalrelio.RALVEREL.Core.Session.Twin3Outputs outputs = device.PumpOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.Off ? Zalrelio.RALVEREL.Core.Session.Twin3Outputs.None : Zalrelio.RALVEREL.Core.Session.Twin3Outputs.Pump;
-                // In fast automatic mode the StartCycle bit is added to the pump bit. For example,
-                // pump on in fast automatic gives Pump | StartCycle.
-                if ((device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0) outputs |= Zalrelio.RALVEREL.Core.Session.Twin3Outputs.StartCycle;
-                return (int)outputs;
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Enabled only when the output is not under Automatic control and the mode is
-                // exactly Manual or has the FastAutomatic bit. Manual is compared by equality, so
-                // Manual combined with any other flag does not qualify.
-                return device != null && device.PumpOutputStateParameter.Value != Zalrelio.RALVEREL.Core.Framework.OutputState.Automatic && (device.OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual || (device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0);
-            },
+            ConvertPumpToggleCommandValue,
+            IsInTestMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         ToggleValve1OutputCommand = DeviceItemModel.RegisterCommand(
             "ToggleValve1Output",
@@ -717,19 +687,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OutputStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
-            (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // As for the pump, but without the StartCycle bit: 0 when Off, otherwise the
-                // Valve1 bit.
-                return device == null ? 0 : (int)(device.Valve1OutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.Off ? 0 : Zalrelio.RALVEREL.Core.Session.Twin3Outputs.Valve1);
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Same enabling rule as the pump toggle, applied to the Valve1 output state.
-                return device != null && device.Valve1OutputStateParameter.Value != Zalrelio.RALVEREL.Core.Framework.OutputState.Automatic && (device.OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual || (device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0);
-            },
+            ConvertValve1ToggleCommandValue,
+            IsInTestMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         ToggleValve2OutputCommand = DeviceItemModel.RegisterCommand(
             "ToggleValve2Output",
@@ -740,18 +699,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OutputStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
-            (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // 0 when Off, otherwise the Valve2 bit.
-                return device == null ? 0 : (int)(device.Valve2OutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.Off ? 0 : Zalrelio.RALVEREL.Core.Session.Twin3Outputs.Valve2);
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Same enabling rule, applied to the Valve2 output state.
-                return device != null && device.Valve2OutputStateParameter.Value != Zalrelio.RALVEREL.Core.Framework.OutputState.Automatic && (device.OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual || (device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0);
-            },
+            ConvertValve2ToggleCommandValue,
+            IsInTestMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         ToggleLampOutputCommand = DeviceItemModel.RegisterCommand(
             "ToggleLampOutput",
@@ -762,18 +711,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.LampOutputStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
-            (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // 0 when Off, otherwise the Lamp bit.
-                return device == null ? 0 : (int)(device.LampOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.Off ? 0 : Zalrelio.RALVEREL.Core.Session.Twin3Outputs.Lamp);
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Same enabling rule, applied to the Lamp output state.
-                return device != null && device.LampOutputStateParameter.Value != Zalrelio.RALVEREL.Core.Framework.OutputState.Automatic && (device.OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual || (device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0);
-            },
+            ConvertLampToggleCommandValue,
+            IsInTestMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         // MasterReset sends ClearFram and is sorted last (100) in the device info group.
         MasterResetCommand = DeviceItemModel.RegisterCommand(
@@ -781,21 +720,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             InfoDeviceGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.ClearFramCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.ClearFram,
-            uiSort: 100);
-        // The mode commands send a Twin3OperatingMode value as the command argument.
+            SetTrigger,
+            displayIndex: 100);
+        // The mode commands send a Twin3SetOperatingMode value as the command argument.
         SetAutomaticCommand = DeviceItemModel.RegisterCommand(
             "SetAutomatic",
             DiagnosisOperatingModeAutomaticGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Automatic);
+            SetNormalMode);
         SetManualCommand = DeviceItemModel.RegisterCommand(
             "SetManual",
             DiagnosisOperatingModeManualGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual);
+            SetTestMode);
         SetSingleTestCycleCommand = DeviceItemModel.RegisterCommand(
             "SetSingleTestCycle",
             DiagnosisOperatingModeSingleTestCycleGroup,
@@ -806,22 +745,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter
             ],
-            (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Without a device the value is 0. Otherwise SingleTestCycle is combined with
-                // IgnoreError when an EmptyReservoir error is pending and the pump state is none
-                // of Invalid, Ready or LowLevelErrorCleared; in every other case it is combined
-                // with Automatic.
-                return device == null ? 0 : (int)(Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.SingleTestCycle | (device.PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.EmptyReservoir) && device.PumpStateParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3PumpState.Invalid && device.PumpStateParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3PumpState.Ready && device.PumpStateParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3PumpState.LowLevelErrorCleared ? Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.IgnoreError : Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Automatic));
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Disabled while the mode is already exactly SingleTestCycle, so the same mode is
-                // not requested twice.
-                return device != null && device.OperatingModeParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.SingleTestCycle;
-            },
+            StartPriming,
+            CanStartPriming, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand.AccessLevelWrite);
         SetMultipleTestCyclesCommand = DeviceItemModel.RegisterCommand(
             "SetMultipleTestCycles",
@@ -833,50 +758,37 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter
             ],
-            (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Same rule as the single test cycle: IgnoreError is added only for a pending
-                // EmptyReservoir error outside the Invalid, Ready and LowLevelErrorCleared pump
-                // states; otherwise Automatic is added.
-                return device == null ? 0 : (int)(Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.MultipleTestCycles | (device.PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.EmptyReservoir) && device.PumpStateParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3PumpState.Invalid && device.PumpStateParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3PumpState.Ready && device.PumpStateParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3PumpState.LowLevelErrorCleared ? Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.IgnoreError : Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Automatic));
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Disabled while the mode is already exactly MultipleTestCycles.
-                return device != null && device.OperatingModeParameter.Value != Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.MultipleTestCycles;
-            },
+            StartBleeding,
+            CanStartBleeding, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand.AccessLevelWrite);
-        // Fast automatic is always requested together with IgnoreError.
         SetFastAutomaticCommand = DeviceItemModel.RegisterCommand(
             "SetFastAutomatic",
             DiagnosisOperatingModeFastAutomaticGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand,
-            (deviceItem, value) => (int)(Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic | Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.IgnoreError));
-        // The history-clearing commands go through the generic CommandCommand with Gilp3Command
+            StopMode);
+        // The history-clearing commands go through the generic CommandCommand with Twin3Command
         // codes.
         ClearErrorHistoryCommand = DeviceItemModel.RegisterCommand(
             "ClearErrorHistory",
             HistoryCommandsGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.CommandCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Gilp3Command.ClearErrorHistory);
+            SendExtraLubricationCommand);
         ClearEventHistoryCommand = DeviceItemModel.RegisterCommand(
             "ClearEventHistory",
             HistoryCommandsGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.CommandCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Gilp3Command.ClearEventHistory,
-            uiSort: 1);
+            SendResetErrorsCommand,
+            displayIndex: 1);
         SaveFactoryCommand = DeviceItemModel.RegisterCommand(
             "SaveFactory",
             ParametersLoadSaveGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SaveFactoryCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.SaveFactory,
-            uiSort: 4);
+            SetTrigger,
+            displayIndex: 4);
         // The restore commands ask for confirmation before sending because they overwrite the
         // current parameters. The save commands do not.
         RestoreFactoryCommand = DeviceItemModel.RegisterCommand(
@@ -884,24 +796,24 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersLoadSaveGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.RestoreFactoryCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.LoadFactory,
+            SetTrigger,
             confirm: true,
-            uiSort: 5);
+            displayIndex: 5);
         SaveCustomerCommand = DeviceItemModel.RegisterCommand(
             "SaveCustomer",
             ParametersLoadSaveGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SaveCustomerCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.SaveCustomer,
-            uiSort: 2);
+            SetTrigger,
+            displayIndex: 2);
         RestoreCustomerCommand = DeviceItemModel.RegisterCommand(
             "RestoreCustomer",
             ParametersLoadSaveGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.RestoreCustomerCommand,
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Twin3Command.LoadCustomer,
+            SetTrigger,
             confirm: true,
-            uiSort: 3);
+            displayIndex: 3);
         // ToggleExtraOutput takes its write level from ExtraOutputStateParameter, not from
         // SetOutputsCommand.
         ToggleExtraOutputCommand = DeviceItemModel.RegisterCommand(
@@ -913,19 +825,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter
             ],
-            (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // 0 when Off, otherwise the Extra bit.
-                return device == null ? 0 : (int)(device.ExtraOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.Off ? 0 : Zalrelio.RALVEREL.Core.Session.Twin3Outputs.Extra);
-            },
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Enabled only when the extra output is configured as Alarm, and on the same terms
-                // as the other toggles (not Automatic; Manual or FastAutomatic).
-                return device != null && device.OutputType == Zalrelio.RALVEREL.Core.Session.Twin3OutputType.Alarm && device.ExtraOutputStateParameter.Value != Zalrelio.RALVEREL.Core.Framework.OutputState.Automatic && (device.OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual || (device.OperatingModeParameter.Value & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0);
-            },
+            ToggleExtraOutput,
+            CanToggleExtraOutput, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraOutputStateParameter.AccessLevelWrite);
         // The dependency list names every counter this command resets, so all of them refresh
         // after it runs. A new system counter cleared by the device should be added here.
@@ -952,8 +853,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSprocketSessionTimeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalFastAutomaticCyclesParameter
             ],
-            (deviceItem, value) => (int)Zalrelio.RALVEREL.Core.Session.Gilp3Command.ClearSystemCounters,
-            uiSort: 27);
+            ResetCounters,
+            displayIndex: 27);
         // Each error type has Current, Largest and LargestTimestamp items derived from its error
         // records. Only the timestamp item also depends on production date and clock correction,
         // because it is a converted time.
@@ -963,14 +864,14 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.BatteryLowError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestBatteryLowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestBatteryLowErrors",
             TotalCountersSystemErrorsBatteryLowGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.BatteryLowError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestBatteryLowTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestBatteryLowTimestamp",
             TotalCountersSystemErrorsBatteryLowGroup,
@@ -981,21 +882,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentClockErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentClockErrors",
             TotalCountersSystemErrorsClockGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ClockError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestClockErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestClockErrors",
             TotalCountersSystemErrorsClockGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ClockError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestClockTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestClockTimestamp",
             TotalCountersSystemErrorsClockGroup,
@@ -1006,21 +907,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentParameterChecksumErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentParameterChecksumErrors",
             TotalCountersSystemErrorsParameterChecksumGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ParameterChecksumError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestParameterChecksumErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestParameterChecksumErrors",
             TotalCountersSystemErrorsParameterChecksumGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ParameterChecksumError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestParameterChecksumTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestParameterChecksumTimestamp",
             TotalCountersSystemErrorsParameterChecksumGroup,
@@ -1031,21 +932,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPressureBeforeCycleAErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPressureBeforeCycleAErrors",
             TotalCountersProcessErrorsPressureBeforeCycleAGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PressureBeforeCycleAError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPressureBeforeCycleAErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPressureBeforeCycleAErrors",
             TotalCountersProcessErrorsPressureBeforeCycleAGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PressureBeforeCycleAError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPressureBeforeCycleATimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPressureBeforeCycleATimestamp",
             TotalCountersProcessErrorsPressureBeforeCycleAGroup,
@@ -1056,21 +957,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentLowPressureAErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentLowPressureAErrors",
             TotalCountersProcessErrorsLowPressureAGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureAError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestLowPressureAErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowPressureAErrors",
             TotalCountersProcessErrorsLowPressureAGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureAError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestLowPressureATimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowPressureATimestamp",
             TotalCountersProcessErrorsLowPressureAGroup,
@@ -1081,21 +982,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentLowPressureBErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentLowPressureBErrors",
             TotalCountersProcessErrorsLowPressureBGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureBError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestLowPressureBErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowPressureBErrors",
             TotalCountersProcessErrorsLowPressureBGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureBError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestLowPressureBTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowPressureBTimestamp",
             TotalCountersProcessErrorsLowPressureBGroup,
@@ -1106,21 +1007,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPumpOLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPumpOLErrors",
             TotalCountersProcessErrorsPumpOLGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOLError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPumpOLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpOLErrors",
             TotalCountersProcessErrorsPumpOLGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOLError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPumpOLTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpOLTimestamp",
             TotalCountersProcessErrorsPumpOLGroup,
@@ -1131,21 +1032,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPumpOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPumpOCErrors",
             TotalCountersProcessErrorsPumpOCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOCError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPumpOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpOCErrors",
             TotalCountersProcessErrorsPumpOCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOCError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPumpOCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpOCTimestamp",
             TotalCountersProcessErrorsPumpOCGroup,
@@ -1156,21 +1057,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentLowLevelErrors",
             TotalCountersProcessErrorsLowLevelGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowLevelError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowLevelErrors",
             TotalCountersProcessErrorsLowLevelGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowLevelError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestLowLevelTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowLevelTimestamp",
             TotalCountersProcessErrorsLowLevelGroup,
@@ -1181,23 +1082,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPumpRetryErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPumpRetryErrors",
             TotalCountersProcessErrorsPumpRetryGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpRetryError ],
             ConvertCurrentXErrorsParameter,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPumpRetryErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpRetryErrors",
             TotalCountersProcessErrorsPumpRetryGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpRetryError ],
             ConvertLargestXErrorsParameter,
-            accessLevelRead: AccessLevel.FactoryAgent, 
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPumpRetryTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpRetryTimestamp",
             TotalCountersProcessErrorsPumpRetryGroup,
@@ -1208,22 +1107,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentLampOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentLampOCErrors",
             TotalCountersSystemErrorsLampOCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LampOCError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestLampOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLampOCErrors",
             TotalCountersSystemErrorsLampOCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LampOCError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestLampOCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLampOCTimestamp",
             TotalCountersSystemErrorsLampOCGroup,
@@ -1234,21 +1132,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentBadWiringErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentBadWiringErrors",
             TotalCountersSystemErrorsBadWiringGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.BadWiringError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestBadWiringErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestBadWiringErrors",
             TotalCountersSystemErrorsBadWiringGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.BadWiringError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestBadWiringTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestBadWiringTimestamp",
             TotalCountersSystemErrorsBadWiringGroup,
@@ -1259,21 +1157,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentValve1OLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentValve1OLErrors",
             TotalCountersProcessErrorsValve1OLGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OLError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestValve1OLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve1OLErrors",
             TotalCountersProcessErrorsValve1OLGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OLError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestValve1OLTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve1OLTimestamp",
             TotalCountersProcessErrorsValve1OLGroup,
@@ -1284,21 +1182,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentValve1OCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentValve1OCErrors",
             TotalCountersProcessErrorsValve1OCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OCError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestValve1OCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve1OCErrors",
             TotalCountersProcessErrorsValve1OCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OCError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestValve1OCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve1OCTimestamp",
             TotalCountersProcessErrorsValve1OCGroup,
@@ -1309,21 +1207,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentValve2OLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentValve2OLErrors",
             TotalCountersProcessErrorsValve2OLGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OLError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestValve2OLErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve2OLErrors",
             TotalCountersProcessErrorsValve2OLGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OLError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestValve2OLTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve2OLTimestamp",
             TotalCountersProcessErrorsValve2OLGroup,
@@ -1334,21 +1232,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentValve2OCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentValve2OCErrors",
             TotalCountersProcessErrorsValve2OCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OCError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestValve2OCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve2OCErrors",
             TotalCountersProcessErrorsValve2OCGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OCError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestValve2OCTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestValve2OCTimestamp",
             TotalCountersProcessErrorsValve2OCGroup,
@@ -1359,21 +1257,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentTemperatureTooHighErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentTemperatureTooHighErrors",
             TotalCountersSystemErrorsTemperatureTooHighGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureTooHighError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestTemperatureTooHighErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestTemperatureTooHighErrors",
             TotalCountersSystemErrorsTemperatureTooHighGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureTooHighError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestTemperatureTooHighTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestTemperatureTooHighTimestamp",
             TotalCountersSystemErrorsTemperatureTooHighGroup,
@@ -1384,21 +1282,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentTemperatureTooLowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentTemperatureTooLowErrors",
             TotalCountersSystemErrorsTemperatureTooLowGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureTooLowError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestTemperatureTooLowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestTemperatureTooLowErrors",
             TotalCountersSystemErrorsTemperatureTooLowGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureTooLowError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestTemperatureTooLowTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestTemperatureTooLowTimestamp",
             TotalCountersSystemErrorsTemperatureTooLowGroup,
@@ -1409,21 +1307,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentEmptyReservoirErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentEmptyReservoirErrors",
             TotalCountersProcessErrorsEmptyReservoirGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.EmptyReservoirError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestEmptyReservoirErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestEmptyReservoirErrors",
             TotalCountersProcessErrorsEmptyReservoirGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.EmptyReservoirError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestEmptyReservoirTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestEmptyReservoirTimestamp",
             TotalCountersProcessErrorsEmptyReservoirGroup,
@@ -1434,21 +1332,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPumpDisabledErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPumpDisabledErrors",
             TotalCountersProcessErrorsPumpDisabledGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpDisabledError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPumpDisabledErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpDisabledErrors",
             TotalCountersProcessErrorsPumpDisabledGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpDisabledError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPumpDisabledTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPumpDisabledTimestamp",
             TotalCountersProcessErrorsPumpDisabledGroup,
@@ -1459,23 +1357,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentLowPressureErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentLowPressureErrors",
             TotalCountersProcessErrorsLowPressureGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureError ],
             ConvertCurrentXErrorsParameter,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestLowPressureErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowPressureErrors",
             TotalCountersProcessErrorsLowPressureGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureError ],
             ConvertLargestXErrorsParameter,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestLowPressureTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestLowPressureTimestamp",
             TotalCountersProcessErrorsLowPressureGroup,
@@ -1486,22 +1382,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPressureSensorErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPressureSensorErrors",
             TotalCountersProcessErrorsPressureSensorGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PressureSensorError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPressureSensorErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPressureSensorErrors",
             TotalCountersProcessErrorsPressureSensorGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PressureSensorError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPressureSensorTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPressureSensorTimestamp",
             TotalCountersProcessErrorsPressureSensorGroup,
@@ -1512,21 +1407,21 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         CurrentPressureBeforeCycleBErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CurrentPressureBeforeCycleBErrors",
             TotalCountersProcessErrorsPressureBeforeCycleBGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PressureBeforeCycleBError ],
             ConvertCurrentXErrorsParameter,
-            uiSort: 2);
+            isVisibleCallback: null, displayIndex: 2);
         LargestPressureBeforeCycleBErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPressureBeforeCycleBErrors",
             TotalCountersProcessErrorsPressureBeforeCycleBGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PressureBeforeCycleBError ],
             ConvertLargestXErrorsParameter,
-            uiSort: 3);
+            isVisibleCallback: null, displayIndex: 3);
         LargestPressureBeforeCycleBTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LargestPressureBeforeCycleBTimestamp",
             TotalCountersProcessErrorsPressureBeforeCycleBGroup,
@@ -1537,7 +1432,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertLargestXTimestampParameter,
-            uiSort: 4);
+            isVisibleCallback: null, displayIndex: 4);
         // Lifetime error totals are typed long, while the Current and Largest counts derived from
         // records are int.
         TotalBatteryLowErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1589,8 +1484,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             "TotalPumpRetryErrors",
             TotalCountersProcessErrorsPumpRetryGroup,
             typeof(long),typeof(Twin3DeviceModel),
-            Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalPumpRetryErrorsParameter,
-            accessLevelRead: AccessLevel.FactoryAgent);
+            Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalPumpRetryErrorsParameter);
         TotalLampOCErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalLampOCErrors",
             TotalCountersSystemErrorsLampOCGroup,
@@ -1645,8 +1539,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             "TotalLowPressureErrors",
             TotalCountersProcessErrorsLowPressureGroup,
             typeof(long),typeof(Twin3DeviceModel),
-            Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalLowPressureErrorsParameter,
-            accessLevelRead: AccessLevel.FactoryAgent);
+            Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalLowPressureErrorsParameter);
         TotalPressureSensorErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalPressureSensorErrors",
             TotalCountersProcessErrorsPressureSensorGroup,
@@ -1663,9 +1556,9 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             InfoDeviceGroup,
             typeof(System.DateTimeOffset), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
-            convertValue: ConvertProductionDateParameter,
+            GetProductionDate,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 20);
+            displayIndex: 20);
         // Last access and last change are derived from the newest Communication and
         // ParameterChanged events, not read from a parameter.
         LastAccessUserIDParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1673,7 +1566,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             InfoConnectionGroup,
             typeof(string), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.CommunicationEvent ],
-            ConvertLastAccessUserIDParameter);
+            GetPreviousUserID, null);
         LastAccessTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LastAccessTimestamp",
             InfoConnectionGroup,
@@ -1683,15 +1576,15 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
-            ConvertLastAccessTimestampParameter,
-            uiSort: 1);
+            GetPreviousConnectTime, null,
+            displayIndex: 1);
         LastChangeUserIDParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LastChangeUserID",
             InfoConnectionGroup,
             typeof(string), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ParameterChangedEvent ],
-            ConvertLastChangeUserIDParameter,
-            uiSort: 2);
+            GetLastUserID, null,
+            displayIndex: 2);
         LastChangeTimestampParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LastChangeTimestamp",
             InfoConnectionGroup,
@@ -1701,8 +1594,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
-            ConvertLastChangeTimestampParameter,
-            uiSort: 3);
+            GetLastConnectTime, null,
+            displayIndex: 3);
         // The serial number and machine ID are limited to the 13-byte ASCII field. The CanConvert
         // check rejects text that does not fit before it is written.
         PumpSerialNumberParameter = DeviceItemModel.RegisterParameter(
@@ -1712,7 +1605,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpSerialNumberParameter,
             ConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>,
             ConvertFixedSizeAsciiStringBack<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>,
-            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>);
+            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>, null, null, null);
         MachineIDParameter = DeviceItemModel.RegisterParameter(
             "MachineID",
             InfoLocationGroup,
@@ -1720,8 +1613,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.MachineIDParameter,
             ConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>,
             ConvertFixedSizeAsciiStringBack<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>,
-            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>,
-            uiSort: 5);
+            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed13ByteAsciiString>, null, null, null,
+            displayIndex: 5);
         CommandInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "CommandInputState",
             DiagnosisIOStatusGroup,
@@ -1730,176 +1623,154 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.CommandInputStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter
             ],
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device =
-                    (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Derived from the configured command input type (true for ActiveHigh), not from
-                // the sampled input state, although CommandInputStateParameter is listed as a
-                // dependency.
-                return device != null && device.CommandInputType == Zalrelio.RALVEREL.Core.Session.Twin3InputType.ActiveHigh;
-            },
-            uiSort: 1);
+            ConvertCommandInputStateParameter, null,
+            displayIndex: 1);
         LowLevelInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LowLevelInputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LowLevelInputStateParameter,
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device =
-                    (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // True for any low-level input state except Disabled.
-                return device != null && device.LowLevelInputState != Zalrelio.RALVEREL.Core.Framework.InputState.Disabled;
-            },
-            uiSort: 8);
+            ConvertInputStateParameter,
+            displayIndex: 8);
         TestInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TestInputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TestInputStateParameter,
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device =
-                    (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // True only for the Enabled state.
-                return device != null && device.TestInputState == Zalrelio.RALVEREL.Core.Framework.InputState.Enabled;
-            },
-            uiSort: 10);
-        // The boolean options below are single flags inside the shared OptionsParameter, read and
-        // written through GetOption and SetOption. Changing one rewrites that shared value.
+            ConvertInputStateParameter,
+            displayIndex: 10);
+        // The boolean options below are enable/disable pairs of flags inside the shared
+        // OptionsParameter. Changing one rewrites that shared value.
         EnableVentAfterPowerDownParameter = DeviceItemModel.RegisterParameter(
             "EnableVentAfterPowerDown",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableVentAfterPowerDown),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableVentAfterPowerDown, (bool)value),
+            GetAlarmOutput,
+            SetAlarmOutput,
             accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.FactoryAgent,
-            uiSort: 23);
+            minValue: null, maxValue: null,
+            displayIndex: 23);
         DualValveParameter = DeviceItemModel.RegisterParameter(
             "DualValve",
             ParametersSystemGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.DualValve),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.DualValve, (bool)value),
-            uiSort: 3);
+            GetLowLevelCheck,
+            SetLowLevelCheck,
+            null, null,
+            displayIndex: 3);
         // Editable only when lamp handling is enabled.
         LampInvertedParameter = DeviceItemModel.RegisterParameter(
             "LampInverted",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter ],
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.LampInverted),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.LampInverted, (bool)value),
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device =
-                    (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.EnableLampHandling;
-            },
-            uiSort: 1);
+            GetInputReset,
+            SetInputReset,
+            null, null,
+            IsInputEnabled, null,
+            null, null,
+            displayIndex: 1);
         CommandInputTypeParameter = DeviceItemModel.RegisterParameter(
             "CommandInputType",
             ParametersGeneralGeneralGroup,
-            typeof(Zalrelio.RALVEREL.Core.Session.Twin3InputType), typeof(Twin3DeviceModel),
+            typeof(Twin3InputType), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOptionEnum<Zalrelio.RALVEREL.Core.Session.Twin3InputType>((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.CommandInputType),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOptionEnum((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.CommandInputType, (Zalrelio.RALVEREL.Core.Session.Twin3InputType)value),
-            uiSort: 13);
+            GetInputType,
+            SetInputType,
+            null, null,
+            displayIndex: 13);
         CommandInputActionParameter = DeviceItemModel.RegisterParameter(
             "CommandInputAction",
             ParametersGeneralGeneralGroup,
-            typeof(Zalrelio.RALVEREL.Core.Session.Twin3InputAction), typeof(Twin3DeviceModel),
+            typeof(Twin3InputAction), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOptionEnum<Zalrelio.RALVEREL.Core.Session.Twin3InputAction>((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.CommandInputAction),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOptionEnum((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.CommandInputAction, (Zalrelio.RALVEREL.Core.Session.Twin3InputAction)value),
-            uiSort: 14);
-        // The item is named EnableLampShowLowLevelOnly but maps to the EnableLampShowLowNotError
-        // flag. Editable only when lamp handling is enabled.
+            GetInputAction,
+            SetInputAction,
+            null, null,
+            displayIndex: 14);
+        // Editable only when lamp handling is enabled.
         EnableLampShowLowLevelOnlyParameter = DeviceItemModel.RegisterParameter(
             "EnableLampShowLowLevelOnly",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter ],
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableLampShowLowNotError),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableLampShowLowNotError, (bool)value),
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device =
-                    (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.EnableLampHandling;
-            },
-            uiSort: 2);
+            GetInputExtraLubrication,
+            SetInputExtraLubrication,
+            null, null,
+            IsInputEnabledForPressureCheck, null,
+            null, null,
+            displayIndex: 2);
         PressureSwitchLegacyParameter = DeviceItemModel.RegisterParameter(
             "PressureSwitchLegacy",
             ParametersSystemGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.PressureSwitchLegacy),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.PressureSwitchLegacy, (bool)value),
-            uiSort: 4);
+            GetPressureCheck,
+            SetPressureCheck,
+            null, null,
+            displayIndex: 4);
         EnableLampHandlingParameter = DeviceItemModel.RegisterParameter(
             "EnableLampHandling",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableLampHandling),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableLampHandling, (bool)value),
-            uiSort: 0);
+            GetInputEnabled,
+            SetInputEnabled,
+            null, null,
+            displayIndex: 0);
         EnableFastMultipleTestParameter = DeviceItemModel.RegisterParameter(
             "EnableFastMultipleTest",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableFastMultipleTest),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableFastMultipleTest, (bool)value),
-            uiSort: 11);
+            ItemCallbacks.Instance.GetOption9Enabled,
+            ItemCallbacks.Instance.SetOption9Enabled,
+            null, null,
+            displayIndex: 11);
         PumpRelayParameter = DeviceItemModel.RegisterParameter(
             "PumpRelay",
             ParametersSystemGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.PumpRelay),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.PumpRelay, (bool)value),
-            uiSort: 2);
-        // Enabled only when the extra input type is Disabled. The same condition governs DutyMode.
+            ItemCallbacks.Instance.GetOption10Enabled,
+            ItemCallbacks.Instance.SetOption10Enabled,
+            null, null,
+            displayIndex: 2);
+        // Enabled unless the extra I/O runs in mode 3. The same condition governs DutyMode.
         EnableDutyModeSelectParameter = DeviceItemModel.RegisterParameter(
             "EnableDutyModeSelect",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter ],
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableDutySelect),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableDutySelect, (bool)value),
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device =
-                    (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.ExtraInputType == Zalrelio.RALVEREL.Core.Session.Twin3InputType.Disabled;
-            },
-            uiSort: 9);
+            ItemCallbacks.Instance.GetOption11Enabled,
+            ItemCallbacks.Instance.SetOption11Enabled,
+            null, null,
+            ItemCallbacks.Instance.IsNotExtraIOMode3A, null,
+            null, null,
+            displayIndex: 9);
         EnablePumpLowLevelStopParameter = DeviceItemModel.RegisterParameter(
             "EnablePumpLowLevelStop",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnablePumpLowLevelStop),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnablePumpLowLevelStop, (bool)value),
-            uiSort: 5);
-        // The item is named EnableOperatingModeSelect but maps to the EnableTestCycleSelect flag.
+            ItemCallbacks.Instance.GetOption12Enabled,
+            ItemCallbacks.Instance.SetOption12Enabled,
+            null, null,
+            displayIndex: 5);
         EnableOperatingModeSelectParameter = DeviceItemModel.RegisterParameter(
             "EnableOperatingModeSelect",
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableTestCycleSelect),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.EnableTestCycleSelect, (bool)value),
-            uiSort: 10);
-        // The duty times are stored in seconds and shown in minutes. Integer division truncates:
-        // 150 s shows as 2 min, and writing 2 stores 120 s. The bounds 0 to 10080 minutes equal 7
-        // × 24 × 60, one week.
+            ItemCallbacks.Instance.GetOption15Enabled,
+            ItemCallbacks.Instance.SetOption15Enabled,
+            null, null,
+            displayIndex: 10);
+        // The duty times are whole minutes. The bounds 0 to 10080 minutes equal 7 × 24 × 60, one
+        // week. Heavy may not exceed medium, and light may not fall below it.
         HeavyDutyTimeParameter = DeviceItemModel.RegisterParameter(
             "HeavyDutyTime",
             ParametersIntervalGeneralGroup,
@@ -1909,26 +1780,15 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.MediumDutyTimeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter
             ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).HeavyDutyTimeParameter.Value / 60,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).HeavyDutyTimeParameter.Value = (int)value * 60,
-            canConvertValueBack: null,
-            validateValue: (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Heavy must not exceed medium: the upper limit is MediumDutyTime / 60. Without a
-                // device the value is rejected.
-                return device != null && HeavyDutyTimeParameter.ValidateValue((int)value, min: 0, max: device.MediumDutyTimeParameter.Value / 60);
-            },
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // The duty times are editable only in OutputSelectable duty mode.
-                return device != null && device.DutyModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.OutputSelectable;
-            },
-            isVisible: null,
+            ItemCallbacks.Instance.GetUShortValueA,
+            ItemCallbacks.Instance.SetUShortValueA,
+            null,
+            ItemCallbacks.Instance.ValidateMaximumA,
+            ItemCallbacks.Instance.IsNotExtraIOMode3B,
+            null,
             0,
             10080,
-            uiSort: 0);
+            displayIndex: 0);
         MediumDutyTimeParameter = DeviceItemModel.RegisterParameter(
             "MediumDutyTime",
             ParametersIntervalGeneralGroup,
@@ -1939,25 +1799,15 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.LightDutyTimeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter
             ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MediumDutyTimeParameter.Value / 60,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MediumDutyTimeParameter.Value = (int)value * 60,
-            canConvertValueBack: null,
-            validateValue: (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Medium must lie between heavy and light, both converted to minutes, so the three
-                // times stay ordered heavy ≤ medium ≤ light.
-                return device != null && MediumDutyTimeParameter.ValidateValue((int)value, min: device.HeavyDutyTimeParameter.Value / 60, device.LightDutyTimeParameter.Value / 60);
-            },
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.DutyModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.OutputSelectable;
-            },
-            isVisible: null,
+            ItemCallbacks.Instance.GetUShortValueB,
+            ItemCallbacks.Instance.SetUShortValueB,
+            null,
+            ItemCallbacks.Instance.ValidateRangeB,
+            ItemCallbacks.Instance.IsNotExtraIOMode3C,
+            null,
             0,
             10080,
-            uiSort: 1);
+            displayIndex: 1);
         LightDutyTimeParameter = DeviceItemModel.RegisterParameter(
             "LightDutyTime",
             ParametersIntervalGeneralGroup,
@@ -1967,41 +1817,30 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.MediumDutyTimeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter
             ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LightDutyTimeParameter.Value / 60,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LightDutyTimeParameter.Value = (int)value * 60,
-            canConvertValueBack: null,
-            validateValue: (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Light has only a lower limit (medium). The upper bound comes from the registered
-                // maximum of 10080.
-                return device != null && LightDutyTimeParameter.ValidateValue((int)value, min: device.MediumDutyTimeParameter.Value / 60);
-            },
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.DutyModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.OutputSelectable;
-            },
-            isVisible: null,
+            ItemCallbacks.Instance.GetUShortValueC,
+            ItemCallbacks.Instance.SetUShortValueC,
+            null,
+            ItemCallbacks.Instance.ValidateMinimumC,
+            ItemCallbacks.Instance.IsNotExtraIOMode3D,
+            null,
             0,
             10080,
-            uiSort: 2);
-        // Stored as a Java float and shown as a double. The CanConvert check rejects values that
-        // do not fit the float format. The range is 1 to 60.
+            displayIndex: 2);
+        // Stored in tenths of a second and shown in minutes, in half-minute steps. The range is 1
+        // to 60.
         MaxPumpTimeParameter = DeviceItemModel.RegisterParameter(
             "MaxPumpTime",
             ParametersGeneralGeneralGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.MaxPumpTimeParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MaxPumpTimeParameter.Value),
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MaxPumpTimeParameter.Value = DeviceModel.ConvertToJavaFloat((double)value),
-            value => value != null && DeviceModel.CanConvertFromJavaFloat((double)value),
-            validateValue: null,
+            ItemCallbacks.Instance.GetTenthSecondsAsMinutes,
+            ItemCallbacks.Instance.SetMinutesAsTenthSeconds,
+            ItemCallbacks.Instance.ValidateHalfStep,
+            null,
             1d,
             60d,
-            uiSort: 7);
-        // The enum range runs from NoSelectAll to MediumDutyOnly. The item can be read and written
-        // at any level.
+            displayIndex: 7);
+        // The enum range runs from HeavyDuty to LightDuty.
         DutyModeParameter = DeviceItemModel.RegisterParameter(
             "DutyMode",
             ParametersIntervalGeneralGroup,
@@ -2010,162 +1849,154 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.DutyModeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter
             ],
-            (deviceItem) => (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).DutyModeParameter.Value,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).DutyModeParameter.Value = (Zalrelio.RALVEREL.Core.Session.Twin3DutyMode)value,
-            canConvertValueBack: null,
-            validateValue: null,
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.ExtraInputType == Zalrelio.RALVEREL.Core.Session.Twin3InputType.Disabled;
-            },
-            isVisible: null,
+            ItemCallbacks.Instance.GetDutyMode,
+            ItemCallbacks.Instance.SetDutyMode,
+            null,
+            null,
+            ItemCallbacks.Instance.IsNotExtraIOMode3E,
+            null,
             accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.FactoryAgent,
-            Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.NoSelectAll,
-            Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.MediumDutyOnly,
-            uiSort: 3);
-        // Range 0.1 to 10, stored as a Java float.
+            minValue: Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.HeavyDuty,
+            maxValue: Zalrelio.RALVEREL.Core.Session.Twin3DutyMode.LightDuty,
+            displayIndex: 3);
+        // Range 0.1 to 10, stored in tenths.
         VentFactorParameter = DeviceItemModel.RegisterParameter(
             "VentFactor",
             ParametersGeneralGeneralGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.VentFactorParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).VentFactorParameter.Value),
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).VentFactorParameter.Value = DeviceModel.ConvertToJavaFloat((double)value),
-            value => value != null && DeviceModel.CanConvertFromJavaFloat((double)value),
-            validateValue: null,
+            ItemCallbacks.Instance.GetTenthsValue,
+            ItemCallbacks.Instance.SetTenthsValue,
+            ItemCallbacks.Instance.ValidateTenthStepA,
+            null,
             0.1,
             10d,
-            uiSort: 8);
+            displayIndex: 8);
         MaxAttemptsParameter = DeviceItemModel.RegisterParameter(
             "MaxAttempts",
             ParametersGeneralGeneralGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.MaxAttemptsParameter,
-            uiSort: 4);
-        // The raw value is taken as minutes. For example, 90 becomes 1 h 30 min.
+            displayIndex: 4);
+        // The raw value is taken as seconds. For example, 90 becomes 1 min 30 s.
         RemainingTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "RemainingTime",
             DiagnosisGeneralGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.RemainingTimeParameter,
-            convertValue: (parameter) => new System.TimeSpan(0, (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)parameter.Device).RemainingTimeParameter.Value, 0),
-            uiSort: 2);
+            ItemCallbacks.Instance.GetSecondsA,
+            displayIndex: 2);
         // Range 1 to 10. Editable only with lamp handling enabled.
         LampDutyModeCountParameter = DeviceItemModel.RegisterParameter(
             "LampDutyModeCount",
             ParametersGeneralGeneralGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.LampDutyModeCountParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampDutyModeCountParameter.Value,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampDutyModeCountParameter.Value = (int)value,
-            canConvertValueBack: null,
-            validateValue: null,
-            isEnabled: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.EnableLampHandling;
-            },
-            isVisible: null,
+            ItemCallbacks.Instance.GetByteValue,
+            ItemCallbacks.Instance.SetByteValue,
+            null,
+            null,
+            ItemCallbacks.Instance.IsOption8Set,
+            null,
             1,
             10,
-            uiSort: 3);
-        // The raw value is taken as milliseconds.
+            displayIndex: 3);
+        // The raw value is taken as seconds.
         LastPumpTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LastPumpTime",
             DiagnosisGeneralGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LastPumpTimeParameter,
-            convertValue: (parameter) => new System.TimeSpan(0, 0, 0, 0, (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)parameter.Device).LastPumpTimeParameter.Value),
-            uiSort: 6);
+            ItemCallbacks.Instance.GetShortSeconds,
+            displayIndex: 6);
         // Each output has two read-only items on the same device state: one in the IO status
-        // group, one in its output-control panel. Both are true only for On.
+        // group shows the measured level, one in its output-control panel the level asked for.
         Valve1OutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "Valve1OutputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).Valve1OutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.On,
-            uiSort: 5);
+            ConvertOutputStateParameter,
+            displayIndex: 5);
         Valve1OutputControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "Valve1OutputControlState",
             DiagnosisOutputControlValve1Group,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve1OutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).Valve1OutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.On,
-            uiSort: 1);
+            ConvertOutputControlStateParameter,
+            displayIndex: 1);
         Valve2OutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "Valve2OutputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).Valve2OutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.On,
-            uiSort: 6);
+            ConvertOutputStateParameter,
+            displayIndex: 6);
         Valve2OutputControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "Valve2OutputControlState",
             DiagnosisOutputControlValve2Group,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.Valve2OutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).Valve2OutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.On,
-            uiSort: 1);
+            ConvertOutputControlStateParameter,
+            displayIndex: 1);
         ExtraInputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ExtraInputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraInputStateParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ExtraInputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.InputState.On,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ExtraInputType != Zalrelio.RALVEREL.Core.Session.Twin3InputType.Disabled,
-            uiSort: 11);
+            ConvertInputStateParameter,
+            ItemCallbacks.Instance.IsExtraIOMode1Or4A,
+            displayIndex: 11);
         PumpOutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PumpOutputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3PumpOutputState.On,
-            uiSort: 2);
+            ConvertOutputStateParameter,
+            displayIndex: 2);
         PumpOutputControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PumpOutputControlState",
             DiagnosisOutputControlPumpGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3PumpOutputState.On,
-            uiSort: 1);
-        // Not a true count: 1 while the pump output state is Overcurent, otherwise 0.
+            ConvertOutputControlStateParameter,
+            displayIndex: 1);
+        // Not a true count: 1 while the pump output reports an overcurrent, otherwise 0.
         PumpOCCountParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PumpOCCount",
             DiagnosisPreFailureCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpOutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3PumpOutputState.Overcurent ? 1 : 0,
-            uiSort: 0);
+            ConvertPumpOCCountParameter,
+            displayIndex: 0);
         LampOutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampOutputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampOutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3LampOutputState.On,
-            uiSort: 7);
+            ConvertOutputStateParameter,
+            displayIndex: 7);
         LampOutputControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampOutputControlState",
             DiagnosisOutputControlLampGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampOutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3LampOutputState.On,
-            uiSort: 1);
+            ConvertOutputControlStateParameter,
+            displayIndex: 1);
         TotalSingleTestParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalSingleTest",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSingleTestParameter,
-            uiSort: 9,
+            displayIndex: 9,
             accessLevelRead: AccessLevel.FactoryAgent);
         TotalMultipleTestParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalMultipleTest",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalMultipleTestParameter,
-            uiSort: 10,
+            displayIndex: 10,
             accessLevelRead: AccessLevel.FactoryAgent);
         // Sum of the single and multiple test totals. For example, 3 + 5 gives 8. It has no read
         // restriction, although both inputs need FactoryAgent level.
@@ -2177,228 +2008,223 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSingleTestParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalMultipleTestParameter
             ],
-            (deviceItem) => {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device.TotalSingleTestParameter.Value + device.TotalMultipleTestParameter.Value;
-            },
-            uiSort: 11);
+            ItemCallbacks.Instance.GetSum, null,
+            displayIndex: 11);
         TotalPumpModeChangeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalPumpModeChange",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalPumpModeChangeParameter,
-            uiSort: 12,
+            displayIndex: 12,
             accessLevelRead: AccessLevel.FactoryAgent);
         TotalStartedCyclesAParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalStartedCyclesA",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalStartedCyclesAParameter,
-            uiSort: 4,
+            displayIndex: 4,
             accessLevelRead: AccessLevel.FactoryAgent);
         TotalStartedCyclesBParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalStartedCyclesB",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalStartedCyclesBParameter,
-            uiSort: 5,
+            displayIndex: 5,
             accessLevelRead: AccessLevel.FactoryAgent);
         TotalFailedCyclesAParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalFailedCyclesA",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalFailedCyclesAParameter,
-            uiSort: 7,
+            displayIndex: 7,
             accessLevelRead: AccessLevel.FactoryAgent);
         TotalFailedCyclesBParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalFailedCyclesB",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalFailedCyclesBParameter,
-            uiSort: 8,
+            displayIndex: 8,
             accessLevelRead: AccessLevel.FactoryAgent);
-        // Each pending flag tests one bit of PendingErrorsParameter. The A and B
-        // pressure-before-cycle items both test the same PressureBeforeCycle bit.
+        // Each pending flag tests one bit of PendingErrorsParameter.
         PendingBatteryLowErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingBatteryLowError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.BatteryLow),
-            uiSort: 5);
+            ItemCallbacks.Instance.HasError0,
+            displayIndex: 5);
         PendingClockErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingClockError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.Clock),
-            uiSort: 6);
+            ItemCallbacks.Instance.HasError1,
+            displayIndex: 6);
         PendingParameterChecksumErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingParameterChecksumError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.ParameterChecksum),
-            uiSort: 4);
+            ItemCallbacks.Instance.HasError2,
+            displayIndex: 4);
         PendingPressureBeforeCycleAErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPressureBeforeCycleAError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PressureBeforeCycle),
-            uiSort: 5);
+            ItemCallbacks.Instance.HasError3,
+            displayIndex: 5);
         PendingLowPressureAErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingLowPressureAError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.LowPressureA),
-            uiSort: 3);
+            ItemCallbacks.Instance.HasError4,
+            displayIndex: 3);
         PendingLowPressureBErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingLowPressureBError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.LowPressureB),
-            uiSort: 4);
+            ItemCallbacks.Instance.HasError5,
+            displayIndex: 4);
         PendingPumpOLErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPumpOLError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PumpOL),
-            uiSort: 9);
+            ItemCallbacks.Instance.HasError6,
+            displayIndex: 9);
         PendingPumpOCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPumpOCError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PumpOC),
-            uiSort: 10);
+            ItemCallbacks.Instance.HasError7,
+            displayIndex: 10);
         PendingLowLevelErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingLowLevelError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.LowLevel),
+            ItemCallbacks.Instance.HasError8,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 0);
+            displayIndex: 0);
         PendingPumpRetryErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPumpRetryError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PumpRetry),
+            ItemCallbacks.Instance.HasError9,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 11);
+            displayIndex: 11);
         PendingLampOCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingLampOCError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.LampOC),
-            uiSort: 1);
+            ItemCallbacks.Instance.HasError11,
+            displayIndex: 1);
         PendingBadWiringErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingBadWiringError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.BadWiring),
-            uiSort: 0);
+            ItemCallbacks.Instance.HasError12,
+            displayIndex: 0);
         PendingValve1OLErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingValve1OLError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.Valve1OL),
-            uiSort: 12);
+            ItemCallbacks.Instance.HasError14,
+            displayIndex: 12);
         PendingValve1OCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingValve1OCError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.Valve1OC),
-            uiSort: 13);
+            ItemCallbacks.Instance.HasError15,
+            displayIndex: 13);
         PendingValve2OLErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingValve2OLError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.Valve2OL),
-            uiSort: 14);
+            ItemCallbacks.Instance.HasError16,
+            displayIndex: 14);
         PendingValve2OCErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingValve2OCError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.Valve2OC),
-            uiSort: 15);
+            ItemCallbacks.Instance.HasError17,
+            displayIndex: 15);
         PendingTemperatureTooHighErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingTemperatureTooHighError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.TemperatureTooHigh),
-            uiSort: 3);
+            ItemCallbacks.Instance.HasError18,
+            displayIndex: 3);
         PendingTemperatureTooLowErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingTemperatureTooLowError",
             DiagnosisPendingSystemErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.TemperatureTooLow),
-            uiSort: 2);
+            ItemCallbacks.Instance.HasError19,
+            displayIndex: 2);
         PendingEmptyReservoirErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingEmptyReservoirError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.EmptyReservoir),
-            uiSort: 1);
+            ItemCallbacks.Instance.HasError20,
+            displayIndex: 1);
         PendingPumpDisabledErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPumpDisabledError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PumpDisabled),
-            uiSort: 8);
+            ItemCallbacks.Instance.HasError21,
+            displayIndex: 8);
         PendingLowPressureErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingLowPressureError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.LowPressure),
+            ItemCallbacks.Instance.HasError22,
             accessLevelRead: AccessLevel.FactoryAgent,
-            uiSort: 2);
+            displayIndex: 2);
         PendingPressureSensorErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPressureSensorError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PressureSensor),
-            uiSort: 7);
+            ItemCallbacks.Instance.HasError26,
+            displayIndex: 7);
         PendingPressureBeforeCycleBErrorParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PendingPressureBeforeCycleBError",
             DiagnosisPendingProcessErrorsGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PendingErrorsParameter.Value.HasFlag(Zalrelio.RALVEREL.Core.Session.Twin3Errors.PressureBeforeCycle),
-            uiSort: 6);
-        // Taken as milliseconds and narrowed to int before building the TimeSpan.
+            ItemCallbacks.Instance.HasError27,
+            displayIndex: 6);
+        // Taken as seconds.
         TotalOperatingTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalOperatingTime",
             TotalCountersSystemCountersGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalOperatingTimeParameter,
-            convertValue: (deviceItem) => new TimeSpan(0, 0, 0, 0, (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).TotalOperatingTimeParameter.Value),
-            uiSort: 19);
+            ItemCallbacks.Instance.GetSecondsB,
+            displayIndex: 19);
         TotalSucceededCyclesParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalSucceededCycles",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSucceededCyclesParameter,
-            uiSort: 6);
-        // The value comes from the device's computed property. The four dependencies are what that
-        // property is refreshed from.
+            displayIndex: 6);
+        // The value is computed from the four dependencies.
         RemainingStateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "RemainingStateTime",
             DiagnosisGeneralGroup,
@@ -2409,11 +2235,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.RemainingTimeParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpStateParameter
             ],
-            (deviceItem) => {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device.RemainingStateTimeParameter;
-            },
-            uiSort: 1);
+            ItemCallbacks.Instance.GetPumpStateTime, null,
+            displayIndex: 1);
         PumpStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PumpState",
             DiagnosisGeneralGroup,
@@ -2424,17 +2247,14 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter ],
-            (deviceItem) => Zalrelio.RALVEREL.Core.Session.Twin3Device.GetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.ExtraIOInverted),
-            (deviceItem, value) => Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOption((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device, Zalrelio.RALVEREL.Core.Session.Twin3Options.ExtraIOInverted, (bool)value),
-            isVisible: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Visible only when the extra IO type is ErrorSignal.
-                return device != null && device.ExtraIOType == Zalrelio.RALVEREL.Core.Session.Twin3ErrorType.ErrorSignal;
-            },
-            uiSort: 18);
-        // The part and serial numbers use the 10-byte ASCII field. They can be read by everyone
-        // and written only at FactoryAgent level.
+            ItemCallbacks.Instance.GetExtraIOOption6Enabled,
+            ItemCallbacks.Instance.SetExtraIOOption6Enabled,
+            null, null, null,
+            ItemCallbacks.Instance.IsExtraIOMode2Or5,
+            null, null,
+            displayIndex: 18);
+        // The part and serial numbers use the 10-byte ASCII field and the levels of their device
+        // items.
         PartNumberParameter = DeviceItemModel.RegisterParameter(
             "PartNumber",
             InfoDeviceGroup,
@@ -2442,10 +2262,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PartNumberParameter,
             ConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
             ConvertFixedSizeAsciiStringBack<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
-            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            accessLevelWrite: AccessLevel.FactoryAgent,
-            uiSort: 0);
+            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>, null, null, null,
+            displayIndex: 0);
         SerialNumberParameter = DeviceItemModel.RegisterParameter(
             "SerialNumber",
             InfoDeviceGroup,
@@ -2453,69 +2271,59 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SerialNumberParameter,
             ConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
             ConvertFixedSizeAsciiStringBack<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
-            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>,
-            accessLevelRead: AccessLevel.FactoryAgent,
-            accessLevelWrite: AccessLevel.FactoryAgent,
-            uiSort: 1);
+            CanConvertFixedSizeAsciiString<Zalrelio.RALVEREL.Core.Session.Fixed10ByteAsciiString>, null, null, null,
+            displayIndex: 1);
         PcbTemperatureParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PcbTemperature",
             DiagnosisGeneralGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PcbTemperatureParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PcbTemperatureParameter.Value),
-            uiSort: 11);
+            ItemCallbacks.Instance.GetRoundedTenthA,
+            displayIndex: 11);
         PumpCurrentParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PumpCurrent",
             DiagnosisIOStatusGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpCurrentParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpCurrentParameter.Value),
-            uiSort: 4);
+            ItemCallbacks.Instance.GetRoundedTenthB,
+            displayIndex: 4);
         PumpCurrentLimitTempParameter = DeviceItemModel.RegisterParameterReadOnly(
             "PumpCurrentLimitTemp",
             DiagnosisIOStatusGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpCurrentLimitTempParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpCurrentLimitTempParameter.Value),
-            uiSort: 3);
-        // Visible only for a Threshold extra input. The range is 0 to 32.6667.
+            ItemCallbacks.Instance.GetRoundedTenthC,
+            displayIndex: 3);
+        // Visible only while the extra I/O is an input (modes 1 and 4). The range is 0 to 32.6667.
         ExtraInputThresholdParameter = DeviceItemModel.RegisterParameter(
             "ExtraInputThreshold",
             ParametersGeneralGeneralGroup,
             typeof(double), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraInputThresholdParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter ],
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ExtraInputThresholdParameter.Value),
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ExtraInputThresholdParameter.Value = DeviceModel.ConvertToJavaFloat((double)value),
-            value => value != null && CanConvertFromJavaFloat((double)value),
-            validateValue: null,
-            isEnabled: null,
-            isVisible: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && device.ExtraInputType == Zalrelio.RALVEREL.Core.Session.Twin3InputType.Threshold;
-            },
+            ItemCallbacks.Instance.GetRoundedThousandth,
+            ItemCallbacks.Instance.SetRoundedThousandth,
+            ItemCallbacks.Instance.ValidateThousandthStep,
+            null,
+            null,
+            ItemCallbacks.Instance.IsExtraIOMode1Or4B,
             0d,
             32.6667,
-            uiSort: 16);
+            displayIndex: 16);
         // Visible only when automatic current limiting is off. The range is 5 to 15.
         PumpCurrentLimitParameter = DeviceItemModel.RegisterParameter(
             "PumpCurrentLimit",
             ParametersSystemGeneralGroup,
             typeof(double), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpCurrentLimitParameter ],
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpCurrentLimitParameter.Value),
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpCurrentLimitParameter.Value = DeviceModel.ConvertToJavaFloat((double)value),
-            value => value != null && CanConvertFromJavaFloat((double)value),
-            validateValue: null,
-            isEnabled: null,
-            isVisible: (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                return device != null && !device.PumpCurrentLimitAuto;
-            },
+            ItemCallbacks.Instance.GetRoundedTenthD,
+            ItemCallbacks.Instance.SetRoundedTenth,
+            ItemCallbacks.Instance.ValidateTenthStepB,
+            null,
+            null,
+            ItemCallbacks.Instance.IsPositive,
             5d,
             15d,
-            uiSort: 1);
+            displayIndex: 1);
         // Automatic current limiting is held in the same device parameter as the limit value, so
         // toggling it refreshes both items.
         PumpCurrentLimitAutoParameter = DeviceItemModel.RegisterParameter(
@@ -2523,242 +2331,221 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersSystemGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpCurrentLimitParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpCurrentLimitAuto,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PumpCurrentLimitAuto = (bool)value,
-            uiSort: 0);
+            ItemCallbacks.Instance.GetIsZero,
+            ItemCallbacks.Instance.SetIsZero,
+            null, null,
+            displayIndex: 0);
         BatteryVoltageParameter = DeviceItemModel.RegisterParameterReadOnly(
             "BatteryVoltage",
             DiagnosisGeneralGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.BatteryVoltageParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).BatteryVoltageParameter.Value),
-            uiSort: 10);
+            ItemCallbacks.Instance.GetRoundedTenthE,
+            displayIndex: 10);
         SupplyVoltageParameter = DeviceItemModel.RegisterParameterReadOnly(
             "SupplyVoltage",
             DiagnosisIOStatusGroup,
             typeof(double), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SupplyVoltageParameter,
-            (deviceItem) => DeviceModel.ConvertFromJavaFloat(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).SupplyVoltageParameter.Value),
-            uiSort: 0);
+            ItemCallbacks.Instance.GetRoundedTenthF,
+            displayIndex: 0);
         TotalPumpTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalPumpTime",
             TotalCountersSystemCountersGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalPumpTimeParameter,
-            convertValue: (deviceItem) => new System.TimeSpan(0, 0, 0, 0, (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).TotalPumpTimeParameter.Value),
-            uiSort: 21);
+            ItemCallbacks.Instance.GetSecondsC,
+            displayIndex: 21);
         LampStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampState",
             DiagnosisGeneralGroup,
             typeof(Zalrelio.RALVEREL.Core.Session.Twin3LampState), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampStatusParameter,
-            (deviceItem) => (Zalrelio.RALVEREL.Core.Session.Twin3LampState)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampStatusParameter.Value.State,
-            uiSort: 7);
+            ConvertLampStateParameter,
+            displayIndex: 7);
         LampActionParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampAction",
             DiagnosisGeneralGroup,
             typeof(Zalrelio.RALVEREL.Core.Session.Twin3LampAction), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampStatusParameter,
-            (deviceItem) => (Zalrelio.RALVEREL.Core.Session.Twin3LampAction)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampStatusParameter.Value.UserAction,
-            uiSort: 8);
-        // The lamp timer is converted by the device helper and then taken as seconds.
+            ConvertLampActionParameter,
+            displayIndex: 8);
+        // The lamp status the device reports carries no timer, so this item stays hidden.
         LampTimerParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampTimer",
             DiagnosisGeneralGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampStatusParameter,
-            (deviceItem) => new System.TimeSpan(0, 0, Zalrelio.RALVEREL.Core.Session.Twin3Device.ConvertLampTimerFromDevice(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).LampStatusParameter.Value.Timer)),
-            uiSort: 9);
-        // The temperatures are stored with TemperatureOffset added. Shown value = stored − offset,
-        // and the shown range is −40 to 85.
+            ConvertLampTimerParameter,
+            IsLampTimerVisible,
+            displayIndex: 9);
+        // The temperatures are signed whole degrees in the range −40 to 85. The maximum may not
+        // fall below the minimum.
         MaxTemperatureParameter = DeviceItemModel.RegisterParameter(
             "MaxTemperature",
             ParametersSystemGeneralGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.MaxTemperatureParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.MinTemperatureParameter ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MaxTemperatureParameter.Value - Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureOffset,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MaxTemperatureParameter.Value = (int)value + Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureOffset,
-            canConvertValueBack: null,
-            validateValue: (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // The maximum must be at least the current minimum, converted the same way, and at
-                // most 85.
-                return device != null && MaxTemperatureParameter.ValidateValue((int)value, device.MinTemperatureParameter.Value - Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureOffset, 85);
-            },
-            isEnabled: null,
-            isVisible: null,
+            ItemCallbacks.Instance.GetSByteValueA,
+            ItemCallbacks.Instance.SetSByteValueA,
+            null,
+            ItemCallbacks.Instance.ValidateSByteMinimum,
+            null,
+            null,
             -40,
             85,
-            uiSort: 6);
+            displayIndex: 6);
         MinTemperatureParameter = DeviceItemModel.RegisterParameter(
             "MinTemperature",
             ParametersSystemGeneralGroup,
             typeof(int), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.MinTemperatureParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.MaxTemperatureParameter ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MinTemperatureParameter.Value - Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureOffset,
-            (deviceItem, value) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).MinTemperatureParameter.Value = (int)value + Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureOffset,
-            canConvertValueBack: null,
-            validateValue: (deviceItem, value) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // The minimum must be at least −40 and at most the current maximum, so the two
-                // cannot cross.
-                return device != null && MinTemperatureParameter.ValidateValue((int)value, -40, device.MaxTemperatureParameter.Value - Zalrelio.RALVEREL.Core.Session.Twin3Device.TemperatureOffset);
-            },
-            isEnabled: null,
-            isVisible: null,
+            ItemCallbacks.Instance.GetSByteValueB,
+            ItemCallbacks.Instance.SetSByteValueB,
+            null,
+            ItemCallbacks.Instance.ValidateSByteMaximum,
+            null,
+            null,
             -40,
             85,
-            uiSort: 5);
+            displayIndex: 5);
         TotalHeavyDutyParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalHeavyDuty",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalHeavyDutyParameter,
-            uiSort: 0);
+            displayIndex: 0);
         TotalMediumDutyParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalMediumDuty",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalMediumDutyParameter,
-            uiSort: 1);
+            displayIndex: 1);
         TotalLightDutyParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalLightDuty",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalLightDutyParameter,
-            uiSort: 2);
+            displayIndex: 2);
         TotalCommandActiveParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalCommandActive",
             TotalCountersSystemCountersGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalCommandActiveParameter,
-            convertValue: (deviceItem) => new System.TimeSpan(0, 0, 0, 0, (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).TotalCommandActiveParameter.Value),
-            uiSort: 20);
+            ItemCallbacks.Instance.GetSecondsD,
+            displayIndex: 20);
         SupplyDipCountParameter = DeviceItemModel.RegisterParameterReadOnly(
             "SupplyDipCount",
             DiagnosisPreFailureCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SupplyDipCountParameter,
-            uiSort: 1);
+            displayIndex: 1);
         LowPressureACountParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LowPressureACount",
             DiagnosisPreFailureCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureACountParameter,
-            uiSort: 3);
+            displayIndex: 3);
         LowPressureBCountParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LowPressureBCount",
             DiagnosisPreFailureCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LowPressureBCountParameter,
-            uiSort: 4);
+            displayIndex: 4);
         TotalResetsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalResets",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalResetsParameter,
-            uiSort: 13,
-            accessLevelRead: AccessLevel.FactoryAgent);
+            displayIndex: 13);
         TotalPowerOnResetsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalPowerOnResets",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalPowerOnResetsParameter,
-            uiSort: 14,
-            accessLevelRead: AccessLevel.FactoryAgent);
+            displayIndex: 14);
         TotalWatchdogResetsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalWatchdogResets",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalWatchdogResetsParameter,
-            uiSort: 15,
-            accessLevelRead: AccessLevel.FactoryAgent);
+            displayIndex: 15);
         TotalExternalResetsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalExternalResets",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalExternalResetsParameter,
-            uiSort: 16, accessLevelRead: AccessLevel.FactoryAgent);
+            displayIndex: 16);
         TotalSoftwareResetsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalSoftwareResets",
             TotalCountersSystemCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSoftwareResetsParameter,
-            uiSort: 17, accessLevelRead: AccessLevel.FactoryAgent);
+            displayIndex: 17);
         TotalFramAccessParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalFramAccess",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalFramAccessParameter,
-            uiSort: 18,
-            accessLevelRead: AccessLevel.FactoryAgent);
-        // These mode flags compare for exact equality, so a mode with extra bits set (such as
-        // IgnoreError) shows none of them. Only FastAutomatic tests a bit.
+            displayIndex: 18);
+        // Each of these mode flags is true for exactly one operating mode.
         AutomaticStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "AutomaticState",
             DiagnosisOperatingModeAutomaticGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Automatic,
-            uiSort: 1);
+            ItemCallbacks.Instance.IsOperatingMode1,
+            displayIndex: 1);
         ManualStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ManualState",
             DiagnosisOperatingModeManualGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.Manual,
-            uiSort: 1);
+            ItemCallbacks.Instance.IsOperatingMode2,
+            displayIndex: 1);
         SingleTestCycleStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "SingleTestCycleState",
             DiagnosisOperatingModeSingleTestCycleGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.SingleTestCycle,
-            uiSort: 1);
+            ItemCallbacks.Instance.IsOperatingMode3,
+            displayIndex: 1);
         MultipleTestCyclesStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "MultipleTestCyclesState",
             DiagnosisOperatingModeMultipleTestCyclesGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).OperatingModeParameter.Value == Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.MultipleTestCycles,
-            uiSort: 1);
+            ItemCallbacks.Instance.IsOperatingMode4,
+            displayIndex: 1);
         FastAutomaticStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "FastAutomaticState",
             DiagnosisOperatingModeFastAutomaticGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter,
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode operatingMode = ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).OperatingModeParameter.Value;
-                // Tests only the FastAutomatic bit, so FastAutomatic | IgnoreError still reads as
-                // true.
-                return (operatingMode & Zalrelio.RALVEREL.Core.Session.Twin3OperatingMode.FastAutomatic) != 0;
-            },
-            uiSort: 1);
+            ItemCallbacks.Instance.IsOperatingMode5,
+            displayIndex: 1);
         LowLevelCountParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LowLevelCount",
             DiagnosisPreFailureCountersGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LowLevelCountParameter,
-            uiSort: 2);
-        // Visible only when the extra output type is Alarm.
+            displayIndex: 2);
+        // Visible only while the extra I/O is an output (modes 2, 3 and 5).
         ExtraOutputStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ExtraOutputState",
             DiagnosisIOStatusGroup,
             typeof(bool), typeof(Twin3DeviceModel),
                 [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraOutputStateParameter, Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraIOOptionsParameter ],
-                (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ExtraOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.On,
-                (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).OutputType == Zalrelio.RALVEREL.Core.Session.Twin3OutputType.Alarm,
-            uiSort: 11);
+            ItemCallbacks.Instance.IsExtraOutput1A,
+            ItemCallbacks.Instance.IsExtraIOMode2Or3Or5,
+            displayIndex: 11);
         ExtraOutputControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ExtraOutputControlState",
             DiagnosisOutputControlExtraGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.ExtraOutputStateParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ExtraOutputStateParameter.Value == Zalrelio.RALVEREL.Core.Framework.OutputState.On,
-            uiSort: 1);
+            ItemCallbacks.Instance.IsExtraOutput1B,
+            displayIndex: 1);
         DateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "DateTime",
             InfoDeviceGroup,
@@ -2768,54 +2555,46 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
-            (deviceItem) =>
-            {
-                Zalrelio.RALVEREL.Core.Session.Twin3Device device = (Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device;
-                // Without a device this returns default(DateTimeOffset). Otherwise the device time
-                // is shifted by the clock correction, and the same span is used as the offset. For
-                // example, a +1 h correction turns 10:00 into 11:00 +01:00.
-                return device == null ? default(DateTimeOffset) : new DateTimeOffset(DeviceModel.ConvertFromJavaDateTime(device.DateTimeParameter.ConvertTo()).DateTime.Add(device.ClockCorrectionTimeSpan), device.ClockCorrectionTimeSpan);
-            },
-            uiSort: 22);
+            ItemCallbacks.Instance.GetProductionDate, null,
+            displayIndex: 22);
         TotalSprocketSessionsParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalSprocketSessions",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSprocketSessionsParameter,
-            uiSort: 23);
+            displayIndex: 23);
         TotalSprocketSessionTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalSprocketSessionTime",
             TotalCountersSystemCountersGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalSprocketSessionTimeParameter,
-            (deviceItem) => new System.TimeSpan(0, 0, 0, 0, (int)((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).TotalSprocketSessionTimeParameter.Value),
-            uiSort: 22);
+            ItemCallbacks.Instance.GetMinutes,
+            displayIndex: 22);
         // The parameter-set state and name are readable from Demo level.
         ParameterStateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ParameterState",
             ParametersLoadSaveGroup,
             typeof(Zalrelio.RALVEREL.Core.Session.Twin3ParameterSet), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.ParameterInfoParameter,
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ParameterInfoParameter.Value.ParameterSet,
+            ConvertParameterStateParameter,
             accessLevelRead: AccessLevel.Demo,
-            uiSort: 0);
-        // The name is built from the part and serial numbers. It is visible only for the Custom
-        // set.
+            displayIndex: 0);
+        // The name of the stored parameter set; hidden while the parameters were set by hand.
         ParameterNameParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ParameterName",
             ParametersLoadSaveGroup,
             typeof(string), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.ParameterInfoParameter ],
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ParameterInfoParameter.Value.ParameterSet.GetName(((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).PartNumberParameter.Value, ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).SerialNumberParameter.Value),
-            (deviceItem) => ((Zalrelio.RALVEREL.Core.Session.Twin3Device)deviceItem.Device).ParameterInfoParameter.Value.ParameterSet == Zalrelio.RALVEREL.Core.Session.Twin3ParameterSet.Custom,
+            ConvertParameterNameParameter,
+            IsParameterNameVisible,
             accessLevelRead: AccessLevel.Demo,
-            uiSort: 1);
+            displayIndex: 1);
         TimerRunningParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TimerRunning",
             DiagnosisGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TimerRunningParameter,
-            uiSort: 5);
+            displayIndex: 5);
         // Readable by everyone, writable from Demo level.
         FastAutomaticCyclesParameter = DeviceItemModel.RegisterParameter(
             "FastAutomaticCycles",
@@ -2824,18 +2603,18 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.FastAutomaticCyclesParameter,
             accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.Demo,
-            uiSort: 12);
+            displayIndex: 12);
         RemainingFastAutomaticCyclesParameter = DeviceItemModel.RegisterParameterReadOnly(
             "RemainingFastAutomaticCycles",
             DiagnosisGeneralGroup,
             typeof(int), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.RemainingFastAutomaticCyclesParameter,
-            uiSort: 4);
+            displayIndex: 4);
         TotalFastAutomaticCyclesParameter = DeviceItemModel.RegisterParameterReadOnly(
             "TotalFastAutomaticCycles",
             TotalCountersSystemCountersGroup,
             typeof(long), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalFastAutomaticCyclesParameter,
-            uiSort: 3);
+            displayIndex: 3);
     }
 }
