@@ -294,12 +294,12 @@ namespace Zalrelio.RALVEREL.Models
 
             internal void SetInputType(DeviceItemModel item, object value, IList underlyingValues)
             {
-                // Changing normally-open/normally-closed also flips active-high/low so that
+                // Changing between ground and power (the pull-up) also flips normal/inverted so that
                 // GetInputAction keeps returning the same Start/Stop. Both terms of its XOR change
                 // together, so the result does not.
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (Twin3InputType)value == Twin3InputType.Ground, Twin3Options.EnableCommandInputPullUp, Twin3Options.DisableCommandInputPullUp);
                 Twin3Options options = (Twin3Options)underlyingValues[0];
-                // The value read here already has the new normally-open state from the line above,
+                // The value read here already has the new pull-up state from the line above,
                 // so this must run after it.
                 underlyingValues[0] = SetOption(options, !options.HasFlag(Twin3Options.CommandInputNormal), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
@@ -307,17 +307,17 @@ namespace Zalrelio.RALVEREL.Models
             internal object GetInputAction(DeviceItemModel item, IList underlyingValues)
             {
                 Twin3Options options = (Twin3Options)underlyingValues[0];
-                // Start when exactly one of "not active-high" and "normally open" holds. Normally
-                // open and active high gives false ^ true = Start. Normally closed and active high
-                // gives false ^ false = Stop.
+                // Start when exactly one of "inverted" and "pull-up" holds. A pull-up with a normal
+                // input gives false ^ true = Start. No pull-up with a normal input gives false ^ false
+                // = Stop.
                 return !options.HasFlag(Twin3Options.CommandInputNormal) ^ options.HasFlag(Twin3Options.EnableCommandInputPullUp) ? Twin3InputAction.Start : Twin3InputAction.Stop;
             }
 
             internal void SetInputAction(DeviceItemModel item, object value, IList underlyingValues)
             {
                 Twin3Options options = (Twin3Options)underlyingValues[0];
-                // Inverse of GetInputAction: active-high = !(Start ^ NormallyOpen). Start with
-                // normally open gives !(true ^ true) = active high, which reads back as Start.
+                // Inverse of GetInputAction: normal = !(Start ^ PullUp). Start with a pull-up gives
+                // !(true ^ true) = normal, which reads back as Start.
                 underlyingValues[0] = SetOption(options, !((Twin3InputAction)value == Twin3InputAction.Start ^ options.HasFlag(Twin3Options.EnableCommandInputPullUp)), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
 
@@ -346,8 +346,8 @@ namespace Zalrelio.RALVEREL.Models
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableLampHandling, Twin3Options.DisableLampHandling);
                 if (!(bool)value)
                 {
-                    // Turning the external input off also forces the input lock off. Turning it on
-                    // leaves the lock as it was.
+                    // Turning the lamp handling off also sets the lamp output back to normal. Turning it
+                    // on leaves the lamp output as it was.
                     underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.LampOutputInverted | Twin3Options.LampOutputNormal;
                 }
             }
@@ -382,7 +382,7 @@ namespace Zalrelio.RALVEREL.Models
             }
 
             /// <summary>
-            /// The extra output is hidden when the extra IO mode is PressureSensor. The min, middle
+            /// The item is disabled when the extra IO mode is 3. The min, middle
             /// and max values below use the same rule on their own slot.
             /// </summary>
             internal bool IsExtraOutputVisible(DeviceItemModel item, IList underlyingValues)
