@@ -338,7 +338,7 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterParameter(
                 "Backlight", ParametersSystemUserInterfaceGroup, typeof(int),
                 typeof(EcoPlusDeviceModel), EcoPlusDevice.BacklightParameter,
-                AccessLevel.User, AccessLevel.User, 2
+                EcoPlusDevice.BacklightParameter.AccessLevelRead, EcoPlusDevice.BacklightParameter.AccessLevelWrite, 2
             );
 
         #endregion

@@ -314,7 +314,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					underlyingValues[0]=((bool)value) ? (byte)0x01 : (byte)0;
 				},
-				null, null, null, null, AccessLevel.WRITE_FIELD_SERVICE, AccessLevel.OperateUnknown, null, null, 22);
+				null, null, null, null, GpaV02_14Device.Common_ConfigurationActiveParameter.AccessLevelRead, GpaV02_14Device.Common_ConfigurationActiveParameter.AccessLevelWrite, null, null, 22);
 
 		/// <summary>Read-only parameter contains the currently not delivered material amount of the current order.</summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000: Dispose objects before losing scope", Justification = "The objects will be disposed by the DeviceModel")]
@@ -527,19 +527,19 @@ namespace Zalrelio.RALVEREL.Models
 
 		/// <summary>Read-only parameter containing the current operating mode of the pump (read only after automatic or manual mode is active).</summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000: Dispose objects before losing scope", Justification = "The objects will be disposed by the DeviceModel")]
-		public static readonly DeviceParameterModel OutputMode_PumpParameter = RegisterParameterReadOnly("OutputMode_Pump", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DevicePumpModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_PumpParameter, AccessLevel.OperateLimited, 0);
+		public static readonly DeviceParameterModel OutputMode_PumpParameter = RegisterParameterReadOnly("OutputMode_Pump", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DevicePumpModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_PumpParameter, GpaV02_14Device.OutputMode_PumpParameter.AccessLevelRead, 0);
 
 		/// <summary>Read-only parameter containing the current operating mode of the lamp (read only after automatic or manual mode is active).</summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000: Dispose objects before losing scope", Justification = "The objects will be disposed by the DeviceModel")]
-		public static readonly DeviceParameterModel OutputMode_LampParameter = RegisterParameterReadOnly("OutputMode_Lamp", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DeviceLampModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_LampParameter, AccessLevel.OperateLimited, 1);
+		public static readonly DeviceParameterModel OutputMode_LampParameter = RegisterParameterReadOnly("OutputMode_Lamp", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DeviceLampModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_LampParameter, GpaV02_14Device.OutputMode_LampParameter.AccessLevelRead, 1);
 
 		/// <summary>Read-only parameter containing the current operating mode of the signal input (read only after automatic or manual mode is active).</summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000: Dispose objects before losing scope", Justification = "The objects will be disposed by the DeviceModel")]
-		public static readonly DeviceParameterModel OutputMode_GPIOParameter = RegisterParameterReadOnly("OutputMode_GPIO", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DeviceGPIOModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_GPIOParameter, AccessLevel.OperateLimited, 2);
+		public static readonly DeviceParameterModel OutputMode_GPIOParameter = RegisterParameterReadOnly("OutputMode_GPIO", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DeviceGPIOModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_GPIOParameter, GpaV02_14Device.OutputMode_GPIOParameter.AccessLevelRead, 2);
 
 		/// <summary>Read-only parameter containing the current operating mode of the display (read only after automatic or manual mode is active).</summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000: Dispose objects before losing scope", Justification = "The objects will be disposed by the DeviceModel")]
-		public static readonly DeviceParameterModel OutputMode_DisplayParameter = RegisterParameterReadOnly("OutputMode_Display", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DeviceDisplayModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_DisplayParameter, AccessLevel.OperateLimited, 3);
+		public static readonly DeviceParameterModel OutputMode_DisplayParameter = RegisterParameterReadOnly("OutputMode_Display", DeviceModel.DiagnosisOperatingModeGroup, typeof(GpaV02_14DeviceDisplayModeType), typeof(GpaV02_14DeviceModel), GpaV02_14Device.OutputMode_DisplayParameter, GpaV02_14Device.OutputMode_DisplayParameter.AccessLevelRead, 3);
 
 		#endregion
 

@@ -358,7 +358,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Sets or clears only EnableOilmaster2.
                     underlyingValues[0] = ((bool)value) ? ((InclinoSettings)underlyingValues[0]) | InclinoSettings.DecodeOilmaster2LampCommands : ((InclinoSettings)underlyingValues[0]) & ~InclinoSettings.DecodeOilmaster2LampCommands;
-                }, AccessLevel.Commissioning, AccessLevel.Commissioning, null, null, 2);
+                }, InclinoDevice.SettingsParameter.AccessLevelRead, InclinoDevice.SettingsParameter.AccessLevelWrite, null, null, 2);
             LampFunctionParameter = DeviceItemModel.RegisterParameter("LampFunction", InclinoDeviceModel.ParametersAlarmAlarmGroup, typeof(InclinoLampFunction), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     // Two flags give three states. EnableLamp off means Disabled, whatever the
@@ -402,7 +402,7 @@ namespace Zalrelio.RALVEREL.Models
                 }, delegate(DeviceItemModel item, object value, IList underlyingValues)
                 {
                     underlyingValues[0] = ((bool)value) ? ((InclinoSettings)underlyingValues[0]) | InclinoSettings.EnableSD : ((InclinoSettings)underlyingValues[0]) & ~InclinoSettings.EnableSD;
-                }, AccessLevel.Commissioning, AccessLevel.Commissioning, null, null, 12);
+                }, InclinoDevice.SettingsParameter.AccessLevelRead, InclinoDevice.SettingsParameter.AccessLevelWrite, null, null, 12);
             ValidateAngleParameter = DeviceItemModel.RegisterParameter("ValidateAngle", DeviceModel.ParametersGeneralGeneralGroup, typeof(InclinoValidationFunction), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     // Two independent flags give four validation modes. PowerOn plus FillCommand
@@ -448,7 +448,7 @@ namespace Zalrelio.RALVEREL.Models
                     }
 
                     underlyingValues[0] = settings;
-                }, AccessLevel.Commissioning, AccessLevel.Commissioning, InclinoValidationFunction.PowerOn, InclinoValidationFunction.PowerOnFillCommand, 7);
+                }, InclinoDevice.SettingsParameter.AccessLevelRead, InclinoDevice.SettingsParameter.AccessLevelWrite, InclinoValidationFunction.PowerOn, InclinoValidationFunction.PowerOnFillCommand, 7);
             AutoCalibrateParameter = DeviceItemModel.RegisterParameter("AutoCalibrate", InclinoDeviceModel.ParametersSystemAngleCalibrationGroup, typeof(bool), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     return ((InclinoSettings)underlyingValues[0]).HasFlag(InclinoSettings.AutoCalibrate);
@@ -456,7 +456,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Sets or clears only AutoCalibrate.
                     underlyingValues[0] = ((bool)value) ? ((InclinoSettings)underlyingValues[0]) | InclinoSettings.AutoCalibrate : ((InclinoSettings)underlyingValues[0]) & ~InclinoSettings.AutoCalibrate;
-                }, AccessLevel.Commissioning, AccessLevel.Commissioning, null, null, 3);
+                }, InclinoDevice.SettingsParameter.AccessLevelRead, InclinoDevice.SettingsParameter.AccessLevelWrite, null, null, 3);
             // Hysteresis depends on all six thresholds, so its limit check can look at every axis.
             HysteresisParameter = DeviceItemModel.RegisterParameter("Hysteresis", DeviceModel.ParametersGeneralGeneralGroup, typeof(double), typeof(InclinoDeviceModel), new DeviceItem[] {InclinoDevice.HysteresisParameter, InclinoDevice.ThresholdMinXParameter, InclinoDevice.ThresholdMaxXParameter, InclinoDevice.ThresholdMinYParameter, InclinoDevice.ThresholdMaxYParameter, InclinoDevice.ThresholdMinZParameter, InclinoDevice.ThresholdMaxZParameter}, delegate(DeviceItemModel item, IList underlyingValues)
                 {

@@ -698,7 +698,7 @@ namespace Zalrelio.RALVEREL.Models
                           .HasFlag(InclinoOutputStatus.Relay);
                     },
 
-                accessLevelRead: AccessLevel.ExpertUser,
+                accessLevelRead: InclinoV0_18Device.OutputParameter.AccessLevelRead,
                 displayIndex: 1);
 
             // This reads the commanded mask that ToggleInternalFillCommandOuputCommand flips.

@@ -1367,8 +1367,8 @@ namespace Zalrelio.RALVEREL.Models
                 },
                 null,
                 null,
-                AccessLevel.SuperUser,
-                AccessLevel.SuperUser,
+                Oilmaster3Device.Common_WorkingVoltageHysteresisParameter.AccessLevelRead,
+                Oilmaster3Device.Common_WorkingVoltageHysteresisParameter.AccessLevelWrite,
                 0.0,
                 5.0,
                 5);
@@ -2969,7 +2969,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(Oilmaster3CanBusState),
                 typeof(Oilmaster3DeviceModel),
                 Oilmaster3Device.CanDriver_GetBusStateParameter,
-                AccessLevel.Calibration,
+                Oilmaster3Device.CanDriver_GetBusStateParameter.AccessLevelRead,
                 int.MaxValue,
                 false);
 

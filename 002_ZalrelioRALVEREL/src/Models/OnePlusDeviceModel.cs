@@ -518,7 +518,7 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel ClampVoltageParameter =
             DeviceItemModel.RegisterParameterReadOnly("ClampVoltage", DiagnosisIOStatusGroup,
             typeof(double), typeof(OnePlusDeviceModel), OnePlusDevice.ClampVoltageParameter,
-            (item, underlyingValues) => ((double)(float)underlyingValues[0]).RoundTo(0.1), AccessLevel.Employee, 1);
+            (item, underlyingValues) => ((double)(float)underlyingValues[0]).RoundTo(0.1), OnePlusDevice.ClampVoltageParameter.AccessLevelRead, 1);
         public static readonly DeviceParameterModel PumpCurrentParameter =
             DeviceItemModel.RegisterParameterReadOnly("PumpCurrent", DiagnosisIOStatusGroup,
             typeof(double), typeof(OnePlusDeviceModel), OnePlusDevice.PumpCurrentParameter,

@@ -1005,13 +1005,13 @@ namespace Zalrelio.RALVEREL.Models
             // items.
             RtcOscOnParameter = DeviceItemModel.RegisterParameterReadOnly("RtcOscOn", DebugRtcGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.RtcDateTimeParameter,
-                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.OscOn), AccessLevel.HYTest, 0);
+                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.OscOn), SingleLineDevice.RtcDateTimeParameter.AccessLevelRead, 0);
             RtcVBatEnParameter = DeviceItemModel.RegisterParameterReadOnly("RtcVBatEn", DebugRtcGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.RtcDateTimeParameter,
-                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.VBatEn), AccessLevel.HYTest, 1);
+                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.VBatEn), SingleLineDevice.RtcDateTimeParameter.AccessLevelRead, 1);
             RtcVBatParameter = DeviceItemModel.RegisterParameterReadOnly("RtcVBat", DebugRtcGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.RtcDateTimeParameter,
-                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.VBat), AccessLevel.HYTest, 2);
+                (item, underlyingValues) => ((SingleLineRtc)underlyingValues[0]).Config.HasFlag(SingleLineRtcConfig.VBat), SingleLineDevice.RtcDateTimeParameter.AccessLevelRead, 2);
             LargestLowLevelErrorsParameter = DeviceItemModel.RegisterParameterReadOnly("LargestLowLevelErrors", TotalCountersProcessErrorsLowLevelGroup, typeof(Int32), typeof(SingleLineDeviceModel),
                 SingleLineDevice.LargestLowLevelErrorsParameter, 3);
             MaxCyclesLowLevelParameter = DeviceItemModel.RegisterParameter("MaxCyclesLowLevel", ParametersGeneralGeneralGroup, typeof(Int32), typeof(SingleLineDeviceModel),
@@ -1091,7 +1091,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Compared as int, the same way as the SetAutomaticFast availability check.
                     return (int)(SingleLineOperatingMode)underlyingValues[0] == (int)SingleLineOperatingMode.AutomaticFast;
-                }, AccessLevel.HYTest, 1);
+                }, SingleLineDevice.OperatingModeParameter.AccessLevelRead, 1);
             TotalEepromWriteCyclesParameter = DeviceItemModel.RegisterParameterReadOnly("TotalEepromWriteCycles", TotalCountersSystemCountersGroup, typeof(Int64), typeof(SingleLineDeviceModel),
                 SingleLineDevice.TotalEepromWriteCyclesParameter, 11);
             TotalPowerCyclesParameter = DeviceItemModel.RegisterParameterReadOnly("TotalPowerCycles", TotalCountersSystemCountersGroup, typeof(Int64), typeof(SingleLineDeviceModel),
@@ -1138,17 +1138,17 @@ namespace Zalrelio.RALVEREL.Models
                     return (GilpDevice.ProductionDateBase + TimeSpan.FromSeconds((UInt32)underlyingValues[0])).ToLocalTime();
                 }, 4);
             NextProcessStateParameter = DeviceItemModel.RegisterParameterReadOnly("NextProcessState", DiagnosisGeneralGroup, typeof(SingleLineProcessState), typeof(SingleLineDeviceModel),
-                SingleLineDevice.NextProcessStateParameter, AccessLevel.HYTest, 0);
+                SingleLineDevice.NextProcessStateParameter, SingleLineDevice.NextProcessStateParameter.AccessLevelRead, 0);
             // These timers are raw UInt16 second counts, so at most 65535 seconds.
             PulseDurationTimerParameter = DeviceItemModel.RegisterParameterReadOnly("PulseDurationTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineDeviceModel),
                 SingleLineDevice.PulseDurationTimerParameter,
-                (item, underlyingValues) => TimeSpan.FromSeconds((UInt16)underlyingValues[0]), AccessLevel.HYTest, 11);
+                (item, underlyingValues) => TimeSpan.FromSeconds((UInt16)underlyingValues[0]), SingleLineDevice.PulseDurationTimerParameter.AccessLevelRead, 11);
             PressureTimerParameter = DeviceItemModel.RegisterParameterReadOnly("PressureTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineDeviceModel),
                 SingleLineDevice.PressureTimerParameter,
                 (item, underlyingValues) => TimeSpan.FromSeconds((UInt16)underlyingValues[0]), 5);
             TestCycleIntervalTimerParameter = DeviceItemModel.RegisterParameterReadOnly("TestCycleIntervalTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineDeviceModel),
                 SingleLineDevice.TestCycleIntervalTimerParameter,
-                (item, underlyingValues) => TimeSpan.FromSeconds((UInt16)underlyingValues[0]), AccessLevel.HYTest, 10);
+                (item, underlyingValues) => TimeSpan.FromSeconds((UInt16)underlyingValues[0]), SingleLineDevice.TestCycleIntervalTimerParameter.AccessLevelRead, 10);
             MultipleTestCounterParameter = DeviceItemModel.RegisterParameterReadOnly("MultipleTestCounter", DiagnosisGeneralGroup, typeof(Int32), typeof(SingleLineDeviceModel),
                 SingleLineDevice.MultipleTestCounterParameter, 6);
             // Looks up the pulse duration selected by the rotation switch. Index 0 of the array is
@@ -1211,10 +1211,10 @@ namespace Zalrelio.RALVEREL.Models
                     || ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor24V), 2);
             Motor12VStateParameter = DeviceItemModel.RegisterParameterReadOnly("Motor12VState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OutputStateParameter,
-                (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor12V), AccessLevel.Ginsam, 3);
+                (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor12V), SingleLineDevice.OutputStateParameter.AccessLevelRead, 3);
             Motor24VStateParameter = DeviceItemModel.RegisterParameterReadOnly("Motor24VState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OutputStateParameter,
-                (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor24V), AccessLevel.Ginsam, 4);
+                (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor24V), SingleLineDevice.OutputStateParameter.AccessLevelRead, 4);
             BuzzerStateParameter = DeviceItemModel.RegisterParameterReadOnly("BuzzerState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OutputStateParameter,
                 (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Buzzer), 12);

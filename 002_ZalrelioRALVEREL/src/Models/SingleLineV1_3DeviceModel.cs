@@ -1666,19 +1666,19 @@ namespace Zalrelio.RALVEREL.Models
             IntervalCounterParameter = RegisterParameterReadOnly("IntervalCounter", DiagnosisGeneralGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineV1_3Device.IntervalTimerCounterParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, (item, underlyingValues) =>
                 (int)(ushort)underlyingValues[0],
-                (item, underlyingValues) => (byte)underlyingValues[1] == 0, AccessLevel.NoAccess, 7 );
+                (item, underlyingValues) => (byte)underlyingValues[1] == 0, SingleLineDevice.PulseDurationSwitchIndexParameter.AccessLevelRead, 7 );
             // While the seconds value is non-zero, a minute has begun, so one is taken off the
             // counter. Example: counter 3 with seconds 20 shows 2. A counter of 0 stays 0.
             IntervalTimerParameter = RegisterParameterReadOnly("IntervalTimer", DiagnosisGeneralGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineV1_3Device.IntervalTimerCounterParameter, SingleLineV1_3Device.IntervalTimerSecondsParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, (item, underlyingValues) =>
                 (ushort)underlyingValues[0] <= 0 || (byte)underlyingValues[1] <= 0 ? (int)(ushort)underlyingValues[0] : (ushort)underlyingValues[0] - 1,
-                (item, underlyingValues) => (byte)underlyingValues[2] > 0, AccessLevel.NoAccess, 7);
+                (item, underlyingValues) => (byte)underlyingValues[2] > 0, SingleLineDevice.PulseDurationSwitchIndexParameter.AccessLevelRead, 7);
             // Converts the raw seconds into seconds within the current minute. Example: raw 0
             // gives 0, and raw 15 gives 45.
             IntervalTimerSecondsParameter = RegisterParameterReadOnly("IntervalTimerSeconds", DiagnosisGeneralGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineV1_3Device.IntervalTimerSecondsParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, (item, underlyingValues) =>
                 (60 - (byte)underlyingValues[0]) % 60,
-                (item, underlyingValues) => (byte)underlyingValues[1] > 0, AccessLevel.NoAccess, 8);
+                (item, underlyingValues) => (byte)underlyingValues[1] > 0, SingleLineDevice.PulseDurationSwitchIndexParameter.AccessLevelRead, 8);
             // Outside the Pump, MultipleCycles and ManualMode states, and with a non-zero switch
             // index, the result is counter * 60 - seconds. Example: 3 and 20 give 160 s. Pump
             // shows the pulse duration timer, and MultipleCycles shows the test cycle timer. Every
