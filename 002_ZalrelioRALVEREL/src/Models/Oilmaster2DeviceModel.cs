@@ -1082,7 +1082,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel FirmwareDateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"FirmwareDateTime", DeviceModel.InfoDeviceGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.FirmwareDateParameter, Oilmaster2Device.FirmwareTimeParameter },
-			((item, underlyingValues) => ((((Oilmaster2RtcDate)underlyingValues[0]).IsValid) ? ((DateTimeOffset)(Oilmaster2RtcDate)underlyingValues[0] + (Oilmaster2RtcTime)underlyingValues[1]).ToLocalTime() : DateTimeOffset.MinValue)),
+			((item, underlyingValues) => DateTime.TryParseExact(System.Text.RegularExpressions.Regex.Replace((string)(FixedSizeAsciiString)underlyingValues[0], @"\s+", " ").Trim() + " " + ((string)(FixedSizeAsciiString)underlyingValues[1]).Trim(), "MMM d yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out var firmwareDateTime) ? new DateTimeOffset(firmwareDateTime, TimeSpan.Zero).ToLocalTime() : DateTimeOffset.MinValue),
 			null,
 			displayIndex: 8);
 		/// <summary>

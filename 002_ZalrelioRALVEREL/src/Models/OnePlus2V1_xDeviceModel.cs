@@ -843,7 +843,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.BlockSwitchInputStateParameter,
-            convertCallback: (item, underlyingValues) => (bool)underlyingValues[0],
+            convertCallback: (item, underlyingValues) => ((OnePlusDigitalInput)underlyingValues[0]).Flags.HasFlag(OnePlusDigInpFlags.DebouncedHigh),
             accessLevelRead: AccessLevel.Level150,
             displayIndex: 8);
 
@@ -856,7 +856,7 @@ namespace Zalrelio.RALVEREL.Models {
             itemType: typeof(bool),
             ownerType: typeof(OnePlus2V1_xDeviceModel),
             underlyingItem: OnePlus2V1_xDevice.LowLevelSwitchInputStateParameter,
-            convertCallback: (item, underlyingValues) => (bool)underlyingValues[0],
+            convertCallback: (item, underlyingValues) => ((OnePlusDigitalInput)underlyingValues[0]).Flags.HasFlag(OnePlusDigInpFlags.DebouncedHigh),
             accessLevelRead: AccessLevel.Level150,
             displayIndex: 7);
 

@@ -273,7 +273,7 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterCommand("TogglePumpOutput", DiagnosisOutputControlPumpGroup, typeof(OnePlusDeviceModel),
             new DeviceItem[] { OnePlusDevice.GlobalFlagsParameter, OnePlusDevice.PumpOutputStateParameter, OnePlusDevice.SetPumpOutputCommand },
             (item, value, underlyingValues) => {
-                bool pumpOutputState = (bool)underlyingValues[1];
+                bool pumpOutputState = ((OnePlusOutput)underlyingValues[1]).Flags.HasFlag(OnePlusOutputFlags.High);
                 // Index 1 is the current output state and index 2 the set command. A running
                 // output is handed back with AutomaticState, while a stopped one is forced with
                 // ManualState. The predicate allows this only while the ManualState flag is set.
@@ -284,7 +284,7 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterCommand("ToggleLampOutput", DiagnosisOutputControlLampGroup, typeof(OnePlusDeviceModel),
             new DeviceItem[] { OnePlusDevice.GlobalFlagsParameter, OnePlusDevice.LampOutputStateParameter, OnePlusDevice.SetLampOutputCommand },
             (item, value, underlyingValues) => {
-                bool lampOutputState = (bool)underlyingValues[1];
+                bool lampOutputState = ((OnePlusOutput)underlyingValues[1]).Flags.HasFlag(OnePlusOutputFlags.High);
                 // Same pattern as the pump toggle: if the lamp is on, write AutomaticState,
                 // otherwise ManualState. Allowed only in manual mode.
                 underlyingValues[2] = lampOutputState ? OnePlusOutputControl.SetAutomatic : OnePlusOutputControl.SetManualOn;
@@ -474,7 +474,7 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel PumpOutputStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("PumpOutputState", DiagnosisIOStatusGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.PumpOutputStateParameter,
-            (item, underlyingValues) => (byte)underlyingValues[0] != 0, 3);
+            (item, underlyingValues) => ((OnePlusOutput)underlyingValues[0]).Flags.HasFlag(OnePlusOutputFlags.High), 3);
         /// <summary>
         /// Reads the same raw byte as PumpOutputState but is true only for the value 2.
         /// PumpOutputState treats any non-zero value as on.
@@ -482,11 +482,11 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel PumpControlStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("PumpControlState", DiagnosisOutputControlPumpGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.PumpOutputStateParameter,
-            (item, underlyingValues) => (byte)underlyingValues[0] == 2, AccessLevel.SuperUser, 1);
+            (item, underlyingValues) => (byte)((OnePlusOutput)underlyingValues[0]).State == 2, AccessLevel.SuperUser, 1);
         public static readonly DeviceParameterModel LampOutputStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("LampOutputState", DiagnosisIOStatusGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.LampOutputStateParameter,
-            (item, underlyingValues) => (byte)underlyingValues[0] != 0, 5);
+            (item, underlyingValues) => ((OnePlusOutput)underlyingValues[0]).Flags.HasFlag(OnePlusOutputFlags.High), 5);
         /// <summary>
         /// Reads the same raw byte as LampOutputState but is true only for the value 2.
         /// LampOutputState treats any non-zero value as on.
@@ -494,11 +494,11 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel LampControlStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("LampControlState", DiagnosisOutputControlLampGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.LampOutputStateParameter,
-            (item, underlyingValues) => (byte)underlyingValues[0] == 2, AccessLevel.SuperUser, 1);
+            (item, underlyingValues) => (byte)((OnePlusOutput)underlyingValues[0]).State == 2, AccessLevel.SuperUser, 1);
         public static readonly DeviceParameterModel PumpRevolutionInputStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("PumpRevolutionInputState", DiagnosisIOStatusGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.PumpRevolutionInputStateParameter,
-            (item, underlyingValues) => (byte)underlyingValues[0] != 0, AccessLevel.SuperUser, 6);
+            (item, underlyingValues) => ((OnePlusDigitalInput)underlyingValues[0]).Flags.HasFlag(OnePlusDigInpFlags.DebouncedHigh), AccessLevel.SuperUser, 6);
         /// <summary>
         /// XOR of the raw input with the pullup setting. With the pullup set, a raw 0 reads as
         /// active, so the value shown is the logical state rather than the pin level.
@@ -506,11 +506,11 @@ namespace Zalrelio.RALVEREL.Models {
         public static readonly DeviceParameterModel ControlInputStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("ControlInputState", DiagnosisIOStatusGroup,
             typeof(bool), typeof(OnePlusDeviceModel), new DeviceItem[] { OnePlusDevice.ControlInputStateParameter, ControlInputPullupParameter },
-            (item, underlyingValues) => (byte)underlyingValues[0] != (byte)underlyingValues[1], null, 2);
+            (item, underlyingValues) => ((OnePlusDigitalInput)underlyingValues[0]).Flags.HasFlag(OnePlusDigInpFlags.DebouncedHigh) != ((byte)underlyingValues[1] != 0), null, 2);
         public static readonly DeviceParameterModel TestButtonInputStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("TestButtonInputState", DiagnosisIOStatusGroup,
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.TestButtonInputStateParameter,
-            (item, underlyingValues) => (byte)underlyingValues[0] != 0, 9);
+            (item, underlyingValues) => ((OnePlusDigitalInput)underlyingValues[0]).Flags.HasFlag(OnePlusDigInpFlags.DebouncedHigh), 9);
         public static readonly DeviceParameterModel PowerSupplyVoltageParameter =
             DeviceItemModel.RegisterParameterReadOnly("PowerSupplyVoltage", DiagnosisIOStatusGroup,
             typeof(double), typeof(OnePlusDeviceModel), OnePlusDevice.PowerSupplyVoltageParameter,
