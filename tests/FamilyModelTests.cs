@@ -1,0 +1,142 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using SimulatedDevices;
+using Xunit;
+using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Models;
+using Zalrelio.RALVEREL.Security;
+
+namespace Zalrelio.RALVEREL.Tests
+{
+	/// <summary>
+	/// The models of the device families whose registrations were written for issue 7, each over a simulated
+	/// device of its family, connected as the program connects it.
+	/// </summary>
+	public class FamilyModelTests
+	{
+		private static int _ports;
+
+		/// <summary>
+		/// A licence whose user may work on every device type at level 100 today.
+		/// </summary>
+		private static readonly String LicenceXml =
+			"<License><UserID>123456</UserID><UserReference>T-1</UserReference><Gender>Male</Gender>" +
+			"<FirstName>Tom</FirstName><LastName>Test</LastName><Company>Test</Company><Address>Street 1</Address>" +
+			"<Phone>0</Phone><Email>tom@example.org</Email><Country>DE</Country><Features>" +
+			"<Feature DeviceType=\"GreasingGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
+			"<Feature DeviceType=\"OilManagementGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
+			"<Feature DeviceType=\"SensorGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
+			"</Features></License>";
+
+		/// <summary>
+		/// Per family: the simulated device (an entry, zero, for every parameter of its device class, and one value
+		/// set), the family model, and a parameter that shows that value only in the application type set.
+		/// </summary>
+		public static TheoryData<Func<SimulatedDevice>, Type, DeviceParameterModel, DeviceParameterModel, object> Families
+		{
+			get
+			{
+				return new TheoryData<Func<SimulatedDevice>, Type, DeviceParameterModel, DeviceParameterModel, object>
+				{
+					// The standard application of GreenCAN shows the settings of its inputs; Greensight's are hidden.
+					{ () => NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device),
+						Set(GreenCanDevice.Common_ApplicationTypeParameter, (byte)GreenCanApplicationType.Standard), Set(GreenCanDevice.StdVer_DebounceTime1Parameter, (ushort)250)),
+						typeof(GreenCanDeviceModel), GreenCanDeviceModel.StdVer_DebounceTime1Parameter, GreenCanDeviceModel.Greensight_DivisionFactorPulseDividerParameter, 250 },
+					// In the trailer mode of the TriPlus3 the first period counts brake pulses; the truck's outlet 1 is hidden.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device),
+						Set(TriPlus3Device.ApplicationModeParameter, (byte)TriPlus3ApplicationMode.Trailer), Set(TriPlus3Device.Period1Parameter, (ushort)30)),
+						typeof(TriPlus3DeviceModel), TriPlus3DeviceModel.PeriodBrakePulsesParameter, TriPlus3DeviceModel.Period1Parameter, 30 },
+				};
+			}
+		}
+
+		private static Action<SimulatedDevice> Set<T>(DeviceParameter parameter, T value)
+		{
+			return device => device.SetParameter(parameter.Index, parameter.SubIndex, value);
+		}
+
+		private static SimulatedDevice NewDevice(SimulatedDevice device, Type deviceClass, params Action<SimulatedDevice>[] values)
+		{
+			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
+			{
+				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
+					device.SetParameter(parameter.Index, parameter.SubIndex, new byte[parameter.GetSize()]);
+			}
+			foreach (var value in values)
+				value(device);
+			return device;
+		}
+
+		/// <summary>
+		/// Puts the device on a new port, finds it with a scanner, opens a session with the licence and creates
+		/// its model; waits until the model has read the device.
+		/// </summary>
+		private static DeviceModel CreateReady(SimulatedDevice simulated)
+		{
+			// The scanner, the device and the model post their events through an AsyncOperation of the creating
+			// thread's context; xUnit's context would wait for those operations to complete before ending the
+			// test. Without a context they are posted to the thread pool, as on a thread that has no dispatcher.
+			SynchronizationContext.SetSynchronizationContext(null);
+			var portName = "FAMILY" + Interlocked.Increment(ref _ports);
+			SimulatedPorts.Attach(portName, simulated);
+			Security.Properties.Settings.Default.License = String.Format(LicenceXml, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
+
+			DeviceFactory factory = null;
+			using (var found = new ManualResetEventSlim())
+			using (var scanner = new DeviceScanner())
+			{
+				scanner.Found += (sender, e) =>
+				{
+					if (e.Device.PortName == portName)
+					{
+						factory = e.Device;
+						found.Set();
+					}
+				};
+				scanner.Start();
+				Assert.True(found.Wait(30000), "The scanner did not find the device.");
+			}
+
+			var model = DeviceModel.Create(factory.Create());
+			var watch = Stopwatch.StartNew();
+			while (!model.IsReady)
+			{
+				Assert.True(watch.ElapsedMilliseconds < 30000, "Timed out.");
+				Thread.Sleep(20);
+			}
+			return model;
+		}
+
+		/// <summary>
+		/// Every registration of the family ran (its static constructor did not throw), every item shown has been
+		/// read and converts, the shown items fill the tabs, and the items of the other application type are hidden.
+		/// </summary>
+		[Theory]
+		[MemberData(nameof(Families))]
+		public void FamilyModel_ShowsItsGroupsAndValues(Func<SimulatedDevice> newDevice, Type family, DeviceParameterModel shown, DeviceParameterModel hidden, object value)
+		{
+			using (var model = CreateReady(newDevice()))
+			{
+				Assert.IsAssignableFrom(family, model);
+
+				var visible = model.RegisteredParameters.Cast<DeviceItemModel>().Concat(model.RegisteredErrors).Concat(model.RegisteredEvents).Where(model.IsVisible).ToList();
+				foreach (var item in visible)
+				{
+					Assert.True(model.IsInitialized(item), item.Name);
+					if (item is DeviceParameterModel)
+						model.GetParameter((DeviceParameterModel)item);
+					else
+						((IEnumerable)(item is DeviceErrorModel ? model.GetError((DeviceErrorModel)item) : model.GetEvent((DeviceEventModel)item))).Cast<object>().ToList();
+				}
+				Assert.Superset(new[] { "Info", "Parameters", "Diagnosis", "History", "TotalCounters" }.ToHashSet(), visible.Select(item => item.Group.GetRoot().Name).ToHashSet());
+
+				Assert.Contains(shown, visible);
+				Assert.Equal(value, model.GetParameter(shown));
+				Assert.DoesNotContain(hidden, visible);
+			}
+		}
+	}
+}
