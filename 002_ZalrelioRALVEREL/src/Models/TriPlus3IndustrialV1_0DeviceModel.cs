@@ -1,4 +1,4 @@
-namespace Zalrelio.RALVEREL.Models
+﻿namespace Zalrelio.RALVEREL.Models
 {
 	using System;
 	using System.Collections;
@@ -292,11 +292,11 @@ namespace Zalrelio.RALVEREL.Models
 				// Slot 0 carries the chosen mode. Outputs 1 to 4 get NoChange, so switching the
 				// application mode does not itself switch any output. Slot 5 is always written as
 				// TestCycle1.
-				underlyingValues[1] = TriPlus3OutputControl.NoChange;
-				underlyingValues[2] = TriPlus3OutputControl.NoChange;
-				underlyingValues[3] = TriPlus3OutputControl.NoChange;
-				underlyingValues[4] = TriPlus3OutputControl.NoChange;
-				underlyingValues[5] = TriPlus3TestCycle.TestCycle1;
+				underlyingValues[1] = default(TriPlus3OutputControl);
+				underlyingValues[2] = default(TriPlus3OutputControl);
+				underlyingValues[3] = default(TriPlus3OutputControl);
+				underlyingValues[4] = default(TriPlus3OutputControl);
+				underlyingValues[5] = TriPlus3TestCycle.StartOutlet1;
 			}, 0, true, true);
 
 			// The Manual command writes the pump, lamp and both valve outputs plus the test cycle
@@ -305,11 +305,11 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Slot 0 (global flags) is never written here. Only the four output commands and
 				// the test cycle slot are filled before sending.
-				underlyingValues[1] = TriPlus3OutputControl.SetOn;
-				underlyingValues[2] = TriPlus3OutputControl.SetOn;
-				underlyingValues[3] = TriPlus3OutputControl.SetOn;
-				underlyingValues[4] = TriPlus3OutputControl.SetOn;
-				underlyingValues[5] = TriPlus3TestCycle.NoTest;
+				underlyingValues[1] = TriPlus3OutputControl.SetManualOn;
+				underlyingValues[2] = TriPlus3OutputControl.SetManualOn;
+				underlyingValues[3] = TriPlus3OutputControl.SetManualOn;
+				underlyingValues[4] = TriPlus3OutputControl.SetManualOn;
+				underlyingValues[5] = TriPlus3TestCycle.Stop;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// underlyingValues follows the order of the DeviceItem array above: 0 global
@@ -318,7 +318,7 @@ namespace Zalrelio.RALVEREL.Models
 				// Manual mode can be entered while remote control is already active, or when the
 				// test cycle field (bits 21 and 22) is zero. While any test cycle is running and
 				// remote control is off, this command is disabled.
-				return (globalFlags & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0 || ((int)globalFlags & 0x600000) == 0;
+				return (globalFlags & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0 || ((int)globalFlags & 0x600000) == 0;
 			}, null, AccessLevel.ServiceAccess, 0, false, false);
 
 			// Shown only for Triplus. It requires the access level that TestCycleCommand needs for
@@ -329,11 +329,11 @@ namespace Zalrelio.RALVEREL.Models
 				// enabled check. Slots 2 to 5 switch every output off, and slot 6 selects the
 				// cycle. The indices must stay aligned with the DeviceItem array if items are
 				// added or reordered.
-				underlyingValues[2] = TriPlus3OutputControl.SetOff;
-				underlyingValues[3] = TriPlus3OutputControl.SetOff;
-				underlyingValues[4] = TriPlus3OutputControl.SetOff;
-				underlyingValues[5] = TriPlus3OutputControl.SetOff;
-				underlyingValues[6] = TriPlus3TestCycle.TestCycle1;
+				underlyingValues[2] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[5] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// The running test cycle sits in a two-bit field of the global flags: mask
@@ -344,72 +344,72 @@ namespace Zalrelio.RALVEREL.Models
 				// Starting is allowed only when remote control is off, and either no cycle or this
 				// same cycle is running, and delivery for this outlet is above zero. With zero
 				// delivery, a cycle on that outlet cannot be started.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) == 0 && (testCycle == TriPlus3TestCycle.NoTest || testCycle == TriPlus3TestCycle.TestCycle1) && (float)underlyingValues[1] > 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet1) && (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 0, false, false);
 
 			StartTestCycleCommand = RegisterCommand("StartTestCycle", DiagnosisOperatingModeTestCycleGroup, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.SetPumpOutputCommand, TriPlus3Device.SetLampOutputCommand, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.TestCycleCommand, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Same slot layout as StartTestCycle1. Alube and Breakalube have only one cycle,
 				// so TestCycle1 is sent here as well.
-				underlyingValues[2] = TriPlus3OutputControl.SetOff;
-				underlyingValues[3] = TriPlus3OutputControl.SetOff;
-				underlyingValues[4] = TriPlus3OutputControl.SetOff;
-				underlyingValues[5] = TriPlus3OutputControl.SetOff;
-				underlyingValues[6] = TriPlus3TestCycle.TestCycle1;
+				underlyingValues[2] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[5] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Same rule as StartTestCycle1: no remote control, no other cycle running, and
 				// delivery 1 above zero.
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) == 0 && (testCycle == TriPlus3TestCycle.NoTest || testCycle == TriPlus3TestCycle.TestCycle1) && (float)underlyingValues[1] > 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet1) && (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// This single-cycle command is shown for Alube and Breakalube. The numbered cycle
 				// commands are shown only for Triplus.
-				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Alube || (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 0, false, false);
 
 			// Uses Delivery2 in slot 1, so outlet 2 must have a delivery above zero.
 			StartTestCycle2Command = RegisterCommand("StartTestCycle2", DiagnosisOperatingModeTestCycle2Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.Delivery2Parameter, TriPlus3Device.SetPumpOutputCommand, TriPlus3Device.SetLampOutputCommand, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.TestCycleCommand, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[2] = TriPlus3OutputControl.SetOff;
-				underlyingValues[3] = TriPlus3OutputControl.SetOff;
-				underlyingValues[4] = TriPlus3OutputControl.SetOff;
-				underlyingValues[5] = TriPlus3OutputControl.SetOff;
+				underlyingValues[2] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[5] = TriPlus3OutputControl.SetManualOff;
 				// Identical to StartTestCycle1 except for the cycle number and for Delivery2 in
 				// slot 1.
-				underlyingValues[6] = TriPlus3TestCycle.TestCycle2;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet2;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Cycle 2 may be restarted while it is itself running. It is blocked only while
 				// cycle 1 or cycle 3 is running.
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) == 0 && (testCycle == TriPlus3TestCycle.NoTest || testCycle == TriPlus3TestCycle.TestCycle2) && (float)underlyingValues[1] > 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet2) && (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 0, false, false);
 
 			// Uses Delivery3 in slot 1, so outlet 3 must have a delivery above zero.
 			StartTestCycle3Command = RegisterCommand("StartTestCycle3", DiagnosisOperatingModeTestCycle3Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.Delivery3Parameter, TriPlus3Device.SetPumpOutputCommand, TriPlus3Device.SetLampOutputCommand, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.TestCycleCommand, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[2] = TriPlus3OutputControl.SetOff;
-				underlyingValues[3] = TriPlus3OutputControl.SetOff;
-				underlyingValues[4] = TriPlus3OutputControl.SetOff;
-				underlyingValues[5] = TriPlus3OutputControl.SetOff;
+				underlyingValues[2] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[5] = TriPlus3OutputControl.SetManualOff;
 				// Slot 1 holds Delivery3 here, so the enabled check depends on outlet 3's
 				// delivery.
-				underlyingValues[6] = TriPlus3TestCycle.TestCycle3;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet3;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) == 0 && (testCycle == TriPlus3TestCycle.NoTest || testCycle == TriPlus3TestCycle.TestCycle3) && (float)underlyingValues[1] > 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet3) && (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 0, false, false);
 
 			// Slot 1 is the pump output state and slot 2 the SetPumpOutput command. The toggle
@@ -418,115 +418,115 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// The toggles are enabled only while remote control is active, i.e. in manual
 				// mode. Outside manual mode the outputs cannot be driven from here.
-				underlyingValues[1] = !(bool)underlyingValues[2] ? TriPlus3OutputControl.SetOn : TriPlus3OutputControl.SetOff;
+				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// The same remote-control condition as ManualState, so the toggle buttons follow
 				// that state exactly.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, null, AccessLevel.ServiceAccess, 0, false, false);
 
 			ToggleLampOutputCommand = RegisterCommand("ToggleLampOutput", DiagnosisOutputControlLampGroup, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.LampOutputStateParameter, TriPlus3Device.SetLampOutputCommand }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// The lamp state is a TriPlus3OnOff rather than a bool, so it is compared against
-				// On instead of being negated.
-				underlyingValues[1] = (TriPlus3OnOff)underlyingValues[2] != TriPlus3OnOff.On ? TriPlus3OutputControl.SetOn : TriPlus3OutputControl.SetOff;
+				// The lamp state is a TriPlus3Output rather than a bool, so its High flag is
+				// tested.
+				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, null, AccessLevel.ServiceAccess, 0, false, false);
 
 			// ToggleValveOutput1 also lists SetValveOutput2 so that both valve commands are part
 			// of the request. Only slot 1 is written.
 			ToggleValveOutput1Command = RegisterCommand("ToggleValveOutput1", DiagnosisOutputControlValve1Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[1] = !(bool)underlyingValues[2] ? TriPlus3OutputControl.SetOn : TriPlus3OutputControl.SetOff;
+				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Valve 1 and valve 2 toggles exist only for Triplus. Breakalube uses the same
 				// valve 1 output as the hammer (see ToggleHammerOutput).
-				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.ServiceAccess, 0, false, false);
 
 			ToggleHammerOutputCommand = RegisterCommand("ToggleHammerOutput", DiagnosisOutputControlHammerGroup, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// The hammer toggle drives the same ValveOutput1 items as ToggleValveOutput1. The
 				// two are told apart only by their visibility (Breakalube vs Triplus).
-				underlyingValues[1] = !(bool)underlyingValues[2] ? TriPlus3OutputControl.SetOn : TriPlus3OutputControl.SetOff;
+				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Slot 3 is ApplicationMode because this item list has four entries, one fewer
 				// than the valve toggles.
-				return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.BreakAlube;
 			}, AccessLevel.ServiceAccess, 0, false, false);
 
 			// Mirror of ToggleValveOutput1, with valve 2 first and valve 1 second in the item
 			// list.
 			ToggleValveOutput2Command = RegisterCommand("ToggleValveOutput2", DiagnosisOutputControlValve2Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[1] = !(bool)underlyingValues[2] ? TriPlus3OutputControl.SetOn : TriPlus3OutputControl.SetOff;
+				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.ServiceAccess, 0, false, false);
 
 			Valve1ControlStateParameter = RegisterParameterReadOnly("Valve1ControlState", DiagnosisOutputControlValve1Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// The result is inverted when the output state reports Absent: Off then reads as
 				// true, and On reads as false.
-				if ((TriPlus3OutputState)underlyingValues[1] != TriPlus3OutputState.Absent)
+				if (((TriPlus3Output)underlyingValues[1]).State != TriPlus3OutputState.Reset)
 				{
-					return (TriPlus3OnOff)underlyingValues[0] == TriPlus3OnOff.On;
+					return ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
 				}
 				else
 				{
-					return (TriPlus3OnOff)underlyingValues[0] == TriPlus3OnOff.Off;
+					return !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
 				}
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.ServiceAccess, 1, false);
 
 			HammerControlStateParameter = RegisterParameterReadOnly("HammerControlState", DiagnosisOutputControlHammerGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Same inversion rule as valve 1. It reads ValveOutput1State because the hammer
 				// uses the valve 1 output.
-				if ((TriPlus3OutputState)underlyingValues[1] != TriPlus3OutputState.Absent)
+				if (((TriPlus3Output)underlyingValues[1]).State != TriPlus3OutputState.Reset)
 				{
-					return (TriPlus3OnOff)underlyingValues[0] == TriPlus3OnOff.On;
+					return ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
 				}
 				else
 				{
-					return (TriPlus3OnOff)underlyingValues[0] == TriPlus3OnOff.Off;
+					return !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
 				}
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
 			}, AccessLevel.ServiceAccess, 1, false);
 
 			// Same Absent inversion as valve 1, applied to valve 2's output state.
 			Valve2ControlStateParameter = RegisterParameterReadOnly("Valve2ControlState", DiagnosisOutputControlValve2Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				if ((TriPlus3OutputState)underlyingValues[1] != TriPlus3OutputState.Absent)
+				if (((TriPlus3Output)underlyingValues[1]).State != TriPlus3OutputState.Reset)
 				{
-					return (TriPlus3OnOff)underlyingValues[0] == TriPlus3OnOff.On;
+					return ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
 				}
 				else
 				{
-					return (TriPlus3OnOff)underlyingValues[0] == TriPlus3OnOff.Off;
+					return !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
 				}
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.ServiceAccess, 1, false);
 
 			// Shown only in Triplus. Breakalube shows the same input as HammerPedalInputState.
@@ -535,17 +535,17 @@ namespace Zalrelio.RALVEREL.Models
 				// A set InputAPositive flag means a closed contact counts as active. Without it,
 				// an open contact counts as active.
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[1];
-				if (mode.HasFlag(TriPlus3IndustrialOptions.InputAPositive))
+				if (mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup))
 				{
-					return (TriPlus3InputState)underlyingValues[0] == TriPlus3InputState.Closed;
+					return ((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh);
 				}
 				else
 				{
-					return (TriPlus3InputState)underlyingValues[0] == TriPlus3InputState.Open;
+					return !((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh);
 				}
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 5, false);
 
 			// The hammer pedal reads control input A and its polarity flag. It is the Breakalube
@@ -553,26 +553,26 @@ namespace Zalrelio.RALVEREL.Models
 			HammerPedalInputStateParameter = RegisterParameterReadOnly("HammerPedalInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[1];
-				if (mode.HasFlag(TriPlus3IndustrialOptions.InputAPositive))
+				if (mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup))
 				{
-					return (TriPlus3InputState)underlyingValues[0] == TriPlus3InputState.Closed;
+					return ((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh);
 				}
 				else
 				{
-					return (TriPlus3InputState)underlyingValues[0] == TriPlus3InputState.Open;
+					return !((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh);
 				}
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
 			}, AccessLevel.Personal, 5, false);
 
 			// Input C has no polarity flag here: only Closed reads as true.
 			ControlInputCStateParameter = RegisterParameterReadOnly("ControlInputCState", DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.BrakeInputStateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3InputState)underlyingValues[0] == TriPlus3InputState.Closed;
+				return ((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh);
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 7, false);
 
 			// Requires Personal access, like the other input states. Only the Triplus mode shows
@@ -583,10 +583,10 @@ namespace Zalrelio.RALVEREL.Models
 				// false; raw 0 with the flag set gives true; with the flag clear, the raw level is
 				// passed straight through.
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[1];
-				return (byte)underlyingValues[0] != 0 ^ mode.HasFlag(TriPlus3IndustrialOptions.InputCPositive);
+				return (byte)underlyingValues[0] != 0 ^ mode.HasFlag(TriPlus3IndustrialOptions.EnableC3B7InputPullup);
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 21, false);
 
 			SpeedParameter = RegisterParameterReadOnly("Speed", DiagnosisGeneralGroup, typeof(int), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.SpeedParameter, TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3IndustrialV1_0Device.IntervalType2Parameter, TriPlus3IndustrialV1_0Device.IntervalType3Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -598,10 +598,10 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Shown only for Triplus, and only when at least one outlet uses TimeDistance
 				// intervals; otherwise speed plays no part in the intervals.
-				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Triplus &&
-					((TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.TimeDistance ||
-					(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeDistance ||
-					(TriPlus3IndustrialIntervalType)underlyingValues[3] == TriPlus3IndustrialIntervalType.TimeDistance);
+				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck &&
+					((TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.Distance ||
+					(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance ||
+					(TriPlus3IndustrialIntervalType)underlyingValues[3] == TriPlus3IndustrialIntervalType.Distance);
 			}, AccessLevel.Personal, 19, false);
 
 			// Read and write access levels are taken from Period2, so they stay in step with that
@@ -620,11 +620,11 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Editable only when interval type 1 is BrakePulsesOrC3B7PulsesOrTime, the only
 				// type that uses a time period in Alube.
-				return (TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.BrakePulsesOrC3B7PulsesOrTime;
+				return (TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.BrakePulsesOrTime;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Visible only in Alube mode.
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Alube;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer;
 			}, TriPlus3Device.Period2Parameter.AccessLevelRead, TriPlus3Device.Period2Parameter.AccessLevelWrite, 1, 1440, 6);
 
 			// Read and write access levels follow Delivery1, since this value is stored in
@@ -659,7 +659,7 @@ namespace Zalrelio.RALVEREL.Models
 
 				// Checks run in order and the first failure is returned: the Breakalube range
 				// first, then the one-revolution minimum, then the step.
-				if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Breakalube)
+				if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
 				{
 					// Breakalube accepts 0.2 to 4.0. For example, 4.2 fails here before the step
 					// check is reached.
@@ -669,7 +669,7 @@ namespace Zalrelio.RALVEREL.Models
 						return string.Format(Resources.Device_ValueTooHigh, 4.0f);
 				}
 
-				if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Alube || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Breakalube)
+				if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
 				{
 					// In Alube and Breakalube, delivery cannot be below one revolution's output.
 					// For example, with 0.6 per revolution, 0.4 is too low.
@@ -689,7 +689,7 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Visible for Alube and Breakalube. Triplus uses the per-outlet deliveries
 				// instead.
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Alube || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.Delivery1Parameter.AccessLevelRead, TriPlus3Device.Delivery1Parameter.AccessLevelWrite, 0.1, 20.0, 4);
 
 			// Read and write access levels follow the device's DeliveryPerRevolution item.
@@ -727,19 +727,18 @@ namespace Zalrelio.RALVEREL.Models
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Visible only in Breakalube.
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead, TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite, TriPlus3DeliveryPerRotation._0_2cc, TriPlus3DeliveryPerRotation._0_2cc, 0);
 
 			// Access levels follow the device's interval type 1 item, which holds the option bits.
 			IntervalType1Parameter = RegisterParameter("IntervalType1", ParametersIntervalOutlet1Group, typeof(TriPlus3IndustrialIntervalTypeTruck), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// A set Output1TimeBased bit reads as Time; a clear bit reads as Distance.
-				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.Output1TimeBased) ? TriPlus3IndustrialIntervalTypeTruck.Time : TriPlus3IndustrialIntervalTypeTruck.Distance;
+				// The stored interval type reads as the truck type of the same byte value.
+				return (TriPlus3IndustrialIntervalTypeTruck)(byte)(TriPlus3IndustrialIntervalType)underlyingValues[0];
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Only the Output1TimeBased bit is changed; every other option bit is kept as
-				// read.
-				underlyingValues[0] = ((TriPlus3IndustrialIntervalTypeTruck)value == TriPlus3IndustrialIntervalTypeTruck.Time) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.Output1TimeBased : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.Output1TimeBased;
+				// The truck type is written back as the interval type of the same byte value.
+				underlyingValues[0] = (TriPlus3IndustrialIntervalType)(byte)(TriPlus3IndustrialIntervalTypeTruck)value;
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Editable only while outlet 1 has a delivery above zero. With zero delivery the
@@ -747,55 +746,54 @@ namespace Zalrelio.RALVEREL.Models
 				return (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.IntervalType1Parameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.IntervalType1Parameter.AccessLevelWrite, TriPlus3IndustrialIntervalTypeTruck.Time, TriPlus3IndustrialIntervalTypeTruck.Distance, 2);
 
 			IntervalType2Parameter = RegisterParameter("IntervalType2", ParametersIntervalOutlet2Group, typeof(TriPlus3IndustrialIntervalTypeTruck), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.IntervalType2Parameter, TriPlus3Device.Delivery2Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Same mapping as IntervalType1, using the Output2TimeBased bit.
-				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.Output2TimeBased) ? TriPlus3IndustrialIntervalTypeTruck.Time : TriPlus3IndustrialIntervalTypeTruck.Distance;
+				// Same mapping as IntervalType1, for outlet 2.
+				return (TriPlus3IndustrialIntervalTypeTruck)(byte)(TriPlus3IndustrialIntervalType)underlyingValues[0];
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[0] = ((TriPlus3IndustrialIntervalTypeTruck)value == TriPlus3IndustrialIntervalTypeTruck.Time) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.Output2TimeBased : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.Output2TimeBased;
+				underlyingValues[0] = (TriPlus3IndustrialIntervalType)(byte)(TriPlus3IndustrialIntervalTypeTruck)value;
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Locked while Delivery2 is zero.
 				return (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.IntervalType2Parameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.IntervalType2Parameter.AccessLevelWrite, TriPlus3IndustrialIntervalTypeTruck.Time, TriPlus3IndustrialIntervalTypeTruck.Distance, 2);
 
 			IntervalType3Parameter = RegisterParameter("IntervalType3", ParametersIntervalOutlet3Group, typeof(TriPlus3IndustrialIntervalTypeTruck), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.IntervalType3Parameter, TriPlus3Device.Delivery3Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Same mapping as IntervalType1, using the Output3TimeBased bit.
-				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.Output3TimeBased) ? TriPlus3IndustrialIntervalTypeTruck.Time : TriPlus3IndustrialIntervalTypeTruck.Distance;
+				// Same mapping as IntervalType1, for outlet 3.
+				return (TriPlus3IndustrialIntervalTypeTruck)(byte)(TriPlus3IndustrialIntervalType)underlyingValues[0];
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[0] = ((TriPlus3IndustrialIntervalTypeTruck)value == TriPlus3IndustrialIntervalTypeTruck.Time) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.Output3TimeBased : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.Output3TimeBased;
+				underlyingValues[0] = (TriPlus3IndustrialIntervalType)(byte)(TriPlus3IndustrialIntervalTypeTruck)value;
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				return (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.IntervalType3Parameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.IntervalType3Parameter.AccessLevelWrite, TriPlus3IndustrialIntervalTypeTruck.Time, TriPlus3IndustrialIntervalTypeTruck.Distance, 2);
 
 			// Shares the same option bits and access levels as IntervalType1, but is shown only
 			// for Alube.
 			IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(TriPlus3IndustrialIntervalTypeTrailer), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Reuses the device's interval type 1 bits for Alube. A set Output1TimeBased bit
-				// reads as Time, a clear one as BrakePulses.
-				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.Output1TimeBased) ? TriPlus3IndustrialIntervalTypeTrailer.Time : TriPlus3IndustrialIntervalTypeTrailer.BrakePulses;
+				// Reuses the device's interval type 1 for Alube; the trailer types share its byte
+				// values.
+				return (TriPlus3IndustrialIntervalTypeTrailer)(byte)(TriPlus3IndustrialIntervalType)underlyingValues[0];
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// The write sets Output1TimeBased when BrakePulsesOrTime is chosen, and clears it
-				// for any other value.
-				underlyingValues[0] = ((TriPlus3IndustrialIntervalTypeTrailer)value == TriPlus3IndustrialIntervalTypeTrailer.BrakePulsesOrTime) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.Output1TimeBased : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.Output1TimeBased;
+				// The trailer type is written back as the interval type of the same byte value.
+				underlyingValues[0] = (TriPlus3IndustrialIntervalType)(byte)(TriPlus3IndustrialIntervalTypeTrailer)value;
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Alube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer;
 			}, TriPlus3IndustrialV1_0Device.IntervalType1Parameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.IntervalType1Parameter.AccessLevelWrite, TriPlus3IndustrialIntervalTypeTrailer.BrakePulses, TriPlus3IndustrialIntervalTypeTrailer.BrakePulsesOrTime, 7);
 
 			// All input action and type settings share ParameterFlags, so writing one rewrites the
@@ -806,16 +804,16 @@ namespace Zalrelio.RALVEREL.Models
 				// Start is reported when exactly one of InvertAControlInput and InputAPositive is
 				// set. For example, both set reads as Off, and only InputAPositive set reads as
 				// Start.
-				return mode.HasFlag(TriPlus3IndustrialOptions.InvertAControlInput) ^ mode.HasFlag(TriPlus3IndustrialOptions.InputAPositive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Off;
+				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputAHighActive) ^ mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Bit 0x1 is set to (Start XOR InputAPositive), so reading back with the same
 				// InputAPositive gives the chosen action. Changing polarity later flips the
 				// reported action.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputAction)value == TriPlus3InputAction.Start) ^ ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.InputAPositive) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x1 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xFE);
+				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputAction)value == TriPlus3InputAction.Start) ^ ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x1 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xFE);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 8);
 
 			HammerPedalInputActionParameter = RegisterParameter("HammerPedalInputAction", ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -823,70 +821,70 @@ namespace Zalrelio.RALVEREL.Models
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
 				// Same bits as ControlInputAAction. The hammer pedal is input A as seen in
 				// Breakalube.
-				return mode.HasFlag(TriPlus3IndustrialOptions.InvertAControlInput) ^ mode.HasFlag(TriPlus3IndustrialOptions.InputAPositive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Off;
+				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputAHighActive) ^ mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Same encoding as ControlInputAAction: bit 0x1 holds the XOR of the chosen action
 				// and InputAPositive.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputAction)value == TriPlus3InputAction.Start) ^ ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.InputAPositive) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x1 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xFE);
+				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputAction)value == TriPlus3InputAction.Start) ^ ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x1 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xFE);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 8);
 
 			ControlInputBActionParameter = RegisterParameter("ControlInputBAction", ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
 				// Start is tied directly to InputBTriggerOnTransition, with no polarity term.
-				return mode.HasFlag(TriPlus3IndustrialOptions.InputBTriggerOnTransition) ? TriPlus3InputAction.Start : TriPlus3InputAction.Off;
+				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputBHighActive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.InputBTriggerOnTransition : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.InputBTriggerOnTransition;
+				underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.ControlInputBHighActive : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.ControlInputBHighActive;
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 9);
 
 			ControlInputCActionParameter = RegisterParameter("ControlInputCAction", ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
 				// For input C, the Start action is stored as the InvertCControlInput bit itself.
-				return mode.HasFlag(TriPlus3IndustrialOptions.InvertCControlInput) ? TriPlus3InputAction.Start : TriPlus3InputAction.Off;
+				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputCHighActive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.InvertCControlInput : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.InvertCControlInput;
+				underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start) ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.ControlInputCHighActive : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.ControlInputCHighActive;
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 10);
 
 			ControlInputATypeParameter = RegisterParameter("ControlInputAType", ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
 				// InputAPositive decides the type: set reads as Normal, clear as NoContact.
-				return mode.HasFlag(TriPlus3IndustrialOptions.InputAPositive) ? TriPlus3InputType.Normal : TriPlus3InputType.NoContact;
+				return mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Every write flips bit 0x1, then sets 0x8 for Normal or clears it with 0xF7 for
 				// NoContact.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Normal) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
+				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 7);
 
 			HammerPedalInputTypeParameter = RegisterParameter("HammerPedalInputType", ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
-				return mode.HasFlag(TriPlus3IndustrialOptions.InputAPositive) ? TriPlus3InputType.Normal : TriPlus3InputType.NoContact;
+				return mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Same bit handling as ControlInputAType, shown in Breakalube for the hammer
 				// pedal.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Normal) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
+				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 7);
 
 			C3B7InputTypeParameter = RegisterParameter("C3B7InputType", ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -894,14 +892,14 @@ namespace Zalrelio.RALVEREL.Models
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
 				// InputCPositive decides the type. The same flag also inverts the level in
 				// C3B7InputState.
-				return mode.HasFlag(TriPlus3IndustrialOptions.InputCPositive) ? TriPlus3InputType.Normal : TriPlus3InputType.NoContact;
+				return mode.HasFlag(TriPlus3IndustrialOptions.EnableC3B7InputPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Only bit 0x10 is touched: set for Normal, cleared with 0xEF for NoContact.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Normal) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x10 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xEF);
+				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x10 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xEF);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 11);
 
 			HammerControlledByTriplusParameter = RegisterParameter("HammerControlledByTriplus", ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate (DeviceItemModel item, IList underlyingValues)
@@ -913,36 +911,36 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[0] = (bool)value ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.HammerControlledByTriplus : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.HammerControlledByTriplus;
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 9);
 
 			EnableLowLevelOnLampParameter = RegisterParameter("EnableLowLevelOnLamp", ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.LampFunctionParameter }, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// This reads the LampHighOnLowSpeed bit, not a bit named for low level.
-				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.LampHighOnLowSpeed);
+				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableLowLevelOnLamp);
 			}, delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[0] = (bool)value ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.LampHighOnLowSpeed : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.LampHighOnLowSpeed;
+				underlyingValues[0] = (bool)value ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.EnableLowLevelOnLamp : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.EnableLowLevelOnLamp;
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Editable only when the lamp function is not Off. The setting has no effect
 				// without the lamp.
-				return (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Off;
+				return (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Disabled;
 			}, null, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 4);
 
 			ExtendedLampFunctionParameter = RegisterParameter("ExtendedLampFunction", ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.LampFunctionParameter }, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// Plain bool over the ExtendedLamp bit. It has the same lamp-function lock as
 				// EnableLowLevelOnLamp.
-				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.ExtendedLamp);
+				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.ExtendedLampFunction);
 			}, delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[0] = (bool)value ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.ExtendedLamp : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.ExtendedLamp;
+				underlyingValues[0] = (bool)value ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.ExtendedLampFunction : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.ExtendedLampFunction;
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Neither lamp option has a visibility check, so both show in every application
 				// mode.
-				return (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Off;
+				return (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Disabled;
 			}, null, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 5);
 
 			// Read-only here. The mode is changed only through SetApplicationModeCommand.
@@ -960,7 +958,7 @@ namespace Zalrelio.RALVEREL.Models
 				return (TriPlus3TimerStateTruck)(byte)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 0, false);
 
 			TimerStateTrailerParameter = RegisterParameterReadOnly("TimerStateTrailer", DiagnosisGeneralGroup, typeof(TriPlus3TimerStateTrailer), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -968,7 +966,7 @@ namespace Zalrelio.RALVEREL.Models
 				return (TriPlus3TimerStateTrailer)(byte)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Alube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer;
 			}, AccessLevel.Personal, 0, false);
 
 			TimerStateBreakAlubeParameter = RegisterParameterReadOnly("TimerStateBreakAlube", DiagnosisGeneralGroup, typeof(TriPlus3TimerStateBreakAlube), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -976,7 +974,7 @@ namespace Zalrelio.RALVEREL.Models
 				return (TriPlus3TimerStateBreakAlube)(byte)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, AccessLevel.Personal, 0, false);
 
 			RemainingPeriod1TimeParameter = RegisterParameterReadOnly("RemainingPeriod1Time", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.RemainingPeriod1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -991,10 +989,10 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					if ((TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Time ||
 						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance ||
-						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.SpeedInterval ||
+						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeControlA ||
 						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.BrakePulses)
 					{
-						return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Triplus;
+						return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 					}
 				}
 
@@ -1010,7 +1008,7 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Shown instead of the time view when outlet 1 uses TimeDistance. The time and
 				// distance views never show together.
-				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeDistance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Triplus;
+				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 1, false);
 
 			RemainingPeriod2TimeParameter = RegisterParameterReadOnly("RemainingPeriod2Time", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.RemainingPeriod2Parameter, TriPlus3Device.Delivery2Parameter, TriPlus3IndustrialV1_0Device.IntervalType2Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1023,10 +1021,10 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					if ((TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Time ||
 						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance ||
-						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.SpeedInterval ||
+						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeControlA ||
 						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.BrakePulses)
 					{
-						return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Triplus;
+						return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 					}
 				}
 
@@ -1039,7 +1037,7 @@ namespace Zalrelio.RALVEREL.Models
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Distance view for outlet 2, shown only for TimeDistance.
-				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeDistance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Triplus;
+				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 3, false);
 
 			RemainingPeriodMinutesParameter = RegisterParameterReadOnly("RemainingPeriodMinutes", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.RemainingPeriod2Parameter, TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1051,8 +1049,8 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Shown only in Alube with interval type BrakePulsesOrC3B7PulsesOrTime, the same
 				// condition that unlocks PeriodMinutes.
-				return (TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.BrakePulsesOrC3B7PulsesOrTime &&
-					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Alube;
+				return (TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.BrakePulsesOrTime &&
+					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer;
 			}, AccessLevel.Personal, 2, false);
 
 			RemainingPeriod3TimeParameter = RegisterParameterReadOnly("RemainingPeriod3Time", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.RemainingPeriod3Parameter, TriPlus3Device.Delivery3Parameter, TriPlus3IndustrialV1_0Device.IntervalType3Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1065,10 +1063,10 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					if ((TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Time ||
 						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance ||
-						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.SpeedInterval ||
+						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeControlA ||
 						(TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.BrakePulses)
 					{
-						return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Triplus;
+						return (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 					}
 				}
 
@@ -1081,7 +1079,7 @@ namespace Zalrelio.RALVEREL.Models
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Distance view for outlet 3, shown only for TimeDistance.
-				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.TimeDistance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Triplus;
+				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 5, false);
 
 			// Reads only the global flags, so it shows in every application mode.
@@ -1089,14 +1087,14 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Automatic means remote control is off and the timer is not stopped. A running
 				// test cycle stops the timer, so automatic reads false during a cycle.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) == 0 && !((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.TimerStopped);
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && !((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle);
 			}, AccessLevel.Personal, 1, false);
 
 			ManualStateParameter = RegisterParameterReadOnly("ManualState", DiagnosisOperatingModeManualGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Manual is exactly remote control being active. The output toggles are enabled
 				// under the same condition.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.RemoteControlMask) != 0;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, AccessLevel.ServiceAccess, 1, false);
 
 			TestCycle1StateParameter = RegisterParameterReadOnly("TestCycle1State", DiagnosisOperatingModeTestCycle1Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1104,10 +1102,10 @@ namespace Zalrelio.RALVEREL.Models
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
 				// A cycle counts as running only when the timer is stopped and the cycle field
 				// (bits 21 and 22) names this cycle.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.TimerStopped) && testCycle == TriPlus3TestCycle.TestCycle1;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle) && testCycle == TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1, false);
 
 			TestCycleStateParameter = RegisterParameterReadOnly("TestCycleState", DiagnosisOperatingModeTestCycleGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1115,30 +1113,30 @@ namespace Zalrelio.RALVEREL.Models
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
 				// Checks for TestCycle1 because StartTestCycle sends TestCycle1 in Alube and
 				// Breakalube.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.TimerStopped) && testCycle == TriPlus3TestCycle.TestCycle1;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle) && testCycle == TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Alube || (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Breakalube;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1, false);
 
 			TestCycle2StateParameter = RegisterParameterReadOnly("TestCycle2State", DiagnosisOperatingModeTestCycle2Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
 				// Same rule, for cycle 2.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.TimerStopped) && testCycle == TriPlus3TestCycle.TestCycle2;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle) && testCycle == TriPlus3TestCycle.StartOutlet2;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1, false);
 
 			TestCycle3StateParameter = RegisterParameterReadOnly("TestCycle3State", DiagnosisOperatingModeTestCycle3Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
 				// Same rule, for cycle 3.
-				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.TimerStopped) && testCycle == TriPlus3TestCycle.TestCycle3;
+				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle) && testCycle == TriPlus3TestCycle.StartOutlet3;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Triplus;
+				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1, false);
 		}
 		#endregion

@@ -186,15 +186,15 @@ namespace Zalrelio.RALVEREL.Models
 					// messages take precedence.
 					var inc = (float)underlyingValues[1];
 					var val = (float)underlyingValues[0];
-					if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.PressureTank)
+					if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
 					{
 						if (val < 0.2f)
 							return String.Format(Resources.Device_ValueTooLow, 0.2f);
 						if (val > 4f)
 							return String.Format(Resources.Device_ValueTooHigh, 4.0f);
 					}
-					if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Pressure ||
-						(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.PressureTank)
+					if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer ||
+						(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
 					{
 						if (val < inc)
 							return String.Format(Resources.Device_ValueTooLow, inc);
@@ -204,8 +204,8 @@ namespace Zalrelio.RALVEREL.Models
 						: String.Format(Resources.Device_ValueTooPrecise, inc);
 				},
 				isEnabledCallback: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Pressure ||
-					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.PressureTank,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer ||
+					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.Delivery1Parameter.AccessLevelWrite,
 				minValue: 0.1,
@@ -250,7 +250,7 @@ namespace Zalrelio.RALVEREL.Models
 					}
 				},
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.PressureTank,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.DeliveryPerRevolutionParameter.AccessLevelWrite,
 				minValue: TriPlus3DeliveryPerRotation._0_2cc,
@@ -279,7 +279,7 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertIntervalTypeBack,
 				canConvertCallback: null, validateCallback: null,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType1Parameter.AccessLevelWrite,
 				minValue: TriPlus3IntervalTypeTruck.Time,
@@ -306,7 +306,7 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertIntervalTypeBack,
 				canConvertCallback: null, validateCallback: null,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType2Parameter.AccessLevelWrite,
 				minValue: TriPlus3IntervalTypeTruck.Time,
@@ -333,7 +333,7 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertIntervalTypeBack,
 				canConvertCallback: null, validateCallback: null,
 				isEnabledCallback: (item, underlyingValues) => (float)underlyingValues[1] > 0 && (byte)underlyingValues[3] == 0,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.IntervalType3Parameter.AccessLevelWrite,
 				minValue: TriPlus3IntervalTypeTruck.Time,
@@ -354,7 +354,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (TriPlus3TimerStateTruck)(byte)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.TruckTrailer,
+				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// This is the same raw timer byte as TimerStateTruck, decoded for Pressure mode.
@@ -368,7 +368,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (TriPlus3TimerStateTrailer)(byte)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Pressure,
+				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer,
 				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// This is the same raw timer byte as TimerStateTruck, decoded for PressureTank mode.
@@ -382,7 +382,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (TriPlus3TimerStateBreakAlube)(byte)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.PressureTank,
+				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube,
 				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// The status bits are listed as underlying items so that the writer below can clear
@@ -409,7 +409,7 @@ namespace Zalrelio.RALVEREL.Models
 					// would keep the interval types locked by a setting the user can no longer
 					// see.
 					underlyingValues[0] = (TriPlus3J1939500kbpsV2_04CanMode)value;
-					if ((TriPlus3J1939500kbpsV2_04CanMode)value != TriPlus3J1939500kbpsV2_04CanMode.Mode2)
+					if ((TriPlus3J1939500kbpsV2_04CanMode)value != TriPlus3J1939500kbpsV2_04CanMode.J1939Krone)
 					{
 						underlyingValues[1] = (byte)0;
 						underlyingValues[2] = (byte)0;
@@ -417,11 +417,11 @@ namespace Zalrelio.RALVEREL.Models
 					}
 				},
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanModeParameter.AccessLevelWrite,
-				minValue: TriPlus3J1939500kbpsV2_04CanMode.NoCan,
-				maxValue: TriPlus3J1939500kbpsV2_04CanMode.Mode2,
+				minValue: TriPlus3J1939500kbpsV2_04CanMode.Disabled,
+				maxValue: TriPlus3J1939500kbpsV2_04CanMode.J1939Krone,
 				displayIndex: 13);
 
 			// Stored as a byte. Writing stores 1 or 0, and any nonzero byte reads as true. The bit
@@ -440,7 +440,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelWrite,
 				displayIndex: 3);
@@ -459,7 +459,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelWrite,
 				displayIndex: 3);
@@ -478,7 +478,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelWrite,
 				displayIndex: 3);
@@ -499,7 +499,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
+				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck),
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus1Parameter.AccessLevelWrite,
 				displayIndex: 4);
@@ -518,7 +518,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
+				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck),
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus2Parameter.AccessLevelWrite,
 				displayIndex: 5);
@@ -537,7 +537,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer),
+				isVisibleCallback: (item, underlyingValues) => ((byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck),
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanTimerStatus3Parameter.AccessLevelWrite,
 				displayIndex: 6);
@@ -697,7 +697,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (byte)underlyingValues[0] >= 254 ? throw new InvalidOperationException() : (int)(byte)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.NoCan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				displayIndex: 1);
 
 			// Visible under the same conditions as the claimed address: any CAN mode except NoCan,
@@ -713,8 +713,8 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (TriPlus3J1939State)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.NoCan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
-				accessLevelRead: AccessLevel.ProductionEngineer);
+				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.J1939EngineConnectionStatusParameter.AccessLevelRead);
 
 			// The index is a single byte, giving 0 to 255. It is shown only in Mode2 with
 			// TruckTrailer mode.
@@ -729,7 +729,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (int)(byte)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				displayIndex: 2);
 
 			// The checksum is read as an unsigned 16-bit value, giving 0 to 65535, and widened to
@@ -745,7 +745,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode2 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.TruckTrailer,
+				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				displayIndex: 3);
 		}
 
@@ -813,7 +813,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <summary>Gets the timer state break-alube mode.</summary>
 		public TriPlus3TimerStateBreakAlube TimerStateBreakAlube => (TriPlus3TimerStateBreakAlube)GetParameter(TimerStateBreakAlubeParameter);
 
-		/// <summary>Gets or sets the global CAN mode for the pump (<see cref="TriPlus3J1939500kbpsV2_04CanMode.Mode2"/> for J1939 data krone settings).</summary>
+		/// <summary>Gets or sets the global CAN mode for the pump (<see cref="TriPlus3J1939500kbpsV2_04CanMode.J1939Krone"/> for J1939 data krone settings).</summary>
 		public TriPlus3CanMode CanMode { get => (TriPlus3CanMode)GetParameter(CanModeParameter); set => SetParameter(CanModeParameter, value); }
 
 		/// <summary>Gets or sets whether to transmit the CAN 1 status bit.</summary>

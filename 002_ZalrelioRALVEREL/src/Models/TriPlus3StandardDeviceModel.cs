@@ -1,10 +1,9 @@
-namespace Zalrelio.RALVEREL.Models
+﻿namespace Zalrelio.RALVEREL.Models
 {
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
 	using Core;
-	using Core.Settings;
 	using Core.Session;
 	using Properties;
 	using Security;
@@ -36,18 +35,18 @@ namespace Zalrelio.RALVEREL.Models
 				// entered. Indices 1 to 5 follow the order of the item array above, with the
 				// global flags at index 0 left untouched. Reordering that array without updating
 				// these indices would write a value to the wrong device item.
-				underlyingValues[1] = TriPlus3OutputControl.Off;
+				underlyingValues[1] = TriPlus3OutputControl.SetManualOff;
 				// Index 2 is the lamp output command in the item array.
-				underlyingValues[2] = TriPlus3OutputControl.Off;
+				underlyingValues[2] = TriPlus3OutputControl.SetManualOff;
 				// Index 3 is valve output 1 and index 4 is valve output 2. Both are switched off
 				// even in modes where only one valve is shown.
-				underlyingValues[3] = TriPlus3OutputControl.Off;
-				underlyingValues[4] = TriPlus3OutputControl.Off;
+				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
+				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
 				// Index 5 holds a TriPlus3TestCycle, not an output control value. Writing None
 				// here stops a running test cycle as part of entering manual mode.
-				underlyingValues[5] = TriPlus3TestCycle.None;
+				underlyingValues[5] = TriPlus3TestCycle.Stop;
 			},
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0) || (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) == 0));
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0) || (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) == 0));
 
 		/// <summary>
 		/// Gets the start test cycle 1 command.
@@ -60,13 +59,13 @@ namespace Zalrelio.RALVEREL.Models
 				// Index 1 is Delivery1 and is only read by the enable check, so the writes start
 				// at index 2. Pump, lamp and both valves go to Auto so the controller drives them
 				// during the cycle.
-				underlyingValues[2] = TriPlus3OutputControl.Auto;
-				underlyingValues[3] = TriPlus3OutputControl.Auto;
-				underlyingValues[4] = TriPlus3OutputControl.Auto;
-				underlyingValues[5] = TriPlus3OutputControl.Auto;
+				underlyingValues[2] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
 				// Index 6 selects which cycle the controller runs, and it must be set together
 				// with the outputs in this same command.
-				underlyingValues[6] = TriPlus3TestCycle.Cycle1;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet1;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
 			{
@@ -75,13 +74,13 @@ namespace Zalrelio.RALVEREL.Models
 				// masked value of 2 << 21 becomes 2. The uint cast keeps the shift logical, so a
 				// set top bit cannot sign-extend into the result. The byte cast keeps only the low
 				// eight bits.
-				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21));
+				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21));
 				// Cycle 1 may start only outside manual mode and only when no test cycle runs or
 				// cycle 1 already runs. Delivery 1 must also be above zero, so a zero or negative
 				// delivery disables the command. Index 1 must stay the float delivery parameter,
 				// because the cast fails on any other type.
-				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0 && (testCycle == TriPlus3TestCycle.None || testCycle == TriPlus3TestCycle.Cycle1) && (float)underlyingValues[1] > 0.0f;
-			}, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Standard, TriPlus3Device.TestCycleCommand.AccessLevelWrite);
+				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet1) && (float)underlyingValues[1] > 0.0f;
+			}, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Truck, TriPlus3Device.TestCycleCommand.AccessLevelWrite);
 
 		/// <summary>
 		/// Gets the start test cycle command.
@@ -94,23 +93,23 @@ namespace Zalrelio.RALVEREL.Models
 				// This command shares the item layout of the cycle 1 command, so indices 2 to 6
 				// mean the same items. It is offered in the Period1 and Hammer modes instead of
 				// Standard.
-				underlyingValues[2] = TriPlus3OutputControl.Auto;
-				underlyingValues[3] = TriPlus3OutputControl.Auto;
-				underlyingValues[4] = TriPlus3OutputControl.Auto;
-				underlyingValues[5] = TriPlus3OutputControl.Auto;
+				underlyingValues[2] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
 				// This command writes Cycle1 as the cycle value. Its state parameter likewise
 				// reports Cycle1.
-				underlyingValues[6] = TriPlus3TestCycle.Cycle1;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet1;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
 			{
 				// This uses the same extraction of the test-cycle field from bit 21 of the global
 				// flags as in the cycle 1 command.
-				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21));
+				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21));
 				// The command is enabled under the same rules as cycle 1: automatic mode, no other
 				// cycle running, and a positive delivery 1.
-				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0 && (testCycle == TriPlus3TestCycle.None || testCycle == TriPlus3TestCycle.Cycle1) && (float)underlyingValues[1] > 0.0f;
-			}, (DeviceItemModel item, IList underlyingValues) => (((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Period1) || (((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Hammer), TriPlus3Device.TestCycleCommand.AccessLevelWrite);
+				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet1) && (float)underlyingValues[1] > 0.0f;
+			}, (DeviceItemModel item, IList underlyingValues) => (((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Trailer) || (((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.BreakAlube), TriPlus3Device.TestCycleCommand.AccessLevelWrite);
 
 		/// <summary>
 		/// Gets the start test cycle 2.
@@ -121,21 +120,21 @@ namespace Zalrelio.RALVEREL.Models
 			(DeviceItemModel item, object value, IList underlyingValues) =>
 			{
 				// Index 1 is Delivery2 here, so the output indices are the same as for cycle 1.
-				underlyingValues[2] = TriPlus3OutputControl.Auto;
-				underlyingValues[3] = TriPlus3OutputControl.Auto;
-				underlyingValues[4] = TriPlus3OutputControl.Auto;
-				underlyingValues[5] = TriPlus3OutputControl.Auto;
+				underlyingValues[2] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
 				// Writing Cycle2 selects the second cycle on the controller.
-				underlyingValues[6] = TriPlus3TestCycle.Cycle2;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet2;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
 			{
 				// This uses the same field extraction as in the cycle 1 command.
-				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21));
+				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21));
 				// Cycle 2 is blocked while cycle 1 or cycle 3 runs. It also needs a positive
 				// delivery 2.
-				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0 && (testCycle == TriPlus3TestCycle.None || testCycle == TriPlus3TestCycle.Cycle2) && (float)underlyingValues[1] > 0.0f;
-			}, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Standard, TriPlus3Device.TestCycleCommand.AccessLevelWrite);
+				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet2) && (float)underlyingValues[1] > 0.0f;
+			}, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Truck, TriPlus3Device.TestCycleCommand.AccessLevelWrite);
 
 		/// <summary>
 		/// Gets the start test cycle 3.
@@ -146,21 +145,21 @@ namespace Zalrelio.RALVEREL.Models
 			(DeviceItemModel item, object value, IList underlyingValues) =>
 			{
 				// Index 1 is Delivery3, and the outputs again start at index 2.
-				underlyingValues[2] = TriPlus3OutputControl.Auto;
-				underlyingValues[3] = TriPlus3OutputControl.Auto;
-				underlyingValues[4] = TriPlus3OutputControl.Auto;
-				underlyingValues[5] = TriPlus3OutputControl.Auto;
+				underlyingValues[2] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
+				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
 				// Writing Cycle3 selects the third cycle on the controller.
-				underlyingValues[6] = TriPlus3TestCycle.Cycle3;
+				underlyingValues[6] = TriPlus3TestCycle.StartOutlet3;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
 			{
 				// This uses the same field extraction as in the cycle 1 command.
-				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21));
+				TriPlus3TestCycle testCycle = (TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21));
 				// Cycle 3 is blocked while another cycle runs. It also needs a positive delivery
 				// 3.
-				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0 && (testCycle == TriPlus3TestCycle.None || testCycle == TriPlus3TestCycle.Cycle3) && (float)underlyingValues[1] > 0.0f;
-			}, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Standard, TriPlus3Device.TestCycleCommand.AccessLevelWrite);
+				return ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet3) && (float)underlyingValues[1] > 0.0f;
+			}, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[7]) == TriPlus3ApplicationMode.Truck, TriPlus3Device.TestCycleCommand.AccessLevelWrite);
 
 		/// <summary>
 		/// Gets the toggle pump output command.
@@ -168,8 +167,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The toggle pump output command.</value>
 		public static readonly DeviceCommandModel TogglePumpOutputCommand = RegisterCommand("TogglePumpOutput", TriPlus3DeviceModel.DiagnosisOutputControlPumpGroup, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.PumpOutputStateParameter, TriPlus3Device.SetPumpOutputCommand },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[1] = !(bool)underlyingValues[1],
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0));
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0));
 
 		/// <summary>
 		/// Gets the toggle lamp output command.
@@ -177,8 +176,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The toggle lamp output command.</value>
 		public static readonly DeviceCommandModel ToggleLampOutputCommand = RegisterCommand("ToggleLampOutput", TriPlus3DeviceModel.DiagnosisOutputControlLampGroup, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.LampOutputStateParameter, TriPlus3Device.SetLampOutputCommand },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[1] = !(bool)underlyingValues[1],
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0));
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0));
 
 		/// <summary>
 		/// Gets the toggle valve output 1 command.
@@ -186,8 +185,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The toggle valve output 1 command.</value>
 		public static readonly DeviceCommandModel ToggleValveOutput1Command = RegisterCommand("ToggleValveOutput1", TriPlus3DeviceModel.DiagnosisOutputControlValve1Group, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[1] = !(bool)underlyingValues[1],
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4]) == TriPlus3ApplicationMode.Standard);
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4]) == TriPlus3ApplicationMode.Truck);
 
 		/// <summary>
 		/// Gets the toggle hammer output command.
@@ -195,8 +194,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The toggle hammer output command.</value>
 		public static readonly DeviceCommandModel ToggleHammerOutputCommand = RegisterCommand("ToggleHammerOutput", TriPlus3DeviceModel.DiagnosisOutputControlHammerGroup, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[1] = !(bool)underlyingValues[1],
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[3]) == TriPlus3ApplicationMode.Hammer);
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[3]) == TriPlus3ApplicationMode.BreakAlube);
 
 		/// <summary>
 		/// Gets the toggle valve output 2 command.
@@ -204,8 +203,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The toggle valve output 2 command.</value>
 		public static readonly DeviceCommandModel ToggleValveOutput2Command = RegisterCommand("ToggleValveOutput2", TriPlus3DeviceModel.DiagnosisOutputControlValve2Group, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[1] = !(bool)underlyingValues[1],
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4]) == TriPlus3ApplicationMode.Standard);
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4]) == TriPlus3ApplicationMode.Truck);
 
 		/// <summary>
 		/// Gets the valve 1 control state.
@@ -567,50 +566,50 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		/// <value>The valve 1 control state parameter.</value>
 		public static readonly DeviceParameterModel Valve1ControlStateParameter = RegisterParameterReadOnly("Valve1ControlState", TriPlus3DeviceModel.DiagnosisOutputControlValve1Group, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.Airjet_ValveOn) != 0 ||
-				((((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0) && ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard)),
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.Valve1ControlledManually) != 0 ||
+				((((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0) && ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck)),
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck);
 
 		/// <summary>
 		/// Gets the hammer control state parameter.
 		/// </summary>
 		/// <value>The hammer control state parameter.</value>
 		public static readonly DeviceParameterModel HammerControlStateParameter = RegisterParameterReadOnly("HammerControlState", TriPlus3DeviceModel.DiagnosisOutputControlHammerGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.Airjet_ValveOn) != 0 ||
-				((((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0) && ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Hammer)),
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Hammer);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.Valve1ControlledManually) != 0 ||
+				((((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0) && ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)),
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube);
 
 		/// <summary>
 		/// Gets the valve 2 control state parameter.
 		/// </summary>
 		/// <value>The valve 2 control state parameter.</value>
 		public static readonly DeviceParameterModel Valve2ControlStateParameter = RegisterParameterReadOnly("Valve2ControlState", TriPlus3DeviceModel.DiagnosisOutputControlValve2Group, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.Airjet_ValveOn2) != 0 ||
-				((((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0) && ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard)),
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.Valve2ControlledManually) != 0 ||
+				((((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0) && ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck)),
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck);
 
 		/// <summary>
 		/// Gets the control input A state parameter.
 		/// </summary>
 		/// <value>The control input A state parameter.</value>
 		public static readonly DeviceParameterModel ControlInputAStateParameter = RegisterParameterReadOnly("ControlInputAState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (byte)underlyingValues[0] != 0 ^ ((TriPlus3Options)underlyingValues[1]).HasFlag(TriPlus3Options.InputA),
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard, DeviceModel.DiagnosticsLevel3, 5);
+			new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh) ^ ((TriPlus3Options)underlyingValues[1]).HasFlag(TriPlus3Options.EnableControlInputAPullup),
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck, DeviceModel.DiagnosticsLevel3, 5);
 
 		/// <summary>
 		/// Gets the hammer pedal input state parameter.
 		/// </summary>
 		/// <value>The hammer pedal input state parameter.</value>
 		public static readonly DeviceParameterModel HammerPedalInputStateParameter = RegisterParameterReadOnly("HammerPedalInputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (byte)underlyingValues[0] != 0 ^ ((TriPlus3Options)underlyingValues[1]).HasFlag(TriPlus3Options.HammerPedalInput),
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Hammer, DeviceModel.DiagnosticsLevel3, 5);
+			new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh) ^ ((TriPlus3Options)underlyingValues[1]).HasFlag(TriPlus3Options.EnableControlInputAPullup),
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube, DeviceModel.DiagnosticsLevel3, 5);
 
 		/// <summary>
 		/// Gets the C3B7 input state parameter.
 		/// </summary>
 		/// <value>The c3B7 input state parameter.</value>
 		public static readonly DeviceParameterModel C3B7InputStateParameter = RegisterParameterReadOnly("C3B7InputState", DeviceModel.DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3Device.C3B7InputStateParameter, TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (byte)underlyingValues[0] != 0 ^ ((TriPlus3Options)underlyingValues[1]).HasFlag(TriPlus3Options.C3B7Input), (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard,
+			new DeviceItem[] { TriPlus3Device.C3B7InputStateParameter, TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (byte)underlyingValues[0] != 0 ^ ((TriPlus3Options)underlyingValues[1]).HasFlag(TriPlus3Options.EnableC3B7InputPullup), (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 			DeviceModel.DiagnosticsLevel3, 21);
 
 		/// <summary>
@@ -619,7 +618,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The speed parameter.</value>
 		public static readonly DeviceParameterModel SpeedParameter = RegisterParameterReadOnly("Speed", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.SpeedParameter, TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3V1_4Device.IntervalType2Parameter, TriPlus3V1_4Device.IntervalType3Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (int)((float)underlyingValues[0]).RoundTo(1.0f),
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Standard) && ((TriPlus3IntervalType)underlyingValues[1] == TriPlus3IntervalType.Distance || (TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance || (TriPlus3IntervalType)underlyingValues[3] == TriPlus3IntervalType.Distance),
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck) && ((TriPlus3IntervalType)underlyingValues[1] == TriPlus3IntervalType.Distance || (TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance || (TriPlus3IntervalType)underlyingValues[3] == TriPlus3IntervalType.Distance),
 			DeviceModel.DiagnosticsLevel3, 19);
 
 		/// <summary>
@@ -628,8 +627,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The period minutes parameter.</value>
 		public static readonly DeviceParameterModel PeriodMinutesParameter = RegisterParameter("PeriodMinutes", TriPlus3DeviceModel.ParametersIntervalGeneralGroup, typeof(int), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.Period2Parameter, TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (int)(ushort)underlyingValues[0],
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (ushort)(int)value, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3IntervalType)underlyingValues[1] == TriPlus3IntervalType.InActive,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Period1, TriPlus3Device.Period2Parameter.AccessLevelRead, TriPlus3Device.Period2Parameter.AccessLevelWrite, 1, 1440,
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (ushort)(int)value, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3IntervalType)underlyingValues[1] == TriPlus3IntervalType.BrakePulsesOrTime,
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer, TriPlus3Device.Period2Parameter.AccessLevelRead, TriPlus3Device.Period2Parameter.AccessLevelWrite, 1, 1440,
 			6);
 
 		/// <summary>
@@ -638,7 +637,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The type of the interval parameter.</value>
 		public static readonly DeviceParameterModel IntervalTypeParameter = RegisterParameter("IntervalType", TriPlus3DeviceModel.ParametersIntervalGeneralGroup, typeof(TriPlus3IntervalTypeTrailer), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => underlyingValues[0],
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = value, null, null, null, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Period1),
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = value, null, null, null, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer),
 			TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelRead, TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelWrite, TriPlus3IntervalTypeTrailer.BrakePulses, TriPlus3IntervalTypeTrailer.BrakePulsesOrTime,
 			7);
 
@@ -648,9 +647,9 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The control input A action parameter.</value>
 		public static readonly DeviceParameterModel ControlInputAActionParameter = RegisterParameter("ControlInputAAction", DeviceModel.ParametersGeneralGeneralGroup,
 			typeof(TriPlus3InputAction), typeof(TriPlus3StandardDeviceModel), new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, IList underlyingValues) => ((((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.StartA1A2) ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.InvertInputAOutput)) ? TriPlus3InputAction.Start : TriPlus3InputAction.StartStop),
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.InvertInputAOutput)) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.StartA1A2 : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.StartA1A2,
-			null, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
+			(DeviceItemModel item, IList underlyingValues) => ((((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.ControlInputAHighActive) ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableControlInputAPullup)) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop),
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableControlInputAPullup)) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.ControlInputAHighActive : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.ControlInputAHighActive,
+			null, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
 			TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 8);
 
 		/// <summary>
@@ -659,9 +658,9 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The hammer pedal input action parameter.</value>
 		public static readonly DeviceParameterModel HammerPedalInputActionParameter = RegisterParameter("HammerPedalInputAction", DeviceModel.ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction),
 			typeof(TriPlus3StandardDeviceModel), new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, IList underlyingValues) => ((((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.StartA1A2) ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.InvertInputAOutput)) ? TriPlus3InputAction.Start : TriPlus3InputAction.StartStop),
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.InvertInputAOutput)) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.StartA1A2 : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.StartA1A2,
-			null, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Hammer, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
+			(DeviceItemModel item, IList underlyingValues) => ((((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.ControlInputAHighActive) ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableControlInputAPullup)) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop),
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start ^ ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableControlInputAPullup)) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.ControlInputAHighActive : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.ControlInputAHighActive,
+			null, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
 			TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 8);
 
 		/// <summary>
@@ -670,8 +669,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The control input B action parameter.</value>
 		public static readonly DeviceParameterModel ControlInputBActionParameter = RegisterParameter("ControlInputBAction", DeviceModel.ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction),
 			typeof(TriPlus3StandardDeviceModel), new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.StartB1B2) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop, (DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.StartB1B2 : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.StartB1B2, null, null, null,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite,
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.ControlInputBHighActive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop, (DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((TriPlus3InputAction)value == TriPlus3InputAction.Start) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.ControlInputBHighActive : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.ControlInputBHighActive, null, null, null,
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite,
 			null, null, 9);
 
 		/// <summary>
@@ -679,9 +678,9 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		/// <value>The control input A type parameter.</value>
 		public static readonly DeviceParameterModel ControlInputATypeParameter = RegisterParameter("ControlInputAType", DeviceModel.ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.InputANO) ? TriPlus3InputType.NO : TriPlus3InputType.NC,
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((((TriPlus3InputType)value) == TriPlus3InputType.NO) ? (TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.InputANC | TriPlus3Options.InputANO : ((TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.InputANC) & ~TriPlus3Options.InputANO), null, null, null,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
+			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground,
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((((TriPlus3InputType)value) == TriPlus3InputType.Power) ? (TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.ControlInputAHighActive | TriPlus3Options.EnableControlInputAPullup : ((TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.ControlInputAHighActive) & ~TriPlus3Options.EnableControlInputAPullup), null, null, null,
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
 			TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 7);
 
 		/// <summary>
@@ -690,8 +689,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The hammer pedal input type parameter.</value>
 		public static readonly DeviceParameterModel HammerPedalInputTypeParameter = RegisterParameter("HammerPedalInputType", DeviceModel.ParametersGeneralGeneralGroup, typeof(TriPlus3InputType),
 			typeof(TriPlus3StandardDeviceModel), new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.InputANO) ? TriPlus3InputType.NO : TriPlus3InputType.NC, (DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((((TriPlus3InputType)value) == TriPlus3InputType.NO) ? (TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.InputANC | TriPlus3Options.InputANO : ((TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.InputANC) & ~TriPlus3Options.InputANO),
-			null, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Hammer, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null,
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground, (DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((((TriPlus3InputType)value) == TriPlus3InputType.Power) ? (TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.ControlInputAHighActive | TriPlus3Options.EnableControlInputAPullup : ((TriPlus3Options)underlyingValues[0] ^ TriPlus3Options.ControlInputAHighActive) & ~TriPlus3Options.EnableControlInputAPullup),
+			null, null, null, (DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null,
 			null, 7);
 
 		/// <summary>
@@ -699,9 +698,9 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		/// <value>The C3B7 input type parameter.</value>
 		public static readonly DeviceParameterModel C3B7InputTypeParameter = RegisterParameter("C3B7InputType", DeviceModel.ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.If1NC) ? TriPlus3InputType.NO : TriPlus3InputType.NC,
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((((TriPlus3InputType)value) == TriPlus3InputType.NO) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.If1NC : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.If1NC), null, null, null,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
+			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag(TriPlus3Options.EnableC3B7InputPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground,
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = ((((TriPlus3InputType)value) == TriPlus3InputType.Power) ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.EnableC3B7InputPullup : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.EnableC3B7InputPullup), null, null, null,
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead,
 			TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 11);
 
 		/// <summary>
@@ -709,9 +708,9 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		/// <value>The hammer controlled by triplus parameter.</value>
 		public static readonly DeviceParameterModel HammerControlledByTriplusParameter = RegisterParameter("HammerControlledByTriplus", DeviceModel.ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag((TriPlus3Options.HammerActivePermanent)),
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.HammerActivePermanent : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.HammerActivePermanent, null, null, null,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Hammer, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null,
+			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag((TriPlus3Options.HammerControlledByTriplus)),
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.HammerControlledByTriplus : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.HammerControlledByTriplus, null, null, null,
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null,
 			null, 9);
 
 		/// <summary>
@@ -721,7 +720,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel EnableLowLevelOnLampParameter = RegisterParameter("EnableLowLevelOnLamp", DeviceModel.ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.LampFunctionParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag((TriPlus3Options.EnableLowLevelOnLamp)),
 			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.EnableLowLevelOnLamp : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.EnableLowLevelOnLamp, null, null,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Clearance, null, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 4);
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Disabled, null, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 4);
 
 		/// <summary>
 		/// Gets the extended lamp function parameter.
@@ -730,7 +729,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel ExtendedLampFunctionParameter = RegisterParameter("ExtendedLampFunction", DeviceModel.ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.ParameterFlagsParameter, TriPlus3Device.LampFunctionParameter }, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3Options)underlyingValues[0]).HasFlag((TriPlus3Options.ExtendedLampFunction)),
 			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (bool)value ? (TriPlus3Options)underlyingValues[0] | TriPlus3Options.ExtendedLampFunction : (TriPlus3Options)underlyingValues[0] & ~TriPlus3Options.ExtendedLampFunction, null, null,
-			(DeviceItemModel item, IList underlyingValues) => (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Clearance, null, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 5);
+			(DeviceItemModel item, IList underlyingValues) => (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Disabled, null, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3V1_4Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 5);
 
 		/// <summary>
 		/// Gets the application mode parameter.
@@ -745,8 +744,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The remaining period1.</value>
 		public static readonly DeviceParameterModel RemainingPeriod1TimeParameter = RegisterParameterReadOnly("RemainingPeriod1Time", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => TimeSpan.FromSeconds((uint)underlyingValues[0]),
-			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && (((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Time) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Temperature) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimePulses)) &&
-				((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Standard)), DeviceModel.DiagnosticsLevel3, 1);
+			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && (((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Time) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimeControlA) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimeControlB)) &&
+				((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck)), DeviceModel.DiagnosticsLevel3, 1);
 
 		/// <summary>
 		/// Gets the remaining period1.
@@ -754,7 +753,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The remaining period1.</value>
 		public static readonly DeviceParameterModel RemainingPeriod1DistanceParameter = RegisterParameterReadOnly("RemainingPeriod1Distance", DeviceModel.DiagnosisGeneralGroup, typeof(long), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (long)(uint)underlyingValues[0],
-			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance) && ((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Standard)), DeviceModel.DiagnosticsLevel3, 1);
+			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance) && ((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck)), DeviceModel.DiagnosticsLevel3, 1);
 
 		/// <summary>
 		/// Gets the remaining period2.
@@ -762,8 +761,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The remaining period2.</value>
 		public static readonly DeviceParameterModel RemainingPeriod2TimeParameter = RegisterParameterReadOnly("RemainingPeriod2Time", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod2Parameter, TriPlus3Device.Delivery2Parameter, TriPlus3V1_4Device.IntervalType2Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => TimeSpan.FromSeconds((uint)underlyingValues[0]),
-			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && (((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Time) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Temperature) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimePulses)) &&
-				((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Standard)), DeviceModel.DiagnosticsLevel3, 3);
+			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && (((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Time) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimeControlA) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimeControlB)) &&
+				((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck)), DeviceModel.DiagnosticsLevel3, 3);
 
 		/// <summary>
 		/// Gets the remaining period2.
@@ -771,7 +770,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The remaining period2.</value>
 		public static readonly DeviceParameterModel RemainingPeriod2DistanceParameter = RegisterParameterReadOnly("RemainingPeriod2Distance", DeviceModel.DiagnosisGeneralGroup, typeof(long), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod2Parameter, TriPlus3Device.Delivery2Parameter, TriPlus3V1_4Device.IntervalType2Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (long)(uint)underlyingValues[0],
-			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance) && ((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Standard)), DeviceModel.DiagnosticsLevel3, 3);
+			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance) && ((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck)), DeviceModel.DiagnosticsLevel3, 3);
 
 		/// <summary>
 		/// Gets the remaining period minutes.
@@ -779,7 +778,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The remaining period minutes.</value>
 		public static readonly DeviceParameterModel RemainingPeriodMinutesParameter = RegisterParameterReadOnly("RemainingPeriodMinutes", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod2Parameter, TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => TimeSpan.FromSeconds((uint)underlyingValues[0]),
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3IntervalType)underlyingValues[1] == TriPlus3IntervalType.InActive) && ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Period1), DeviceModel.DiagnosticsLevel3, 2);
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3IntervalType)underlyingValues[1] == TriPlus3IntervalType.BrakePulsesOrTime) && ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer), DeviceModel.DiagnosticsLevel3, 2);
 
 		/// <summary>
 		/// Gets the remaining period3.
@@ -787,8 +786,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <value>The remaining period3.</value>
 		public static readonly DeviceParameterModel RemainingPeriod3TimeParameter = RegisterParameterReadOnly("RemainingPeriod3Time", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod3Parameter, TriPlus3Device.Delivery3Parameter, TriPlus3V1_4Device.IntervalType3Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => TimeSpan.FromSeconds((uint)underlyingValues[0]),
-			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && (((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Time) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Temperature) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimePulses)) &&
-				((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Standard)), DeviceModel.DiagnosticsLevel3, 5);
+			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && (((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Time) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimeControlA) || ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.TimeControlB)) &&
+				((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck)), DeviceModel.DiagnosticsLevel3, 5);
 
 		/// <summary>
 		/// Gets the remaining period3.
@@ -797,14 +796,14 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel RemainingPeriod3DistanceParameter = RegisterParameterReadOnly("RemainingPeriod3Distance", DeviceModel.DiagnosisGeneralGroup, typeof(long), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3Device.RemainingPeriod3Parameter, TriPlus3Device.Delivery3Parameter, TriPlus3V1_4Device.IntervalType3Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (long)(uint)underlyingValues[0],
 			(DeviceItemModel item, IList underlyingValues) => (((float)underlyingValues[1] > 0.0f) && ((TriPlus3IntervalType)underlyingValues[2] == TriPlus3IntervalType.Distance)
-			&& ((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Standard)), DeviceModel.DiagnosticsLevel3, 5);
+			&& ((TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck)), DeviceModel.DiagnosticsLevel3, 5);
 
 		/// <summary>
 		/// Gets the automatic state parameter.
 		/// </summary>
 		/// <value>The automatic state parameter.</value>
 		public static readonly DeviceParameterModel AutomaticStateParameter = RegisterParameterReadOnly("AutomaticState", TriPlus3DeviceModel.DiagnosisOperatingModeAutomaticGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			TriPlus3V1_4Device.GlobalFlagsParameter, (DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) == 0) && !((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000)),
+			TriPlus3V1_4Device.GlobalFlagsParameter, (DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) == 0) && !((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000)),
 			DeviceModel.DiagnosticsLevel3, 1);
 
 		/// <summary>
@@ -812,39 +811,39 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		/// <value>The manual state parameter.</value>
 		public static readonly DeviceParameterModel ManualStateParameter = RegisterParameterReadOnly("ManualState", TriPlus3DeviceModel.DiagnosisOperatingModeManualGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			TriPlus3V1_4Device.GlobalFlagsParameter, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.ManualMode) != 0);
+			TriPlus3V1_4Device.GlobalFlagsParameter, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0);
 
 		/// <summary>
 		/// Gets the test cycle1 state parameter.
 		/// </summary>
 		/// <value>The test cycle1 state parameter.</value>
 		public static readonly DeviceParameterModel TestCycle1StateParameter = RegisterParameterReadOnly("TestCycle1State", TriPlus3DeviceModel.DiagnosisOperatingModeTestCycle1Group, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21)) == TriPlus3TestCycle.Cycle1)),
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21)) == TriPlus3TestCycle.StartOutlet1)),
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
 
 		/// <summary>
 		/// Gets the test cycle state parameter.
 		/// </summary>
 		/// <value>The test cycle state parameter.</value>
 		public static readonly DeviceParameterModel TestCycleStateParameter = RegisterParameterReadOnly("TestCycleState", TriPlus3DeviceModel.DiagnosisOperatingModeTestCycleGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21)) == TriPlus3TestCycle.Cycle1)),
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Period1) || ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Hammer)), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21)) == TriPlus3TestCycle.StartOutlet1)),
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer) || ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
 
 		/// <summary>
 		/// Gets the test cycle 2 state parameter.
 		/// </summary>
 		/// <value>The test cycle 2 state parameter.</value>
 		public static readonly DeviceParameterModel TestCycle2StateParameter = RegisterParameterReadOnly("TestCycle2State", TriPlus3DeviceModel.DiagnosisOperatingModeTestCycle2Group, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21)) == TriPlus3TestCycle.Cycle2)),
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21)) == TriPlus3TestCycle.StartOutlet2)),
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
 
 		/// <summary>
 		/// Gets the test cycle 3 state parameter.
 		/// </summary>
 		/// <value>The test cycle 3 state parameter.</value>
 		public static readonly DeviceParameterModel TestCycle3StateParameter = RegisterParameterReadOnly("TestCycle3State", TriPlus3DeviceModel.DiagnosisOperatingModeTestCycle3Group, typeof(bool), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycle) >> 21)) == TriPlus3TestCycle.Cycle3)),
-			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
+			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21)) == TriPlus3TestCycle.StartOutlet3)),
+			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
 
 		#endregion
 

@@ -32,7 +32,7 @@ namespace Zalrelio.RALVEREL.Models
 			//only valid in some applications
 			, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				return ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Predefined || ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.ThreeSwitches;
+				return ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Trailer || ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.BreakAlube;
 			}
 			, canConvertCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
@@ -51,7 +51,7 @@ namespace Zalrelio.RALVEREL.Models
 				float deliveryPerRevolution = (float)underlyingValues[1];
 				float delivery = (float)underlyingValues[0];
 
-				if (((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.ThreeSwitches)
+				if (((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.BreakAlube)
 				{
 					// ThreeSwitches narrows the registered 0.1 to 20 range to 0.6 to 12; the other
 					// modes keep only the registered range.
@@ -65,7 +65,7 @@ namespace Zalrelio.RALVEREL.Models
 					}
 				}
 
-				if (((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Predefined || ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.ThreeSwitches)
+				if (((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Trailer || ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.BreakAlube)
 				{
 					// Applies to Predefined and ThreeSwitches, so ThreeSwitches must pass both
 					// this bound and the 0.6 to 12 range above; its effective lower limit is the
@@ -110,7 +110,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					// Any other stored amount shows as Unknown rather than failing, so a device
 					// value outside the three choices can still be displayed.
-					return TriPlus3DeliveryPerRotation.Unknown;
+					return default(TriPlus3DeliveryPerRotation);
 				}
 			}
 			, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
@@ -136,7 +136,7 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Index 1 is the application mode, because this parameter has only two
 				// dependencies.
-				return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.ThreeSwitches;
+				return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.BreakAlube;
 			}
 			, accessLevelRead: TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead, accessLevelWrite: TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite, minValue: TriPlus3DeliveryPerRotation._0_2cc, maxValue: TriPlus3DeliveryPerRotation._0_6cc);
 
@@ -152,7 +152,7 @@ namespace Zalrelio.RALVEREL.Models
 		//detach truck interval from interval settings
 		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
-			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
+			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 1 value == 0, truck interval is deactivated
 		, canConvertCallback: null, validateCallback: null
@@ -181,7 +181,7 @@ namespace Zalrelio.RALVEREL.Models
 		//detach truck interval from interval settings
 		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
-			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
+			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 2 value == 0, truck interval is deactivated
 		, canConvertCallback: null, validateCallback: null
@@ -209,7 +209,7 @@ namespace Zalrelio.RALVEREL.Models
 		//detach truck interval from interval settings
 		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
-			underlyingValues[0] = (TriPlus3IntervalTypeTruck)value;
+			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
 		}
 		//if delivery 3 value == 0, truck interval is deactivated
 		, canConvertCallback: null, validateCallback: null
@@ -274,7 +274,7 @@ namespace Zalrelio.RALVEREL.Models
 		//only valid in break alube application
 		, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues)
 		{
-			return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.BreakAlubeOperation;
+			return ((TriPlus3ApplicationMode)underlyingValues[1]) == TriPlus3ApplicationMode.BreakAlube;
 		}
 		, accessLevelRead: AccessLevel.Operator, displayIndex: 0);
 

@@ -51,7 +51,7 @@ namespace Zalrelio.RALVEREL.Models
                     // Only AutoPigging has the fixed 0.2 to 4.0 band. It is checked before the
                     // per-revolution minimum, so a value below 0.2 reports 0.2 even when the pump
                     // step is larger.
-                    if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.AutoPigging)
+                    if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                     {
                         if (delivery < 0.2f)
                         {
@@ -65,8 +65,8 @@ namespace Zalrelio.RALVEREL.Models
                     // In both pigging modes one cycle cannot deliver less than a single pump
                     // revolution. For example, with 0.6 per revolution, a delivery of 0.4 is
                     // rejected with a minimum of 0.6.
-                    if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.ManualPigging || 
-                        (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.AutoPigging)
+                    if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer || 
+                        (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                     {
                         if (delivery < deliveryPerRevolution)
                         {
@@ -83,7 +83,7 @@ namespace Zalrelio.RALVEREL.Models
                     return null;
                 },
             null,
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.ManualPigging || (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.AutoPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube; },
             TriPlus3Device.Delivery1Parameter.AccessLevelRead, 
             TriPlus3Device.Delivery1Parameter.AccessLevelWrite, 
             0.1,
@@ -135,7 +135,7 @@ namespace Zalrelio.RALVEREL.Models
             delegate(DeviceItemModel item, IList underlyingValues) {
                 // This setting is visible only in AutoPigging. Its minimum and maximum are both
                 // _0_2cc, which pins the allowed range to that single value.
-                return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.AutoPigging;},
+                return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;},
             TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead,
             TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite,
             TriPlus3DeliveryPerRotation._0_2cc,
@@ -179,7 +179,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             delegate(DeviceItemModel item, IList underlyingValues) { return (float) underlyingValues[1] > 0.0f; },
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.FixedPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck; },
             TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelRead,
             TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelWrite,
             TriPlus3IntervalTypeTruck.Time,
@@ -205,7 +205,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             delegate(DeviceItemModel item, IList underlyingValues) { return (float) underlyingValues[1] > 0.0f; },
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.FixedPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck; },
             TriPlus3V1_4Device.IntervalType2Parameter.AccessLevelRead,
             TriPlus3V1_4Device.IntervalType2Parameter.AccessLevelWrite,
             TriPlus3IntervalTypeTruck.Time,
@@ -231,7 +231,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             delegate(DeviceItemModel item, IList underlyingValues) { return (float) underlyingValues[1] > 0.0f; },
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.FixedPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck; },
             TriPlus3V1_4Device.IntervalType3Parameter.AccessLevelRead,
             TriPlus3V1_4Device.IntervalType3Parameter.AccessLevelWrite,
             TriPlus3IntervalTypeTruck.Time,

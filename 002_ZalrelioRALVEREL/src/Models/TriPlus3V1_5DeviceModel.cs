@@ -24,7 +24,7 @@ namespace Zalrelio.RALVEREL.Models
             typeof(TriPlus3V1_5DeviceModel),
             new[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter },
             delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3TimerStateTruck) ((byte) underlyingValues[0]); },
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.FixedPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.Truck; },
             (AccessLevel)(AccessLevel.ServiceAdministrator | 
             AccessLevel.OemAdministrator | 
             AccessLevel.OemUser | 
@@ -42,7 +42,7 @@ namespace Zalrelio.RALVEREL.Models
             typeof(TriPlus3V1_5DeviceModel),
             new[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter },
             delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3TimerStateTrailer) ((byte) underlyingValues[0]); },
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.ManualPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.Trailer; },
             (AccessLevel)(AccessLevel.ServiceAdministrator | 
             AccessLevel.OemAdministrator | 
             AccessLevel.OemUser | 
@@ -60,7 +60,7 @@ namespace Zalrelio.RALVEREL.Models
             typeof(TriPlus3V1_5DeviceModel),
             new[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter },
             delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3TimerStateBreakAlube) ((byte) underlyingValues[0]); },
-            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.AutoPigging; },
+            delegate(DeviceItemModel item, IList underlyingValues) { return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube; },
             (AccessLevel)(AccessLevel.ServiceAdministrator | 
             AccessLevel.OemAdministrator | 
             AccessLevel.OemUser | 

@@ -143,7 +143,7 @@ namespace Zalrelio.RALVEREL.Models
                 var delivery = (float) underlyingValues[0];
                 // Application mode decides which limits apply. Truck mode gets only the
                 // multiple-of-step check at the end, because the item is hidden there anyway.
-                if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Break)
+                if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                 {
                     // Break mode narrows the displayed 0.1 to 20.0 range to 0.2 to 4. The lower
                     // bound is tested first, so a value that is too low is always reported as too
@@ -158,7 +158,7 @@ namespace Zalrelio.RALVEREL.Models
 
                 // This check also covers Break mode, so in Break mode a delivery must first pass
                 // the fixed 0.2 to 4 window and then the per-revolution minimum.
-                if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Break)
+                if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                 {
                     // In Trailer and Break modes, the delivery may not be smaller than one step of
                     // the delivery per revolution. For example, a per-revolution value of 0.6
@@ -174,7 +174,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             null,
             (item, underlyingValues) => (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer ||
-                                        (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Break,
+                                        (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube,
             TriPlus3Device.Delivery1Parameter.AccessLevelRead,
             TriPlus3Device.Delivery1Parameter.AccessLevelWrite,
             0.1,
@@ -230,7 +230,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             null,
-            (item, underlyingValues) => (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.Break,
+            (item, underlyingValues) => (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube,
             TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead,
             TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite,
             TriPlus3DeliveryPerRotation._0_2cc,
@@ -387,7 +387,7 @@ namespace Zalrelio.RALVEREL.Models
             typeof(TriPlus3V2_0DeviceModel),
             new DeviceItem[] { TriPlus3V1_5Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter },
             (item, underlyingValues) => (TriPlus3TimerStateBreakAlube) (byte) underlyingValues[0],
-            (item, underlyingValues) => (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.Break,
+            (item, underlyingValues) => (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube,
             AccessLevel.Group30000 | AccessLevel.Group20000,
             0,
             false);
@@ -410,7 +410,7 @@ namespace Zalrelio.RALVEREL.Models
                 underlyingValues[0] = (TriPlus3CanMode) value;
                 // Only Mode1 keeps the existing outlet CAN statuses. Setting Mode1 again leaves
                 // them untouched, and every other mode zeroes them.
-                if ((TriPlus3CanMode) value != TriPlus3CanMode.Mode1)
+                if ((TriPlus3CanMode) value != TriPlus3CanMode.J1939Torvovan)
                 {
                     // Switching CAN mode to anything other than Mode1 clears the CAN status of all
                     // three outlets in the same write, so no outlet keeps a CAN status of 'on'
@@ -426,8 +426,8 @@ namespace Zalrelio.RALVEREL.Models
             null,
             TriPlus3V2_0Device.CanModeParameter.AccessLevelRead,
             TriPlus3V2_0Device.CanModeParameter.AccessLevelWrite,
-            TriPlus3CanMode.Off,
-            TriPlus3CanMode.Mode1,
+            TriPlus3CanMode.Disabled,
+            TriPlus3CanMode.J1939Torvovan,
             13);
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             null,
-            (item, underlyingValues) => (TriPlus3CanMode) underlyingValues[1] == TriPlus3CanMode.Mode1 && (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+            (item, underlyingValues) => (TriPlus3CanMode) underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck,
             TriPlus3V2_0Device.CanStatus1Parameter.AccessLevelRead,
             TriPlus3V2_0Device.CanStatus1Parameter.AccessLevelWrite,
             null,
@@ -481,7 +481,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             null,
-            (item, underlyingValues) => (TriPlus3CanMode) underlyingValues[1] == TriPlus3CanMode.Mode1 && (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+            (item, underlyingValues) => (TriPlus3CanMode) underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck,
             TriPlus3V2_0Device.CanStatus2Parameter.AccessLevelRead,
             TriPlus3V2_0Device.CanStatus2Parameter.AccessLevelWrite,
             null,
@@ -510,7 +510,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             null,
-            (item, underlyingValues) => (TriPlus3CanMode) underlyingValues[1] == TriPlus3CanMode.Mode1 && (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+            (item, underlyingValues) => (TriPlus3CanMode) underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Truck,
             TriPlus3V2_0Device.CanStatus3Parameter.AccessLevelRead,
             TriPlus3V2_0Device.CanStatus3Parameter.AccessLevelWrite,
             null,
@@ -911,7 +911,7 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) =>
                 (byte)underlyingValues[0] < 254 ? (int)(byte)underlyingValues[0] : throw new InvalidOperationException(),
             (item, underlyingValues) =>
-                (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Off && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+                (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
             1,
             false);
         /// <summary>
@@ -928,8 +928,8 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) =>
                 (TriPlus3J1939State)underlyingValues[0],
             (item, underlyingValues) =>
-                (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Off && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
-            AccessLevel.Group30000,
+                (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+            TriPlus3V2_0Device.J1939EngineConnectionStatusParameter.AccessLevelRead,
             0,
             false);
         /// <summary>
@@ -942,10 +942,10 @@ namespace Zalrelio.RALVEREL.Models
             DiagnosisJ1939Group,
             typeof(int),
             typeof(TriPlus3V2_0DeviceModel),
-            new DeviceItem[] { TriPlus3V2_0Device.J1939DataKroneIndexParameter, TriPlus3V2_0Device.CanModeParameter, TriPlus3Device.ApplicationModeParameter },
+            new DeviceItem[] { TriPlus3V2_0Device.J1939DataTorvovanIndexParameter, TriPlus3V2_0Device.CanModeParameter, TriPlus3Device.ApplicationModeParameter },
             (item, underlyingValues) => (int)(byte)underlyingValues[0],
             (item, underlyingValues) =>
-                (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode1 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+                (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
             2,
             false);
         /// <summary>
@@ -958,10 +958,10 @@ namespace Zalrelio.RALVEREL.Models
             DiagnosisJ1939Group,
             typeof(int),
             typeof(TriPlus3V2_0DeviceModel),
-            new DeviceItem[] { TriPlus3V2_0Device.J1939DataKroneChecksumParameter, TriPlus3V2_0Device.CanModeParameter, TriPlus3Device.ApplicationModeParameter },
+            new DeviceItem[] { TriPlus3V2_0Device.J1939DataTorvovanChecksumParameter, TriPlus3V2_0Device.CanModeParameter, TriPlus3Device.ApplicationModeParameter },
             (item, underlyingValues) => (int)(ushort)underlyingValues[0],
             (item, underlyingValues) =>
-                (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.Mode1 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+                (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
             3,
             false);
 

@@ -373,7 +373,7 @@ namespace Zalrelio.RALVEREL.Models
                 // The float is mapped back to one of three fixed sizes with a tolerance, because
                 // exact float comparison of 0.1f, 0.2f or 0.6f could miss. Any other stored value
                 // reads as Analog.
-                return ((Single)underlyingValues[0]).IsCloseTo(0.1f) ? TriPlus3DeliveryPerRotation._0_1cc : ((Single)underlyingValues[0]).IsCloseTo(0.2f) ? TriPlus3DeliveryPerRotation._0_2cc : ((Single)underlyingValues[0]).IsCloseTo(0.6f) ? TriPlus3DeliveryPerRotation._0_6cc : TriPlus3DeliveryPerRotation.Analog;
+                return ((Single)underlyingValues[0]).IsCloseTo(0.1f) ? TriPlus3DeliveryPerRotation._0_1cc : ((Single)underlyingValues[0]).IsCloseTo(0.2f) ? TriPlus3DeliveryPerRotation._0_2cc : ((Single)underlyingValues[0]).IsCloseTo(0.6f) ? TriPlus3DeliveryPerRotation._0_6cc : default(TriPlus3DeliveryPerRotation);
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
@@ -413,10 +413,10 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
-                // The value is written back unchanged, so the model enum and the device enum must
+                // The value is written back as the device enum of the same number, so both enums must
                 // keep the same underlying values. The getter casts through the device enum in the
                 // other direction.
-                underlyingValues[0] = value;
+                underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
             },
             null,
             null,
@@ -430,7 +430,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.IntervalType1Parameter.AccessLevelRead, TriPlus3V2_5Device.IntervalType1Parameter.AccessLevelWrite, TriPlus3IntervalTypeTruck.Time, TriPlus3IntervalTypeTruck.Distance, 2);
 
@@ -441,7 +441,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
-                underlyingValues[0] = value;
+                underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
             },
             null,
             null,
@@ -451,7 +451,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.IntervalType2Parameter.AccessLevelRead, TriPlus3V2_5Device.IntervalType2Parameter.AccessLevelWrite, TriPlus3IntervalTypeTruck.Time, TriPlus3IntervalTypeTruck.Distance, 2);
 
@@ -462,7 +462,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
-                underlyingValues[0] = value;
+                underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
             },
             null,
             null,
@@ -472,7 +472,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.IntervalType3Parameter.AccessLevelRead, TriPlus3V2_5Device.IntervalType3Parameter.AccessLevelWrite, TriPlus3IntervalTypeTruck.Time, TriPlus3IntervalTypeTruck.Distance, 2);
 
@@ -488,7 +488,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The Standard mode view. The Trailer and BreakAlube views below use the same byte
                 // but their own enums.
-                return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
             },
             AccessLevel.Operator
         );
@@ -531,7 +531,7 @@ namespace Zalrelio.RALVEREL.Models
                 // Switching CAN off also clears all three per-outlet CAN status bytes in the same
                 // write. Without this, an outlet could stay CAN-controlled and report Time as its
                 // interval type while no CAN mode is active.
-                if ((TriPlus3V2_5CanMode)value == TriPlus3V2_5CanMode.Off)
+                if ((TriPlus3V2_5CanMode)value == TriPlus3V2_5CanMode.Disabled)
                 {
                     underlyingValues[1] = (byte)0;
                     underlyingValues[2] = (byte)0;
@@ -543,9 +543,9 @@ namespace Zalrelio.RALVEREL.Models
             null,
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck;
             },
-            TriPlus3V2_5Device.CanModeParameter.AccessLevelRead, TriPlus3V2_5Device.CanModeParameter.AccessLevelWrite, TriPlus3V2_5CanMode.Off, TriPlus3V2_5CanMode.J1939, 13);
+            TriPlus3V2_5Device.CanModeParameter.AccessLevelRead, TriPlus3V2_5Device.CanModeParameter.AccessLevelWrite, TriPlus3V2_5CanMode.Disabled, TriPlus3V2_5CanMode.J1939_125kbps, 13);
 
         public static readonly DeviceParameterModel CanStatus1Parameter = DeviceItemModel.RegisterParameter("CanStatus1", ParametersIntervalOutlet1Group, typeof(Boolean), typeof(TriPlus3V2_5DeviceModel), new DeviceItem[] { TriPlus3V2_5Device.CanStatus1Parameter, TriPlus3V2_5Device.CanModeParameter, TriPlus3V2_5Device.ApplicationModeParameter },
             delegate (DeviceItemModel item, IList underlyingValues)
@@ -564,7 +564,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Per-outlet CAN control is offered only when the bus runs J1939 and the
                 // application mode is Standard.
-                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanStatus1Parameter.AccessLevelRead, TriPlus3V2_5Device.CanStatus1Parameter.AccessLevelWrite, null, null, 3);
 
@@ -582,7 +582,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanStatus2Parameter.AccessLevelRead, TriPlus3V2_5Device.CanStatus2Parameter.AccessLevelWrite, null, null, 3);
 
@@ -600,7 +600,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanStatus3Parameter.AccessLevelRead, TriPlus3V2_5Device.CanStatus3Parameter.AccessLevelWrite, null, null, 3);
 
@@ -621,7 +621,7 @@ namespace Zalrelio.RALVEREL.Models
                 // A timer status for an outlet is shown only while that outlet's CAN status byte
                 // is set. The last number in each registration gives the display order within the
                 // J1939 diagnosis group, from 4 to 6.
-                return (Byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (Byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanTimerStatus1Parameter.AccessLevelRead, TriPlus3V2_5Device.CanTimerStatus1Parameter.AccessLevelWrite, null, null, 4);
 
@@ -639,7 +639,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (Byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (Byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanTimerStatus2Parameter.AccessLevelRead, TriPlus3V2_5Device.CanTimerStatus2Parameter.AccessLevelWrite, null, null, 5);
 
@@ -657,7 +657,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (Byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (Byte)underlyingValues[1] != 0 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanTimerStatus3Parameter.AccessLevelRead, TriPlus3V2_5Device.CanTimerStatus3Parameter.AccessLevelWrite, null, null, 6);
 
@@ -732,7 +732,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The claimed address and connection status are shown for any CAN mode other than
                 // Off. The data index and checksum below need J1939 specifically.
-                return (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Off && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             1
         );
@@ -744,9 +744,9 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Off && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
-            AccessLevel.Manufacturer, 0
+            TriPlus3V2_5Device.J1939EngineConnectionStatusParameter.AccessLevelRead, 0
         );
 
         public static readonly DeviceParameterModel J1939DataTorvovanIndexParameter = DeviceItemModel.RegisterParameterReadOnly("J1939DataTorvovanIndex", DiagnosisJ1939Group, typeof(Int32), typeof(TriPlus3V2_5DeviceModel), new DeviceItem[] { TriPlus3V2_5Device.J1939DataTorvovanIndexParameter, TriPlus3V2_5Device.CanModeParameter, TriPlus3V2_5Device.ApplicationModeParameter },
@@ -757,7 +757,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             2
         );
@@ -771,7 +771,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939 && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Standard;
+                return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             3
         );
