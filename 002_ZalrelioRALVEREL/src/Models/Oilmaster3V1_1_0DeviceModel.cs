@@ -55,12 +55,12 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceEventModel ExternalFillCommandReceivedEvent = DeviceItemModel.RegisterEvent(
 			"ExternalFillCommandReceived", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.FillCommandReceivedEvent, Oilmaster3Device.Common_ApplicationTypeParameter },
-			Oilmaster3DeviceModel.ConvertPulseLengthEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Eight, 61);
+			Oilmaster3DeviceModel.ConvertPulseLengthEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval, 61);
 
 		public static readonly DeviceEventModel ExternalFillCommandReceivedOemTorronixEvent = DeviceItemModel.RegisterEvent(
 			"ExternalFillCommandReceivedOemTorronix", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.FillCommandReceivedEvent, Oilmaster3Device.Common_ApplicationTypeParameter },
-			Oilmaster3DeviceModel.ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Torronix, 61);
+			Oilmaster3DeviceModel.ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix, 61);
 
 		/// <summary>
 		/// The application type sets here and in SumpMeasurementPerformedEvent must match. A type
@@ -69,7 +69,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceEventModel SumpSensorCommandReceivedEvent = DeviceItemModel.RegisterEvent(
 			"SumpSensorCommandReceived", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.FillCommandReceivedEvent, Oilmaster3Device.Common_ApplicationTypeParameter },
-			Oilmaster3DeviceModel.ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DevelopmentF2 || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ScaniaMarine || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DevelopmentF1, 61);
+			Oilmaster3DeviceModel.ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 61);
 
 		public static readonly DeviceEventModel PumpCycleAbortedByPowerdownEvent = DeviceItemModel.RegisterEvent(
 			"PumpCycleAbortedByPowerdown", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -78,7 +78,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceEventModel SumpMeasurementPerformedEvent = DeviceItemModel.RegisterEvent(
 			"SumpMeasurementPerformed", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.SumpMeasurementPerformedEvent, Oilmaster3Device.Common_ApplicationTypeParameter },
-			ConvertSumpStateEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DevelopmentF2 || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DevelopmentF1 || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ScaniaMarine, 57);
+			ConvertSumpStateEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 57);
 
 		public static readonly DeviceEventModel OilDeliveredEvent = DeviceItemModel.RegisterEvent(
 			"OilDelivered", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -167,7 +167,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => underlyingValues[0] = ((bool)value) ? (byte)1 : (byte)0,
 			null, null,
 			(item, underlyingValues) => (byte)underlyingValues[1] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.MdfA1 && ((Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Standard || (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.DevelopmentF2 || (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.ScaniaMarine),
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && ((Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition),
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter).AccessLevelWrite,
 			null, null, 2);
@@ -183,7 +183,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => underlyingValues[0] = ((bool)value) ? (byte)1 : (byte)0,
 			null, null,
 			(item, underlyingValues) => (byte)underlyingValues[1] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.MdfA1 && (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Eight,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Interval,
 			AccessLevel.Service, AccessLevel.Installer, null, null, 6);
 		/// <summary>
 		/// The value is stored as a float and rounded to 0.1 on both read and write, so a float
@@ -198,7 +198,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null : String.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null,
 			(item, underlyingValues) => (byte)underlyingValues[2] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.PressureSensor && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.RollAndPitchMeasurement,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxTiltAngleParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxTiltAngleParameter).AccessLevelWrite,
 			0.0, 90.0, 4);
@@ -215,7 +215,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null : String.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null,
 			(item, underlyingValues) => (byte)underlyingValues[2] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.PressureSensor && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.MinMaxPitchAndRoll,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxPitchNegativeParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxPitchNegativeParameter).AccessLevelWrite,
 			-90.0, 0.0, 4);
@@ -227,7 +227,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null : String.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null,
 			(item, underlyingValues) => (byte)underlyingValues[2] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.PressureSensor && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.MinMaxPitchAndRoll,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxPitchPositiveParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxPitchPositiveParameter).AccessLevelWrite,
 			0.0, 90.0, 5);
@@ -239,7 +239,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null : String.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null,
 			(item, underlyingValues) => (byte)underlyingValues[2] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.PressureSensor && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.MinMaxPitchAndRoll,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxRollNegativeParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxRollNegativeParameter).AccessLevelWrite,
 			-90.0, 0.0, 6);
@@ -251,7 +251,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null : String.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null,
 			(item, underlyingValues) => (byte)underlyingValues[2] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.PressureSensor && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.MinMaxPitchAndRoll,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxRollPositiveParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxRollPositiveParameter).AccessLevelWrite,
 			0.0, 90.0, 7);
@@ -265,10 +265,10 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (Oilmaster3SumpSensorType)underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3SumpSensorType)value,
 			null, null, null,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.MdfA1 && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Standard || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.DevelopmentF2 || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.ScaniaMarine),
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition),
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_SumpSensor_SensorTypeParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_SumpSensor_SensorTypeParameter).AccessLevelWrite,
-			Oilmaster3SumpSensorType.SumpSwitch, Oilmaster3SumpSensorType.FaultLevelSensor, 13);
+			Oilmaster3SumpSensorType.SumpSwitch, Oilmaster3SumpSensorType.Hella, 13);
 
 		/// <summary>
 		/// The raw value is a byte, so the range 0 to 255 must stay within a byte. The cast on
@@ -280,7 +280,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (int)(byte)underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
 			null, null, null,
-			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard,
+			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition,
 			((DeviceItem)Oilmaster3V1_1_xDevice.AppIgnition_EngineOilStabilizationTimeParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_xDevice.AppIgnition_EngineOilStabilizationTimeParameter).AccessLevelWrite,
 			(byte)0, (byte)255, 11);
@@ -353,7 +353,7 @@ namespace Zalrelio.RALVEREL.Models
 			"CanControl_OilLevel", DiagnosisCanStatusGroup, typeof(int), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3Device.CanControl_OilLevelParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
 			(item, underlyingValues) => (byte)underlyingValues[0] == 0xFF ? throw new InvalidOperationException() : (int)(byte)underlyingValues[0],
-			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Torronix,
+			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix,
 			4, false);
 		/// <summary>
 		/// Only a raw 1 counts as ignition on. Any other nonzero value reads as off, unlike
@@ -363,13 +363,13 @@ namespace Zalrelio.RALVEREL.Models
 			"CanControl_Ignition_State", DiagnosisCanStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.CanControl_Ignition_StateParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
 			(item, underlyingValues) => (byte)underlyingValues[0] == 1,
-			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Torronix,
+			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix,
 			0, false);
 		public static readonly DeviceParameterModel CanControl_EngineRunning_StateParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"CanControl_EngineRunning_State", DiagnosisCanStatusGroup, typeof(bool), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.CanControl_EngineRunning_StateParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
 			(item, underlyingValues) => (byte)underlyingValues[0] != 0,
-			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Torronix,
+			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix,
 			1, false);
 		/// <summary>
 		/// Raw 0xFFFF means the speed is not available and throws, in the same way as the 0xFF oil
@@ -379,7 +379,7 @@ namespace Zalrelio.RALVEREL.Models
 			"CanControl_EngineSpeed", DiagnosisCanStatusGroup, typeof(int), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3Device.CanControl_EngineSpeedParameter, Oilmaster3Device.Common_ApplicationTypeParameter },
 			(item, underlyingValues) => (ushort)underlyingValues[0] == 0xFFFF ? throw new InvalidOperationException() : (int)(ushort)underlyingValues[0],
-			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Torronix,
+			(item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix,
 			2, false);
 
 		#endregion

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using Zalrelio.RALVEREL.Core;
@@ -176,7 +176,7 @@ namespace Zalrelio.RALVEREL.Models
 				HistoryDataGroup,
 				typeof(DeviceAbsoluteErrorRecord),
 				typeof(Oilmaster3V1_2_xDeviceModel),
-				new[]
+				new DeviceItem[]
 				{
 					Oilmaster3V1_2_xDevice.InvalidCommandPulseReceivedError,
 					Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter,
@@ -185,8 +185,8 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertErrorError,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem, 9
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 9
 			);
 			
 			// Bound to every pending-error clear command of the process errors, including the one
@@ -236,10 +236,10 @@ namespace Zalrelio.RALVEREL.Models
 				null, null,
 				(item, underlyingValues) => (byte) underlyingValues[1] != 0,
 				(item, underlyingValues) =>
-					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					((Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Common ||
-						(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Tg3 ||
-						(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Nf),
+					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard &&
+					((Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition ||
+						(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition ||
+						(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition),
 				Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelRead,
 				Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelWrite,
 				null, null, 2
@@ -268,9 +268,9 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) =>
-					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
-				AccessLevel.Oem, AccessLevel.Engineer, null, null, 6
+					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
+				Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelWrite, null, null, 6
 			);
 
 			// Tenths of a degree: raw 123 shows as 12.3, and 12.3 stores 123. Values finer than
@@ -297,8 +297,8 @@ namespace Zalrelio.RALVEREL.Models
 						: null, null,
 				(item, underlyingValues) => (byte) underlyingValues[2] != 0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] !=
-				                            Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-				                            (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.Simple,
+				                            Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+				                            (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.Tilt,
 				Oilmaster3V1_2_xDevice.Common_Inclino_MaxTiltAngleParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.Common_Inclino_MaxTiltAngleParameter.AccessLevelWrite,
 				0.0, 90.0, 4
@@ -328,8 +328,8 @@ namespace Zalrelio.RALVEREL.Models
                         : null, null,
                 (item, underlyingValues) => (byte) underlyingValues[2] != 0,
                 (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] !=
-                    Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.ThreeD,
+                    Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxPitchNegativeParameter.AccessLevelRead,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxPitchNegativeParameter.AccessLevelWrite,
                 -90.0, 0.0, 4
@@ -358,8 +358,8 @@ namespace Zalrelio.RALVEREL.Models
                         : null, null,
                 (item, underlyingValues) => (byte) underlyingValues[2] != 0,
                 (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] !=
-                    Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.ThreeD,
+                    Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxPitchPositiveParameter.AccessLevelRead,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxPitchPositiveParameter.AccessLevelWrite,
                 0.0, 90.0, 5
@@ -389,8 +389,8 @@ namespace Zalrelio.RALVEREL.Models
                         : null, null,
                 (item, underlyingValues) => (byte) underlyingValues[2] != 0,
                 (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] !=
-                    Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.ThreeD,
+                    Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxRollNegativeParameter.AccessLevelRead,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxRollNegativeParameter.AccessLevelWrite,
                 -90.0, 0.0, 6
@@ -417,8 +417,8 @@ namespace Zalrelio.RALVEREL.Models
                         : null, null,
                 (item, underlyingValues) => (byte) underlyingValues[2] != 0,
                 (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] !=
-                    Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.ThreeD,
+                    Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+                    (Oilmaster3InclinoMeasurementMethod) underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxRollPositiveParameter.AccessLevelRead,
                     Oilmaster3V1_2_xDevice.Common_Inclino_MaxRollPositiveParameter.AccessLevelWrite,
                 0.0, 90.0, 7
@@ -441,8 +441,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => underlyingValues[0] = (bool) value ? (byte) 1 : (byte) 0,
 				null, null, null,
 				(item, underlyingValues) =>
-					(Oilmaster3PulseSignalType) underlyingValues[1] != Oilmaster3PulseSignalType.None &&
-					(Oilmaster3PulseSignalType) underlyingValues[1] != Oilmaster3PulseSignalType.StationaryFillCommand,
+					(Oilmaster3PulseSignalType) underlyingValues[1] != Oilmaster3PulseSignalType.Disabled &&
+					(Oilmaster3PulseSignalType) underlyingValues[1] != Oilmaster3PulseSignalType.ExternalFillCommand,
 				null, null, 27
 			);
 
@@ -463,8 +463,8 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
                 null, null, null,
                 (item, underlyingValues) =>
-                    (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.StationaryFillCommand,
-                AccessLevel.Oem, AccessLevel.Engineer, null, null, 27
+                    (Oilmaster3PulseSignalType)underlyingValues[1] == Oilmaster3PulseSignalType.ExternalFillCommand,
+                Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelRead, Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelWrite, null, null, 27
             );
 
             // Shown whenever pulse input 2 has any signal type whose numeric value is above 0.
@@ -524,10 +524,10 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				null,
 				(item, underlyingValues) =>
-					(Oilmaster3PulseSignalType) underlyingValues[2] == Oilmaster3PulseSignalType.StationaryFillCommand &&
-					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
-				Oilmaster3V1_2_xDevice.AppExternalCommand_MinFillCommandLengthParameter.AccessLevelRead,
+					(Oilmaster3PulseSignalType) underlyingValues[2] == Oilmaster3PulseSignalType.ExternalFillCommand &&
+					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
+				Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_MinFillCommandLengthParameter.AccessLevelWrite,
 				100, 2540, 35
 			);
@@ -565,10 +565,10 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				null,
 				(item, underlyingValues) =>
-					(Oilmaster3PulseSignalType) underlyingValues[2] == Oilmaster3PulseSignalType.StationaryFillCommand &&
-					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
-				Oilmaster3V1_2_xDevice.AppExternalCommand_MaxFillCommandLengthParameter.AccessLevelRead,
+					(Oilmaster3PulseSignalType) underlyingValues[2] == Oilmaster3PulseSignalType.ExternalFillCommand &&
+					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
+				Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_MaxFillCommandLengthParameter.AccessLevelWrite,
 				110, 2550, 36
 			);
@@ -591,10 +591,10 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) => underlyingValues[0] = (byte) (int) value,
 				null, null, null,
 				(item, underlyingValues) =>
-					(Oilmaster3PulseSignalType) underlyingValues[1] == Oilmaster3PulseSignalType.StationaryFillCommand &&
-					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Oem,
-				Oilmaster3V1_2_xDevice.AppExternalCommand_MaxAllowedInvalidCommandPulsesInSuccessionParameter.AccessLevelRead,
+					(Oilmaster3PulseSignalType) underlyingValues[1] == Oilmaster3PulseSignalType.ExternalFillCommand &&
+					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.OemStandard,
+				Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_MaxAllowedInvalidCommandPulsesInSuccessionParameter.AccessLevelWrite,
 				(byte) 0, byte.MaxValue, 37
 			);
@@ -615,7 +615,7 @@ namespace Zalrelio.RALVEREL.Models
                  (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
                  null, null, null,
                  (item, underlyingValues) =>
-                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Oem,
+                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard,
 					Oilmaster3V1_2_xDevice.AppExternalCommand_MaxAllowedPumpCyclesPerIgnitionOnPeriodParameter.AccessLevelRead,
 					Oilmaster3V1_2_xDevice.AppExternalCommand_MaxAllowedPumpCyclesPerIgnitionOnPeriodParameter.AccessLevelWrite,
                  (byte)0, byte.MaxValue, 16
@@ -641,12 +641,12 @@ namespace Zalrelio.RALVEREL.Models
 				null, null,
 				(item, underlyingValues) => (byte) underlyingValues[1] != 0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] ==
-				                            Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-				                            (Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Oem,
+				                            Oilmaster3V1_1_0HardwareVersion.Standard &&
+				                            (Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_InclinationValidationMethodParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_InclinationValidationMethodParameter.AccessLevelWrite,
-				Oilmaster3AppExternalCommandInclinationValidation.Disabled,
-				Oilmaster3AppExternalCommandInclinationValidation.Simple, 1
+				Oilmaster3AppExternalCommandInclinationValidation.Ignition,
+				Oilmaster3AppExternalCommandInclinationValidation.IgnitionOrFillCommand, 1
 			);
 
 			// Besides its own byte, this item carries the six status output signals, the lamp flag
@@ -719,9 +719,9 @@ namespace Zalrelio.RALVEREL.Models
 				null, null,
 				(item, underlyingValues) => (byte) underlyingValues[15] != 0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[16] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[17] == Oilmaster3ApplicationType.Oem,
-				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_LegacyParameter.AccessLevelRead,
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[17] == Oilmaster3ApplicationType.OemStandard,
+				Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_LegacyParameter.AccessLevelWrite,
 				null, null, 1
 			);
@@ -750,8 +750,8 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] ==
-				                            Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
+				                            Oilmaster3V1_1_0HardwareVersion.Standard &&
+				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_NormalPowerUpParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_NormalPowerUpParameter.AccessLevelWrite,
 				null, null, 2
@@ -779,8 +779,8 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_InclinationFaultPowerUpParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_InclinationFaultPowerUpParameter.AccessLevelWrite,
 				null, null, 4);
@@ -806,8 +806,8 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] ==
-				                            Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
+				                            Oilmaster3V1_1_0HardwareVersion.Standard &&
+				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_LowMainTankPowerUpParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_LowMainTankPowerUpParameter.AccessLevelWrite,
 				null, null, 3
@@ -834,8 +834,8 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] ==
-				                            Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
+				                            Oilmaster3V1_1_0HardwareVersion.Standard &&
+				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_TestCycleInProgressParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_TestCycleInProgressParameter.AccessLevelWrite,
 				null, null, 7
@@ -862,8 +862,8 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] ==
-				                            Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
+				                            Oilmaster3V1_1_0HardwareVersion.Standard &&
+				                            (Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_ErrorParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_ErrorParameter.AccessLevelWrite,
 				null, null, 8
@@ -890,8 +890,8 @@ namespace Zalrelio.RALVEREL.Models
 				                            (byte) underlyingValues[2] !=
 				                            0,
 				(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion) underlyingValues[3] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.Oem,
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[4] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_TiltSensorCalibrationParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_StatusOutputSignals_TiltSensorCalibrationParameter.AccessLevelWrite,
 				null, null, 3
@@ -917,8 +917,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte) underlyingValues[1] != 0,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] !=
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Torronix,
+					Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.OemTorronix,
 				Oilmaster3V1_2_xDevice.AppOemTorronix_TreatTiltErrorAsSystemErrorParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppOemTorronix_TreatTiltErrorAsSystemErrorParameter.AccessLevelWrite,
 				null, null, 15
@@ -944,8 +944,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte) underlyingValues[1] != 0,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] !=
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3Plus &&
-					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Torronix,
+					Oilmaster3V1_1_0HardwareVersion.OemWithInclino &&
+					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.OemTorronix,
 				Oilmaster3V1_2_xDevice.AppOemTorronix_SumpLevelAcceptanceDelayAfterTiltOutOfRangeParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppOemTorronix_SumpLevelAcceptanceDelayAfterTiltOutOfRangeParameter.AccessLevelWrite,
 				(byte) 0, byte.MaxValue, 14
@@ -967,8 +967,8 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertErrors_PendingState_XParameter,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem, 9);
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 9);
 			
 			// The three counter items here and the timestamp item below all derive from the error
 			// record item, not from separate raw counters. Only the total counter reads its own
@@ -978,7 +978,7 @@ namespace Zalrelio.RALVEREL.Models
 				TotalCountersProcessErrorsInvalidCommandPulseReceivedGroup,
 				typeof(int),
 				typeof(Oilmaster3V1_2_xDeviceModel),
-				new[]
+				new DeviceItem[]
 				{
 					Oilmaster3V1_2_xDevice.InvalidCommandPulseReceivedError,
 					Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter,
@@ -987,15 +987,15 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertCurrentXErrorsParameter,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem, 2);
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 2);
 			
 			Errors_LargestCounter_InvalidCommandPulseReceivedParameter = RegisterParameterReadOnly(
 				"Errors_LargestCounter_InvalidCommandPulseReceived",
 				TotalCountersProcessErrorsInvalidCommandPulseReceivedGroup,
 				typeof(int),
 				typeof(Oilmaster3V1_2_xDeviceModel),
-				new[]
+				new DeviceItem[]
 				{
 					Oilmaster3V1_2_xDevice.InvalidCommandPulseReceivedError,
 					Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter,
@@ -1004,15 +1004,15 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertLargestXErrorsParameter,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem, 3);
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 3);
 			
 			Errors_LargestTimestamp_InvalidCommandPulseReceivedParameter = RegisterParameterReadOnly(
 				"Errors_LargestTimestamp_InvalidCommandPulseReceived",
 				TotalCountersProcessErrorsInvalidCommandPulseReceivedGroup,
 				typeof(DateTimeOffset),
 				typeof(Oilmaster3V1_2_xDeviceModel),
-				new[]
+				new DeviceItem[]
 				{
 					Oilmaster3V1_2_xDevice.InvalidCommandPulseReceivedError,
 					Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter,
@@ -1021,8 +1021,8 @@ namespace Zalrelio.RALVEREL.Models
 				ConvertLargestXTimestampParameter,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem, 4);
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 4);
 			
 			// The raw value is unsigned 32-bit. Widening to long keeps counts above int.MaxValue
 			// positive: raw 3000000000 shows as 3000000000, not a negative number.
@@ -1040,8 +1040,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (long) (uint) underlyingValues[0],
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem, 0);
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 0);
 
 			// Standard deviations in tenths: raw 7 shows as 0.7. Shown only while the inclinometer
 			// is enabled.
@@ -1162,7 +1162,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(Oilmaster3V1_2_xDeviceModel),
 				new[] {Oilmaster3V1_2_xDevice.System_Counter_InclinationWithinRangeParameter, Oilmaster3Device.Common_ApplicationTypeParameter},
 				(item, underlyingValues) => (long) (uint) underlyingValues[0],
-				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.Oem, 15);
+				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 15);
 
 			// Same widening and OEM condition as the within-range counter.
 			System_Counter_InclinationOutOfRangeParameter = RegisterParameterReadOnly(
@@ -1172,7 +1172,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(Oilmaster3V1_2_xDeviceModel),
 				new[] {Oilmaster3V1_2_xDevice.System_Counter_InclinationOutOfRangeParameter, Oilmaster3Device.Common_ApplicationTypeParameter},
 				(item, underlyingValues) => (long) (uint) underlyingValues[0],
-				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.Oem, 16);
+				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 16);
 
 			// Raw value cast straight to the state enum. A raw number with no matching member is
 			// shown as its number.
@@ -1187,7 +1187,7 @@ namespace Zalrelio.RALVEREL.Models
 					Oilmaster3Device.Common_ApplicationTypeParameter
 				},
 				(item, underlyingValues) => (Oilmaster3AppExternalCommandState) underlyingValues[0],
-				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.Oem, 0);
+				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 0);
 
 			// Writable diagnosis value stored as one byte, 0 to 255. Shown only on Oilmaster3
 			// hardware with the OEM application type.
@@ -1207,8 +1207,8 @@ namespace Zalrelio.RALVEREL.Models
 				null, null, null,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[1] ==
-					Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.Oem,
+					Oilmaster3V1_1_0HardwareVersion.Standard &&
+					(Oilmaster3ApplicationType) underlyingValues[2] == Oilmaster3ApplicationType.OemStandard,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_InvalidCommandPulsesInSuccessionParameter.AccessLevelRead,
 				Oilmaster3V1_2_xDevice.AppExternalCommand_InvalidCommandPulsesInSuccessionParameter.AccessLevelWrite,
 				(byte) 0, byte.MaxValue, 19
@@ -1230,7 +1230,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
                 null, null, null,
                 (item, underlyingValues) =>
-                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Oem,
+                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard,
                 Oilmaster3V1_2_xDevice.AppExternalCommand_PerformedPumpCyclesThisIgnitionOnPeriodParameter.AccessLevelRead,
                 Oilmaster3V1_2_xDevice.AppExternalCommand_PerformedPumpCyclesThisIgnitionOnPeriodParameter.AccessLevelWrite,
                 (ushort)0, UInt16.MaxValue, 16
@@ -1254,8 +1254,8 @@ namespace Zalrelio.RALVEREL.Models
                 null, null, null,
                 (item, underlyingValues) =>
                     (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] ==
-                    Oilmaster3V1_1_0HardwareVersion.Oilmaster3 &&
-                    (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Oem,
+                    Oilmaster3V1_1_0HardwareVersion.Standard &&
+                    (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemStandard,
                 Oilmaster3V1_2_xDevice.AppExternalCommand_NumOfReceivedFillCommandsInSuccessionParameter.AccessLevelRead,
                 Oilmaster3V1_2_xDevice.AppExternalCommand_NumOfReceivedFillCommandsInSuccessionParameter.AccessLevelWrite,
                 (byte)0, byte.MaxValue, 17

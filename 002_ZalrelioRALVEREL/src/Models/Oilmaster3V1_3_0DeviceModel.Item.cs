@@ -21,24 +21,24 @@ namespace Zalrelio.RALVEREL.Models
     {
       // Registered in pairs with the OEM command: the predicate on the hardware version (index 2
       // of the underlying items) shows exactly one of the two on a connected unit, so both must
-      // test the same revision, _1_0_0.
+      // test the same revision, Standard.
       Settings_ChangeApplicationTypeStandardCommand = RegisterCommand("Settings_ChangeApplicationTypeStandard",
         ParametersApplicationApplicationTypeGroup, typeof(Oilmaster3ApplicationTypeStandard),
         typeof(Oilmaster3V1_3_0DeviceModel),
         new DeviceItem[] { Oilmaster3V1_3_0Device.Settings_ChangeApplicationTypeCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
         (item, value, underlyingValues) => { underlyingValues[0] = (Oilmaster3ApplicationType)value; },
         null, null, null,
-        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == _1_0_0,
+        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard,
         Oilmaster3V1_3_0Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite, 0, true, true);
 
-      // OEM counterpart, visible on every hardware revision other than _1_0_0.
+      // OEM counterpart, visible on every hardware revision other than Standard.
       Settings_ChangeApplicationTypeOemCommand = RegisterCommand("Settings_ChangeApplicationTypeOem",
         ParametersApplicationApplicationTypeOemGroup, typeof(Oilmaster3ApplicationTypeOem),
         typeof(Oilmaster3V1_3_0DeviceModel),
         new DeviceItem[] { Oilmaster3V1_3_0Device.Settings_ChangeApplicationTypeCommand, Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
         (item, value, underlyingValues) => { underlyingValues[0] = (Oilmaster3ApplicationType)value; },
         null, null, null,
-        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != _1_0_0,
+        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != Oilmaster3V1_1_0HardwareVersion.Standard,
         Oilmaster3V1_3_0Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite, 0, true, false);
 
       // Read-only display of the same device value, where slot 0 is the application type and slot
@@ -47,7 +47,7 @@ namespace Zalrelio.RALVEREL.Models
         ParametersApplicationApplicationTypeGroup, typeof(Oilmaster3ApplicationTypeStandard), typeof(Oilmaster3V1_3_0DeviceModel),
         new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
         (item, underlyingValues) => (Oilmaster3ApplicationTypeStandard)underlyingValues[0],
-        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == _1_0_0,
+        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.Standard,
         Oilmaster3ApplicationTypeStandard.Ignition,
         Oilmaster3ApplicationTypeStandard.OemStandard,
         1, true);
@@ -58,7 +58,7 @@ namespace Zalrelio.RALVEREL.Models
         ParametersApplicationApplicationTypeOemGroup, typeof(Oilmaster3ApplicationTypeOem), typeof(Oilmaster3V1_3_0DeviceModel),
         new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
         (item, underlyingValues) => (Oilmaster3ApplicationTypeOem)underlyingValues[0],
-        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] != _1_0_0,
+        (item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] != Oilmaster3V1_1_0HardwareVersion.Standard,
         Oilmaster3ApplicationTypeOem.OemTorronix,
         Oilmaster3ApplicationTypeOem.OemTorronix,
         1, false);

@@ -80,7 +80,7 @@ namespace Zalrelio.RALVEREL.Models
                 // conditions. This one needs MpalautomatikMain hardware and a non-MAN type, the
                 // MAN command needs MpalautomatikMain and MAN, and the OEM command needs any other
                 // hardware. At most one of them is shown at a time.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite,
             confirm: true, applicationType: true);
@@ -98,7 +98,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // This is the complement of the standard command's condition on the same hardware,
                 // so switching the type to or from MAN moves the control between the two groups.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite,
             confirm: true, applicationType: false);
@@ -116,7 +116,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The OEM command lists no application-type item, so its underlying values have
                 // only three entries and index 2 is the hardware version.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != Oilmaster3V1_1_0HardwareVersion.Standard;
             },
             Oilmaster3V1_3_3Device.Settings_ChangeApplicationTypeCommand.AccessLevelWrite,
             confirm: true, applicationType: false);
@@ -133,7 +133,7 @@ namespace Zalrelio.RALVEREL.Models
                 // change command, so the value and its control appear together. Here the
                 // application type is at index 0 and the hardware version at index 1, which is the
                 // reverse of the commands.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[0] != Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[0] != Oilmaster3ApplicationType.Man;
             }, Oilmaster3ApplicationTypeStandard.Ignition, Oilmaster3ApplicationTypeStandard.OemStandard, 2, true);
 
             Common_ApplicationTypeStandardManParameter = DeviceItemModel.RegisterParameterReadOnly("Common_ApplicationTypeStandardMan", ParametersApplicationApplicationTypeGroup, typeof(Oilmaster3ApplicationTypeStandard), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
@@ -145,7 +145,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // This view has the same visibility as the standard one but its own range and
                 // access level.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[0] != Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[0] != Oilmaster3ApplicationType.Man;
             }, AccessLevel.Factory, Oilmaster3ApplicationTypeStandard.Ignition, Oilmaster3ApplicationTypeStandard.Man, 1, false);
 
             Common_ApplicationTypeManParameter = DeviceItemModel.RegisterParameterReadOnly("Common_ApplicationTypeMan", ParametersApplicationApplicationTypeManGroup, typeof(Oilmaster3ApplicationTypeStandard), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
@@ -157,7 +157,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // This is visible only when the stored type is MAN, matching the MAN change
                 // command.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[0] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[0] == Oilmaster3ApplicationType.Man;
             }, Oilmaster3ApplicationTypeStandard.Man, Oilmaster3ApplicationTypeStandard.Man, 2, false);
 
             Common_ApplicationTypeManStandardParameter = DeviceItemModel.RegisterParameterReadOnly("Common_ApplicationTypeManStandard", ParametersApplicationApplicationTypeManGroup, typeof(Oilmaster3ApplicationTypeStandard), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
@@ -167,7 +167,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain && (Oilmaster3ApplicationType)underlyingValues[0] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[0] == Oilmaster3ApplicationType.Man;
             }, AccessLevel.Factory, Oilmaster3ApplicationTypeStandard.Ignition, Oilmaster3ApplicationTypeStandard.Man, 1, false);
 
             Common_ApplicationTypeOemParameter = DeviceItemModel.RegisterParameterReadOnly("Common_ApplicationTypeOem", ParametersApplicationApplicationTypeOemGroup, typeof(Oilmaster3ApplicationTypeOem), typeof(Oilmaster3V1_3_3DeviceModel), new DeviceItem[] { Oilmaster3Device.Common_ApplicationTypeParameter, Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter },
@@ -179,7 +179,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // This is visible on every hardware version other than MpalautomatikMain, matching
                 // the OEM change command.
-                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] != Oilmaster3V1_1_0HardwareVersion.MpalautomatikMain;
+                return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] != Oilmaster3V1_1_0HardwareVersion.Standard;
             }, Oilmaster3ApplicationTypeOem.OemTorronix, Oilmaster3ApplicationTypeOem.OemTorronix, 1, false);
 
 
@@ -205,7 +205,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Index 1 is the application type. These sampling settings only exist for the MAN
                 // application type and are hidden otherwise.
-                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.AppMan_SumpLevelSampleIntervalParameter.AccessLevelRead,
             Oilmaster3V1_3_3Device.AppMan_SumpLevelSampleIntervalParameter.AccessLevelWrite,
@@ -254,7 +254,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Index 2 is the application type here because the partner parameter occupies
                 // index 1.
-                return (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.AppMan_NumOfSamplesPerSumpLevelCheckParameter.AccessLevelRead,
             Oilmaster3V1_3_3Device.AppMan_NumOfSamplesPerSumpLevelCheckParameter.AccessLevelWrite,
@@ -297,7 +297,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.AppMan_MinPercentageOfLowSumpLevelSamplesParameter.AccessLevelRead,
             Oilmaster3V1_3_3Device.AppMan_MinPercentageOfLowSumpLevelSamplesParameter.AccessLevelWrite,
@@ -321,7 +321,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.AppMan_EngineOilStabilizationTimeParameter.AccessLevelRead,
             Oilmaster3V1_3_3Device.AppMan_EngineOilStabilizationTimeParameter.AccessLevelWrite,
@@ -345,7 +345,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Man;
             },
             Oilmaster3V1_3_3Device.AppMan_OilStabilizationTimerParameter.AccessLevelRead,
             Oilmaster3V1_3_3Device.AppMan_OilStabilizationTimerParameter.AccessLevelWrite,
@@ -359,7 +359,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Man;
             }, 17, false);
 
             // This is a read-only byte counter, shown only for the MAN application type.
@@ -370,7 +370,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Man;
             }, 18, false);
 
             // The state is cast directly from the boxed device value to the state enum, so the
@@ -382,7 +382,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.MAN;
+                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Man;
             }, 0, false);
 
 

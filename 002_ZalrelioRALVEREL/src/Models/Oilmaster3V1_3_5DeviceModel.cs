@@ -53,8 +53,8 @@ namespace Zalrelio.RALVEREL.Models
                 (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Proprietary,
             accessLevelRead: Oilmaster3V1_3_5Device.Common_Can_ProprietaryMode_BaudRateParameter.AccessLevelRead,
             accessLevelWrite: Oilmaster3V1_3_5Device.Common_Can_ProprietaryMode_BaudRateParameter.AccessLevelWrite,
-            minValue: Oilmaster3CanBaudrate.Baud1000000,
-            maxValue: Oilmaster3CanBaudrate.Baud10000,
+            minValue: Oilmaster3CanBaudrate.Bd10kbps,
+            maxValue: Oilmaster3CanBaudrate.Bd500kbps,
             displayIndex: 39
             );
         }

@@ -137,7 +137,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                  // SumpSensorCommandReceived, read the same device
                                                                  // event. The application type decides which one is
                                                                  // shown, so each record appears under one name only.
-                                                                 return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.CanTorronixMode;
+                                                                 return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix;
                                                              },
                                                              61);
             ExternalFillCommandReceivedOemTorronixEvent = RegisterEvent("ExternalFillCommandReceivedOemTorronix",
@@ -148,7 +148,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                      ConvertOilLevelEvent,
                                                                      delegate (DeviceItemModel item, IList underlyingValues)
                                                                      {
-                                                                         return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.CanProprietaryMode;
+                                                                         return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                                      },
                                                                      61);
             SumpSensorCommandReceivedEvent = RegisterEvent("SumpSensorCommandReceived",
@@ -161,10 +161,10 @@ namespace Zalrelio.RALVEREL.Models
                                                            {
                                                                // SumpSensorCommandReceived covers the remaining
                                                                // application types.
-                                                               return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard ||
-                                                                      (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OilAlarm ||
-                                                                      (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.FillControll ||
-                                                                      (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DigitalSump;
+                                                               return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition ||
+                                                                      (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval ||
+                                                                      (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard ||
+                                                                      (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                            },
                                                            61);
             PumpCycleAbortedByPowerdownEvent = RegisterEvent("PumpCycleAbortedByPowerdown",
@@ -182,10 +182,10 @@ namespace Zalrelio.RALVEREL.Models
                                                           ConvertSumpStateEvent,
                                                           delegate (DeviceItemModel item, IList underlyingValues)
                                                           {
-                                                              return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard ||
-                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OilAlarm ||
-                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DigitalSump ||
-                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.FillControll;
+                                                              return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition ||
+                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval ||
+                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan ||
+                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard;
                                                           },
                                                           57);
             OilDeliveredEvent = RegisterEvent("OilDelivered",
@@ -203,7 +203,7 @@ namespace Zalrelio.RALVEREL.Models
                                             (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.IgnitionOn),
                                             delegate (DeviceItemModel item, IList underlyingValues)
                                             {
-                                                return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.CanProprietaryMode;
+                                                return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.ProprietaryCan;
                                             },
                                             AccessLevel.Service,
                                             52);
@@ -215,7 +215,7 @@ namespace Zalrelio.RALVEREL.Models
                                              (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.IgnitionOff),
                                              delegate (DeviceItemModel item, IList underlyingValues)
                                              {
-                                                 return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.CanProprietaryMode;
+                                                 return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.ProprietaryCan;
                                              },
                                              AccessLevel.Service,
                                              53);
@@ -227,8 +227,8 @@ namespace Zalrelio.RALVEREL.Models
                                                                      (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.SumpValidationFaultOilStabilization),
                                                                      delegate (DeviceItemModel item, IList underlyingValues)
                                                                      {
-                                                                         return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard ||
-                                                                                (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OilAlarm;
+                                                                         return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition ||
+                                                                                (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval;
                                                                      },
                                                                      AccessLevel.Service,
                                                                      59);
@@ -240,7 +240,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                  (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.SumpValidationFaultEngineWarmup),
                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                  {
-                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Standard;
+                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition;
                                                                  },
                                                                  AccessLevel.Service,
                                                                  58);
@@ -252,8 +252,8 @@ namespace Zalrelio.RALVEREL.Models
                                                     ConvertGenericEngineEvent,
                                                     delegate (DeviceItemModel item, IList underlyingValues)
                                                     {
-                                                        return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.CanProprietaryMode &&
-                                                               (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OilAlarm;
+                                                        return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.ProprietaryCan &&
+                                                               (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval;
                                                     },
                                                     AccessLevel.Service,
                                                     54);
@@ -265,7 +265,7 @@ namespace Zalrelio.RALVEREL.Models
                                                     (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.CanDataAvailable),
                                                     delegate (DeviceItemModel item, IList underlyingValues)
                                                     {
-                                                        return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OilAlarm;
+                                                        return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval;
                                                     },
                                                     AccessLevel.Service,
                                                     69);
@@ -277,7 +277,7 @@ namespace Zalrelio.RALVEREL.Models
                                                     (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.CanDataUnavailable),
                                                     delegate (DeviceItemModel item, IList underlyingValues)
                                                     {
-                                                        return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OilAlarm;
+                                                        return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval;
                                                     },
                                                     AccessLevel.Service,
                                                     70);
@@ -289,7 +289,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                 (DeviceItemModel item, IList underlyingValues) => ConvertGenericEvent(item, underlyingValues, Oilmaster3GenericEvent.RejectedFillCommandInclination),
                                                                 delegate (DeviceItemModel item, IList underlyingValues)
                                                                 {
-                                                                    return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.CanTorronixMode;
+                                                                    return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix;
                                                                 },
                                                                 AccessLevel.Service,
                                                                 60);
@@ -372,7 +372,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                           // stabilization time (index 2) is used, otherwise
                                                                           // the stored default (index 1). Setting it writes 0,
                                                                           // which the getter reads as "always".
-                                                                          underlyingValues[0] = (bool)value ? (UInt16)0 : ((Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Standard ? (UInt16)(Byte)underlyingValues[2] : (UInt16)underlyingValues[1]);
+                                                                          underlyingValues[0] = (bool)value ? (UInt16)0 : ((Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition ? (UInt16)(Byte)underlyingValues[2] : (UInt16)underlyingValues[1]);
                                                                       },
                                                                       null,
                                                                       null, null, null,
@@ -428,11 +428,11 @@ namespace Zalrelio.RALVEREL.Models
                                                                           // The RPM threshold is editable only when an RPM
                                                                           // source exists, either CAN mode not Off or a pulse
                                                                           // input set to Tx.
-                                                                          return (Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.Off || (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Tx || (Oilmaster3PulseSignalType)underlyingValues[3] == Oilmaster3PulseSignalType.Tx;
+                                                                          return (Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.Disabled || (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Speed || (Oilmaster3PulseSignalType)underlyingValues[3] == Oilmaster3PulseSignalType.Speed;
                                                                       },
                                                                       delegate (DeviceItemModel item, IList underlyingValues)
                                                                       {
-                                                                          return (Oilmaster3ApplicationType)underlyingValues[4] != Oilmaster3ApplicationType.OilAlarm;
+                                                                          return (Oilmaster3ApplicationType)underlyingValues[4] != Oilmaster3ApplicationType.Interval;
                                                                       },
                                                                       Oilmaster3V1_1_xDevice.Common_EngineRunningRpmThresholdParameter.AccessLevelRead,
                                                                       Oilmaster3V1_1_xDevice.Common_EngineRunningRpmThresholdParameter.AccessLevelWrite,
@@ -445,11 +445,11 @@ namespace Zalrelio.RALVEREL.Models
                                                                                                     Oilmaster3V1_1_xDevice.System_GetHardwareVersionParameter, Oilmaster3V1_3_xDevice.Common_ApplicationTypeParameter },
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
-                                                                                     return (Oilmaster3PulseSignalType)underlyingValues[0] == Oilmaster3PulseSignalType.Rx;
+                                                                                     return (Oilmaster3PulseSignalType)underlyingValues[0] == Oilmaster3PulseSignalType.Rpm;
                                                                                  },
                                                                                  delegate (DeviceItemModel item, object value, IList underlyingValues)
                                                                                  {
-                                                                                     underlyingValues[0] = (bool)value ? Oilmaster3PulseSignalType.Rx : Oilmaster3PulseSignalType.Unused;
+                                                                                     underlyingValues[0] = (bool)value ? Oilmaster3PulseSignalType.Rpm : Oilmaster3PulseSignalType.Disabled;
                                                                                  },
                                                                                  null,
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
@@ -458,11 +458,11 @@ namespace Zalrelio.RALVEREL.Models
                                                                                      // some path. It can come on the pulse input or
                                                                                      // through proprietary CAN with RX on. If neither is
                                                                                      // set, this input must be enabled.
-                                                                                     if ((Oilmaster3PulseSignalType)underlyingValues[0] == Oilmaster3PulseSignalType.Unused)
+                                                                                     if ((Oilmaster3PulseSignalType)underlyingValues[0] == Oilmaster3PulseSignalType.Disabled)
                                                                                      {
-                                                                                         if ((Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.ProprietaryMode || (Byte)underlyingValues[2] == 0)
+                                                                                         if ((Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.Proprietary || (Byte)underlyingValues[2] == 0)
                                                                                          {
-                                                                                             if ((Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.CanTorronixMode)
+                                                                                             if ((Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.OemTorronix)
                                                                                              {
                                                                                                  return Resources.Device_ValueMustBeTrue;
                                                                                              }
@@ -475,7 +475,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  {
                                                                                      // The fill command input is visible only on hardware
                                                                                      // Revision0 in CanTorronixMode.
-                                                                                     return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Revision0 && (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.CanTorronixMode;
+                                                                                     return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.OemTorronix;
                                                                                  },
                                                                                  Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelRead,
                                                                                  Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelWrite,
@@ -499,9 +499,9 @@ namespace Zalrelio.RALVEREL.Models
                                                                       {
                                                                           // The CAN sump sensor needs proprietary CAN mode
                                                                           // with RX enabled.
-                                                                          if ((Oilmaster3SumpSensorType)underlyingValues[0] == Oilmaster3SumpSensorType.CanTorronix90SensorType)
+                                                                          if ((Oilmaster3SumpSensorType)underlyingValues[0] == Oilmaster3SumpSensorType.CanBus)
                                                                           {
-                                                                              if ((Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.ProprietaryMode || (Byte)underlyingValues[2] == 0)
+                                                                              if ((Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.Proprietary || (Byte)underlyingValues[2] == 0)
                                                                               {
                                                                                   return Resources.Device_ValueInvalidCombination;
                                                                               }
@@ -511,14 +511,14 @@ namespace Zalrelio.RALVEREL.Models
                                                                       null,
                                                                       delegate (DeviceItemModel item, IList underlyingValues)
                                                                       {
-                                                                          return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Revision0 &&
-                                                                                 ((Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.Standard ||
-                                                                                  (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.OilAlarm ||
-                                                                                  (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.FillControll);
+                                                                          return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Standard &&
+                                                                                 ((Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.Ignition ||
+                                                                                  (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.Interval ||
+                                                                                  (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.OemStandard);
                                                                       },
                                                                       Oilmaster3V1_1_xDevice.Common_SumpSensor_SensorTypeParameter.AccessLevelRead,
                                                                       Oilmaster3V1_1_xDevice.Common_SumpSensor_SensorTypeParameter.AccessLevelWrite,
-                                                                      Oilmaster3SumpSensorType.Unused, Oilmaster3SumpSensorType.CanTorronix90SensorType, 13);
+                                                                      Oilmaster3SumpSensorType.NotUsed, Oilmaster3SumpSensorType.CanBus, 13);
             Common_Can_ModeParameter = RegisterParameter("Common_Can_Mode", 
                                                          ParametersGeneralGeneralGroup,
                                                          typeof(Oilmaster3CanMode),
@@ -540,17 +540,17 @@ namespace Zalrelio.RALVEREL.Models
                                                              // the fill input and the RX/TX flags. That way a CAN
                                                              // mode change cannot leave them in an invalid
                                                              // combination.
-                                                             if ((Oilmaster3CanMode)underlyingValues[0] != Oilmaster3CanMode.ProprietaryMode && (Oilmaster3SumpSensorType)underlyingValues[1] == Oilmaster3SumpSensorType.CanTorronix90SensorType)
+                                                             if ((Oilmaster3CanMode)underlyingValues[0] != Oilmaster3CanMode.Proprietary && (Oilmaster3SumpSensorType)underlyingValues[1] == Oilmaster3SumpSensorType.CanBus)
                                                              {
                                                                  return Resources.Device_ValueInvalidCombination;
                                                              }
-                                                             if ((Oilmaster3CanMode)underlyingValues[0] != Oilmaster3CanMode.ProprietaryMode && (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Unused && (Oilmaster3ApplicationType)underlyingValues[5] == Oilmaster3ApplicationType.CanTorronixMode)
+                                                             if ((Oilmaster3CanMode)underlyingValues[0] != Oilmaster3CanMode.Proprietary && (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Disabled && (Oilmaster3ApplicationType)underlyingValues[5] == Oilmaster3ApplicationType.OemTorronix)
                                                              {
                                                                  return Resources.Device_ValueInvalidCombination;
                                                              }
                                                              // Proprietary mode needs at least one of RX or TX
                                                              // enabled.
-                                                             if ((Oilmaster3CanMode)underlyingValues[0] == Oilmaster3CanMode.ProprietaryMode && (Byte)underlyingValues[3] == 0 && (Byte)underlyingValues[4] == 0)
+                                                             if ((Oilmaster3CanMode)underlyingValues[0] == Oilmaster3CanMode.Proprietary && (Byte)underlyingValues[3] == 0 && (Byte)underlyingValues[4] == 0)
                                                              {
                                                                  return Resources.Device_ValueInvalidCombination;
                                                              }
@@ -559,11 +559,11 @@ namespace Zalrelio.RALVEREL.Models
                                                          null,
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.OilAlarm && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.DigitalSump && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.CanProprietaryMode;
+                                                             return (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.Interval && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.ProprietaryCan && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          Oilmaster3V1_3_xDevice.Common_Can_ModeParameter.AccessLevelRead,
                                                          Oilmaster3V1_3_xDevice.Common_Can_ModeParameter.AccessLevelWrite,
-                                                         Oilmaster3CanMode.Off, Oilmaster3CanMode.Standard, 38);
+                                                         Oilmaster3CanMode.Disabled, Oilmaster3CanMode.Torronix, 38);
             // This is a read-only view of the CAN mode, shown in the applications where
             // Common_Can_Mode is hidden.
             Common_Can_Mode_ProprietaryOemTorronixParameter = RegisterParameterReadOnly("Common_Can_Mode_ProprietaryOemTorronix",
@@ -577,9 +577,9 @@ namespace Zalrelio.RALVEREL.Models
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OilAlarm ||
-                                                                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DigitalSump ||
-                                                                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.CanProprietaryMode;
+                                                             return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval ||
+                                                                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan ||
+                                                                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          38, false);
             Common_Can_ProprietaryMode_RxEnabledParameter = RegisterParameter("Common_Can_ProprietaryMode_RxEnabled",
@@ -603,16 +603,16 @@ namespace Zalrelio.RALVEREL.Models
                                                              // RX must stay on while it is the only source for
                                                              // the CAN sump sensor or for the Torronix fill
                                                              // command.
-                                                             if ((Byte)underlyingValues[0] == 0 && (Oilmaster3SumpSensorType)underlyingValues[3] == Oilmaster3SumpSensorType.CanTorronix90SensorType)
+                                                             if ((Byte)underlyingValues[0] == 0 && (Oilmaster3SumpSensorType)underlyingValues[3] == Oilmaster3SumpSensorType.CanBus)
                                                              {
                                                                  return Resources.Device_ValueMustBeTrue;
                                                              }
-                                                             if ((Byte)underlyingValues[0] == 0 && (Oilmaster3PulseSignalType)underlyingValues[4] == Oilmaster3PulseSignalType.Unused && (Oilmaster3ApplicationType)underlyingValues[5] == Oilmaster3ApplicationType.CanTorronixMode)
+                                                             if ((Byte)underlyingValues[0] == 0 && (Oilmaster3PulseSignalType)underlyingValues[4] == Oilmaster3PulseSignalType.Disabled && (Oilmaster3ApplicationType)underlyingValues[5] == Oilmaster3ApplicationType.OemTorronix)
                                                              {
                                                                  return Resources.Device_ValueMustBeTrue;
                                                              }
                                                              // RX and TX cannot both be off in proprietary mode.
-                                                             if ((Byte)underlyingValues[0] == 0 && (Byte)underlyingValues[1] ==0 && (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode)
+                                                             if ((Byte)underlyingValues[0] == 0 && (Byte)underlyingValues[1] ==0 && (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary)
                                                              {
                                                                  return Resources.Device_ValueMustBeTrue;
                                                              }
@@ -620,11 +620,11 @@ namespace Zalrelio.RALVEREL.Models
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return  (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.DigitalSump;
+                                                             return  (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          Oilmaster3V1_3_xDevice.Common_Can_ProprietaryMode_RxEnabledParameter.AccessLevelRead,
                                                          Oilmaster3V1_3_xDevice.Common_Can_ProprietaryMode_RxEnabledParameter.AccessLevelWrite,
@@ -647,7 +647,7 @@ namespace Zalrelio.RALVEREL.Models
                                                          {
                                                              // This is the same rule as on the RX flag, checked
                                                              // from the TX side.
-                                                             if ((Byte)underlyingValues[0] == 0 && (Byte)underlyingValues[1] == 0 && (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode)
+                                                             if ((Byte)underlyingValues[0] == 0 && (Byte)underlyingValues[1] == 0 && (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary)
                                                              {
                                                                  return Resources.Device_ValueMustBeTrue;
                                                              }
@@ -656,7 +656,7 @@ namespace Zalrelio.RALVEREL.Models
                                                          null,
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          Oilmaster3V1_3_xDevice.Common_Can_ProprietaryMode_TxEnabledParameter.AccessLevelRead,
                                                          Oilmaster3V1_3_xDevice.Common_Can_ProprietaryMode_TxEnabledParameter.AccessLevelWrite,
@@ -680,11 +680,11 @@ namespace Zalrelio.RALVEREL.Models
                                                          {
                                                              // The RX timeout can only be edited while RX is
                                                              // enabled, and never in DigitalSump.
-                                                             return (Byte)underlyingValues[1] != 0 && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.DigitalSump;
+                                                             return (Byte)underlyingValues[1] != 0 && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          Oilmaster3V1_3_xDevice.Common_Can_ProprietaryMode_RxTimeOutEnabledParameter.AccessLevelRead,
                                                          Oilmaster3V1_3_xDevice.Common_Can_ProprietaryMode_RxTimeOutEnabledParameter.AccessLevelWrite,
@@ -719,7 +719,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          0, 536870911, 50);
             Common_Can_ProprietaryMode_MessageId_Id_CommandParameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_Id_Command",
@@ -748,7 +748,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          0, 536870911, 52);
             Common_Can_ProprietaryMode_MessageId_Id_Status1Parameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_Id_Status1",
@@ -777,7 +777,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          0, 536870911, 44);
             Common_Can_ProprietaryMode_MessageId_Id_Status2Parameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_Id_Status2",
@@ -806,7 +806,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          0, 536870911, 46);
             Common_Can_ProprietaryMode_MessageId_Id_AcknowledgeParameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_Id_Acknowledge",
@@ -835,7 +835,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          0, 536870911, 48);
             Common_Can_ProprietaryMode_MessageId_UseExtendedId_VehicleStatusParameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_UseExtendedId_VehicleStatus",
@@ -868,7 +868,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          null, null, 49);
             Common_Can_ProprietaryMode_MessageId_UseExtendedId_CommandParameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_UseExtendedId_Command",
@@ -897,7 +897,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          null, null, 51);
             Common_Can_ProprietaryMode_MessageId_UseExtendedId_Status1Parameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_UseExtendedId_Status1",
@@ -926,7 +926,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          null, null, 43);
             Common_Can_ProprietaryMode_MessageId_UseExtendedId_Status2Parameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_UseExtendedId_Status2",
@@ -955,7 +955,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          null, null, 45);
             Common_Can_ProprietaryMode_MessageId_UseExtendedId_AcknowledgeParameter = RegisterParameter("Common_Can_ProprietaryMode_MessageId_UseExtendedId_Acknowledge",
@@ -984,7 +984,7 @@ namespace Zalrelio.RALVEREL.Models
 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.ProprietaryMode;
+                                                             return (Oilmaster3CanMode)underlyingValues[2] == Oilmaster3CanMode.Proprietary;
                                                          },
                                                          null, null, 47);
             AppIgnition_EngineOilStabilizationTimeParameter = RegisterParameter("AppIgnition_EngineOilStabilizationTime",
@@ -1019,7 +1019,7 @@ namespace Zalrelio.RALVEREL.Models
                                                               null, null, null,
                                                               delegate (DeviceItemModel item, IList underlyingValues)
                                                               {
-                                                                  return (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Standard;
+                                                                  return (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition;
                                                               },
                                                               Oilmaster3V1_1_xDevice.AppIgnition_EngineOilStabilizationTimeParameter.AccessLevelRead,
                                                               Oilmaster3V1_1_xDevice.AppIgnition_EngineOilStabilizationTimeParameter.AccessLevelWrite,
@@ -1048,8 +1048,8 @@ namespace Zalrelio.RALVEREL.Models
                                                                                                        },
                                                                                                        delegate (DeviceItemModel item, IList underlyingValues)
                                                                                                        {
-                                                                                                           return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != Oilmaster3V1_1_0HardwareVersion.Revision1 &&
-                                                                                                                  (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.DigitalSump;
+                                                                                                           return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino &&
+                                                                                                                  (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.ProprietaryCan;
                                                                                                        },
                                                                                                        Oilmaster3V1_3_xDevice.AppProprietaryCan_SumpLevelAcceptanceDelayAfterTiltOutOfRangeParameter.AccessLevelRead,
                                                                                                        Oilmaster3V1_3_xDevice.AppProprietaryCan_SumpLevelAcceptanceDelayAfterTiltOutOfRangeParameter.AccessLevelWrite,
@@ -1069,7 +1069,7 @@ namespace Zalrelio.RALVEREL.Models
                                                              return TimeSpan.FromSeconds((UInt32)underlyingValues[0]);
                                                          }, delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.OilAlarm;
+                                                             return (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval;
                                                          }, 18, false);
 
             #endregion Parameters counter group
@@ -1094,7 +1094,7 @@ namespace Zalrelio.RALVEREL.Models
                                                          }, 
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.ProprietaryMode || (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.OemNonVera;
+                                                             return (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Proprietary || (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Fms;
                                                          }, 4, false);
 
             CanControl_EngineRunning_StateParameter = RegisterParameterReadOnly("CanControl_EngineRunning_State",
@@ -1104,7 +1104,7 @@ namespace Zalrelio.RALVEREL.Models
                                                         new DeviceItem[] { Oilmaster3V1_3_xDevice.CanControl_EngineRunning_StateParameter, Oilmaster3V1_3_xDevice.Common_Can_ModeParameter },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3EngineState)underlyingValues[0] == Oilmaster3EngineState.EngineRunning;
+                                                             return (Oilmaster3EngineState)underlyingValues[0] == Oilmaster3EngineState.Running;
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
@@ -1151,7 +1151,7 @@ namespace Zalrelio.RALVEREL.Models
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.ProprietaryMode || (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Standard;
+                                                             return (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Proprietary || (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Torronix;
                                                          }, 3, false);
 
             CanControl_SumpStateParameter = RegisterParameterReadOnly("CanControl_SumpState",
@@ -1165,7 +1165,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  },
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
-                                                                                     return (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.ProprietaryMode;
+                                                                                     return (Oilmaster3CanMode)underlyingValues[1] == Oilmaster3CanMode.Proprietary;
                                                                                  }, 5, false);
 
             AppProprietaryCan_StateParameter = RegisterParameterReadOnly("AppProprietaryCan_State",
@@ -1179,7 +1179,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  },
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
-                                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DigitalSump;
+                                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                                                  }, 0, false);
             AppProprietaryCan_LatestValidOilLevelPercentageParameter = RegisterParameterReadOnly("AppProprietaryCan_LatestValidOilLevelPercentage",
                                                                                 DiagnosisGeneralGroup,
@@ -1198,7 +1198,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  },
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
-                                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DigitalSump;
+                                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                                                  }, 22, false);
             AppProprietaryCan_LatestValidSumpStateParameter = RegisterParameterReadOnly("AppProprietaryCan_LatestValidSumpState",
                                                                                 DiagnosisGeneralGroup,
@@ -1211,7 +1211,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  },
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
-                                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.DigitalSump;
+                                                                                     return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                                                  }, 24, false);
             #endregion Diagnosis
         }
@@ -1294,14 +1294,14 @@ namespace Zalrelio.RALVEREL.Models
             {
                 eventType = r.EventType;
 
-                if (eventType == Oilmaster3GenericEvent.EngineRunning_StateChangedToEngineOff )
-                    engineState = Oilmaster3EngineState.EngineOff;
-                else if (eventType == Oilmaster3GenericEvent.EngineRunning_StateChangedToEngineUnknown )
-                    engineState = Oilmaster3EngineState.EngineUnknown;
-                else if (eventType == Oilmaster3GenericEvent.EngineRunning_StateChangedToEngineRunning )
-                    engineState = Oilmaster3EngineState.EngineRunning;
-                else if (eventType == Oilmaster3GenericEvent.EngineRunning_StateChangedToEngineRunningTestMode)
-                    engineState = Oilmaster3EngineState.EngineRunningTestMode;
+                if (eventType == Oilmaster3GenericEvent.EngineOff )
+                    engineState = Oilmaster3EngineState.Off;
+                else if (eventType == Oilmaster3GenericEvent.EngineStateUnknown )
+                    engineState = Oilmaster3EngineState.Unknown;
+                else if (eventType == Oilmaster3GenericEvent.EngineRunning )
+                    engineState = Oilmaster3EngineState.Running;
+                else if (eventType == Oilmaster3GenericEvent.EngineCranking)
+                    engineState = Oilmaster3EngineState.Cranking;
                 else
                     continue;
 
