@@ -20,9 +20,9 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Records with the Power flag set are power-on events; the rest are listed by
                 // ConvertPowerOffEvent, so the two methods split the same list with no overlap.
-                if (record.Cause.HasFlag(Twin3PowerReason.Power))
+                if (record.Cause.HasFlag(Twin3PowerReason.On))
                 {
-                    var reason = record.Cause & Twin3PowerReason.Mask;
+                    var reason = record.Cause & ~Twin3PowerReason.On;
                     // A zero timestamp yields DateTimeOffset.MinValue instead of a date. Index *
                     // 200 ms spreads records sharing one minute, so index 3 lands 600 ms after
                     // index 0 and display order stays stable.
@@ -39,11 +39,11 @@ namespace Zalrelio.RALVEREL.Models
         {
             foreach (var record in (IEnumerable<Twin3PowerEventRecord>)underlyingValues[0])
             {
-                if (!record.Cause.HasFlag(Twin3PowerReason.Power))
+                if (!record.Cause.HasFlag(Twin3PowerReason.On))
                 {
                     // The shutdown reason keeps only the SystemResetMask bits of the cause,
                     // reinterpreted as Twin3ShutdownReason.
-                    var reason = (Twin3ShutdownReason)(record.Cause & Twin3PowerReason.SystemResetMask);
+                    var reason = (Twin3ShutdownReason)(record.Cause & Twin3PowerReason.ShutdownMask);
                     yield return new DeviceAbsoluteEventRecord(
                         record.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase
                         + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2])
@@ -74,7 +74,7 @@ namespace Zalrelio.RALVEREL.Models
                     record.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase
                     + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2])
                     + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(),
-                    string.Format("{0}", record.Succeeded == 0 ? Twin3EndPumpCycleResult.Failed : Twin3EndPumpCycleResult.Succeeded));
+                    string.Format("{0}", !record.Succeeded ? Twin3EndPumpCycleResult.Failed : Twin3EndPumpCycleResult.Succeeded));
             }
         }
 
