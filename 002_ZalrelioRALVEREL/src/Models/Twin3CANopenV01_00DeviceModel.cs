@@ -69,12 +69,12 @@ namespace Zalrelio.RALVEREL.Models {
 			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.ExtraIOMode | Twin3ExtraIOOptions.SwitchPumpRelayIntelligentCommunication | (Twin3ExtraIOOptions) (Twin3ExtraIOMode) value);
 			// Every mode change also replaces RobustJ1939 with RobustIO.
 			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.RobustJ1939 | Twin3ExtraIOOptions.RobustIO);
-			if ((int) (Twin3ExtraIOMode) value == (int) Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.WelvaliaB || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.WelvaliaN) {
+			if ((int) (Twin3ExtraIOMode) value == (int) Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrB || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrN) {
 				// For NotUsed, Torronix, WelvaliaB and WelvaliaN the pump relay is set negative and
 				// the inverted pump state is cleared.
 				underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.InvertPumpState | Twin3ExtraIOOptions.NegativePumpRelay);
 			}
-			if ((Twin3ExtraIOMode) value == Twin3ExtraIOMode.WelvaliaB) {
+			if ((Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrB) {
 				underlyingValues[1] = (ushort) 0;
 				underlyingValues[2] = (ushort) 0;
 				underlyingValues[3] = (ushort) 0;

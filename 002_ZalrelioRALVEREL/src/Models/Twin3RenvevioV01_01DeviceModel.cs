@@ -128,7 +128,7 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3Device.OptionsParameter,
                 Twin3Device.ExtraIOOptionsParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)16384) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.DataCommand, delegate(DeviceItemModel item, object value, IList underlyingValues)
+            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)16384) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time, delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Choosing TimeCommand clears bit 15 (0x8000) and sets IntervalType. Choosing
                 // DataCommand clears bit 14 (0x4000) and sets IntervalMode. The getter reports
@@ -176,7 +176,7 @@ namespace Zalrelio.RALVEREL.Models
                 underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)248 | Twin3ExtraIOOptions.Mode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
                 // On every write, mask 239 clears bit 4 before ExtraInDebounce is ORed back in.
                 underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)239 | Twin3ExtraIOOptions.ExtraInDebounce);
-                if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaB) || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaN)
+                if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB) || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN)
                 {
                     // For these four modes, mask 191 clears bit 6 before ExtraOutDebounce is ORed
                     // in. Other modes leave bit 6 untouched.
@@ -185,7 +185,7 @@ namespace Zalrelio.RALVEREL.Models
                 // WelvaliaB zeroes all three duty times. It also clears Options bits 22 and 14
                 // (mask -4210689 removes 0x404000) before setting both relay inversion flags. Bit
                 // 14 clear is the DataCommand interval form.
-                if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaB)
+                if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
                 {
                     underlyingValues[1] = (ushort)0;
                     underlyingValues[2] = (ushort)0;

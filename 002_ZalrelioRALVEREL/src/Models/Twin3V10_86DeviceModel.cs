@@ -39,7 +39,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					// Only IntervalTimerStartsWithRpm decides the type. IntervalRunningHoursMode
 					// is not consulted when reading.
-					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalTimerStartsWithRpm) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.RunningHoursBased;
+					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalTimerStartsWithRpm) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
@@ -138,7 +138,7 @@ namespace Zalrelio.RALVEREL.Models
 					// Only NotUsed, Torronix, WelvaliaB and WelvaliaN switch the mapping to output
 					// 2. Every other mode keeps whatever MapOutput1Only/MapOutput2Only bits were
 					// already there.
-					if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaB || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaN)
+					if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN)
 					{
 						// MapOutput1Only is cleared before MapOutput2Only is set, so the two flags
 						// are never both set after this step.
@@ -147,7 +147,7 @@ namespace Zalrelio.RALVEREL.Models
 					// Choosing WelvaliaB also rewrites other device items, not just ExtraIOOptions.
 					// Indices 1 to 4 follow the registered array order: heavy, medium and light
 					// duty time, then Options.
-					if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaB)
+					if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
 					{
 						// The duty times are written as ushort zero, so the boxed type matches
 						// what the underlying parameters hold.

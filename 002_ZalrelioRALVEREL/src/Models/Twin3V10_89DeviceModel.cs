@@ -84,7 +84,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Only the TimeCommand flag is tested, so any options word without it reads as
                     // RunHoursCommand.
-                    return (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalTimeCommand) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.RunHoursCommand);
+                    return (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalTimeCommand) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
@@ -212,8 +212,8 @@ namespace Zalrelio.RALVEREL.Models
                     // If neither of the modes that support the combination of 2 blower then force the bit off
                     if (((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed)
                         || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix)
-                        || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaB)
-                        || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaN))
+                        || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
+                        || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN))
                     {
                         // For NotUsed, Torronix, WelvaliaB and WelvaliaN, the pump status bit is set
                         // and its inverter bit is cleared. Other modes keep both bits as they
@@ -223,7 +223,7 @@ namespace Zalrelio.RALVEREL.Models
                     }
 
                     // Welvalia B specific default presets
-                    if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.WelvaliaB)
+                    if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
                     {
                         // Indices 1 to 3 are the heavy, medium and light duty times from the
                         // dependency list, in that order. Reordering that list would zero
