@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using SimulatedDevices;
 using Xunit;
@@ -60,6 +61,8 @@ namespace Zalrelio.RALVEREL.Tests
 
 		private static SimulatedDevice NewDevice(SimulatedDevice device, Type deviceClass, params Action<SimulatedDevice>[] values)
 		{
+			// A device class registers its own items when it is first used.
+			RuntimeHelpers.RunClassConstructor(deviceClass.TypeHandle);
 			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
 			{
 				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
@@ -76,10 +79,6 @@ namespace Zalrelio.RALVEREL.Tests
 		/// </summary>
 		private static DeviceModel CreateReady(SimulatedDevice simulated)
 		{
-			// The scanner, the device and the model post their events through an AsyncOperation of the creating
-			// thread's context; xUnit's context would wait for those operations to complete before ending the
-			// test. Without a context they are posted to the thread pool, as on a thread that has no dispatcher.
-			SynchronizationContext.SetSynchronizationContext(null);
 			var portName = "FAMILY" + Interlocked.Increment(ref _ports);
 			SimulatedPorts.Attach(portName, simulated);
 			Security.Properties.Settings.Default.License = String.Format(LicenceXml, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
