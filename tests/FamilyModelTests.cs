@@ -50,6 +50,14 @@ namespace Zalrelio.RALVEREL.Tests
 					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device),
 						Set(TriPlus3Device.ApplicationModeParameter, (byte)TriPlus3ApplicationMode.Trailer), Set(TriPlus3Device.Period1Parameter, (ushort)30)),
 						typeof(TriPlus3DeviceModel), TriPlus3DeviceModel.PeriodBrakePulsesParameter, TriPlus3DeviceModel.Period1Parameter, 30 },
+					// With its extra IO in an output mode (2) the electric pump shows the state of the extra output; the extra input is hidden.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.CANBusElectricPump, new Version(1, 0), new Version(1, 0)), typeof(CANBusElectricPumpV01_00Device),
+						Set(CANBusElectricPumpDevice.ExtraIOOptionsParameter, (byte)2), Set(CANBusElectricPumpDevice.ExtraOutputStateParameter, (byte)Twin3ExtraOutput.On)),
+						typeof(CANBusElectricPumpDeviceModel), CANBusElectricPumpDeviceModel.ExtraOutputStateParameter, CANBusElectricPumpDeviceModel.ExtraInputStateParameter, true },
+					// With the pulse duration switch at 0 the SingleLine 2.0 counts its interval in cycles: the counter shows, the timer is hidden.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.UDI, new Version(2, 0), new Version(1, 0)), typeof(SingleLineV2_0Device),
+						Set(SingleLineV2_0Device.IntervalTimerCounterParameter, (ushort)7)),
+						typeof(SingleLineV2_0DeviceModel), SingleLineV2_0DeviceModel.IntervalCounterParameter, SingleLineV2_0DeviceModel.IntervalTimerParameter, 7 },
 				};
 			}
 		}
@@ -61,8 +69,9 @@ namespace Zalrelio.RALVEREL.Tests
 
 		private static SimulatedDevice NewDevice(SimulatedDevice device, Type deviceClass, params Action<SimulatedDevice>[] values)
 		{
-			// A device class registers its own items when it is first used.
-			RuntimeHelpers.RunClassConstructor(deviceClass.TypeHandle);
+			// A device class registers its own items when it is first used; so do its base classes.
+			for (var type = deviceClass; type != null; type = type.BaseType)
+				RuntimeHelpers.RunClassConstructor(type.TypeHandle);
 			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
 			{
 				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
