@@ -664,7 +664,7 @@ namespace Zalrelio.RALVEREL
             if (newIsItemsHost)
             {
                 var owner = Owner;
-                var generator = owner == null ? null : owner.ItemContainerGenerator;
+                IItemContainerGenerator generator = owner == null ? null : owner.ItemContainerGenerator;
                 if (generator != null && generator == generator.GetItemContainerGeneratorForPanel(this))
                 {
                     owner.InternalItemsHost = this;

@@ -25,6 +25,11 @@ namespace Zalrelio.RALVEREL.ViewModels
 
         public abstract bool ExcludeReport { get; }
 
+        /// <summary>
+        /// Items with a negative display index are hidden from the view (the root groups filter them).
+        /// </summary>
+        public virtual bool IsVisible { get { return this.DisplayIndex >= 0; } }
+
 
         internal DeviceModel Device { get { return _deviceModel; } }
 

@@ -5,9 +5,6 @@ using System.Linq;
 using System.Windows.Data;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Spreadsheet;
-using Zalrelio.RALVEREL.DeviceItemViewModelFactories;
-using Zalrelio.RALVEREL.Logic;
-using Zalrelio.RALVEREL.Model;
 using Zalrelio.RALVEREL.Security;
 
 namespace Zalrelio.RALVEREL.ViewModels
@@ -43,12 +40,12 @@ namespace Zalrelio.RALVEREL.ViewModels
 
 				bool headers = true;
 
-				// Only entries whose own Groups view holds at least one checked item are written;
-				// an entry with a null Groups view is skipped.
+				// Only visible entries are written, and of the sub-groups only those that hold at
+				// least one visible item.
 				var items = from DeviceItemViewModel itemvm
 							in CollectionViewSource.GetDefaultView(gvm.Items)
-							where CollectionViewSource.GetDefaultView(itemvm.Groups) != null
-								&& CollectionViewSource.GetDefaultView(itemvm.Groups).Cast<DeviceItemItemViewModel>().Any(i => i.IsChecked)
+							where itemvm.IsVisible && (!(itemvm is DeviceItemGroupViewModel)
+								|| CollectionViewSource.GetDefaultView(((DeviceItemGroupViewModel)itemvm).Items).OfType<DeviceItemItemViewModel>().Any(i => i.IsVisible))
 							select itemvm;
 
 				foreach (DeviceItemViewModel itemvm in items)
@@ -84,11 +81,11 @@ namespace Zalrelio.RALVEREL.ViewModels
 							new Cell { CellReference = string.Format("F{0}", rowNumber), DataType = CellValues.InlineString, StyleIndex = 10, InlineString = new InlineString { Text = new Text() } }
 						};
 
-						// Column is chosen by the name's position in the group header list;
-						// IndexOf gives -1 for a name not in the header, and the clamp then sends
-						// it to column B, never column A. Two names with the same header index
-						// make ToDictionary throw.
-						foreach (var item in CollectionViewSource.GetDefaultView(groupvm.Items).Cast<DeviceItemViewModel>().ToDictionary(i => groupvm.Header.IndexOf(i.DisplayName), i => i.DisplayName))
+						// Column is chosen by the item's DisplayIndex, as in the text reports; later
+						// sub-groups are assumed to use the same indexes. The clamp sends a
+						// negative index to column B, never column A. Two items with the same
+						// display index make ToDictionary throw.
+						foreach (var item in CollectionViewSource.GetDefaultView(groupvm.Items).Cast<DeviceItemViewModel>().ToDictionary(i => i.DisplayIndex, i => i.DisplayName))
 							itemsv[Math.Max(1, Math.Min(item.Key + 1, itemsv.Length - 1))].InlineString.Text.Text = item.Value;
 
 						sheetData.Append(new Row(itemsv)
@@ -109,7 +106,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 						new Cell { CellReference = string.Format("F{0}", rowNumber), StyleIndex = 3 }
 					};
 
-					foreach (KeyValuePair<int, DeviceItemItemViewModel> item in CollectionViewSource.GetDefaultView(groupvm.Items).OfType<DeviceItemItemViewModel>().Where(i => i.IsChecked).ToDictionary(i => groupvm.Header.IndexOf(i.DisplayName), i => i))
+					foreach (KeyValuePair<int, DeviceItemItemViewModel> item in CollectionViewSource.GetDefaultView(groupvm.Items).OfType<DeviceItemItemViewModel>().Where(i => i.IsVisible && !(i is DeviceCommandViewModel)).ToDictionary(i => i.DisplayIndex, i => i))
 					{
 						// Value is read through reflection on the closed generic type because the
 						// item type is only known at run time.

@@ -1,13 +1,8 @@
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
-using Zalrelio.NET;
-using Zalrelio.RALVEREL.Engine.Validation;
-using Zalrelio.RALVEREL.Interfaces;
 using Zalrelio.RALVEREL.Models;
 using Zalrelio.RALVEREL.Properties;
-using Zalrelio.RALVEREL.Utilities;
-using Zalrelio.RALVEREL.Interfaces.Services;
 using System;
 using System.ComponentModel;
 using System.Globalization;

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Data;
 using DocumentFormat.OpenXml.Packaging;
-using Zalrelio.NET;
 using Zalrelio.RALVEREL.Models;
 using Zalrelio.RALVEREL.Properties;
 using Zalrelio.Windows.Controls;

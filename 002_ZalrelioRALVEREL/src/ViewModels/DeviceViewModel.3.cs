@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using DocumentFormat.OpenXml.Wordprocessing;
-using Zalrelio.RALVEREL.Core.WPF;
 
 namespace Zalrelio.RALVEREL.ViewModels
 {

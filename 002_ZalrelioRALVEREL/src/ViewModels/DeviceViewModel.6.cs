@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
-using Zalrelio.RALVEREL.Common;
-using Zalrelio.RALVEREL.ErrorReporting.CrashReporterDotNET;
 using Microsoft.Win32;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Wordprocessing;

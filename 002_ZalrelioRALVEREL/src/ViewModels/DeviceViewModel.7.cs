@@ -1,21 +1,14 @@
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
-using Zalrelio.NET.Ini;
-using Zalrelio.RALVEREL.Entities;
-using Zalrelio.RALVEREL.Entities.Stub;
-using Zalrelio.RALVEREL.Extensions;
 using Zalrelio.RALVEREL.Models;
-using Zalrelio.RALVEREL.Plugin;
 using Zalrelio.RALVEREL.Security;
-using Zalrelio.RALVEREL.Services;
 using Microsoft.Win32;
 using System;
 using System.Globalization;
 using System.Windows;
 using Excel = DocumentFormat.OpenXml.Spreadsheet;
 using System.Printing;
-using Zalrelio.RALVEREL.Utilities;
 using System.DirectoryServices.AccountManagement;
 
 namespace Zalrelio.RALVEREL.ViewModels

@@ -103,7 +103,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         {
                             cellDataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString;
                             styleIndex = 7;
-                            sValue = new ConvertersAndConverterProviders.EnumToDisplayNameConverter().Convert(value, typeof(string), null, CultureInfo.CurrentCulture) as string;
+                            sValue = new EnumToDisplayNameConverter().Convert(value, typeof(string), null, CultureInfo.CurrentCulture) as string;
                         }
                         else
                         {
