@@ -143,5 +143,40 @@ namespace Zalrelio.RALVEREL.Tests
 				Assert.False(page.IsValid()); // no device chosen
 			}
 		}
+
+		// Multiple instances are the opposite of the SingleInstance setting; only OK writes.
+		[Fact]
+		public void Options_OkWritesTheSettingsAndCancelLeavesThem()
+		{
+			var settings = Zalrelio.RALVEREL.Properties.Settings.Default;
+			bool autoConnect = settings.AutoConnect, singleInstance = settings.SingleInstance;
+			try
+			{
+				using (var options = new OptionsViewModel())
+				{
+					Assert.Equal(!singleInstance, options.MultipleInstances);
+					options.AutoConnect = !autoConnect;
+					options.CancelCommand.Execute(null);
+					Assert.False(options.Result);
+				}
+				Assert.Equal(autoConnect, settings.AutoConnect);
+
+				using (var options = new OptionsViewModel())
+				{
+					options.AutoConnect = !autoConnect;
+					options.MultipleInstances = singleInstance;
+					options.OkCommand.Execute(null);
+					Assert.True(options.Result);
+				}
+				Assert.Equal(!autoConnect, settings.AutoConnect);
+				Assert.Equal(!singleInstance, settings.SingleInstance);
+			}
+			finally
+			{
+				settings.AutoConnect = autoConnect;
+				settings.SingleInstance = singleInstance;
+				settings.Save();
+			}
+		}
 	}
 }
