@@ -92,6 +92,12 @@ namespace Zalrelio.RALVEREL
 			}
 		}
 
+		private void Exit_Click(Object sender, RoutedEventArgs e)
+		{
+			// Closing goes through OnClosing, so the view model still asks about unsaved changes.
+			this.Close();
+		}
+
 		private void MdiTabControl_DragEnter(Object sender, DragEventArgs e)
 		{
 			this._dropTarget.DragEnter(sender, e);

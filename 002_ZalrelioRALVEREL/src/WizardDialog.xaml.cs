@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows;
 using Zalrelio.RALVEREL.ViewModels;
 
@@ -7,6 +8,8 @@ namespace Zalrelio.RALVEREL
 	/// <summary>The wizard dialog.</summary>
 	public partial class WizardDialog : Window
 	{
+		private bool _closeRequested;
+
 		/// <summary>Initializes a new instance of the <see cref="WizardDialog"/> class.</summary>
 		public WizardDialog()
 		{
@@ -23,8 +26,20 @@ namespace Zalrelio.RALVEREL
 			this.DataContext = viewModel;
 		}
 
+		/// <inheritdoc />
+		protected override void OnClosing(CancelEventArgs e)
+		{
+			// The close box of the window follows the Cancel button: while the wizard cannot be
+			// cancelled (the firmware is being written), the window stays open.
+			var wizard = this.DataContext as WizardViewModel;
+			if (!this._closeRequested && wizard != null && !wizard.IsErrorPage && !wizard.CanCancel())
+				e.Cancel = true;
+			base.OnClosing(e);
+		}
+
 		private void ClosableViewModel_RequestClose(object sender, EventArgs e)
 		{
+			this._closeRequested = true;
 			// As in AboutDialog: the result of the view model becomes the dialog result.
 			if (!this.IsLoaded) return;
 			if (sender is DialogViewModel) this.DialogResult = ((DialogViewModel) sender).Result;

@@ -1,6 +1,8 @@
 using Zalrelio.RALVEREL.Models;
 using Zalrelio.RALVEREL.Properties;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 
@@ -14,8 +16,28 @@ namespace Zalrelio.RALVEREL.ViewModels
     {
         public event EventHandler<RequestMessageDialogEventArgs> RequestMessageDialog;
 
+        private IList<object> _standardValues;
+
 
         public override bool ExcludeReport { get { return true; } }
+
+        /// <summary>
+        /// The values a command with an enum argument (an application type) takes, for the view to
+        /// offer as the command parameter; empty for a command without an argument.
+        /// </summary>
+        public IList<object> StandardValues
+        {
+            get
+            {
+                if (_standardValues == null)
+                    _standardValues = this.Item.ItemType != null && this.Item.ItemType.IsEnum
+                        ? Enum.GetValues(this.Item.ItemType).Cast<object>().ToList().AsReadOnly()
+                        : (IList<object>)new object[0];
+                return _standardValues;
+            }
+        }
+
+        public bool HasStandardValues { get { return this.StandardValues.Count > 0; } }
 
 
         public bool CanExecute(object parameter)
