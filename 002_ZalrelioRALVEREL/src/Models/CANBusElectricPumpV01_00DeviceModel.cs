@@ -35,7 +35,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 },
                 IntervalTypeConvertCallback, IntervalTypeConvertBackCallback,
-                isEnabledCallback: IntervalTypeIsEnabledCallback, order: 4);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: IntervalTypeIsEnabledCallback, isVisibleCallback: null, minValue: null, maxValue: null, displayIndex: 4);
 
         public static readonly DeviceParameterModel EnableArbitraryAddressJ1939Parameter =
             RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup,
@@ -47,8 +47,8 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 },
                 EnableArbitraryAddressJ1939ConvertCallback, EnableArbitraryAddressJ1939ConvertBackCallback,
-                isVisibleCallback: EnableArbitraryAddressJ1939IsVisibleCallback, 
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, order: 20);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: EnableArbitraryAddressJ1939IsVisibleCallback, 
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, minValue: null, maxValue: null, displayIndex: 20);
 
         public static readonly DeviceParameterModel EnableIntervalTimerJ1939Parameter =
             RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool),
@@ -60,8 +60,8 @@ namespace Zalrelio.RALVEREL.Models
                 },
                 EnableIntervalTimerJ1939ConvertCallback,
                 EnableIntervalTimerJ1939ConvertBackCallback,
-                isVisibleCallback: EnableIntervalTimerJ1939IsVisibleCallback,
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, order: 5);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: EnableIntervalTimerJ1939IsVisibleCallback,
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, minValue: null, maxValue: null, displayIndex: 5);
 
         /// <summary>
         /// LowLevelLimit is listed before Options, so in its callbacks the limit is index 0 and
@@ -76,7 +76,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.OptionsParameter
                 },
                 LowLevelLimitConvertCallback, LowLevelLimitConvertBackCallback,
-                isEnabledCallback: LowLevelLimitIsEnabledCallback, minValue: 1, maxValue: 50, order: 6);
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: LowLevelLimitIsEnabledCallback, isVisibleCallback: null, minValue: 1, maxValue: 50, displayIndex: 6);
 
         /// <summary>
         /// No conversion callbacks are registered, so the device's CanMode value is shown directly
@@ -86,7 +86,7 @@ namespace Zalrelio.RALVEREL.Models
             RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_88CanMode),
                 typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanModeParameter,
-                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, order: 19);
+                accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer, displayIndex: 19);
 
         public static readonly DeviceParameterModel CanJ1939FunctionInstanceParameter =
             RegisterParameter("CanJ1939FunctionInstance", ParametersGeneralGeneralGroup, typeof(int),
@@ -94,9 +94,9 @@ namespace Zalrelio.RALVEREL.Models
                 new[] {CANBusElectricPumpDevice.CanJ1939FunctionInstanceParameter,
                     CANBusElectricPumpDevice.CanModeParameter}, 
                 CanJ1939FunctionInstanceConvertCallback, CanJ1939FunctionInstanceConvertBackCallback,
-                isVisibleCallback: CanJ1939FunctionInstanceIsVisibleCallback,
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: CanJ1939FunctionInstanceIsVisibleCallback,
                 accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer,
-                minValue: 0, maxValue: 31, order: 22);
+                minValue: 0, maxValue: 31, displayIndex: 22);
 
         public static readonly DeviceParameterModel CanJ1939PreferredSourceAddressParameter =
             RegisterParameter("CanJ1939PreferredSourceAddress", ParametersGeneralGeneralGroup, typeof(int),
@@ -105,9 +105,9 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter}, 
                 CanJ1939PreferredSourceAddressConvertCallback,
                 CanJ1939PreferredSourceAddressConvertBackCallback,
-                isVisibleCallback: CanJ1939PreferredSourceAddressIsVisibleCallback,
+                canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: CanJ1939PreferredSourceAddressIsVisibleCallback,
                 accessLevelRead: AccessLevel.Developer, accessLevelWrite: AccessLevel.Developer,
-                minValue: 128, maxValue: 247, order: 21);
+                minValue: 128, maxValue: 247, displayIndex: 21);
 #endregion
 
 #region DatalogParameters
@@ -119,13 +119,13 @@ namespace Zalrelio.RALVEREL.Models
             RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup,
                 typeof(int), typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanJ1939StatusParameter, CanDebugTecConvertCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel CanDebugRecParameter =
             RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup,
                 typeof(int), typeof(CANBusElectricPumpV01_00DeviceModel),
                 CANBusElectricPumpDevice.CanJ1939StatusParameter, CanDebugRecConvertCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         /// <summary>
         /// Every J1939 diagnostic below lists CanMode second, so its visibility callback reads
@@ -138,7 +138,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939ClaimStateConvertCallback,
                 isVisibleCallback: CanJ1939ClaimStateIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel CanJ1939SourceAddressParameter = 
             RegisterParameterReadOnly("CanJ1939SourceAddress", DiagnosisJ1939StatusGroup, typeof(int),
@@ -146,7 +146,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939SourceAddressConvertCallback,
                 isVisibleCallback: CanJ1939SourceAddressIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         /// <summary>
         /// Each DTC group pairs a pending flag (listIndex 0) with an error count (listIndex 1). The
@@ -158,7 +158,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5531_04ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5531_04ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc0629_12ErrorParameter =
             RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool),
@@ -166,7 +166,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc0629_12ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc0629_12ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc0628_12ErrorParameter =
             RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group,
@@ -174,7 +174,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc0628_12ErrorConvertCallback,
                 isVisibleCallback: PendingDtc0628_12ErrorIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
         
         public static readonly DeviceParameterModel PendingDtc5524_07ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group,
@@ -182,7 +182,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5524_07ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5524_07ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5522_07ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group,
@@ -190,7 +190,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5522_07ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc5522_07ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5527_05ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group,
@@ -198,7 +198,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5527_05ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5527_05ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5527_06ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, 
@@ -206,7 +206,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5527_06ErrorConvertCallback, 
                 isVisibleCallback: PendingDtc5527_06ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc3597_04ErrorParameter =
             RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, 
@@ -214,7 +214,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc3597_04ErrorConvertCallback,
                 isVisibleCallback: PendingDtc3597_04ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5519_18ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, 
@@ -222,7 +222,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5519_18ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5519_18ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         public static readonly DeviceParameterModel PendingDtc5521_11ErrorParameter =
             RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group,
@@ -230,7 +230,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939StatusParameter, 
                     CANBusElectricPumpDevice.CanModeParameter }, PendingDtc5521_11ErrorConvertCallback,
                 isVisibleCallback: PendingDtc5521_11ErrorIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 0);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         /// <summary>
         /// The VLS counters are at positions 2 and 3 of the CanJ1939Counters source and, like the
@@ -242,7 +242,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939CountersParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939Vls1RequestsReceivedConvertCallback,
                 isVisibleCallback: CanJ1939Vls1RequestsReceivedIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 2);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 2);
 
         public static readonly DeviceParameterModel CanJ1939Vls2TransmittedParameter =
             RegisterParameterReadOnly("CanJ1939Vls2Transmitted", DiagnosisJ1939StatusGroup,
@@ -250,7 +250,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939CountersParameter,
                     CANBusElectricPumpDevice.CanModeParameter }, CanJ1939Vls2TransmittedConvertCallback,
                 isVisibleCallback: CanJ1939Vls2TransmittedIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 3);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 3);
 
         /// <summary>
         /// Error counts come from CanJ1939DtcCounters1, except for 5519_18, which uses Counters2,
@@ -262,7 +262,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5531_04ErrorsConvertCallback,
                 isVisibleCallback: Dtc5531_04ErrorsIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc0629_12ErrorsParameter =
             RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int),
@@ -270,7 +270,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc0629_12ErrorsConvertCallback,
                 isVisibleCallback: Dtc0629_12ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc0628_12ErrorsParameter =
             RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int),
@@ -278,7 +278,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc0628_12ErrorsConvertCallback,
                 isVisibleCallback: Dtc0628_12ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5524_07ErrorsParameter =
             RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int),
@@ -286,7 +286,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5524_07ErrorsConvertCallback, 
                 isVisibleCallback: Dtc5524_07ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5522_07ErrorsParameter =
             RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int),
@@ -294,7 +294,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5522_07ErrorsConvertCallback,
                 isVisibleCallback: Dtc5522_07ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5527_05ErrorsParameter =
             RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int),
@@ -302,7 +302,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5527_05ErrorsConvertCallback, 
                 isVisibleCallback: Dtc5527_05ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5527_06ErrorsParameter =
             RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int),
@@ -310,7 +310,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc5527_06ErrorsConvertCallback,
                 isVisibleCallback: Dtc5527_06ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc3597_04ErrorsParameter =
             RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int),
@@ -318,7 +318,7 @@ namespace Zalrelio.RALVEREL.Models
                 new[] { CANBusElectricPumpDevice.CanJ1939DtcCounters1Parameter,
                     CANBusElectricPumpDevice.CanModeParameter }, Dtc3597_04ErrorsConvertCallback,
                 isVisibleCallback: Dtc3597_04ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5519_18ErrorsParameter =
             RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int),
@@ -326,7 +326,7 @@ namespace Zalrelio.RALVEREL.Models
                 new []{CANBusElectricPumpDevice.CanJ1939DtcCounters2Parameter,
                     CANBusElectricPumpDevice.CanModeParameter}, Dtc5519_18ErrorsConvertCallback,
                 isVisibleCallback: Dtc5519_18ErrorsIsVisibleCallback, 
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         public static readonly DeviceParameterModel Dtc5521_11ErrorsParameter =
             RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int),
@@ -337,7 +337,7 @@ namespace Zalrelio.RALVEREL.Models
                     CANBusElectricPumpDevice.CanModeParameter
                 }, Dtc5521_11ErrorsConvertCallback,
                 isVisibleCallback: Dtc5521_11ErrorsIsVisibleCallback,
-                accessLevel: AccessLevel.Developer, listIndex: 1);
+                accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 #endregion
 
         /// <summary>
@@ -359,9 +359,9 @@ namespace Zalrelio.RALVEREL.Models
         {
             Twin3Options options = (Twin3Options)underlyingValues[0];
 
-            // Any Options value without TimeCommand reads as DirectCommand, including one where
+            // Any Options value without the command input timer reads as Time, including one where
             // neither flag is set.
-            return options.HasFlag(Twin3Options.TimeCommand) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.DirectCommand;
+            return options.HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
         }
 
         private static void IntervalTypeConvertBackCallback(DeviceItemModel item, object value, System.Collections.IList underlyingValues)
@@ -370,24 +370,24 @@ namespace Zalrelio.RALVEREL.Models
             // binds tighter than |, so the opposing flag is cleared first and then the chosen one
             // is set.
             underlyingValues[0] = (Twin3IntervalType)value == Twin3IntervalType.TimeCommand ?
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.DirectCommand | Twin3Options.TimeCommand :
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.TimeCommand | Twin3Options.DirectCommand;
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput :
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput;
         }
 
         private static bool IntervalTypeIsEnabledCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            // Index 1 is ExtraIOOptions. Only the bits under CountMask are compared, so other
+            // Index 1 is ExtraIOOptions. Only the bits under ModeMask are compared, so other
             // extra IO bits do not affect this check.
-            if (((Twin3ExtraIOOptions) underlyingValues[1] & Twin3ExtraIOOptions.CountMask) ==
-                Twin3ExtraIOOptions.Count4)
+            if (((Twin3ExtraIOOptions) underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) ==
+                (Twin3ExtraIOOptions)3)
                 return false;
 
-            // With HourlyCommand set and a CAN mode active, the interval type is fixed, because
+            // With the J1939 interval timer enabled and a CAN mode active, the interval type is fixed, because
             // enabling the interval timer already forced TimeCommand. Index 2 is CanMode, the
             // third entry of the registration array.
-            if (((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.HourlyCommand) &&
-                (Twin3V10_88CanMode) underlyingValues[2] != Twin3V10_88CanMode.None)
+            if (((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) &&
+                (Twin3V10_88CanMode) underlyingValues[2] != Twin3V10_88CanMode.NotUsed)
                 return false;
 
             return true;
@@ -398,7 +398,7 @@ namespace Zalrelio.RALVEREL.Models
         {
             Twin3Options options = (Twin3Options)underlyingValues[0];
 
-            return options.HasFlag(Twin3Options.J1939SourceAddressEnabled);
+            return options.HasFlag(Twin3Options.EnableArbitraryAddressJ1939);
         }
 
         private static void EnableArbitraryAddressJ1939ConvertBackCallback(DeviceItemModel item, object value,
@@ -407,10 +407,10 @@ namespace Zalrelio.RALVEREL.Models
             // Writes both the Enabled and the Disabled flag so that exactly one of the pair is
             // set. Other Options bits pass through unchanged.
             underlyingValues[0] = (bool)value ?
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.J1939SourceAddressDisabled | 
-                Twin3Options.J1939SourceAddressEnabled :
-                (Twin3Options)underlyingValues[0] & ~Twin3Options.J1939SourceAddressEnabled | 
-                Twin3Options.J1939SourceAddressDisabled;
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableArbitraryAddressJ1939 | 
+                Twin3Options.EnableArbitraryAddressJ1939 :
+                (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | 
+                Twin3Options.DisableArbitraryAddressJ1939;
         }
 
         private static bool EnableArbitraryAddressJ1939IsVisibleCallback(DeviceItemModel item,
@@ -418,34 +418,34 @@ namespace Zalrelio.RALVEREL.Models
         {
             // Index 1 is CanMode. The setting is hidden entirely when no CAN mode is selected,
             // rather than shown as disabled.
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static object EnableIntervalTimerJ1939ConvertCallback(DeviceItemModel item, System.Collections.IList underlyingValues)
         {
-            return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.HourlyCommand);
+            return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939);
         }
 
         private static void EnableIntervalTimerJ1939ConvertBackCallback(DeviceItemModel item, object value,
             System.Collections.IList underlyingValues)
         {
             // The opposing flag is cleared before the new one is set, so Options never holds both
-            // HourlyCommand and HourlyDisabled after a write from this control.
-            underlyingValues[0] = (bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.HourlyDisabled | Twin3Options.HourlyCommand:
-                (Twin3Options) underlyingValues[0] & ~Twin3Options.HourlyCommand | Twin3Options.HourlyDisabled;
+            // EnableIntervalTimerJ1939 and DisableIntervalTimerJ1939 after a write from this control.
+            underlyingValues[0] = (bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939 | Twin3Options.EnableIntervalTimerJ1939:
+                (Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.DisableIntervalTimerJ1939;
 
-            // Turning the interval timer on also forces the interval type to TimeCommand, clearing
-            // DirectCommand. Turning it off leaves the interval type as it was.
+            // Turning the interval timer on also forces the interval type to TimeCommand, clearing the
+            // plain Time. Turning it off leaves the interval type as it was.
             if ((bool) value)
             {
-                underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.DirectCommand | Twin3Options.TimeCommand;
+                underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput;
             }
         }
 
         private static bool EnableIntervalTimerJ1939IsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static object LowLevelLimitConvertCallback(DeviceItemModel item, System.Collections.IList underlyingValues)
@@ -466,8 +466,8 @@ namespace Zalrelio.RALVEREL.Models
         private static bool LowLevelLimitIsEnabledCallback(DeviceItemModel item, System.Collections.IList underlyingValues)
         {
             // Here Options is index 1 because LowLevelLimit is the first registered device
-            // parameter. The limit can be edited only while the low level detector option is on.
-            return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.LowLevelLimitDetector);
+            // parameter. The limit can be edited only while the pump low level stop option is on.
+            return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
         }
 
         private static object CanJ1939FunctionInstanceConvertCallback(DeviceItemModel item,
@@ -486,7 +486,7 @@ namespace Zalrelio.RALVEREL.Models
         private static bool CanJ1939FunctionInstanceIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static object CanJ1939PreferredSourceAddressConvertCallback(DeviceItemModel item,
@@ -506,157 +506,339 @@ namespace Zalrelio.RALVEREL.Models
         private static bool CanJ1939PreferredSourceAddressIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 #endregion
 
 #region datalog parameters callbacks
         /// <summary>
         /// This callback and all the visibility callbacks below share one rule: the parameter is
-        /// visible only while CanMode, at index 1, is not None.
+        /// visible only while CanMode, at index 1, is not NotUsed.
         /// </summary>
         private static bool CanJ1939ClaimStateIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool CanJ1939SourceAddressIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5531_04ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc0629_12ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc0628_12ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5524_07ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5522_07ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5527_05ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5527_06ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc3597_04ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5519_18ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool PendingDtc5521_11ErrorIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool CanJ1939Vls1RequestsReceivedIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool CanJ1939Vls2TransmittedIsVisibleCallback(DeviceItemModel item,
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5531_04ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc0629_12ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc0628_12ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5524_07ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5522_07ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5527_05ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5527_06ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc3597_04ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5519_18ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
         }
 
         private static bool Dtc5521_11ErrorsIsVisibleCallback(DeviceItemModel item, 
             System.Collections.IList underlyingValues)
         {
-            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.None;
+            return (Twin3V10_88CanMode) underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
+        }
+
+        /// <summary>
+        /// The pressure input is an analog input; it reads as on in its High state.
+        /// </summary>
+        private static object PressureInputStateConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
+        }
+
+        /// <summary>
+        /// The transmit and receive error counters of the CAN controller.
+        /// </summary>
+        private static object CanDebugTecConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec;
+        }
+
+        private static object CanDebugRecConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).Rec;
+        }
+
+        private static object CanJ1939ClaimStateConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState;
+        }
+
+        private static object CanJ1939SourceAddressConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress;
+        }
+
+        /// <summary>
+        /// The pending fault word holds one bit per trouble code, in the order the codes are
+        /// listed above: 5531.04 is bit 0, 0629.12 bit 1, up to 5521.11 bit 9.
+        /// </summary>
+        private static bool IsDtcPending(System.Collections.IList underlyingValues, int bit)
+        {
+            return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << bit)) != 0;
+        }
+
+        private static object PendingDtc5531_04ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 0);
+        }
+
+        private static object PendingDtc0629_12ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 1);
+        }
+
+        private static object PendingDtc0628_12ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 2);
+        }
+
+        private static object PendingDtc5524_07ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 3);
+        }
+
+        private static object PendingDtc5522_07ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 4);
+        }
+
+        private static object PendingDtc5527_05ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 5);
+        }
+
+        private static object PendingDtc5527_06ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 6);
+        }
+
+        private static object PendingDtc3597_04ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 7);
+        }
+
+        private static object PendingDtc5519_18ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 8);
+        }
+
+        private static object PendingDtc5521_11ErrorConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return IsDtcPending(underlyingValues, 9);
+        }
+
+        private static object CanJ1939Vls1RequestsReceivedConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived;
+        }
+
+        private static object CanJ1939Vls2TransmittedConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted;
+        }
+
+        /// <summary>
+        /// CanJ1939DtcCounters1 holds one count byte per trouble code, in the same order as the
+        /// pending bits: 5531.04 in Byte1 up to 3597.04 in Byte8. 5519.18 and 5521.11 have the
+        /// first byte of CanJ1939DtcCounters2 and CanJ1939DtcCounters3.
+        /// </summary>
+        private static object Dtc5531_04ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
+        }
+
+        private static object Dtc0629_12ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
+        }
+
+        private static object Dtc0628_12ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3;
+        }
+
+        private static object Dtc5524_07ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4;
+        }
+
+        private static object Dtc5522_07ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5;
+        }
+
+        private static object Dtc5527_05ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6;
+        }
+
+        private static object Dtc5527_06ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7;
+        }
+
+        private static object Dtc3597_04ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8;
+        }
+
+        private static object Dtc5519_18ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
+        }
+
+        private static object Dtc5521_11ErrorsConvertCallback(DeviceItemModel item,
+            System.Collections.IList underlyingValues)
+        {
+            return (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1;
         }
 #endregion
     }
