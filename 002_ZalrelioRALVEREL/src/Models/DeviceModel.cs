@@ -139,6 +139,22 @@ namespace Zalrelio.RALVEREL.Models
 		}
 
 		/// <summary>
+		/// Gets a value indicating whether a type is a concrete model. A type of this assembly that cannot be set up on
+		/// this machine (under Mono, a view model whose fields are WPF types) is none.
+		/// </summary>
+		private static bool IsModelType(Type type)
+		{
+			try
+			{
+				return !type.IsAbstract && typeof(DeviceModel).IsAssignableFrom(type);
+			}
+			catch (TypeLoadException)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
 		/// Finds the model type for a device class: the model that supports the class itself, else the one that
 		/// supports its nearest base class.
 		/// </summary>
@@ -150,7 +166,7 @@ namespace Zalrelio.RALVEREL.Models
 				if (_modelTypes == null)
 				{
 					var modelTypes = new Dictionary<Type, Type>();
-					foreach (var type in GetLoadableTypes(typeof(DeviceModel).Assembly).Where(t => !t.IsAbstract && typeof(DeviceModel).IsAssignableFrom(t)).OrderBy(t => t.FullName, StringComparer.Ordinal))
+					foreach (var type in GetLoadableTypes(typeof(DeviceModel).Assembly).Where(IsModelType).OrderBy(t => t.FullName, StringComparer.Ordinal))
 					{
 						foreach (SupportedDeviceAttribute attribute in type.GetCustomAttributes(typeof(SupportedDeviceAttribute), false))
 						{
