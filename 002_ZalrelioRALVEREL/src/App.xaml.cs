@@ -122,7 +122,7 @@ namespace Zalrelio.RALVEREL
 			// Upgrade runs both after a deleted user.config and on the first start with a new
 			// version, marked by UpgradeRequired.
 			if (_corruptedConfig || Settings.Default.UpgradeRequired) UpgradeConfig();
-			using (var applicationManager = new ApplicationManager<App, AppDropTarget>(Settings.Default.SingleInstance, "/Graphics/SplashScreen.tif"))
+			using (var applicationManager = new ApplicationManager<App, AppDropTarget>(Settings.Default.SingleInstance, "Graphics/SplashScreen.tif"))
 				return applicationManager.Run(args);
 		}
 
