@@ -1,9 +1,13 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
+using System.Runtime.CompilerServices;
 using Xunit;
+using Zalrelio.RALVEREL.Models;
+using Zalrelio.RALVEREL.Security;
 using Resources = Zalrelio.RALVEREL.Properties.Resources;
 
 namespace Zalrelio.RALVEREL.Tests
@@ -40,6 +44,42 @@ namespace Zalrelio.RALVEREL.Tests
 			var text = string.Format(Resources.ResourceManager.GetString(key), args);
 
 			Assert.All(args, a => Assert.Contains((string) a, text));
+		}
+
+		// The views name each registered item, its groups and the enum values they show by keys built at run time
+		// (DeviceItemItemViewModel, DeviceItemGroupViewModel: owner type name without "DeviceModel", then the name;
+		// DeviceCommandViewModel: the confirmation text; EnumToDisplayNameConverter: enum type and member name). A key
+		// without text shows as "[Name]".
+		[Fact]
+		public void EveryRegisteredItemGroupAndShownEnumValueHasText()
+		{
+			Type[] types;
+			try { types = typeof(DeviceModel).Assembly.GetTypes(); }
+			catch (ReflectionTypeLoadException e) { types = e.Types; } // the converters need WPF, which Mono lacks
+			var owners = types.Where(t => t != null && typeof(DeviceModel).IsAssignableFrom(t)).ToList();
+			foreach (var owner in owners)
+			{
+				// A model whose registration throws leaves out the items after the fault; the others are checked.
+				try { RuntimeHelpers.RunClassConstructor(owner.TypeHandle); } catch (TypeInitializationException) { }
+			}
+			var items = owners.SelectMany(o => DeviceItemModel.GetRegisteredParameters(o).Cast<DeviceItemModel>()
+				.Concat(DeviceItemModel.GetRegisteredCommands(o)).Concat(DeviceItemModel.GetRegisteredErrors(o))
+				.Concat(DeviceItemModel.GetRegisteredEvents(o))).Distinct().ToList();
+			Func<Type, string, string> key = (o, name) => o.Name.Substring(0, o.Name.Length - nameof(DeviceModel).Length) + name;
+			IEnumerable<DeviceItemGroupModel> Path(DeviceItemGroupModel g) { for (; g != null; g = g.Parent) yield return g; }
+			var groups = items.SelectMany(i => Path(i.Group));
+			var deviceTypes = Enum.GetValues(typeof(DeviceType)).Cast<DeviceType>()
+				.SelectMany(t => new[] { t.IsTypeValid() ? t : DeviceType.Unknown, t.IsGroupValid() ? t.GetGroup() : DeviceType.Unknown });
+			var values = items.Where(i => i.ItemType != null && i.ItemType.IsEnum).SelectMany(i => Enum.GetValues(i.ItemType).Cast<object>())
+				.Concat(items.SelectMany(i => new[] { i.AccessLevelRead, i.AccessLevelWrite }).Where(l => l != AccessLevel.None).Cast<object>())
+				.Concat(deviceTypes.Cast<object>()).Concat(Enum.GetValues(typeof(Gender)).Cast<object>());
+			var keys = items.Select(i => "DeviceItemItem_" + key(i.OwnerType, i.Name) + "_DisplayName")
+				.Concat(items.OfType<DeviceCommandModel>().Where(c => c.Confirm).Select(c => "DeviceItemItem_" + key(c.OwnerType, c.Name) + "_Confirmation_Description"))
+				.Concat(groups.Select(g => "DeviceItemGroup_" + key(g.OwnerType, g.Name) + "_DisplayName"))
+				.Concat(values.SelectMany(v => v.ToString().Split(new[] { ", " }, StringSplitOptions.None).Select(n => "Enum_" + v.GetType().Name + n)));
+			var missing = keys.Distinct().Where(k => Resources.ResourceManager.GetString(k) == null).ToList();
+
+			Assert.Empty(missing);
 		}
 
 		// Each file dialog sets Filter, FilterIndex (1-based) and DefaultExt; the selected filter must
