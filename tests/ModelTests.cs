@@ -308,5 +308,38 @@ namespace Zalrelio.RALVEREL.Tests
 				}
 			}
 		}
+
+		/// <summary>
+		/// A registration that breaks a rule (levels, limits, a name used twice) throws in the model's type
+		/// initializer, and no device of that model can then be connected or opened.
+		/// </summary>
+		[Fact]
+		public void EveryModelRegistersItsItems()
+		{
+			Type[] types;
+			try
+			{
+				types = typeof(DeviceModel).Assembly.GetTypes();
+			}
+			catch (System.Reflection.ReflectionTypeLoadException e)
+			{
+				// Mono loads no type that needs WPF; the models need none.
+				types = e.Types.Where(type => type != null).ToArray();
+			}
+			var failed = new List<string>();
+			foreach (var type in types.Where(type => type.IsSubclassOf(typeof(DeviceModel)) && !type.IsAbstract))
+			{
+				try
+				{
+					for (var modelType = type; modelType != typeof(DeviceModel); modelType = modelType.BaseType)
+						System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(modelType.TypeHandle);
+				}
+				catch (TypeInitializationException e)
+				{
+					failed.Add(type.Name + ": " + e.GetBaseException().Message);
+				}
+			}
+			Assert.True(failed.Count == 0, String.Join(Environment.NewLine, failed));
+		}
 	}
 }
