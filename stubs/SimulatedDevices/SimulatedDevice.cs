@@ -42,6 +42,12 @@ namespace SimulatedDevices
         public bool IsAnswering { get; set; }
 
         /// <summary>
+        /// The time in milliseconds the device takes to begin its answer; the bytes then take the
+        /// time the line needs for them (19200 baud, 11 bits a byte).
+        /// </summary>
+        public int ResponseTime { get; set; } = 5;
+
+        /// <summary>
         /// The size of each memory bank in bytes.
         /// </summary>
         public virtual int MemoryBankSize { get { return 0x10000; } }

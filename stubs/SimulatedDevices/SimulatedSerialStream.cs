@@ -1,9 +1,12 @@
 // Stand-in for an open serial port (LocalSerialStream on a COM port): what the host writes goes to
-// the SimulatedDevice on the port, and what the device answers waits in the input buffer until the
-// host reads it. The device understands only its line settings (19200 baud, 8 data bits, even
-// parity, one stop bit); at other settings it receives garbage and answers nothing.
+// the SimulatedDevice on the port, and what the device answers arrives in the input buffer after
+// the device's response time and the time the bytes take on the line, in the order sent. The
+// device understands only its line settings (19200 baud, 8 data bits, even parity, one stop bit);
+// at other settings it receives garbage and answers nothing.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Threading;
 using Zalrelio.RALVEREL.Core.Physical;
 
@@ -16,6 +19,8 @@ namespace SimulatedDevices
         private readonly Queue<byte> _input = new Queue<byte>();
         private readonly ManualResetEventSlim _inputAvailable = new ManualResetEventSlim(false);
         private readonly CancellationTokenSource _closed = new CancellationTokenSource();
+        private readonly BlockingCollection<KeyValuePair<long, byte[]>> _line = new BlockingCollection<KeyValuePair<long, byte[]>>();
+        private readonly Stopwatch _clock = Stopwatch.StartNew();
         private int _baudRate;
         private Parity _parity;
         private int _dataBits;
@@ -42,6 +47,29 @@ namespace SimulatedDevices
             _stopBits = stopBits;
             _readTimeout = readTimeout;
             _writeTimeout = writeTimeout;
+
+            var delivery = new Thread(Deliver) { IsBackground = true, Name = "SimulatedSerialStream " + portName };
+            delivery.Start();
+        }
+
+        /// <summary>
+        /// Moves each answer into the input buffer when it has crossed the line.
+        /// </summary>
+        private void Deliver()
+        {
+            foreach (var answer in _line.GetConsumingEnumerable())
+            {
+                var wait = answer.Key - _clock.ElapsedMilliseconds;
+                if (wait > 0)
+                    Thread.Sleep((int)wait);
+
+                lock (_input)
+                {
+                    foreach (var value in answer.Value)
+                        _input.Enqueue(value);
+                    _inputAvailable.Set();
+                }
+            }
         }
 
         private bool LineMatches
@@ -129,11 +157,14 @@ namespace SimulatedDevices
             if (answer == null || answer.Length == 0)
                 return;
 
-            lock (_input)
+            var due = _clock.ElapsedMilliseconds + _device.ResponseTime + (count + answer.Length) * 11 * 1000 / 19200;
+            try
             {
-                foreach (var value in answer)
-                    _input.Enqueue(value);
-                _inputAvailable.Set();
+                _line.Add(new KeyValuePair<long, byte[]>(due, answer));
+            }
+            catch (InvalidOperationException)
+            {
+                throw new ObjectDisposedException(null);
             }
         }
 
@@ -162,6 +193,7 @@ namespace SimulatedDevices
                     if (!_closed.IsCancellationRequested)
                     {
                         _closed.Cancel();
+                        _line.CompleteAdding();
                         SimulatedPorts.Close(_portName);
                     }
                 }
