@@ -115,11 +115,8 @@ namespace SimulatedDevices
             {
                 foreach (var entry in _parameters)
                     _persisted[entry.Key] = (byte[])entry.Value.Clone();
-                PersistCount++;
             }
         }
-
-        public int PersistCount { get; private set; }
 
         /// <summary>
         /// The value last saved by Persist, or null.

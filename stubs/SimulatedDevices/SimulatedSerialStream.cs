@@ -25,8 +25,7 @@ namespace SimulatedDevices
         private Parity _parity;
         private int _dataBits;
         private StopBits _stopBits;
-        private int _readTimeout;
-        private int _writeTimeout;
+        private readonly int _readTimeout;
 
         internal SimulatedSerialStream(string portName, SimulatedDevice device, int baudRate, Parity parity, int dataBits, StopBits stopBits, int readTimeout, int writeTimeout)
         {
@@ -46,7 +45,6 @@ namespace SimulatedDevices
             _dataBits = dataBits;
             _stopBits = stopBits;
             _readTimeout = readTimeout;
-            _writeTimeout = writeTimeout;
 
             var delivery = new Thread(Deliver) { IsBackground = true, Name = "SimulatedSerialStream " + portName };
             delivery.Start();
@@ -84,9 +82,6 @@ namespace SimulatedDevices
         public override Parity Parity { get { return _parity; } set { CheckOpen(); _parity = value; } }
         public override int DataBits { get { return _dataBits; } set { CheckOpen(); _dataBits = value; } }
         public override StopBits StopBits { get { return _stopBits; } set { CheckOpen(); _stopBits = value; } }
-        public override bool CanTimeout { get { return true; } }
-        public override int ReadTimeout { get { return _readTimeout; } set { _readTimeout = value; } }
-        public override int WriteTimeout { get { return _writeTimeout; } set { _writeTimeout = value; } }
 
         public override int BytesToRead
         {

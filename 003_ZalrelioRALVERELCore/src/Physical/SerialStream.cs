@@ -37,12 +37,6 @@ namespace Zalrelio.RALVEREL.Core.Physical
             }
         }
 
-        internal static void UnregisterProvider(ISerialStreamProvider provider)
-        {
-            lock (_providers)
-                _providers.Remove(provider);
-        }
-
         private static ISerialStreamProvider[] GetProviders()
         {
             lock (_providers)
@@ -166,19 +160,9 @@ namespace Zalrelio.RALVEREL.Core.Physical
         /// <summary>
         /// Blocks until bytes arrive.
         /// </summary>
-        public Boolean Wait()
-        {
-            return Wait(Timeout.Infinite, CancellationToken.None);
-        }
-
         public Boolean Wait(CancellationToken cancellationToken)
         {
             return Wait(Timeout.Infinite, cancellationToken);
-        }
-
-        public Boolean Wait(Int32 millisecondsTimeout)
-        {
-            return Wait(millisecondsTimeout, CancellationToken.None);
         }
 
         public Boolean Wait(Int32 millisecondsTimeout, CancellationToken cancellationToken)

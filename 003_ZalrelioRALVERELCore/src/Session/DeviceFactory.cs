@@ -73,17 +73,10 @@ namespace Zalrelio.RALVEREL.Core.Session
         #region Properties
 
         public string PortName { get { return _portName; } }
-        public int BaudRate { get { return _baudRate; } }
-        public bool IsIdentified { get { return _identified; } }
         public Version CommProtocolVersion { get { return _commProtocolVersion; } }
         public DeviceType DeviceType { get { return _deviceType; } }
         public DeviceType DeviceGroup { get { return _deviceType.GetGroup(); } }
         public Version FirmwareVersion { get { return _firmwareVersion; } }
-
-        /// <summary>
-        /// True when a device class supports the identified type and firmware version.
-        /// </summary>
-        public bool IsSupported { get { return _identified && GetDeviceClass() != null; } }
 
         #endregion
 
