@@ -56,7 +56,8 @@ namespace Zalrelio.RALVEREL.Tests
 			Type[] types;
 			try { types = typeof(DeviceModel).Assembly.GetTypes(); }
 			catch (ReflectionTypeLoadException e) { types = e.Types; } // the converters need WPF, which Mono lacks
-			var owners = types.Where(t => t != null && typeof(DeviceModel).IsAssignableFrom(t)).ToList();
+			Func<Type, bool> isModel = t => { try { return typeof(DeviceModel).IsAssignableFrom(t); } catch (TypeLoadException) { return false; } };
+			var owners = types.Where(t => t != null && isModel(t)).ToList(); // view models with WPF fields cannot be set up here
 			foreach (var owner in owners)
 			{
 				// A model whose registration throws leaves out the items after the fault; the others are checked.

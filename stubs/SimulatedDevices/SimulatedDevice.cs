@@ -42,8 +42,7 @@ namespace SimulatedDevices
         public bool IsAnswering { get; set; }
 
         /// <summary>
-        /// The time in milliseconds the device takes to begin its answer; the bytes then take the
-        /// time the line needs for them (19200 baud, 11 bits a byte).
+        /// The time in milliseconds after a request at which the device's answer arrives.
         /// </summary>
         public int ResponseTime { get; set; } = 5;
 

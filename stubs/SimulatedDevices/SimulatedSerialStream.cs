@@ -1,6 +1,6 @@
 // Stand-in for an open serial port (LocalSerialStream on a COM port): what the host writes goes to
 // the SimulatedDevice on the port, and what the device answers arrives in the input buffer after
-// the device's response time and the time the bytes take on the line, in the order sent. The
+// the device's response time, in the order sent. The
 // device understands only its line settings (19200 baud, 8 data bits, even parity, one stop bit);
 // at other settings it receives garbage and answers nothing.
 using System;
@@ -152,7 +152,7 @@ namespace SimulatedDevices
             if (answer == null || answer.Length == 0)
                 return;
 
-            var due = _clock.ElapsedMilliseconds + _device.ResponseTime + (count + answer.Length) * 11 * 1000 / 19200;
+            var due = _clock.ElapsedMilliseconds + _device.ResponseTime;
             try
             {
                 _line.Add(new KeyValuePair<long, byte[]>(due, answer));
