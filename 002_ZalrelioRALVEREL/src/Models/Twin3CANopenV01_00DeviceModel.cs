@@ -15,11 +15,11 @@ namespace Zalrelio.RALVEREL.Models {
 		/// <summary>
 		/// Defines the <see cref="PressureSwitchChangedEvent"/> event.
 		/// </summary>
-		public static readonly DeviceEventModel PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, displayIndex: 70);
+		public static readonly DeviceEventModel PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3CANopenV01_00DeviceModel), new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, null, displayIndex: 70);
 		/// <summary>
 		/// Defines the <see cref="NotSupportedCANopenMsgsEvent"/> event.
 		/// </summary>
-		public static readonly DeviceEventModel NotSupportedCANopenMsgsEvent = RegisterEvent("NotSupportedCANopenMsgs", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[] { Twin3Device.NotSupportedCANopenMsgsEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertNotSupportedCANopenMsgsEvent, accessLevelRead: AccessLevel.ServicePlus, displayIndex: 75);
+		public static readonly DeviceEventModel NotSupportedCANopenMsgsEvent = RegisterEvent("NotSupportedCANopenMsgs", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3CANopenV01_00DeviceModel), new DeviceItem[] { Twin3Device.NotSupportedCANopenMsgsEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertNotSupportedCANopenMsgsEvent, null, accessLevelRead: AccessLevel.ServicePlus, displayIndex: 75);
 		#endregion
 
 		#region Parameters
@@ -27,34 +27,34 @@ namespace Zalrelio.RALVEREL.Models {
 		/// Defines the <see cref="IntervalTypeParameter"/> parameter.
 		/// </summary>
 		public static readonly DeviceParameterModel IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(Twin3IntervalType), typeof(Twin3CANopenV01_00DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3Device.ExtraIOOptionsParameter, Twin3CANopenV01_00Device.CanModeParameter }, delegate (DeviceItemModel item, IList underlyingValues) {
-			return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.IntervalBasedUsingCAN) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
+			return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
 			// The CAN and J1939 interval flags are kept mutually exclusive: choosing TimeCommand
 			// clears J1939 and sets CAN, any other choice does the reverse.
-			underlyingValues[0] = (Twin3Options) ((Twin3IntervalType) value == Twin3IntervalType.TimeCommand ? (Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingJ1939 | Twin3Options.IntervalBasedUsingCAN : (Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingCAN | Twin3Options.IntervalBasedUsingJ1939);
+			underlyingValues[0] = (Twin3Options) ((Twin3IntervalType) value == Twin3IntervalType.TimeCommand ? (Twin3Options) underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput : (Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
 		}, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			// Editable only when the extra I/O mode (low three bits) is not the speed/neutral
 			// controller, and J1939 interval timing is either off or the bus mode is None.
-			return ((int) (Twin3ExtraIOOptions) underlyingValues[1] & 7) != (int) (Twin3ExtraIOMode.SwitchSpeedNeutralController) && (!((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.IntervalBasedUsingJ1939Enable) || (Twin3CANopenV01_00CanMode) underlyingValues[2] == Twin3CANopenV01_00CanMode.None);
-		}, displayIndex: 4);
+			return ((int) (Twin3ExtraIOOptions) underlyingValues[1] & 7) != (int) (Twin3ExtraIOMode.LiebherrB) && (!((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) || (Twin3CANopenV01_00CanMode) underlyingValues[2] == Twin3CANopenV01_00CanMode.NotUsed);
+		}, canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: null, maxValue: null, displayIndex: 4);
 		/// <summary>
 		/// Defines the <see cref="EnableIntervalTimerJ1939Parameter"/> parameter.
 		/// </summary>
 		public static readonly DeviceParameterModel EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3CANopenV01_00DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3CANopenV01_00Device.CanModeParameter }, delegate (DeviceItemModel item, IList underlyingValues) {
-			return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.IntervalBasedUsingJ1939Enable);
+			return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939);
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
 			// Enabling J1939 interval timing clears IntervalJustBeforeEngineOff, and disabling it
 			// sets that flag again, so exactly one of the two is set after every write.
-			underlyingValues[0] = (Twin3Options) ((bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalJustBeforeEngineOff | Twin3Options.IntervalBasedUsingJ1939Enable : (Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingJ1939Enable | Twin3Options.IntervalJustBeforeEngineOff);
+			underlyingValues[0] = (Twin3Options) ((bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939 | Twin3Options.EnableIntervalTimerJ1939 : (Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.DisableIntervalTimerJ1939);
 			if ((bool) value) {
 				// Turning J1939 timing on also forces the J1939 interval source over CAN, so the
 				// interval type cannot still point at CAN afterwards.
-				underlyingValues[0] = (Twin3Options) ((Twin3Options) underlyingValues[0] & ~Twin3Options.IntervalBasedUsingCAN | Twin3Options.IntervalBasedUsingJ1939);
+				underlyingValues[0] = (Twin3Options) ((Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
 			}
 		}, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			// Shown only when a bus mode other than None is configured.
-			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.None;
-		}, accessLevelRead: AccessLevel.Blind, accessLevelRead: AccessLevel.Blind, displayIndex: 5);
+			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.NotUsed;
+		}, canConvertCallback: null, validateCallback: null, isEnabledCallback: null, accessLevelRead: AccessLevel.Blind, accessLevelWrite: Twin3Device.OptionsParameter.AccessLevelWrite, minValue: null, maxValue: null, displayIndex: 5);
 		/// <summary>
 		/// Defines the <see cref="ExtraIOModeParameter"/> parameter.
 		/// </summary>
@@ -66,13 +66,13 @@ namespace Zalrelio.RALVEREL.Models {
 			// The mode occupies the low three bits of the extra I/O options; they are cleared
 			// before the new value is OR'ed in, and the intelligent-communication switch is set on
 			// every write.
-			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.ExtraIOMode | Twin3ExtraIOOptions.SwitchPumpRelayIntelligentCommunication | (Twin3ExtraIOOptions) (Twin3ExtraIOMode) value);
+			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions) (Twin3ExtraIOMode) value);
 			// Every mode change also replaces RobustJ1939 with RobustIO.
-			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.RobustJ1939 | Twin3ExtraIOOptions.RobustIO);
+			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.EnablePullUp | Twin3ExtraIOOptions.DisablePullUp);
 			if ((int) (Twin3ExtraIOMode) value == (int) Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrB || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrN) {
 				// For NotUsed, Torronix, WelvaliaB and WelvaliaN the pump relay is set negative and
 				// the inverted pump state is cleared.
-				underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.InvertPumpState | Twin3ExtraIOOptions.NegativePumpRelay);
+				underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.Inverted | Twin3ExtraIOOptions.Normal);
 			}
 			if ((Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrB) {
 				underlyingValues[1] = (ushort) 0;
@@ -82,9 +82,9 @@ namespace Zalrelio.RALVEREL.Models {
 				// options word to J1939 interval timing with modulo start, clearing the CAN
 				// interval flag and continuous start, so any interval choice made before this
 				// write is overridden.
-				underlyingValues[4] = (Twin3Options) underlyingValues[4] & ~(Twin3Options.IntervalBasedUsingCAN | Twin3Options.IntervalTimerContinuousStart) | Twin3Options.IntervalBasedUsingJ1939 | Twin3Options.IntervalTimerModuloStart;
+				underlyingValues[4] = (Twin3Options) underlyingValues[4] & ~(Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.EnableDutyModeSelect) | Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.DisableDutyModeSelect;
 			}
-		}, defaultValue: Twin3ExtraIOMode.NotUsed, initialValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15);
+		}, canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: null, minValue: Twin3ExtraIOMode.NotUsed, maxValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15);
 
 		/// <summary>
 		/// Defines the <see cref="LowLevelLimitParameter"/> parameter.
@@ -97,13 +97,13 @@ namespace Zalrelio.RALVEREL.Models {
 			underlyingValues[0] = (byte) (int) value;
 		}, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues) {
 			// The limit can only be edited when the options word reports device address support.
-			return ((Twin3Options) underlyingValues[1]).HasFlag(Twin3Options.RobustJ1939DeviceAddressSupport);
-		}, defaultValue: 1, initialValue: 50, displayIndex: 6);
+			return ((Twin3Options) underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
+		}, canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: 1, maxValue: 50, displayIndex: 6);
 
 		/// <summary>
 		/// Defines the <see cref="CanModeParameter"/> parameter.
 		/// </summary>
-		public static readonly DeviceParameterModel CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3CANopenV01_00CanMode), typeof(Twin3CANopenV01_00DeviceModel), Twin3CANopenV01_00Device.CanModeParameter, accessLevelRead: AccessLevel.Blind, accessLevelRead: AccessLevel.Blind, displayIndex: 19);
+		public static readonly DeviceParameterModel CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3CANopenV01_00CanMode), typeof(Twin3CANopenV01_00DeviceModel), Twin3CANopenV01_00Device.CanModeParameter, accessLevelRead: AccessLevel.Blind, accessLevelWrite: Twin3CANopenV01_00Device.CanModeParameter.AccessLevelWrite, displayIndex: 19);
 
 		/// <summary>
 		/// Defines the <see cref="CanJ1939PreferredSourceAddressParameter"/> parameter.
@@ -115,8 +115,8 @@ namespace Zalrelio.RALVEREL.Models {
 			// value are kept.
 			underlyingValues[0] = (byte) (int) value;
 		}, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues) {
-			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.None;
-		}, accessLevelRead: AccessLevel.Blind, accessLevelRead: AccessLevel.Blind, defaultValue: 1, initialValue: 127, displayIndex: 21);
+			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.NotUsed;
+		}, canConvertCallback: null, validateCallback: null, isEnabledCallback: null, accessLevelRead: AccessLevel.Blind, accessLevelWrite: Twin3Device.CanJ1939PreferredSourceAddressParameter.AccessLevelWrite, minValue: 1, maxValue: 127, displayIndex: 21);
 		#endregion
 
 		#region Implementations

@@ -114,7 +114,7 @@ namespace Zalrelio.RALVEREL.Models
             // Event values come from three items in a fixed order: the event list, the production
             // date and the clock correction. ConvertAnalogInputEvent indexes them by position, so
             // this array and that method must change together.
-            PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel), new DeviceItem[3]
+            PressureSwitchChangedEvent = RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[3]
             {
                 Twin3Device.PressureSwitchChangedEvent,
                 GilpDevice.ProductionDateParameter,
@@ -122,7 +122,7 @@ namespace Zalrelio.RALVEREL.Models
             }, ConvertAnalogInputEvent, null, 70);
             // The input counts as active only when the analog input state's numeric value is 4.
             // Every other state reads as false.
-            PressureInputStateParameter = RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), Twin3Device.PressureInputStateParameter, (DeviceItemModel item, IList underlyingValues) => (int)(Twin3AnInpState)underlyingValues[0] == 4, 9);
+            PressureInputStateParameter = RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), Twin3Device.PressureInputStateParameter, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3AnalogInput)underlyingValues[0]).State == 4, 9);
             IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(Twin3IntervalType), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[3]
             {
                 Twin3Device.OptionsParameter,
@@ -133,7 +133,7 @@ namespace Zalrelio.RALVEREL.Models
                 // Choosing TimeCommand clears bit 15 (0x8000) and sets IntervalType. Choosing
                 // DataCommand clears bit 14 (0x4000) and sets IntervalMode. The getter reports
                 // TimeCommand only when bit 14 (16384) is set.
-                underlyingValues[0] = ((Twin3IntervalType)value == Twin3IntervalType.TimeCommand) ? (((Twin3Options)underlyingValues[0] & (Twin3Options)(-32769)) | Twin3Options.IntervalType) : (((Twin3Options)underlyingValues[0] & (Twin3Options)(-16385)) | Twin3Options.IntervalMode);
+                underlyingValues[0] = ((Twin3IntervalType)value == Twin3IntervalType.TimeCommand) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-32769))) | Twin3Options.EnableIntervalTimerCommandInput) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-16385))) | Twin3Options.DisableIntervalTimerCommandInput);
             }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3ExtraIOOptions)(byte)underlyingValues[1] & (Twin3ExtraIOOptions)7) != (Twin3ExtraIOOptions)3 && (!((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)268435456) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.NotUsed), null, null, null, 4);
             EnableArbitraryAddressJ1939Parameter = RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
@@ -143,8 +143,8 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Enabling clears bit 27 and sets J1939ArbitraryAddress. Disabling clears bit 26
                 // and sets J1939StrictAddressing. The getter reads bit 26 (67108864).
-                underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & (Twin3Options)(-134217729)) | Twin3Options.J1939ArbitraryAddress) : (((Twin3Options)underlyingValues[0] & (Twin3Options)(-67108865)) | Twin3Options.J1939StrictAddressing);
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, AccessLevel.Premium, null, null, 20);
+                underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-134217729))) | Twin3Options.EnableArbitraryAddressJ1939) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-67108865))) | Twin3Options.DisableArbitraryAddressJ1939);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 20);
             EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.OptionsParameter,
@@ -153,15 +153,15 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Enabling clears bit 29 and sets J1939Timer. Disabling clears bit 28 and sets
                 // J1939SourceAddress. The getter reads bit 28 (268435456).
-                underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & (Twin3Options)(-536870913)) | Twin3Options.J1939Timer) : (((Twin3Options)underlyingValues[0] & (Twin3Options)(-268435457)) | Twin3Options.J1939SourceAddress);
+                underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-536870913))) | Twin3Options.EnableIntervalTimerJ1939) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-268435457))) | Twin3Options.DisableIntervalTimerJ1939);
                 // Turning the J1939 timer on also forces the interval to the bit-14-clear form,
                 // the same as selecting DataCommand. IntervalType is then hidden while the timer
                 // is on and the CAN mode is not NotUsed.
                 if ((bool)value)
                 {
-                    underlyingValues[0] = (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-16385))) | Twin3Options.IntervalMode);
+                    underlyingValues[0] = (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-16385))) | Twin3Options.DisableIntervalTimerCommandInput);
                 }
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, AccessLevel.Premium, null, null, 5);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 5);
             ExtraIOModeParameter = RegisterParameter("ExtraIOMode", ParametersGeneralGeneralGroup, typeof(Twin3ExtraIOMode), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[5]
             {
                 Twin3Device.ExtraIOOptionsParameter,
@@ -173,14 +173,14 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Mask 248 (0xF8) keeps the upper five bits, so the mode value replaces only the
                 // low three bits that the getter reads with mask 7.
-                underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)248 | Twin3ExtraIOOptions.Mode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
+                underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)248 | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
                 // On every write, mask 239 clears bit 4 before ExtraInDebounce is ORed back in.
-                underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)239 | Twin3ExtraIOOptions.ExtraInDebounce);
+                underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)239 | Twin3ExtraIOOptions.DisablePullUp);
                 if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB) || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN)
                 {
                     // For these four modes, mask 191 clears bit 6 before ExtraOutDebounce is ORed
                     // in. Other modes leave bit 6 untouched.
-                    underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)191 | Twin3ExtraIOOptions.ExtraOutDebounce);
+                    underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)191 | Twin3ExtraIOOptions.Normal);
                 }
                 // WelvaliaB zeroes all three duty times. It also clears Options bits 22 and 14
                 // (mask -4210689 removes 0x404000) before setting both relay inversion flags. Bit
@@ -190,7 +190,7 @@ namespace Zalrelio.RALVEREL.Models
                     underlyingValues[1] = (ushort)0;
                     underlyingValues[2] = (ushort)0;
                     underlyingValues[3] = (ushort)0;
-                    underlyingValues[4] = ((Twin3Options)underlyingValues[4] & unchecked((Twin3Options)(-4210689)) | Twin3Options.InvertThirdRelay | Twin3Options.InvertAlarmRelay);
+                    underlyingValues[4] = ((Twin3Options)underlyingValues[4] & unchecked((Twin3Options)(-4210689)) | Twin3Options.DisableDutyModeSelect | Twin3Options.DisableIntervalTimerCommandInput);
                 }
             }, null, null, null, null, Twin3ExtraIOMode.NotUsed, Twin3ExtraIOMode.PumpStatus, 15);
             LowLevelLimitParameter = RegisterParameter("LowLevelLimit", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
@@ -202,7 +202,7 @@ namespace Zalrelio.RALVEREL.Models
                 // The value is narrowed to a byte. The range limit above keeps it within 1 to 50.
                 underlyingValues[0] = (byte)(int)value;
             }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[1]).HasFlag((Twin3Options)16777216), null, 1, 50, 6);
-            CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_88CanMode), typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01Device.CanModeParameter, AccessLevel.Premium, AccessLevel.Premium, 19);
+            CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_88CanMode), typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01Device.CanModeParameter, AccessLevel.Premium, Twin3RenvevioV01_01Device.CanModeParameter.AccessLevelWrite, 19);
             CanJ1939FunctionInstanceParameter = RegisterParameter("CanJ1939FunctionInstance", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939FunctionInstanceParameter,
@@ -210,7 +210,7 @@ namespace Zalrelio.RALVEREL.Models
             }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)underlyingValues[0], delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = (byte)(int)value;
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, AccessLevel.Premium, 0, 31, 22);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3RenvevioV01_01Device.CanJ1939FunctionInstanceParameter.AccessLevelWrite, 0, 31, 22);
             CanJ1939PreferredSourceAddressParameter = RegisterParameter("CanJ1939PreferredSourceAddress", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939PreferredSourceAddressParameter,
@@ -218,7 +218,7 @@ namespace Zalrelio.RALVEREL.Models
             }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)underlyingValues[0], delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = (byte)(int)value;
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, AccessLevel.Premium, 128, 247, 21);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.CanJ1939PreferredSourceAddressParameter.AccessLevelWrite, 128, 247, 21);
             // TEC and REC are read from the same J1939 status item and are visible at Debug access
             // only.
             CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01Device.CanJ1939StatusParameter, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec, AccessLevel.Debug, 0);
@@ -232,94 +232,94 @@ namespace Zalrelio.RALVEREL.Models
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 1);
             // Every pending fault flag reads one bit of PendingFaults in the shared J1939 status
             // item. All of them are hidden when the CAN mode is zero.
             PendingDtc5531_04ErrorParameter = RegisterParameterReadOnly("PendingDtc5531_04Error", DiagnosisDtc5531_04Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5531FaultFlags.Dtc_5531_04), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 0)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc0629_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc0629FaultFlags.Dtc_0629_12), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 1)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc0628_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc0628FaultFlags.Dtc_0628_12), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 2)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5524_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5524FaultFlags.Dtc_5524_07), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 3)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5522_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5522FaultFlags.Dtc_5522_07), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 4)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5523_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5523_07Error", DiagnosisDtc5523_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5523FaultFlags.Dtc_5523_07), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 5)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5527_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5527FaultFlags.Dtc_5527_05), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 6)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5527_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5527FaultFlags.Dtc_5527_06), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 7)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc3597_04ErrorParameter = RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc3597FaultFlags.Dtc_3597_04), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 8)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5528_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_05Error", DiagnosisDtc5528_05Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5528FaultFlags.Dtc_5528_05), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 9)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5528_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_06Error", DiagnosisDtc5528_06Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5528FaultFlags.Dtc_5528_06), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 10)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5529_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_05Error", DiagnosisDtc5529_05Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5529FaultFlags.Dtc_5529_05), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 11)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5529_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_06Error", DiagnosisDtc5529_06Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5529FaultFlags.Dtc_5529_06), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 12)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5519_18ErrorParameter = RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5519FaultFlags.Dtc_5519_18), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 13)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5526_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5526_11Error", DiagnosisDtc5526_11Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5526FaultFlags.Dtc_5526_11), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 14)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5525_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5525_07Error", DiagnosisDtc5525_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5525FaultFlags.Dtc_5525_07), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 15)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             PendingDtc5521_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults.HasFlag(Dtc5521FaultFlags.Dtc_5521_11), (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 16)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
             // The request and transmit counts come from the J1939 counters item, not from the
             // status item.
             CanJ1939Vls1RequestsReceivedParameter = RegisterParameterReadOnly("CanJ1939Vls1RequestsReceived", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
@@ -333,93 +333,93 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3RenvevioV01_01Device.CanModeParameter
             }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 3);
             // Fault counters are single bytes, so each one reads 0 to 255. They are spread over
-            // three counter items: codes up to 3597_04 use counters 1, 5528 to 5525 use counters
-            // 2, and 5521_11 uses counters 3.
+            // three counter items of eight bytes: codes up to 5527_06 use counters 1, 3597_04 to
+            // 5525_07 use counters 2, and 5521_11 uses counters 3.
             Dtc5531_04ErrorsParameter = RegisterParameterReadOnly("Dtc5531_04Errors", DiagnosisDtc5531_04Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5531Counters)underlyingValues[0]).Dtc_5531_04, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc0629_12ErrorsParameter = RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc0629Counters)underlyingValues[0]).Dtc_0629_12, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc0628_12ErrorsParameter = RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc0628Counters)underlyingValues[0]).Dtc_0628_12, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5524_07ErrorsParameter = RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5524Counters)underlyingValues[0]).Dtc_5524_07, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5522_07ErrorsParameter = RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5522Counters)underlyingValues[0]).Dtc_5522_07, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5523_07ErrorsParameter = RegisterParameterReadOnly("Dtc5523_07Errors", DiagnosisDtc5523_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5523Counters)underlyingValues[0]).Dtc_5523_07, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5527_05ErrorsParameter = RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5527Counters)underlyingValues[0]).Dtc_5527_05, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5527_06ErrorsParameter = RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5527Counters)underlyingValues[0]).Dtc_5527_06, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
-                Twin3Device.CanJ1939DtcCounters1Parameter,
+                Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc3597Counters)underlyingValues[0]).Dtc_3597_04, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5528Counters)underlyingValues[0]).Dtc_5528_05, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5528Counters)underlyingValues[0]).Dtc_5528_06, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5529Counters)underlyingValues[0]).Dtc_5529_05, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5529Counters)underlyingValues[0]).Dtc_5529_06, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5519Counters)underlyingValues[0]).Dtc_5519_18, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5526Counters)underlyingValues[0]).Dtc_5526_11, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5525Counters)underlyingValues[0]).Dtc_5525_07, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters3Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)((Dtc5521Counters)underlyingValues[0]).Dtc_5521_11, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
         }
 
         /// <summary>
@@ -450,10 +450,10 @@ namespace Zalrelio.RALVEREL.Models
                     // name.
                     switch (record.State)
                     {
-                        case Twin3AnInpState.ErrorTimeout:
+                        case Twin3AnInpState.MediumEror:
                             description = record.State.ToString() + "/TimeOut";
                             break;
-                        case Twin3AnInpState.ErrorLastLevel:
+                        case Twin3AnInpState.LowError:
                             description = record.State.ToString() + "/OpenLoad";
                             break;
                     }

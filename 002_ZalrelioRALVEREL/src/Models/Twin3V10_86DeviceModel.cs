@@ -24,12 +24,12 @@ namespace Zalrelio.RALVEREL.Models
 			// The event combines three device items: the raw records, the production date and the
 			// clock correction. Together these let ConvertAnalogInputEvent turn relative
 			// timestamps into absolute times.
-			PressureSwitchChangedEvent = DeviceItemModel.RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3DeviceModel),
-				new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, displayIndex: 70);
+			PressureSwitchChangedEvent = DeviceItemModel.RegisterEvent("PressureSwitchChanged", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Twin3V10_86DeviceModel),
+				new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter }, ConvertAnalogInputEvent, null, displayIndex: 70);
 
-			// The pressure input state is bit 18 of the unsigned status word.
+			// The pressure input is an analog input; it reads as on in its High state.
 			PressureInputStateParameter = DeviceItemModel.RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3V10_86DeviceModel),
-				Twin3Device.PressureInputStateParameter, delegate(DeviceItemModel item, IList underlyingValues) { return MathEx.GetBitValue((uint)underlyingValues[0], 18); }, displayIndex: 9);
+				Twin3Device.PressureInputStateParameter, delegate(DeviceItemModel item, IList underlyingValues) { return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High; }, displayIndex: 9);
 
 			// This parameter is stored in Options bits, not in a dedicated device item.
 			// ExtraIOOptions and CanMode are listed only so the enabled check can read them.
@@ -39,15 +39,15 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					// Only IntervalTimerStartsWithRpm decides the type. IntervalRunningHoursMode
 					// is not consulted when reading.
-					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalTimerStartsWithRpm) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
+					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
 					// The two interval flags are kept mutually exclusive on write. TimeCommand
 					// sets IntervalTimerStartsWithRpm and clears IntervalRunningHoursMode. Any
 					// other value does the opposite.
-					underlyingValues[0] = (Twin3IntervalType)value == Twin3IntervalType.TimeCommand ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalRunningHoursMode | Twin3Options.IntervalTimerStartsWithRpm) :
-						((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalTimerStartsWithRpm | Twin3Options.IntervalRunningHoursMode);
+					underlyingValues[0] = (Twin3IntervalType)value == Twin3IntervalType.TimeCommand ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput) :
+						((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
 				},
 				isEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -55,9 +55,9 @@ namespace Zalrelio.RALVEREL.Models
 					// It also requires either IntervalRestartAfterDone to be clear or CAN mode to
 					// be Disabled. Indices follow the registered order: Options, ExtraIOOptions,
 					// CanMode.
-					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ValveControl_MASK) != Twin3ExtraIOMode.ValveControl && (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalRestartAfterDone) == false || (Twin3V10_86CanMode)underlyingValues[2] == Twin3V10_86CanMode.Disabled);
+					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != Twin3ExtraIOMode.LiebherrB && (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) == false || (Twin3V10_86CanMode)underlyingValues[2] == Twin3V10_86CanMode.NotUsed);
 				},
-				displayIndex: 4
+				canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: null, maxValue: null, displayIndex: 4
 			);
 
 			// Shown only when CAN mode is not Disabled. Index 1 of underlyingValues is CanMode.
@@ -67,21 +67,21 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					// The J1939 arbitrary-address setting is stored in the Options bit named
 					// IntervalDisplayMonthMode. It reads true exactly when that bit is set.
-					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalDisplayMonthMode);
+					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableArbitraryAddressJ1939);
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
 					// Writing true sets IntervalDisplayMonthMode and clears
 					// VibrationBaseValueHigh. Writing false does the reverse, so the pair is
 					// always complementary after a write.
-					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.VibrationBaseValueHigh | Twin3Options.IntervalDisplayMonthMode) :
-						((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalDisplayMonthMode | Twin3Options.VibrationBaseValueHigh);
+					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableArbitraryAddressJ1939 | Twin3Options.EnableArbitraryAddressJ1939) :
+						((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | Twin3Options.DisableArbitraryAddressJ1939);
 				},
 				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
-				displayIndex: 20
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null, displayIndex: 20
 			);
 
 			// Shown only when CAN mode is not Disabled. Its value also decides whether
@@ -90,15 +90,15 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] { Twin3Device.OptionsParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalRestartAfterDone);
+					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939);
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
 					// Enabling sets IntervalRestartAfterDone and clears
 					// AutoDisableVls2Transmission. Disabling does the reverse. Exactly one of the
 					// pair is set after every write.
-					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.AutoDisableVls2Transmission | Twin3Options.IntervalRestartAfterDone) :
-						((Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalRestartAfterDone | Twin3Options.AutoDisableVls2Transmission);
+					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939 | Twin3Options.EnableIntervalTimerJ1939) :
+						((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.DisableIntervalTimerJ1939);
 					// This second assignment must come after the first, because it builds on the
 					// already updated Options value.
 					if ((bool)value)
@@ -106,14 +106,14 @@ namespace Zalrelio.RALVEREL.Models
 						// Enabling the J1939 interval timer also forces running-hours interval
 						// mode. It clears IntervalTimerStartsWithRpm, so IntervalType reads back
 						// as RunningHoursBased.
-						underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.IntervalTimerStartsWithRpm | Twin3Options.IntervalRunningHoursMode;
+						underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput;
 					}
 				},
 				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
-				displayIndex: 5
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null, displayIndex: 5
 			);
 
 			ExtraIOModeParameter = RegisterParameter("ExtraIOMode", ParametersGeneralGeneralGroup, typeof(Twin3ExtraIOMode), typeof(Twin3V10_86DeviceModel),
@@ -122,7 +122,7 @@ namespace Zalrelio.RALVEREL.Models
 				{
 					// Only the bits under ValveControl_MASK form the mode. Other ExtraIOOptions
 					// bits are ignored when reading.
-					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ValveControl_MASK);
+					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask);
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
@@ -131,10 +131,10 @@ namespace Zalrelio.RALVEREL.Models
 					// previous mode survive. It also always sets InputOutputMode. The cast from
 					// Twin3ExtraIOMode to Twin3ExtraIOOptions assumes every mode value fits inside
 					// ValveControl_MASK.
-					underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ValveControl_MASK) | Twin3ExtraIOOptions.InputOutputMode | (Twin3ExtraIOOptions)(Twin3ExtraIOMode)value;
+					underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask) | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(Twin3ExtraIOMode)value;
 					// This step runs on the result of the previous line. It always clears
 					// OutputNegativeLogic and sets IOMapping, whatever mode was chosen.
-					underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.OutputNegativeLogic) | Twin3ExtraIOOptions.IOMapping;
+					underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.EnablePullUp) | Twin3ExtraIOOptions.DisablePullUp;
 					// Only NotUsed, Torronix, WelvaliaB and WelvaliaN switch the mapping to output
 					// 2. Every other mode keeps whatever MapOutput1Only/MapOutput2Only bits were
 					// already there.
@@ -142,7 +142,7 @@ namespace Zalrelio.RALVEREL.Models
 					{
 						// MapOutput1Only is cleared before MapOutput2Only is set, so the two flags
 						// are never both set after this step.
-						underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.MapOutput1Only) | Twin3ExtraIOOptions.MapOutput2Only;
+						underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.Inverted) | Twin3ExtraIOOptions.Normal;
 					}
 					// Choosing WelvaliaB also rewrites other device items, not just ExtraIOOptions.
 					// Indices 1 to 4 follow the registered array order: heavy, medium and light
@@ -157,10 +157,10 @@ namespace Zalrelio.RALVEREL.Models
 						// For WelvaliaB, DebugMode and IntervalTimerStartsWithRpm are cleared, and
 						// PwmOutput and IntervalRunningHoursMode are set. This forces the
 						// running-hours interval type as well.
-						underlyingValues[4] = ((Twin3Options)underlyingValues[4] & ~(Twin3Options.DebugMode | Twin3Options.IntervalTimerStartsWithRpm) | Twin3Options.PwmOutput | Twin3Options.IntervalRunningHoursMode);
+						underlyingValues[4] = ((Twin3Options)underlyingValues[4] & ~(Twin3Options.EnableDutyModeSelect | Twin3Options.EnableIntervalTimerCommandInput) | Twin3Options.DisableDutyModeSelect | Twin3Options.DisableIntervalTimerCommandInput);
 					}
 				},
-				defaultValue: Twin3ExtraIOMode.NotUsed, maxValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15 
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: null, minValue: Twin3ExtraIOMode.NotUsed, maxValue: Twin3ExtraIOMode.PumpStatus, displayIndex: 15 
 			);
 
 			// Device item [0] is the byte-sized limit. Options at [1] only gates whether the limit
@@ -181,9 +181,9 @@ namespace Zalrelio.RALVEREL.Models
 				isEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					// The limit can be edited only while IntervalMeteringMode is set in Options.
-					return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.IntervalMeteringMode);
+					return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
 				},
-				defaultValue: 1, maxValue: 10, displayIndex: 6
+				canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: 1, maxValue: 10, displayIndex: 6
 			);
 
 			// Many items below are hidden when this mode is Disabled, so changing it changes which
@@ -206,12 +206,12 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
-				defaultValue: 0, maxValue: 31, displayIndex: 22
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: 0, maxValue: 31, displayIndex: 22
 			);
 
-			// Default 128, limited to 0..247. The byte cast on write relies on that bound.
+			// Limited to 128..247. The byte cast on write relies on that bound.
 			CanJ1939PreferredSourceAddressParameter = RegisterParameter("CanJ1939PreferredSourceAddress", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939PreferredSourceAddressParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
@@ -225,314 +225,312 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				isVisibleCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
-				defaultValue: 128, maxValue: 247, displayIndex: 21
+				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: 128, maxValue: 247, displayIndex: 21
 			);
 			// TEC [...], [0..255] [0]
 			CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
-				Twin3V10_86Device.CanJ1939StatusParameter, delegate(DeviceItemModel item, IList underlyingValues) { return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff); }, AccessLevel.Supervisor, 0);
+				Twin3V10_86Device.CanJ1939StatusParameter, delegate(DeviceItemModel item, IList underlyingValues) { return (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec; }, AccessLevel.Supervisor, 0);
 
 			// REC [...], [0..255] [1]
 			CanDebugRecParameter = RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
-				Twin3V10_86Device.CanJ1939StatusParameter, delegate(DeviceItemModel item, IList underlyingValues) { return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xff); }, AccessLevel.Supervisor, 1);
+				Twin3V10_86Device.CanJ1939StatusParameter, delegate(DeviceItemModel item, IList underlyingValues) { return (int)((Twin3CanJ1939Status)underlyingValues[0]).Rec; }, AccessLevel.Supervisor, 1);
 
-			// The claim state is the low byte (bits 0..7) of the J1939 status value. For example,
-			// status 0x00001A05 gives state 5.
+			// The claim state is a field of the J1939 status value.
 			CanJ1939ClaimStateParameter = RegisterParameterReadOnly("CanJ1939ClaimState", DiagnosisJ1939StatusGroup, typeof(Twin3CanJ1939ClaimState), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					// The boxed status is a ulong. Casting to uint keeps only the low 32 bits
 					// before masking.
-					return (Twin3CanJ1939ClaimState)((uint)(ulong)underlyingValues[0] & 0xff);
+					return ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// The source address is byte 1 (bits 8..15) of the status value. For example,
-			// 0x00001A05 gives 0x1A, which is 26. Only Administrator level can see it.
+			// The source address is a field of the J1939 status value. Only Administrator level
+			// can see it.
 			CanJ1939SourceAddressParameter = RegisterParameterReadOnly("CanJ1939SourceAddress", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Administrator, displayIndex: 1
 			);
 
-			// Pending-DTC flags are true when the selected status byte is non-zero. This one reads
-			// byte 2 (bits 16..23).
+			// Pending-DTC flags are bits of the pending fault word of the status value, in the
+			// order of these registrations. This one reads bit 0.
 			PendingDtc5531_04ErrorParameter = RegisterParameterReadOnly("PendingDtc5531_04Error", DiagnosisDtc5531_04Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 16) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 0)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 3 (bits 24..31) of the status value. Any non-zero value counts as
-			// pending.
+			// Reads bit 1 of the pending fault word.
 			PendingDtc0629_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 24) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 1)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 1 (bits 8..15) of the status value.
+			// Reads bit 2 of the pending fault word.
 			PendingDtc0628_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 8) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 2)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 3 (bits 24..31) of the status value.
+			// Reads bit 3 of the pending fault word.
 			PendingDtc5524_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 24) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 3)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 1 (bits 8..15) of the status value.
+			// Reads bit 4 of the pending fault word.
 			PendingDtc5522_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 8) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 4)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 2 (bits 16..23) of the status value.
+			// Reads bit 5 of the pending fault word.
 			PendingDtc5523_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5523_07Error", DiagnosisDtc5523_07Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 16) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 5)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 3 (bits 24..31) of the status value.
+			// Reads bit 6 of the pending fault word.
 			PendingDtc5527_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 24) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 6)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 1 (bits 8..15) of the status value.
+			// Reads bit 7 of the pending fault word.
 			PendingDtc5527_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 8) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 7)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 2 (bits 16..23) of the status value.
+			// Reads bit 8 of the pending fault word.
 			PendingDtc3597_04ErrorParameter = RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 16) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 8)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 3 (bits 24..31) of the status value.
+			// Reads bit 9 of the pending fault word.
 			PendingDtc5528_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_05Error", DiagnosisDtc5528_05Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 24) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 9)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 1 (bits 8..15) of the status value.
+			// Reads bit 10 of the pending fault word.
 			PendingDtc5528_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_06Error", DiagnosisDtc5528_06Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 8) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 10)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 2 (bits 16..23) of the status value.
+			// Reads bit 11 of the pending fault word.
 			PendingDtc5529_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_05Error", DiagnosisDtc5529_05Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 16) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 11)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 3 (bits 24..31) of the status value.
+			// Reads bit 12 of the pending fault word.
 			PendingDtc5529_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_06Error", DiagnosisDtc5529_06Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 24) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 12)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 1 (bits 8..15) of the status value.
+			// Reads bit 13 of the pending fault word.
 			PendingDtc5519_18ErrorParameter = RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 8) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 13)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 2 (bits 16..23) of the status value.
+			// Reads bit 14 of the pending fault word.
 			PendingDtc5526_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5526_11Error", DiagnosisDtc5526_11Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 16) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 14)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 3 (bits 24..31) of the status value.
+			// Reads bit 15 of the pending fault word.
 			PendingDtc5525_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5525_07Error", DiagnosisDtc5525_07Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 24) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 15)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// Reads byte 1 (bits 8..15) of the status value.
+			// Reads bit 16 of the pending fault word.
 			PendingDtc5521_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (((uint)(ulong)underlyingValues[0] >> 8) & 0xff) != 0;
+					return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 16)) != 0;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 0
 			);
 
-			// The counters value holds two 16-bit counts in its low 32 bits. VLS1 requests
-			// received are the low half. For example, 0x00030007 gives 7.
+			// The counters value holds the VLS1 requests received and the VLS2 messages
+			// transmitted.
 			CanJ1939Vls1RequestsReceivedParameter = RegisterParameterReadOnly("CanJ1939Vls1RequestsReceived", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0]) & 0xffff);
+					return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Administrator, displayIndex: 2);
 
-			// VLS2 transmitted is the high 16 bits of the low 32. For example, 0x00030007 gives 3.
+			// VLS2 transmitted, from the same counters value.
 			CanJ1939Vls2TransmittedParameter = RegisterParameterReadOnly("CanJ1939Vls2Transmitted", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xffff);
+					return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Administrator, displayIndex: 3);
 
@@ -542,128 +540,128 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 3 (bits 24..31) of CanJ1939DtcCounters1.
+			// Byte 2 of CanJ1939DtcCounters1.
 			Dtc0629_12ErrorsParameter = RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 24) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 2 (bits 16..23) of CanJ1939DtcCounters1.
+			// Byte 3 of CanJ1939DtcCounters1.
 			Dtc0628_12ErrorsParameter = RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 1 of CanJ1939DtcCounters1.
+			// Byte 4 of CanJ1939DtcCounters1.
 			Dtc5524_07ErrorsParameter = RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 3 of CanJ1939DtcCounters1.
+			// Byte 5 of CanJ1939DtcCounters1.
 			Dtc5522_07ErrorsParameter = RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 24) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 2 of CanJ1939DtcCounters1.
+			// Byte 6 of CanJ1939DtcCounters1.
 			Dtc5523_07ErrorsParameter = RegisterParameterReadOnly("Dtc5523_07Errors", DiagnosisDtc5523_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 1 of CanJ1939DtcCounters1.
+			// Byte 7 of CanJ1939DtcCounters1.
 			Dtc5527_05ErrorsParameter = RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 3 of CanJ1939DtcCounters1.
+			// Byte 8 of CanJ1939DtcCounters1.
 			Dtc5527_06ErrorsParameter = RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 24) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
-				},
-				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
-
-			// Byte 2 of CanJ1939DtcCounters1.
-			Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3V10_86DeviceModel),
-				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_86Device.CanModeParameter }, 
-				delegate(DeviceItemModel item, IList underlyingValues)
-				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xff);
-				},
-				delegate(DeviceItemModel item, IList underlyingValues)
-				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Counts from here on come from CanJ1939DtcCounters2. This one is byte 1.
+			Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
+				delegate(DeviceItemModel item, IList underlyingValues)
+				{
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
+				},
+				delegate(DeviceItemModel item, IList underlyingValues)
+				{
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
+				},
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
+
+			// Byte 2 of CanJ1939DtcCounters2.
 			Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
@@ -672,89 +670,89 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 24) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 2 of CanJ1939DtcCounters2.
+			// Byte 4 of CanJ1939DtcCounters2.
 			Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 3 of CanJ1939DtcCounters2.
+			// Byte 5 of CanJ1939DtcCounters2.
 			Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 24) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 1 of CanJ1939DtcCounters2.
+			// Byte 6 of CanJ1939DtcCounters2.
 			Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 2 of CanJ1939DtcCounters2.
+			// Byte 7 of CanJ1939DtcCounters2.
 			Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 16) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Byte 3 of CanJ1939DtcCounters2.
+			// Byte 8 of CanJ1939DtcCounters2.
 			Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 24) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// This is the only count read from CanJ1939DtcCounters3, from byte 1 (bits 8..15).
+			// This is the only count read from CanJ1939DtcCounters3, from byte 1.
 			Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters3Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)(((uint)(ulong)underlyingValues[0] >> 8) & 0xff);
+					return (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.Disabled;
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 		}

@@ -28,7 +28,7 @@ namespace Zalrelio.RALVEREL.Models
                 "PressureSwitchChanged",
                 HistoryDataGroup,
                 typeof(DeviceAbsoluteEventRecord),
-                typeof(Twin3DeviceModel),
+                typeof(Twin3V10_89DeviceModel),
                 new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -67,7 +67,7 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3Device.PressureInputStateParameter,
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (bool)underlyingValues[0];
+                    return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
                 },
                 9);
 
@@ -84,15 +84,15 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Only the TimeCommand flag is tested, so any options word without it reads as
                     // RunHoursCommand.
-                    return (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.IntervalTimeCommand) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time);
+                    return (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // Writing one interval flag always clears the other, so after a write exactly
                     // one of TimeCommand and RunHoursCommand is set.
                     underlyingValues[0] = (Twin3Options)((Twin3IntervalType)value == Twin3IntervalType.TimeCommand ?
-                    (Twin3Options)(int)underlyingValues[0] & ~Twin3Options.IntervalRunHoursCommand | Twin3Options.IntervalTimeCommand :
-                    (Twin3Options)(int)underlyingValues[0] & ~Twin3Options.IntervalTimeCommand | Twin3Options.IntervalRunHoursCommand);
+                    (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput :
+                    (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
                 },
                 null,
                 null,
@@ -101,7 +101,7 @@ namespace Zalrelio.RALVEREL.Models
                     // Shown only when the extra I/O mode is not Torronix, and either the J1939
                     // interval timer is off or CAN is disabled. Index 2 is the CAN mode from the
                     // dependency list.
-                    return ((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ExtraIOModeMask) != Twin3ExtraIOOptions.Torronix && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.Disabled);
+                    return ((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != (Twin3ExtraIOOptions)Twin3ExtraIOMode.Torronix && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.NotUsed);
                 },
                 null,
                 null,
@@ -127,8 +127,8 @@ namespace Zalrelio.RALVEREL.Models
                     // bits. Setting either clears the other, and clearing either sets the other,
                     // so exactly one stays set after every write.
                     underlyingValues[0] = (Twin3Options)((bool)value ?
-                    (Twin3Options)(int)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.EnableArbitraryAddressJ1939 :
-                    (Twin3Options)(int)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | Twin3Options.EnableIntervalTimerJ1939);
+                    (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.EnableArbitraryAddressJ1939 :
+                    (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | Twin3Options.EnableIntervalTimerJ1939);
                 },
                 null,
                 null,
@@ -140,7 +140,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (Twin3V10_88CanMode)underlyingValues[1] > 0;
                 },
                 AccessLevel.NotAllowed,
-                AccessLevel.NotAllowed,
+                Twin3Device.OptionsParameter.AccessLevelWrite,
                 null,
                 null,
                 20);
@@ -165,8 +165,8 @@ namespace Zalrelio.RALVEREL.Models
                     // arbitrary-address bit, and false sets it. Changing one rule without the
                     // other would let the two parameters disagree.
                     underlyingValues[0] = (Twin3Options)((bool)value ?
-                        (Twin3Options)(int)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | Twin3Options.EnableIntervalTimerJ1939 :
-                        (Twin3Options)(int)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.EnableArbitraryAddressJ1939);
+                        (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | Twin3Options.EnableIntervalTimerJ1939 :
+                        (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.EnableArbitraryAddressJ1939);
                 },
                 null,
                 null,
@@ -176,7 +176,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (Twin3V10_88CanMode)underlyingValues[1] > 0;
                 },
                 AccessLevel.NotAllowed,
-                AccessLevel.NotAllowed,
+                Twin3Device.OptionsParameter.AccessLevelWrite,
                 null,
                 null,
                 5);
@@ -195,19 +195,19 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // The mode is the options byte masked with ExtraIOModeMask. Other option bits
                     // never affect the shown value.
-                    return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ExtraIOModeMask);
+                    return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // Only the masked mode bits are replaced, and ExtraIOModeValid is always set
                     // with them. The mode is cast through byte, so its value must fit in the low
                     // byte covered by ExtraIOModeMask.
-                    underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ExtraIOModeMask | Twin3ExtraIOOptions.ExtraIOModeValid | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
+                    underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
 
                     // Every mode write clears Combine2Exhausters and sets Combine3Extractors. The
                     // mode bits written just above are kept.
                     underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0]
-                        & ~Twin3ExtraIOOptions.Combine2Exhausters | Twin3ExtraIOOptions.Combine3Extractors);
+                        & ~Twin3ExtraIOOptions.EnablePullUp | Twin3ExtraIOOptions.DisablePullUp);
 
                     // If neither of the modes that support the combination of 2 blower then force the bit off
                     if (((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed)
@@ -219,7 +219,7 @@ namespace Zalrelio.RALVEREL.Models
                         // and its inverter bit is cleared. Other modes keep both bits as they
                         // were.
                         underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0]
-                                               & ~Twin3ExtraIOOptions.ExtraIOPumpStatsusInveterBit | Twin3ExtraIOOptions.ExtraIOPumpStatsusBit);
+                                               & ~Twin3ExtraIOOptions.Inverted | Twin3ExtraIOOptions.Normal);
                     }
 
                     // Welvalia B specific default presets
@@ -235,8 +235,8 @@ namespace Zalrelio.RALVEREL.Models
                         // interval to run hours. This also changes IntervalTypeParameter, which
                         // reads these same options.
                         underlyingValues[4] = (Twin3Options)((Twin3Options)underlyingValues[4]
-                                                             & ~(Twin3Options.HardwareBuzzerEnable | Twin3Options.IntervalTimeCommand)
-                                                             | (Twin3Options.HardwareHornRelayEnable | Twin3Options.IntervalRunHoursCommand)); // Horn/buzzer on Welvalia-B is an horn relay output, not a buzzer! 
+                                                             & ~(Twin3Options.EnableDutyModeSelect | Twin3Options.EnableIntervalTimerCommandInput)
+                                                             | (Twin3Options.DisableDutyModeSelect | Twin3Options.DisableIntervalTimerCommandInput)); // Horn/buzzer on Welvalia-B is an horn relay output, not a buzzer! 
                     }
                 },
                 null,
@@ -276,7 +276,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     // Shown only while the EnableLowLevel option is set. Index 1 is the options
                     // word.
-                    return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnableLowLevel);
+                    return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
                 },
                 null,
                 1,
@@ -294,7 +294,7 @@ namespace Zalrelio.RALVEREL.Models
                 typeof(Twin3V10_89DeviceModel),
                 Twin3V10_89Device.CanModeParameter,
                 AccessLevel.NotAllowed,
-                AccessLevel.NotAllowed,
+                Twin3V10_89Device.CanModeParameter.AccessLevelWrite,
                 19);
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (Twin3V10_88CanMode)underlyingValues[1] > 0;
                 },
                 AccessLevel.NotAllowed,
-                AccessLevel.NotAllowed,
+                Twin3V10_89Device.CanJ1939FunctionInstanceParameter.AccessLevelWrite,
                 0,
                 31,
                 22);
@@ -359,7 +359,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (Twin3V10_88CanMode)underlyingValues[1] > 0;
                 },
                 AccessLevel.NotAllowed,
-                AccessLevel.NotAllowed,
+                Twin3Device.CanJ1939PreferredSourceAddressParameter.AccessLevelWrite,
                 128,
                 247,
                 21);
@@ -376,9 +376,9 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3V10_89Device.CanJ1939StatusParameter,
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // The J1939 status array holds TEC at [0], REC at [1], claim state at [2] and
-                    // source address at [3]. The parameters below depend on this layout.
-                    return ((int[])underlyingValues[0])[0];
+                    // The J1939 status value holds the transmit and receive error counters, the claim
+                    // state and the source address. The parameters below read its fields.
+                    return (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec;
                 },
                 AccessLevel.ServiceReadOnly,
                 0);
@@ -395,7 +395,7 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3V10_89Device.CanJ1939StatusParameter,
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((int[])underlyingValues[0])[1];
+                    return (int)((Twin3CanJ1939Status)underlyingValues[0]).Rec;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -412,9 +412,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Element 2 of the status array is cast straight to the claim state enum, with
-                    // no range check.
-                    return (Twin3CanJ1939ClaimState)((int[])underlyingValues[0])[2];
+                    return ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -435,7 +433,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((int[])underlyingValues[0])[3];
+                    return (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -456,9 +454,9 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Each pending-DTC flag is one bit of element 0 of the status array. This one
-                    // is bit 0, and the next ones use bits 1 to 8 and then named flags.
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 0));
+                    // Each pending-DTC flag is one bit of the pending fault word of the status value.
+                    // This one is bit 0, and the next ones use bits 1 to 16.
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 0)) != 0;
                 },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
@@ -479,7 +477,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 1));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 1)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -500,7 +498,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 2));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 2)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -521,7 +519,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 3));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 3)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -542,7 +540,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 4));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 4)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -563,7 +561,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 5));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 5)) != 0;
                 },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
@@ -584,7 +582,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 6));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 6)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -605,7 +603,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 7));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 7)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -626,7 +624,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag((Twin3CanJ1939DtcStatus)(1 << 8));
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 8)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -647,9 +645,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // From here on, the bit is chosen by a named Twin3CanJ1939DtcStatus flag
-                    // instead of a shift.
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.CarriageHeaterNotHotEnough);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 9)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -670,7 +666,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.CarriageHeaterShortToBattery);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 10)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -691,7 +687,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.PipePurgerNotHotEnough);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 11)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -712,7 +708,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.PipePurgerShortToBattery);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 12)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -733,7 +729,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.PurgeButtonStuck);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 13)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -754,7 +750,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.NotInitialized);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 14)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -775,7 +771,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.PipePurgerShortToGround);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 15)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -796,7 +792,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3V10_89Device.CanJ1939StatusParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3CanJ1939DtcStatus)((uint[])underlyingValues[0])[0]).HasFlag(Twin3CanJ1939DtcStatus.PressureSwitchOut);
+                    return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 16)) != 0;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -818,16 +814,15 @@ namespace Zalrelio.RALVEREL.Models
             new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3V10_89Device.CanModeParameter },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                // The 16-bit counter holds received requests in the high byte and transmitted
-                // messages in the low byte. Example: 0x1203 reads as 18 requests here and 3
-                // transmitted below.
-                return (int)((ushort)underlyingValues[0] >> 8);
+                // The counters value holds the received requests here and the transmitted
+                // messages below.
+                return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived;
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // These counters are hidden when the CAN mode equals Disabled, rather than tested
                 // with > 0 as the status items above are.
-                return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
             },
             AccessLevel.NotAllowed,
             2);
@@ -846,13 +841,12 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939CountersParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Low byte of the same counter word that CanJ1939Vls1RequestsReceived reads
-                    // its high byte from.
-                    return (int)(ushort)underlyingValues[0] & 0xFF;
+                    // The transmitted messages of the same counters value.
+                    return (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.NotAllowed,
                 3);
@@ -870,13 +864,13 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Counters1 packs 8-bit per-DTC error counts, one per byte, with the lowest
-                    // byte first. Each count ranges 0..255.
-                    return (int)((ushort)underlyingValues[0] & 0x00ff);
+                    // Counters1 holds 8-bit per-DTC error counts, one per byte, for the first eight
+                    // codes. Each count ranges 0..255.
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -894,13 +888,12 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Second byte of Counters1. Example: 0x0305 gives 3 here and 5 for DTC
-                    // 5531_04.
-                    return (int)((ushort)underlyingValues[0] >> 8);
+                    // Second byte of Counters1.
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -918,12 +911,12 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Third byte of Counters1, taken by shifting 16 bits and masking with 0xFF.
-                    return (int)((uint)underlyingValues[0] >> 16 & 0x00ff);
+                    // Third byte of Counters1.
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -942,11 +935,11 @@ namespace Zalrelio.RALVEREL.Models
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // Fourth byte of Counters1.
-                    return (int)((uint)underlyingValues[0] >> 24 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -964,11 +957,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 32 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -986,11 +979,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 40 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1008,11 +1001,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 48 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1030,11 +1023,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 56 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1049,14 +1042,14 @@ namespace Zalrelio.RALVEREL.Models
                 DiagnosisDtc3597_04Group,
                 typeof(int),
                 typeof(Twin3V10_89DeviceModel),
-                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
+                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((ushort)underlyingValues[0] & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1074,13 +1067,12 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Counters2 uses the same packing, one byte per DTC, starting at the lowest
-                    // byte.
-                    return (int)((ushort)underlyingValues[0] & 0x00ff);
+                    // Counters2 uses the same packing, one byte per DTC, from 3597_04 on.
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1098,13 +1090,12 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // High byte of the lower 16 bits of Counters2. Example: 0x0402 gives 4 here
-                    // and 2 for 5528_05.
-                    return (int)((ushort)underlyingValues[0] >> 8);
+                    // Third byte of Counters2.
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1122,11 +1113,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 16 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1144,11 +1135,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 24 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1166,11 +1157,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 32 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1188,11 +1179,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 40 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1210,11 +1201,11 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((uint)underlyingValues[0] >> 48 & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
@@ -1233,11 +1224,11 @@ namespace Zalrelio.RALVEREL.Models
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
                     // Counters3 holds the 5521_11 count in its lowest byte.
-                    return (int)((ushort)underlyingValues[0] & 0x00ff);
+                    return (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.Disabled;
+                    return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
                 },
                 AccessLevel.ServiceReadOnly,
                 1);
