@@ -183,28 +183,28 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3JDADTV01_01Device.CanModeParameter },
-                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8,
+                (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7,
                 (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.System, displayIndex: 1);
             Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), new DeviceItem[] { Twin3Device.CanJ1939DtcCounters3Parameter, Twin3JDADTV01_01Device.CanModeParameter },
                 (item, underlyingValues) => (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1,

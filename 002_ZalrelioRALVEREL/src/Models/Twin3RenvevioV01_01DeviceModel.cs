@@ -333,8 +333,8 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3RenvevioV01_01Device.CanModeParameter
             }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 3);
             // Fault counters are single bytes, so each one reads 0 to 255. They are spread over
-            // three counter items of eight bytes: codes up to 5527_06 use counters 1, 3597_04 to
-            // 5525_07 use counters 2, and 5521_11 uses counters 3.
+            // three counter items of eight bytes: codes up to 5527_06 use counters 1, 5528 to 5525
+            // and then 3597_04 use counters 2, and 5521_11 uses counters 3.
             Dtc5531_04ErrorsParameter = RegisterParameterReadOnly("Dtc5531_04Errors", DiagnosisDtc5531_04Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
@@ -379,42 +379,42 @@ namespace Zalrelio.RALVEREL.Models
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
             Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters3Parameter,

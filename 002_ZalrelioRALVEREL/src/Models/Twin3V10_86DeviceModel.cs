@@ -639,8 +639,21 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
-			// Counts from here on come from CanJ1939DtcCounters2. This one is byte 1.
+			// Counts from here on come from CanJ1939DtcCounters2. This one is byte 8.
 			Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
+				delegate(DeviceItemModel item, IList underlyingValues)
+				{
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
+				},
+				delegate(DeviceItemModel item, IList underlyingValues)
+				{
+					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
+				},
+				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
+
+			// Byte 1 of CanJ1939DtcCounters2.
+			Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -653,7 +666,7 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 2 of CanJ1939DtcCounters2.
-			Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+			Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -666,7 +679,7 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 3 of CanJ1939DtcCounters2.
-			Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+			Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -679,7 +692,7 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 4 of CanJ1939DtcCounters2.
-			Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+			Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -692,7 +705,7 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 5 of CanJ1939DtcCounters2.
-			Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+			Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -705,7 +718,7 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 6 of CanJ1939DtcCounters2.
-			Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3V10_86DeviceModel),
+			Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
@@ -718,24 +731,11 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
 
 			// Byte 7 of CanJ1939DtcCounters2.
-			Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3V10_86DeviceModel),
-				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
-				delegate(DeviceItemModel item, IList underlyingValues)
-				{
-					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
-				},
-				delegate(DeviceItemModel item, IList underlyingValues)
-				{
-					return (Twin3V10_86CanMode)underlyingValues[1] != Twin3V10_86CanMode.NotUsed;
-				},
-				accessLevelRead: AccessLevel.Supervisor, displayIndex: 1);
-
-			// Byte 8 of CanJ1939DtcCounters2.
 			Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
+					return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{

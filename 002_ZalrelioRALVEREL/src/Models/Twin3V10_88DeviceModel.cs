@@ -210,42 +210,42 @@ namespace Zalrelio.RALVEREL.Models
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc3597_04ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte1), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte8), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5528_05ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte2), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte1), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5528_06ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte3), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte2), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5529_05ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte4), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte3), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5529_06ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte5), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte4), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5519_18ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte6), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte5), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5526_11ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte7), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte6), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5525_07ErrorsParameter device parameter.
         /// </summary>
-        public static readonly DeviceParameterModel Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte8), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
+        public static readonly DeviceParameterModel Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters2) underlyingValues[0]).Byte7), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
         /// Identifies the Twin3V10_88DeviceModel.Dtc5521_11ErrorsParameter device parameter.

@@ -864,8 +864,8 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Counters1 holds 8-bit per-DTC error counts, one per byte, for the first eight
-                    // codes. Each count ranges 0..255.
+                    // Counters1 packs 8-bit per-DTC error counts, one per byte, with the lowest
+                    // byte first. Each count ranges 0..255.
                     return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
@@ -888,7 +888,8 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Second byte of Counters1.
+                    // Second byte of Counters1. Example: 0x0305 gives 3 here and 5 for DTC
+                    // 5531_04.
                     return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
@@ -1045,7 +1046,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1067,8 +1068,9 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Counters2 uses the same packing, one byte per DTC, from 3597_04 on.
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
+                    // Counters2 uses the same packing, one byte per DTC, starting at the lowest
+                    // byte.
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1090,8 +1092,9 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Third byte of Counters2.
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
+                    // High byte of the lower 16 bits of Counters2. Example: 0x0402 gives 4 here
+                    // and 2 for 5528_05.
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1113,7 +1116,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1135,7 +1138,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1157,7 +1160,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1179,7 +1182,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
@@ -1201,7 +1204,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
+                    return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
