@@ -131,7 +131,7 @@ namespace Zalrelio.RALVEREL.Models
                  "PressureSwitchChanged",
                  HistoryDataGroup,
                  typeof(DeviceAbsoluteEventRecord),
-                 typeof(Twin3DeviceModel),
+                 typeof(Twin3V10_78DeviceModel),
                  new DeviceItem[] { Twin3Device.PressureSwitchChangedEvent, GilpDevice.ProductionDateParameter, GilpDevice.ClockCorrectionParameter },
                  ConvertAnalogInputEvent,
                  isVisibleCallback: null, displayIndex: 70);
@@ -506,7 +506,7 @@ namespace Zalrelio.RALVEREL.Models
 
                // The DTC occurrence counters come from three separate counter items, not from the
                // status item, one byte per code in the order of the pending bits: Counters1 holds
-               // the first eight codes, Counters2 the next eight and Counters3 holds 5521_11. Each
+               // eight codes, Counters2 the next seven and 3597_04, Counters3 holds 5521_11. Each
                // counter shares its diagnosis group with the matching pending flag and takes
                // display index 1, so it sorts after the flag.
                Dtc5531_04ErrorsParameter = RegisterParameterReadOnly(
@@ -594,7 +594,7 @@ namespace Zalrelio.RALVEREL.Models
                DiagnosisDtc3597_04Group,
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
-               new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
+               new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
                ConvertDtc3597_04Errors,
                IsCanJ1939Used,
                1);
@@ -942,8 +942,9 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
-        /// The DTC counters hold one count byte per trouble code, in the order of the pending bits:
-        /// CanJ1939DtcCounters1 the first eight codes, CanJ1939DtcCounters2 the next eight and
+        /// The DTC counters hold one count byte per trouble code: CanJ1939DtcCounters1 5531.04,
+        /// 0629.12, 0628.12, 5524.07, 5522.07, 5523.07, 5527.05 and 5527.06, CanJ1939DtcCounters2
+        /// 5528.05, 5528.06, 5529.05, 5529.06, 5519.18, 5526.11, 5525.07 and 3597.04, and
         /// CanJ1939DtcCounters3 5521.11 in its first byte.
         /// </summary>
 
@@ -989,42 +990,42 @@ namespace Zalrelio.RALVEREL.Models
 
         private static object ConvertDtc3597_04Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
         }
 
         private static object ConvertDtc5528_05Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
         }
 
         private static object ConvertDtc5528_06Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
         }
 
         private static object ConvertDtc5529_05Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
         }
 
         private static object ConvertDtc5529_06Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
         }
 
         private static object ConvertDtc5519_18Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
         }
 
         private static object ConvertDtc5526_11Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
         }
 
         private static object ConvertDtc5525_07Errors(DeviceItemModel item, IList underlyingValues)
         {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
+            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
         }
 
         private static object ConvertDtc5521_11Errors(DeviceItemModel item, IList underlyingValues)

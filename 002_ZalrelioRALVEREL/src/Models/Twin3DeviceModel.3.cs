@@ -210,7 +210,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertEvent,
             isVisibleCallback: null, displayIndex: 60);
-        // This event can only be read at FactoryAgent level.
+        // This event keeps the level of its device item.
         PowerOffAfterCurrentTimeEvent = DeviceItemModel.RegisterEvent(
             "PowerOffAfterCurrentTime",
             HistoryDataGroup,
@@ -221,9 +221,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            accessLevelRead: AccessLevel.FactoryAgent,
             isVisibleCallback: null, displayIndex: 74);
-        // This event can only be read at Electrician level.
+        // This event keeps the level of its device item.
         PdVarChecksumErrorEvent = DeviceItemModel.RegisterEvent(
             "PdVarChecksumError",
             HistoryDataGroup,
@@ -234,7 +233,6 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertEvent,
-            accessLevelRead: AccessLevel.Electrician,
             isVisibleCallback: null, displayIndex: 73);
         // The AccessLevelAltered event also carries a user ID and an access level, hence its own
         // converter. It can only be read at FactoryAgent level.
@@ -463,8 +461,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ],
             ConvertErrorError,
             isVisibleCallback: null, displayIndex: 0);
-        // PumpRetry and LowPressure errors are hidden below FactoryAgent level. Their counter items
-        // below keep the stricter level of their device items.
+        // PumpRetry and LowPressure errors and their counter items below keep the stricter level of
+        // their device items.
         PumpRetryError = DeviceItemModel.RegisterError(
             "PumpRetry",
             HistoryDataGroup,
@@ -475,7 +473,6 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            accessLevelRead: AccessLevel.FactoryAgent,
             isVisibleCallback: null, displayIndex: 11);
         LampOCError = DeviceItemModel.RegisterError(
             "LampOC",
@@ -597,7 +594,6 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
             ConvertErrorError,
-            accessLevelRead: AccessLevel.FactoryAgent,
             isVisibleCallback: null, displayIndex: 2);
         PressureSensorError = DeviceItemModel.RegisterError(
             "PressureSensor",

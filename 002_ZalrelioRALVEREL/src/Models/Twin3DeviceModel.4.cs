@@ -55,49 +55,49 @@ namespace Zalrelio.RALVEREL.Models
         {
             // Unlike CanSwitchToMode, which reads slot 1, this item keeps the operating mode in
             // slot 2.
-            return (Twin3OperatingMode)underlyingValues[2] == Twin3OperatingMode.Test;
+            return (Twin3OperatingMode)underlyingValues[2] == Twin3OperatingMode.Manual;
         }
 
         private static void SetNormalMode(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3SetOperatingMode.Normal;
+            underlyingValues[0] = Twin3SetOperatingMode.Automatic;
         }
 
         private static void SetTestMode(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3SetOperatingMode.Test;
+            underlyingValues[0] = Twin3SetOperatingMode.Manual;
         }
 
         private static void StartPriming(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3SetOperatingMode.Priming;
+            underlyingValues[0] = Twin3SetOperatingMode.SingleCycle;
         }
 
         private static bool CanStartPriming(DeviceItemModel item, IList underlyingValues)
         {
-            return CanSwitchToMode(underlyingValues, Twin3OperatingMode.Priming, Twin3OperatingMode.Bleeding);
+            return CanSwitchToMode(underlyingValues, Twin3OperatingMode.SingleCycle, Twin3OperatingMode.MultipleCycles);
         }
 
         private static void StartBleeding(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3SetOperatingMode.Bleeding;
+            underlyingValues[0] = Twin3SetOperatingMode.MultipleCycles;
         }
 
         private static bool CanStartBleeding(DeviceItemModel item, IList underlyingValues)
         {
-            return CanSwitchToMode(underlyingValues, Twin3OperatingMode.Bleeding, Twin3OperatingMode.Priming);
+            return CanSwitchToMode(underlyingValues, Twin3OperatingMode.MultipleCycles, Twin3OperatingMode.SingleCycle);
         }
 
         private static void StopMode(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3SetOperatingMode.Stop;
+            underlyingValues[0] = Twin3SetOperatingMode.AutomaticFast;
         }
 
         /// <summary>
         /// Slot 1 holds the current operating mode, slot 2 the pump state and slot 3 the error
         /// flags. The order of the checks matters: staying in the target mode is always allowed,
-        /// even with errors. Test mode and the opposite priming/bleeding mode always block. Pump
-        /// activity only blocks when leaving Normal mode.
+        /// even with errors. Manual mode and the other test cycle mode always block. Pump activity
+        /// only blocks when leaving Automatic mode.
         /// </summary>
         private static bool CanSwitchToMode(IList underlyingValues, Twin3OperatingMode targetMode, Twin3OperatingMode otherMode)
         {
@@ -106,18 +106,18 @@ namespace Zalrelio.RALVEREL.Models
             {
                 return true;
             }
-            if (mode == Twin3OperatingMode.Test || mode == otherMode)
+            if (mode == Twin3OperatingMode.Manual || mode == otherMode)
             {
                 return false;
             }
-            if (mode == Twin3OperatingMode.Normal && IsPumpBusy((Twin3PumpState)underlyingValues[2]))
+            if (mode == Twin3OperatingMode.Automatic && IsPumpBusy((Twin3PumpState)underlyingValues[2]))
             {
                 return false;
             }
             Twin3Errors errors = (Twin3Errors)underlyingValues[3];
-            // Only the combination of both circuits at low level blocks the switch. One low
-            // circuit alone still allows it.
-            if (errors.HasFlag(Twin3Errors.LowLevelB) && errors.HasFlag(Twin3Errors.LowLevelA))
+            // Only an empty reservoir together with a low level blocks the switch. Either one
+            // alone still allows it.
+            if (errors.HasFlag(Twin3Errors.EmptyReservoir) && errors.HasFlag(Twin3Errors.LowLevel))
             {
                 return false;
             }
@@ -132,15 +132,15 @@ namespace Zalrelio.RALVEREL.Models
         {
             switch (state)
             {
-                case Twin3PumpState.PumpStarting:
-                case Twin3PumpState.Pumping:
-                case Twin3PumpState.PressureBuilding:
-                case Twin3PumpState.PumpingSecondLine:
-                case Twin3PumpState.ExtraLubrication:
-                case Twin3PumpState.ExtraLubricationSecondLine:
-                case Twin3PumpState.PressureReached:
-                case Twin3PumpState.Relieving:
-                case Twin3PumpState.Relieved:
+                case Twin3PumpState.Start:
+                case Twin3PumpState.Valve1Pre:
+                case Twin3PumpState.Valve1:
+                case Twin3PumpState.Pump1:
+                case Twin3PumpState.Pump2:
+                case Twin3PumpState.KeepPressure:
+                case Twin3PumpState.Valve2Pre:
+                case Twin3PumpState.Valve2:
+                case Twin3PumpState.PressureRelease:
                     return true;
                 default:
                     return false;
@@ -149,12 +149,12 @@ namespace Zalrelio.RALVEREL.Models
 
         private static void SendExtraLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3Command.ExtraLubrication;
+            underlyingValues[0] = Twin3Command.ClearErrors;
         }
 
         private static void SendResetErrorsCommand(DeviceItemModel item, object value, IList underlyingValues)
         {
-            underlyingValues[0] = Twin3Command.ResetErrors;
+            underlyingValues[0] = Twin3Command.ClearEvents;
         }
 
         private static void ToggleExtraOutput(DeviceItemModel item, object value, IList underlyingValues)
@@ -168,9 +168,9 @@ namespace Zalrelio.RALVEREL.Models
             // Only the low three bits of the extra I/O options select the mode. For example, 0x0D
             // & 7 = 5 allows toggling, and 0x0C & 7 = 4 does not.
             int extraIOMode = (int)(Twin3ExtraIOOptions)underlyingValues[2] & 7;
-            // The output can only be toggled in Test mode, and only for extra I/O modes 2, 3 and
+            // The output can only be toggled in Manual mode, and only for extra I/O modes 2, 3 and
             // 5.
-            return (Twin3OperatingMode)underlyingValues[1] == Twin3OperatingMode.Test && (extraIOMode == 2 || extraIOMode == 3 || extraIOMode == 5);
+            return (Twin3OperatingMode)underlyingValues[1] == Twin3OperatingMode.Manual && (extraIOMode == 2 || extraIOMode == 3 || extraIOMode == 5);
         }
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace Zalrelio.RALVEREL.Models
 
         private static object GetAlarmOutput(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.AlarmOutputEnabled);
+            return HasOption(underlyingValues, Twin3Options.EnableVentAfterPowerDown);
         }
 
         private static void SetAlarmOutput(DeviceItemModel item, object value, IList underlyingValues)
@@ -299,11 +299,11 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The enabled and disabled bits are written as a pair, so exactly one of them is
                 // set after every write. The same pattern is used by every setter below.
-                SetOptions(underlyingValues, Twin3Options.AlarmOutputEnabled, Twin3Options.AlarmOutputDisabled);
+                SetOptions(underlyingValues, Twin3Options.EnableVentAfterPowerDown, Twin3Options.DisableVentAfterPowerDown);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.AlarmOutputDisabled, Twin3Options.AlarmOutputEnabled);
+                SetOptions(underlyingValues, Twin3Options.DisableVentAfterPowerDown, Twin3Options.EnableVentAfterPowerDown);
             }
         }
 
@@ -311,68 +311,68 @@ namespace Zalrelio.RALVEREL.Models
         {
             // Reports enabled unless the disabled bit is present. An options word with neither bit
             // set therefore reads as enabled.
-            return !HasOption(underlyingValues, Twin3Options.LowLevelCheckDisabled);
+            return !HasOption(underlyingValues, Twin3Options.SingleValve);
         }
 
         private static void SetLowLevelCheck(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
-                SetOptions(underlyingValues, Twin3Options.LowLevelCheckEnabled, Twin3Options.LowLevelCheckDisabled);
+                SetOptions(underlyingValues, Twin3Options.DualValve, Twin3Options.SingleValve);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.LowLevelCheckDisabled, Twin3Options.LowLevelCheckEnabled);
+                SetOptions(underlyingValues, Twin3Options.SingleValve, Twin3Options.DualValve);
             }
         }
 
         private static object GetInputReset(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.InputResetEnabled);
+            return HasOption(underlyingValues, Twin3Options.LampOutputInverted);
         }
 
         private static void SetInputReset(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
-                SetOptions(underlyingValues, Twin3Options.InputResetEnabled, Twin3Options.InputResetDisabled);
+                SetOptions(underlyingValues, Twin3Options.LampOutputInverted, Twin3Options.LampOutputNormal);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.InputResetDisabled, Twin3Options.InputResetEnabled);
+                SetOptions(underlyingValues, Twin3Options.LampOutputNormal, Twin3Options.LampOutputInverted);
             }
         }
 
         private static bool IsInputEnabled(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.InputEnabled);
+            return HasOption(underlyingValues, Twin3Options.EnableLampHandling);
         }
 
         private static object GetInputType(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.InputNormallyOpen) ? Twin3InputType.NormallyOpen : Twin3InputType.NormallyClosed;
+            return HasOption(underlyingValues, Twin3Options.DisableCommandInputPullUp) ? Twin3InputType.Power : Twin3InputType.Ground;
         }
 
         private static void SetInputType(DeviceItemModel item, object value, IList underlyingValues)
         {
-            if ((Twin3InputType)value == Twin3InputType.NormallyOpen)
+            if ((Twin3InputType)value == Twin3InputType.Power)
             {
-                SetOptions(underlyingValues, Twin3Options.InputNormallyOpen, Twin3Options.InputNormallyClosed);
+                SetOptions(underlyingValues, Twin3Options.DisableCommandInputPullUp, Twin3Options.EnableCommandInputPullUp);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.InputNormallyClosed, Twin3Options.InputNormallyOpen);
+                SetOptions(underlyingValues, Twin3Options.EnableCommandInputPullUp, Twin3Options.DisableCommandInputPullUp);
             }
             // Inverts the action bit. Together with a change of contact type, this keeps the
             // result of GetInputAction's XOR the same, so the user-facing action survives the type
             // change.
-            if (HasOption(underlyingValues, Twin3Options.InputActionLow))
+            if (HasOption(underlyingValues, Twin3Options.CommandInputInverted))
             {
-                SetOptions(underlyingValues, Twin3Options.InputActionHigh, Twin3Options.InputActionLow);
+                SetOptions(underlyingValues, Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.InputActionLow, Twin3Options.InputActionHigh);
+                SetOptions(underlyingValues, Twin3Options.CommandInputInverted, Twin3Options.CommandInputNormal);
             }
         }
 
@@ -381,81 +381,81 @@ namespace Zalrelio.RALVEREL.Models
             // Start when exactly one of "action not low" and "normally open" holds. For example,
             // normally open with action low gives Start, and normally closed with action low gives
             // Stop.
-            return !HasOption(underlyingValues, Twin3Options.InputActionLow) ^ HasOption(underlyingValues, Twin3Options.InputNormallyOpen) ? Twin3InputAction.Start : Twin3InputAction.Stop;
+            return !HasOption(underlyingValues, Twin3Options.CommandInputInverted) ^ HasOption(underlyingValues, Twin3Options.DisableCommandInputPullUp) ? Twin3InputAction.Start : Twin3InputAction.Stop;
         }
 
         private static void SetInputAction(DeviceItemModel item, object value, IList underlyingValues)
         {
             // Mirrors GetInputAction. The stored bit is the requested action XOR the contact type,
-            // so a normally open input stores Start as InputActionLow.
-            if ((Twin3InputAction)value == Twin3InputAction.Start ^ HasOption(underlyingValues, Twin3Options.InputNormallyOpen))
+            // so a normally open input stores Start as an inverted command input.
+            if ((Twin3InputAction)value == Twin3InputAction.Start ^ HasOption(underlyingValues, Twin3Options.DisableCommandInputPullUp))
             {
-                SetOptions(underlyingValues, Twin3Options.InputActionHigh, Twin3Options.InputActionLow);
+                SetOptions(underlyingValues, Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.InputActionLow, Twin3Options.InputActionHigh);
+                SetOptions(underlyingValues, Twin3Options.CommandInputInverted, Twin3Options.CommandInputNormal);
             }
         }
 
         private static object GetInputExtraLubrication(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.InputExtraLubricationEnabled);
+            return HasOption(underlyingValues, Twin3Options.EnableLampShowLowLevelOnly);
         }
 
         private static void SetInputExtraLubrication(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
-                SetOptions(underlyingValues, Twin3Options.InputExtraLubricationEnabled, Twin3Options.InputExtraLubricationDisabled);
+                SetOptions(underlyingValues, Twin3Options.EnableLampShowLowLevelOnly, Twin3Options.DisableLampShowLowLevelOnly);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.InputExtraLubricationDisabled, Twin3Options.InputExtraLubricationEnabled);
+                SetOptions(underlyingValues, Twin3Options.DisableLampShowLowLevelOnly, Twin3Options.EnableLampShowLowLevelOnly);
             }
         }
 
         private static bool IsInputEnabledForPressureCheck(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.InputEnabled);
+            return HasOption(underlyingValues, Twin3Options.EnableLampHandling);
         }
 
         private static object GetPressureCheck(DeviceItemModel item, IList underlyingValues)
         {
             // Same inverted reading as the low-level check: enabled unless the disabled bit is
             // set.
-            return !HasOption(underlyingValues, Twin3Options.PressureCheckDisabled);
+            return !HasOption(underlyingValues, Twin3Options.PressureSwitchNew);
         }
 
         private static void SetPressureCheck(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
-                SetOptions(underlyingValues, Twin3Options.PressureCheckEnabled, Twin3Options.PressureCheckDisabled);
+                SetOptions(underlyingValues, Twin3Options.PressureSwitchLegacy, Twin3Options.PressureSwitchNew);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.PressureCheckDisabled, Twin3Options.PressureCheckEnabled);
+                SetOptions(underlyingValues, Twin3Options.PressureSwitchNew, Twin3Options.PressureSwitchLegacy);
             }
         }
 
         private static object GetInputEnabled(DeviceItemModel item, IList underlyingValues)
         {
-            return HasOption(underlyingValues, Twin3Options.InputEnabled);
+            return HasOption(underlyingValues, Twin3Options.EnableLampHandling);
         }
 
         private static void SetInputEnabled(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
-                SetOptions(underlyingValues, Twin3Options.InputEnabled, Twin3Options.InputDisabled);
+                SetOptions(underlyingValues, Twin3Options.EnableLampHandling, Twin3Options.DisableLampHandling);
             }
             else
             {
-                SetOptions(underlyingValues, Twin3Options.InputDisabled, Twin3Options.InputEnabled);
-                // Disabling the input also disables input reset, so no reset option stays active
-                // on a disabled input.
-                SetOptions(underlyingValues, Twin3Options.InputResetDisabled, Twin3Options.InputResetEnabled);
+                SetOptions(underlyingValues, Twin3Options.DisableLampHandling, Twin3Options.EnableLampHandling);
+                // Disabling lamp handling also sets the lamp output back to normal, so no inversion
+                // stays active without lamp handling.
+                SetOptions(underlyingValues, Twin3Options.LampOutputNormal, Twin3Options.LampOutputInverted);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal object GetOption9Enabled(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.Option9Enabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableFastMultipleTest);
             }
 
             internal void SetOption9Enabled(DeviceItemModel item, object value, IList underlyingValues)
@@ -29,34 +29,34 @@ namespace Zalrelio.RALVEREL.Models
                 // Clear Disabled before setting Enabled (and the reverse) so the pair never holds
                 // both bits. Other option bits in the word pass through unchanged.
                 underlyingValues[0] = (bool)value
-                    ? options & ~Twin3Options.Option9Disabled | Twin3Options.Option9Enabled
-                    : options & ~Twin3Options.Option9Enabled | Twin3Options.Option9Disabled;
+                    ? options & ~Twin3Options.DisableFastMultipleTest | Twin3Options.EnableFastMultipleTest
+                    : options & ~Twin3Options.EnableFastMultipleTest | Twin3Options.DisableFastMultipleTest;
             }
 
             internal object GetOption10Enabled(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.Option10Enabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.PumpRelay);
             }
 
             internal void SetOption10Enabled(DeviceItemModel item, object value, IList underlyingValues)
             {
                 var options = (Twin3Options)underlyingValues[0];
                 underlyingValues[0] = (bool)value
-                    ? options & ~Twin3Options.Option10Disabled | Twin3Options.Option10Enabled
-                    : options & ~Twin3Options.Option10Enabled | Twin3Options.Option10Disabled;
+                    ? options & ~Twin3Options.PumpDirect | Twin3Options.PumpRelay
+                    : options & ~Twin3Options.PumpRelay | Twin3Options.PumpDirect;
             }
 
             internal object GetOption11Enabled(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.Option11Enabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableDutyModeSelect);
             }
 
             internal void SetOption11Enabled(DeviceItemModel item, object value, IList underlyingValues)
             {
                 var options = (Twin3Options)underlyingValues[0];
                 underlyingValues[0] = (bool)value
-                    ? options & ~Twin3Options.Option11Disabled | Twin3Options.Option11Enabled
-                    : options & ~Twin3Options.Option11Enabled | Twin3Options.Option11Disabled;
+                    ? options & ~Twin3Options.DisableDutyModeSelect | Twin3Options.EnableDutyModeSelect
+                    : options & ~Twin3Options.EnableDutyModeSelect | Twin3Options.DisableDutyModeSelect;
             }
 
             /// <summary>
@@ -71,28 +71,28 @@ namespace Zalrelio.RALVEREL.Models
 
             internal object GetOption12Enabled(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.Option12Enabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
             }
 
             internal void SetOption12Enabled(DeviceItemModel item, object value, IList underlyingValues)
             {
                 var options = (Twin3Options)underlyingValues[0];
                 underlyingValues[0] = (bool)value
-                    ? options & ~Twin3Options.Option12Disabled | Twin3Options.Option12Enabled
-                    : options & ~Twin3Options.Option12Enabled | Twin3Options.Option12Disabled;
+                    ? options & ~Twin3Options.DisablePumpLowLevelStop | Twin3Options.EnablePumpLowLevelStop
+                    : options & ~Twin3Options.EnablePumpLowLevelStop | Twin3Options.DisablePumpLowLevelStop;
             }
 
             internal object GetOption15Enabled(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.Option15Enabled);
+                return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableOperatingModeSelect);
             }
 
             internal void SetOption15Enabled(DeviceItemModel item, object value, IList underlyingValues)
             {
                 var options = (Twin3Options)underlyingValues[0];
                 underlyingValues[0] = (bool)value
-                    ? options & ~Twin3Options.Option15Disabled | Twin3Options.Option15Enabled
-                    : options & ~Twin3Options.Option15Enabled | Twin3Options.Option15Disabled;
+                    ? options & ~Twin3Options.DisableOperatingModeSelect | Twin3Options.EnableOperatingModeSelect
+                    : options & ~Twin3Options.EnableOperatingModeSelect | Twin3Options.DisableOperatingModeSelect;
             }
 
             /// <summary>
@@ -292,7 +292,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal bool IsOption8Set(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.Option8);
+                return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnableLampHandling);
             }
 
             /// <summary>
@@ -328,117 +328,117 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal object HasError0(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error0);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.BatteryLow);
             }
 
             internal object HasError1(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error1);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Clock);
             }
 
             internal object HasError2(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error2);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.ParameterChecksum);
             }
 
             internal object HasError3(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error3);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PressureBeforeCycleA);
             }
 
             internal object HasError4(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error4);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.LowPressureA);
             }
 
             internal object HasError5(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error5);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.LowPressureB);
             }
 
             internal object HasError6(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error6);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PumpOL);
             }
 
             internal object HasError7(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error7);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PumpOC);
             }
 
             internal object HasError8(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error8);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.LowLevel);
             }
 
             internal object HasError9(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error9);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PumpRetry);
             }
 
             internal object HasError11(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error11);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.LampOC);
             }
 
             internal object HasError12(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error12);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.BadWiring);
             }
 
             internal object HasError14(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error14);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Valve1OL);
             }
 
             internal object HasError15(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error15);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Valve1OC);
             }
 
             internal object HasError16(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error16);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Valve2OL);
             }
 
             internal object HasError17(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error17);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Valve2OC);
             }
 
             internal object HasError18(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error18);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.TemperatureTooHigh);
             }
 
             internal object HasError19(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error19);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.TemperatureTooLow);
             }
 
             internal object HasError20(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error20);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.EmptyReservoir);
             }
 
             internal object HasError21(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error21);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PumpDisabled);
             }
 
             internal object HasError22(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error22);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.LowPressure);
             }
 
             internal object HasError26(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error26);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PressureSensor);
             }
 
             internal object HasError27(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.Error27);
+                return ((Twin3Errors)underlyingValues[0]).HasFlag(Twin3Errors.PressureBeforeCycleB);
             }
 
             internal object GetSecondsB(DeviceItemModel item, IList underlyingValues)
@@ -455,11 +455,11 @@ namespace Zalrelio.RALVEREL.Models
             internal object GetPumpStateTime(DeviceItemModel item, IList underlyingValues)
             {
                 var state = (Twin3PumpState)underlyingValues[3];
-                if (state == Twin3PumpState.State23)
+                if (state == Twin3PumpState.ManualSetOutputs)
                 {
                     return TimeSpan.MinValue;
                 }
-                if (state == Twin3PumpState.State1)
+                if (state == Twin3PumpState.Pause)
                 {
                     return TimeSpan.FromSeconds((uint)underlyingValues[2]);
                 }
@@ -470,15 +470,15 @@ namespace Zalrelio.RALVEREL.Models
 
             internal object GetExtraIOOption6Enabled(DeviceItemModel item, IList underlyingValues)
             {
-                return ((Twin3ExtraIOOptions)underlyingValues[0]).HasFlag(Twin3ExtraIOOptions.Option6Enabled);
+                return ((Twin3ExtraIOOptions)underlyingValues[0]).HasFlag(Twin3ExtraIOOptions.Inverted);
             }
 
             internal void SetExtraIOOption6Enabled(DeviceItemModel item, object value, IList underlyingValues)
             {
                 var options = (Twin3ExtraIOOptions)underlyingValues[0];
                 underlyingValues[0] = (bool)value
-                    ? options & ~Twin3ExtraIOOptions.Option6Disabled | Twin3ExtraIOOptions.Option6Enabled
-                    : options & ~Twin3ExtraIOOptions.Option6Enabled | Twin3ExtraIOOptions.Option6Disabled;
+                    ? options & ~Twin3ExtraIOOptions.Normal | Twin3ExtraIOOptions.Inverted
+                    : options & ~Twin3ExtraIOOptions.Inverted | Twin3ExtraIOOptions.Normal;
             }
 
             /// <summary>
@@ -663,27 +663,27 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal object IsOperatingMode1(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Mode1;
+                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Automatic;
             }
 
             internal object IsOperatingMode2(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Mode2;
+                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Manual;
             }
 
             internal object IsOperatingMode3(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Mode3;
+                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.SingleCycle;
             }
 
             internal object IsOperatingMode4(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Mode4;
+                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.MultipleCycles;
             }
 
             internal object IsOperatingMode5(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.Mode5;
+                return (Twin3OperatingMode)underlyingValues[0] == Twin3OperatingMode.AutomaticFast;
             }
 
             /// <summary>
@@ -691,7 +691,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal object IsExtraOutput1A(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3ExtraOutput)underlyingValues[0] == Twin3ExtraOutput.Output1;
+                return (Twin3ExtraOutput)underlyingValues[0] == Twin3ExtraOutput.On;
             }
 
             /// <summary>
@@ -705,7 +705,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal object IsExtraOutput1B(DeviceItemModel item, IList underlyingValues)
             {
-                return (Twin3ExtraOutput)underlyingValues[0] == Twin3ExtraOutput.Output1;
+                return (Twin3ExtraOutput)underlyingValues[0] == Twin3ExtraOutput.On;
             }
 
             /// <summary>
