@@ -58,6 +58,14 @@ namespace Zalrelio.RALVEREL.Tests
 					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.UDI, new Version(2, 0), new Version(1, 0)), typeof(SingleLineV2_0Device),
 						Set(SingleLineV2_0Device.IntervalTimerCounterParameter, (ushort)7)),
 						typeof(SingleLineV2_0DeviceModel), SingleLineV2_0DeviceModel.IntervalCounterParameter, SingleLineV2_0DeviceModel.IntervalTimerParameter, 7 },
+					// The interval application of the Oilmaster3 1.1.x shows its interval between sump level checks; the ignition application's state is hidden.
+					{ () => NewDevice(new SimulatedGdapDevice(DeviceType.Oilmaster3V1_1_0, new Version(1, 1, 0), new Version(1, 0)), typeof(Oilmaster3V1_1_0Device),
+						Set(Oilmaster3Device.Common_ApplicationTypeParameter, (byte)Oilmaster3ApplicationType.Interval), Set(Oilmaster3V1_1_xDevice.AppInterval_IntervalBetweenSumpLevelChecksParameter, (ushort)30)),
+						typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDeviceModel.AppInterval_IntervalBetweenSumpLevelChecksParameter, Oilmaster3V1_1_xDeviceModel.AppIgnition_StateParameter, 30 },
+					// A Twin3 10.78 running CAN J1939 shows its J1939 function instance; with no extra I/O mode the extra input is hidden.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
+						Set(Twin3V10_78Device.CanModeParameter, (byte)Twin3CanMode.J1939), Set(Twin3V10_78Device.CanJ1939FunctionInstanceParameter, (byte)5)),
+						typeof(Twin3DeviceModel), Twin3V10_78DeviceModel.CanJ1939FunctionInstanceParameter, Twin3DeviceModel.ExtraInputStateParameter, 5 },
 				};
 			}
 		}
