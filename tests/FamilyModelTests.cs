@@ -66,6 +66,27 @@ namespace Zalrelio.RALVEREL.Tests
 					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
 						Set(Twin3V10_78Device.CanModeParameter, (byte)Twin3CanMode.J1939), Set(Twin3V10_78Device.CanJ1939FunctionInstanceParameter, (byte)5)),
 						typeof(Twin3DeviceModel), Twin3V10_78DeviceModel.CanJ1939FunctionInstanceParameter, Twin3DeviceModel.ExtraInputStateParameter, 5 },
+					// With CAN on J1939 each Twin3 variant shows its J1939 items (their values read through the core's
+					// structs), among them the J1939 interval timer that Options switches on; with the extra IO not used
+					// the extra input is hidden. One process loads every variant, as the program does for several devices.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 86), new Version(1, 0)), typeof(Twin3V10_86Device),
+						Set(Twin3V10_86Device.CanModeParameter, (byte)Twin3V10_86CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
+						typeof(Twin3V10_86DeviceModel), Twin3V10_86DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 88), new Version(1, 0)), typeof(Twin3V10_88Device),
+						Set(Twin3V10_88Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
+						typeof(Twin3V10_88DeviceModel), Twin3V10_88DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 89), new Version(1, 0)), typeof(Twin3V10_89Device),
+						Set(Twin3V10_89Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
+						typeof(Twin3V10_89DeviceModel), Twin3V10_89DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3JDADT, new Version(1, 1), new Version(1, 0)), typeof(Twin3JDADTV01_01Device),
+						Set(Twin3JDADTV01_01Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
+						typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3Renvevio, new Version(1, 1), new Version(1, 0)), typeof(Twin3RenvevioV01_01Device),
+						Set(Twin3RenvevioV01_01Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
+						typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3CANopen, new Version(1, 0), new Version(1, 0)), typeof(Twin3CANopenV01_00Device),
+						Set(Twin3CANopenV01_00Device.CanModeParameter, (byte)Twin3CANopenV01_00CanMode.CANopen_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
+						typeof(Twin3CANopenV01_00DeviceModel), Twin3CANopenV01_00DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
 				};
 			}
 		}
