@@ -12,9 +12,15 @@
 //   (0x00, 0) device type (u16); (0x06, 0) firmware version: major, minor, build;
 //   (0x0D, 0) protocol version: major, minor; login entries (0x02, 0) access level (1 byte),
 //   (0x03, 0) user ID (6 bytes).
+// Firmware update (GreenCan, Oilmaster3): (0xB0, 0) holds the USB serial number (u64). StartFirmwareUpdate,
+// the action its creator gives the family's firmware-update command, restarts the device in its USB DFU boot
+// loader: the simulated DFU device of stubs/dfu (libdfusim.so) appears under that serial number as 12 hex
+// digits, and the device answers nothing on the line until the DFU device has left DFU mode.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
+using System.Runtime.InteropServices;
 using Zalrelio.RALVEREL.Security;
 
 namespace SimulatedDevices
@@ -26,6 +32,7 @@ namespace SimulatedDevices
         public const int UserIDIndex = 0x03;
         public const int FirmwareVersionIndex = 0x06;
         public const int CommProtocolVersionIndex = 0x0D;
+        public const int UsbSerialNumberIndex = 0xB0;
 
         private const byte _hostStart = 0xAA;
         private const byte _deviceStart = 0x55;
@@ -42,6 +49,13 @@ namespace SimulatedDevices
 
         private readonly Stopwatch _sinceLastByte = Stopwatch.StartNew();
         private readonly List<byte> _frame = new List<byte>();
+        private bool _inDfuMode;
+
+        [DllImport("libdfusim.so")]
+        private static extern void SIM_EnterDfuMode(string usbSerial);
+
+        [DllImport("libdfusim.so")]
+        private static extern int SIM_IsInDfuMode();
 
         public SimulatedGdapDevice(DeviceType deviceType, Version firmwareVersion, Version commProtocolVersion)
             : base(deviceType, firmwareVersion, commProtocolVersion)
@@ -62,9 +76,24 @@ namespace SimulatedDevices
                 SetParameter(index, subIndex | (i << 8), records[i]);
         }
 
+        /// <summary>
+        /// Restarts the device in its DFU boot loader under the USB serial number of its table. Called
+        /// under the port's lock as the action of the firmware-update command; its answer still goes out.
+        /// </summary>
+        public void StartFirmwareUpdate()
+        {
+            var usbSerial = GetParameter<ulong>(UsbSerialNumberIndex, 0).ToString("X12", CultureInfo.InvariantCulture);
+            SIM_EnterDfuMode(usbSerial);
+            _inDfuMode = true;
+        }
+
         protected internal override byte[] Receive(byte[] buffer, int offset, int count)
         {
             var line = new List<byte>();
+
+            // The application runs again once the boot loader has left DFU mode.
+            if (_inDfuMode && SIM_IsInDfuMode() == 0)
+                _inDfuMode = false;
 
             if (_sinceLastByte.ElapsedMilliseconds > _resyncTime)
                 _frame.Clear();
@@ -72,7 +101,7 @@ namespace SimulatedDevices
 
             for (var i = offset; i < offset + count; i++)
             {
-                if (!IsAnswering)
+                if (!IsAnswering || _inDfuMode)
                     continue;
 
                 var value = buffer[i];
