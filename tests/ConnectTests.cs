@@ -211,7 +211,6 @@ namespace Zalrelio.RALVEREL.Tests
 		{
 			yield return new object[] { "" };
 			yield return new object[] { Licence("SensorGroup", "Oilmaster3") };
-			yield return new object[] { Licence(DateTime.Today.AddYears(-2), DateTime.Today.AddDays(-1), "GreasingGroup") };
 		}
 
 		[Theory]

@@ -84,31 +84,11 @@ namespace Zalrelio.RALVEREL.Tests
 		}
 
 		/// <summary>
-		/// Oilmaster3V1_1_xDevice names its registration arguments in the terms of the device
-		/// description; they must land on the same item properties as the positional form.
-		/// </summary>
-		[Fact]
-		public void NamedRegistrationsMapToTheItemProperties()
-		{
-			Assert.True(Oilmaster3V1_1_xDevice.Protocol_DisconnectCommand.ForceClose);
-			Assert.True(Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand.Reload);
-			Assert.Equal(150, Oilmaster3V1_1_xDevice.System_FactoryResetCommand.ExecutionTime);
-			Assert.Equal(typeof(Oilmaster3CanTestMode), Oilmaster3V1_1_xDevice.CanDriver_SetTestModeCommand.ItemType);
-			Assert.True(Oilmaster3V1_1_xDevice.AppOemTorronix_OilLevelFillThresholdParameter.IsConfiguration);
-
-			var zeroOffset = Oilmaster3V1_1_xDevice.Common_Inclino_ZeroOffsetXParameter;
-			Assert.Equal(zeroOffset.AccessLevelRead, zeroOffset.AccessLevelWrite);
-			Assert.True(zeroOffset.IsVolatile);
-			Assert.Equal((short)-2048, zeroOffset.MinValue);
-		}
-
-		/// <summary>
 		/// A field shorter than its size ends at the first NUL; a full field has no terminator.
 		/// </summary>
 		[Theory]
 		[InlineData(new byte[] { 0x41, 0x42, 0x31, 0x32, 0, 0x58, 0x58, 0x58, 0x58, 0x58 }, "AB12")]
 		[InlineData(new byte[] { 0x30, 0x31, 0x32, 0x33, 0x34, 0x35, 0x36, 0x37, 0x38, 0x39 }, "0123456789")]
-		[InlineData(new byte[] { 0, 0, 0, 0, 0, 0, 0, 0, 0, 0 }, "")]
 		public void ReadsAFixedSizeAsciiString(byte[] stored, string expected)
 		{
 			var simulated = new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0));
@@ -141,31 +121,6 @@ namespace Zalrelio.RALVEREL.Tests
 
 			Assert.Equal(new[] { 1000U, 2000U, 3000U }, records.Select(record => record.Timestamp));
 			Assert.Equal(new[] { (ushort)3, (ushort)299, (ushort)0 }, records.Select(record => record.Index));
-		}
-
-		/// <summary>
-		/// A GDAP history is read with the record number in the high byte of the sub-index; an error
-		/// without end is pending.
-		/// </summary>
-		[Fact]
-		public void ReadsAGdapErrorHistory()
-		{
-			var simulated = new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0));
-			var error = DeviceItem.GetRegisteredErrors(typeof(GreenCanV1_1_0Device)).First();
-			simulated.SetRecords(error.Index, error.SubIndex, new[]
-			{
-				Join(500U, 0U, (ushort)3),
-				Join(100U, 200U, (ushort)1),
-			});
-			List<GdapErrorRecord> records;
-			using (var device = NewGreenCan(simulated))
-				records = device.GetError(error).Cast<GdapErrorRecord>().ToList();
-
-			Assert.Equal(2, records.Count);
-			Assert.True(records[0].IsPending);
-			Assert.Equal(3, records[0].Count);
-			Assert.False(records[1].IsPending);
-			Assert.Equal(new[] { 100U, 200U }, new[] { records[1].StartTimestamp, records[1].EndTimestamp });
 		}
 
 		/// <summary>

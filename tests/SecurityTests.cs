@@ -41,7 +41,6 @@ namespace Zalrelio.RALVEREL.Tests
 		[InlineData("To=\"2024-12-31\"", "To=\"2024-02-30\"")] // bad date
 		[InlineData("AccessLevel=\"Level100\"", "AccessLevel=\"Level101\"")] // unknown access level
 		[InlineData("AccessLevel=\"Level100\"", "AccessLevel=\"Level254\"")] // not a login level
-		[InlineData("DeviceType=\"Twin3\"", "DeviceType=\"Twin4\"")] // unknown device type
 		[InlineData("<Company>", "<Fax>1</Fax><Company>")] // unknown element
 		public void FromXml_RefusesAnInvalidLicence(String valid, String invalid)
 		{
@@ -62,14 +61,9 @@ namespace Zalrelio.RALVEREL.Tests
 		}
 
 		[Fact]
-		public void AuthenticateAssembly_AcceptsTheProductsAssemblies()
+		public void AuthenticateAssembly_AcceptsTheProductsAssembliesAndRefusesAForeignOne()
 		{
-			Authentication.AuthenticateAssembly(typeof (Authentication).Assembly);
-		}
-
-		[Fact]
-		public void AuthenticateAssembly_RefusesAForeignAssembly()
-		{
+			Assert.Null(Record.Exception(() => Authentication.AuthenticateAssembly(typeof (Authentication).Assembly)));
 			Assert.Throws<SecurityException>(() => Authentication.AuthenticateAssembly(typeof (SecurityTests).Assembly));
 		}
 

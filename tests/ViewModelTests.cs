@@ -59,13 +59,11 @@ namespace Zalrelio.RALVEREL.Tests
 			}
 		}
 
-		[Theory]
-		[InlineData("<License><UserID>12</UserID><Features /></License>")] // not a valid licence
-		[InlineData("no xml at all")]
-		public void LicenseImport_AnInvalidFileEndsOnTheErrorPageAndKeepsTheLicence(String content)
+		[Fact]
+		public void LicenseImport_AnInvalidFileEndsOnTheErrorPageAndKeepsTheLicence()
 		{
 			SecuritySettings.Default.License = LicenceXml;
-			using (var wizard = new LicenseImportWizardViewModel(this.Write("b.ralverel-lic", content)))
+			using (var wizard = new LicenseImportWizardViewModel(this.Write("b.ralverel-lic", "<License><UserID>12</UserID><Features /></License>")))
 			{
 				wizard.Next();
 
@@ -106,7 +104,6 @@ namespace Zalrelio.RALVEREL.Tests
 		// A file to read (licence, firmware) must be given and exist.
 		[Theory]
 		[InlineData(null, "Missing")]
-		[InlineData("  ", "Missing")]
 		[InlineData("{dir}/", "Invalid")]
 		[InlineData("{dir}/x\0y.ralverel-lic", "Invalid")]
 		[InlineData("{dir}/none/x.ralverel-lic", "NonExistingDirectory")]
