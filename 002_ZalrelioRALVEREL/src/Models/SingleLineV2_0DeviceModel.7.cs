@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Security;
 
 namespace Zalrelio.RALVEREL.Models {
 
@@ -11,6 +12,17 @@ namespace Zalrelio.RALVEREL.Models {
     /// flags, alarm and record masks, pending errors, timers and counters of firmware 2.0.
     /// </summary>
     public partial class SingleLineV2_0DeviceModel {
+        internal SingleLineV2_0DeviceModel(
+            IDictionary<DeviceItem, object> itemConnectCache,
+            IDictionary<DeviceItem, object> itemReadCache,
+            AccessLevel accessLevel,
+            string userID, DateTimeOffset connectTime,
+            Version firmwareVersion,
+            string portName,
+            Version commProtocolVersion,
+            DeviceType deviceType) : base(itemConnectCache, itemReadCache, accessLevel, userID, connectTime, firmwareVersion, portName, commProtocolVersion, deviceType) {
+        }
+
         // Each error keeps the periods of one flag of the error log; the other flag type is 0.
         static IEnumerable<DeviceAbsoluteErrorRecord> ConvertValveOvercurrentEvent(DeviceItemModel item, IList underlyingValues) => ConvertError(item, underlyingValues, SingleLineV2_0SystemError.ValveOvercurrent, 0);
         static IEnumerable<DeviceAbsoluteErrorRecord> ConvertMotorOvercurrentEvent(DeviceItemModel item, IList underlyingValues) => ConvertError(item, underlyingValues, SingleLineV2_0SystemError.MotorOvercurrent, 0);
