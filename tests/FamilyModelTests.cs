@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -173,6 +174,88 @@ namespace Zalrelio.RALVEREL.Tests
 				Assert.Contains(shown, visible);
 				Assert.Equal(value, model.GetParameter(shown));
 				Assert.DoesNotContain(hidden, visible);
+			}
+		}
+
+		/// <summary>
+		/// A GDAP device reports three parts of its firmware version: a Gpa 2.14.0 opens as the Gpa 2.14 model, and
+		/// its device log reopens as that model.
+		/// </summary>
+		[Fact]
+		public void Gpa_ConnectsAndItsDeviceLogReopens()
+		{
+			var log = new MemoryStream();
+			using (var model = CreateReady(NewDevice(new SimulatedGdapDevice(DeviceType.Gpa, new Version(2, 14, 0), new Version(1, 0)), typeof(GpaV02_14Device),
+				Set(GpaV02_14Device.Common_ApplicationTypeParameter, (byte)GpaV02_14DeviceApplicationTypeType.Truck))))
+			{
+				Assert.IsType<GpaV02_14DeviceModel>(model);
+				model.Save(log, true);
+			}
+			log.Position = 0;
+			using (var offline = DeviceModel.FromStream(log))
+				Assert.IsType<GpaV02_14DeviceModel>(offline);
+		}
+
+		/// <summary>
+		/// The OnePlus cycle times (31) and delivery amounts (33) are banked tables: the slot number written to the
+		/// selector one index below chooses the slot that sub-index 0 reads and writes; (31, n) holds no slot. The
+		/// model reads and writes every slot through the selector.
+		/// </summary>
+		[Fact]
+		public void OnePlusBankedTables_AreReadAndWrittenThroughTheSelector()
+		{
+			var simulated = NewDevice(new SimulatedGilpDevice(DeviceType.OnePlus2, new Version(1, 4), new Version(1, 0)), typeof(OnePlus2V1_4Device));
+			var cycleTimes = Bank(simulated, 31, slot => (ushort)(4318 + slot));
+			Bank(simulated, 33, slot => slot * 1.5f);
+			using (var model = CreateReady(simulated))
+			{
+				Assert.Equal(4321, model.GetParameter(OnePlusDeviceModel.CycleTime3Parameter));
+				Assert.Equal(3.0, model.GetParameter(OnePlusDeviceModel.AmountOfDelivery2Parameter));
+
+				model.SetParameter(OnePlusDeviceModel.CycleTime3Parameter, 1800);
+				model.CommitParameters();
+				var watch = Stopwatch.StartNew();
+				while (model.IsCommitBusy)
+				{
+					Assert.True(watch.ElapsedMilliseconds < 30000, "Timed out.");
+					Thread.Sleep(20);
+				}
+				Assert.False(model.HasLastCommitFailed);
+				Assert.Equal(1800, model.GetParameter(OnePlusDeviceModel.CycleTime3Parameter));
+			}
+			Assert.Equal((ushort)1800, BitConverter.ToUInt16(cycleTimes(3), 0));
+		}
+
+		/// <summary>
+		/// Gives the simulated device a banked table of ten slots; returns what a slot holds.
+		/// </summary>
+		private static Func<int, byte[]> Bank<T>(SimulatedDevice device, int table, Func<int, T> value)
+		{
+			var slots = Enumerable.Range(0, 10).Select(slot => Zalrelio.Bytes.GetBytes(value(slot))).ToArray();
+			var selected = 0;
+			device.SetParameter(table, 0, slots[0]);
+			device.SetCommand(table - 1, 0, argument =>
+			{
+				slots[selected] = device.GetParameter(table, 0);
+				selected = argument[0];
+				device.SetParameter(table, 0, slots[selected]);
+			});
+			return slot => slot == selected ? device.GetParameter(table, 0) : slots[slot];
+		}
+
+		/// <summary>
+		/// The Twin3 lamp status carries the lamp timer in seconds, and the model shows it.
+		/// </summary>
+		[Fact]
+		public void Twin3_ShowsItsLampTimer()
+		{
+			var lamp = Twin3Device.LampStatusParameter;
+			var simulated = NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
+				device => device.SetParameter(lamp.Index, lamp.SubIndex, new byte[] { 0, 0, 0, 90, 0 }));
+			using (var model = CreateReady(simulated))
+			{
+				Assert.True(model.IsVisible(Twin3DeviceModel.LampTimerParameter));
+				Assert.Equal(TimeSpan.FromSeconds(90), model.GetParameter(Twin3DeviceModel.LampTimerParameter));
 			}
 		}
 	}

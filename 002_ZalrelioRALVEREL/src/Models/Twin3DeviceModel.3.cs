@@ -2366,14 +2366,13 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampStatusParameter,
             ConvertLampActionParameter,
             displayIndex: 8);
-        // The lamp status the device reports carries no timer, so this item stays hidden.
+        // The lamp timer is converted by the device helper and then taken as seconds.
         LampTimerParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampTimer",
             DiagnosisGeneralGroup,
             typeof(System.TimeSpan), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampStatusParameter,
             ConvertLampTimerParameter,
-            IsLampTimerVisible,
             displayIndex: 9);
         // The temperatures are signed whole degrees in the range −40 to 85. The maximum may not
         // fall below the minimum.

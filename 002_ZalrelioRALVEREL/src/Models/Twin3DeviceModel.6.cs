@@ -100,17 +100,11 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
-        /// The lamp status holds the state, the action and the pending flags but no timer, so the
-        /// lamp timer has no value.
+        /// The lamp timer counts whole seconds.
         /// </summary>
         private static object ConvertLampTimerParameter(DeviceItemModel item, IList underlyingValues)
         {
-            return null;
-        }
-
-        private static bool IsLampTimerVisible(DeviceItemModel item, IList underlyingValues)
-        {
-            return false;
+            return System.TimeSpan.FromSeconds(((Twin3Lamp)underlyingValues[0]).Timer);
         }
 
         /// <summary>

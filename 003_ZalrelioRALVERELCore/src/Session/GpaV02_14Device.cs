@@ -12,7 +12,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 	/// and cause actual communication with an remote device.
 	/// The parameters are marked o NoMirror, which means this API does not store local copies.
 	/// </remarks>
-	[SupportedDeviceType(DeviceType.Gpa, "2.14")]
+	[SupportedDeviceType(DeviceType.Gpa, "2.14.0")]
 	public class GpaV02_14Device : GpaDevice
 	{
 		#region Commands

@@ -212,6 +212,43 @@ namespace Zalrelio.RALVEREL.Core.Session
         }
 
         /// <summary>
+        /// Called to read several parameters. Each one goes through InternalGetParameter, so the
+        /// banked tables are read through their selector here as well; GILP reads one parameter
+        /// at a time in any case. As in the communicator's loop, a lost line or a cancellation
+        /// fails the parameter and every later one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override Boolean[] InternalGetMultipleParameters(DeviceParameter[] parameters, out Object[] values, out Exception[] exceptions, CancellationToken cancellationToken)
+        {
+            // Be extra robust to help prevent hacking.
+            if (Assembly.GetCallingAssembly() != Assembly.GetExecutingAssembly())
+            {
+                throw new UnauthorizedAccessException();
+            }
+            values = new Object[parameters.Length];
+            exceptions = new Exception[parameters.Length];
+            Boolean[] success = new Boolean[parameters.Length];
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                try
+                {
+                    values[i] = InternalGetParameter(parameters[i], cancellationToken);
+                    success[i] = true;
+                }
+                catch (Exception e)
+                {
+                    exceptions[i] = e;
+                    if (e is TimeoutException || e is ObjectDisposedException || e is OperationCanceledException)
+                    {
+                        for (int j = i + 1; j < parameters.Length; j++) exceptions[j] = e;
+                        break;
+                    }
+                }
+            }
+            return success;
+        }
+
+        /// <summary>
         /// Called to write the value of a parameter.
         /// </summary>
         /// <param name="parameter">the parameter to write.</param>
