@@ -358,13 +358,9 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel ParameterStateParameter;
 		public static readonly DeviceParameterModel ParameterNameParameter;
 		public static readonly DeviceParameterModel TimerRunningParameter;
-		/// <summary>
-		/// These three parameters need U011, which is newer than the U007 that most parameters here
-		/// require.
-		/// </summary>
 		public static readonly DeviceParameterModel FastAutomaticCyclesParameter;
 		/// <summary>
-		/// Listed under the CAN controller debug counters group, not the diagnosis group.
+		/// Listed under the general diagnosis group.
 		/// </summary>
 		public static readonly DeviceParameterModel RemainingFastAutomaticCyclesParameter;
 		public static readonly DeviceParameterModel TotalFastAutomaticCyclesParameter;
@@ -525,8 +521,7 @@ namespace Zalrelio.RALVEREL.Models
 		}
 
 		/// <summary>
-		/// Serves both PumpOnEvent and PumpOffEvent. The State text is what tells the two apart in
-		/// the output.
+		/// Serves ProgramStateChangedEvent. The detail is the record State.
 		/// </summary>
 		private static IEnumerable<DeviceAbsoluteEventRecord> ConvertPumpStateEvent(DeviceItemModel item, IList underlyingValues)
 		{

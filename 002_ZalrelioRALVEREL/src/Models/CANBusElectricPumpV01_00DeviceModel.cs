@@ -112,8 +112,8 @@ namespace Zalrelio.RALVEREL.Models
 
 #region DatalogParameters
         /// <summary>
-        /// TEC and REC both read the same CanJ1939Status source; listIndex selects which element of
-        /// it each one shows.
+        /// TEC and REC both read the same CanJ1939Status source; each one's converter selects the
+        /// element it shows.
         /// </summary>
         public static readonly DeviceParameterModel CanDebugTecParameter =
             RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup,
@@ -149,7 +149,7 @@ namespace Zalrelio.RALVEREL.Models
                 accessLevelRead: AccessLevel.Developer, displayIndex: 1);
 
         /// <summary>
-        /// Each DTC group pairs a pending flag (listIndex 0) with an error count (listIndex 1). The
+        /// Each DTC group pairs a pending flag (displayIndex 0) with an error count (displayIndex 1). The
         /// pending flags come from CanJ1939Status.
         /// </summary>
         public static readonly DeviceParameterModel PendingDtc5531_04ErrorParameter =
@@ -233,7 +233,7 @@ namespace Zalrelio.RALVEREL.Models
                 accessLevelRead: AccessLevel.Developer, displayIndex: 0);
 
         /// <summary>
-        /// The VLS counters are at positions 2 and 3 of the CanJ1939Counters source and, like the
+        /// The VLS counters read the CanJ1939Counters source, are shown at positions 2 and 3 and, like the
         /// source address, need Developer access.
         /// </summary>
         public static readonly DeviceParameterModel CanJ1939Vls1RequestsReceivedParameter =

@@ -331,7 +331,7 @@ namespace Zalrelio.RALVEREL.Models {
             );
 
         /// <summary>
-        /// Registered with no conversion; the two AccessLevel.User arguments set the levels needed
+        /// Registered with no conversion; the device item's own access levels set the levels needed
         /// to work with it.
         /// </summary>
         public static readonly DeviceParameterModel BacklightParameter =
@@ -401,7 +401,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
-                    // The ForceAdcPowerSupplyManual flag set means Manual12V, and the flag clear
+                    // The PowerSupply12V flag set means Manual12V, and the flag clear
                     // means Automatic, so only these two choices exist.
                     return
                         cumulativeValue.HasFlag(EcoPlusSettings.PowerSupply12V) ?
@@ -451,7 +451,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
-                    // Inverted flag: fast protection counts as enabled when SlowProtectionEnabled
+                    // Inverted flag: fast protection counts as enabled when DisableFastMotorProtection
                     // is clear, and the setter below sets the bit when fast protection is switched
                     // off.
                     return !cumulativeValue.HasFlag(EcoPlusSettings.DisableFastMotorProtection);
@@ -476,7 +476,7 @@ namespace Zalrelio.RALVEREL.Models {
                 delegate (DeviceItemModel item, IList underlyingValues) {
                     EcoPlusSettings cumulativeValue = (EcoPlusSettings)underlyingValues[0];
 
-                    // Inverted flag: the delay counts as enabled when MotorCurrentDelayDisabled is
+                    // Inverted flag: the delay counts as enabled when DisableMotorCurrentDelay is
                     // clear.
                     return !cumulativeValue.HasFlag(EcoPlusSettings.DisableMotorCurrentDelay);
                 },
@@ -1306,7 +1306,7 @@ namespace Zalrelio.RALVEREL.Models {
                 new DeviceItem[] { EcoPlusDevice.OperatingModeParameter, EcoPlusDevice.OutputParameter },
                 delegate (DeviceItemModel item, object value, IList underlyingValues) {
                     underlyingValues[0] = EcoPlusOperatingMode.Automatic;
-                    // Leaving manual mode also clears the motor, lamp and LCD backlight bits, so
+                    // Leaving manual mode also clears the motor, lamp and LCD bits, so
                     // no manually switched output stays on after the device returns to automatic.
                     underlyingValues[1] = (EcoPlusOutputStatus)underlyingValues[1] &
                         ~(EcoPlusOutputStatus.Motor | EcoPlusOutputStatus.Lamp | EcoPlusOutputStatus.Lcd);

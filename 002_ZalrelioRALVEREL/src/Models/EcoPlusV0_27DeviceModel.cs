@@ -10,7 +10,7 @@ namespace Zalrelio.RALVEREL.Models
 
 	/// <summary>
 	/// Model for this firmware version. Every item is backed by the shared settings word, and the
-	/// ApplicationMode flag decides whether each item belongs to truck mode or trailer mode.
+	/// EnableTrailerMode flag decides whether each item belongs to truck mode or trailer mode.
 	/// </summary>
 	[SupportedDevice(typeof(EcoPlusV0_27Device))]
 	public class EcoPlusV0_27DeviceModel : EcoPlusDeviceModel
@@ -223,7 +223,7 @@ namespace Zalrelio.RALVEREL.Models
 			(int) DataOrder.Nine
 		);
 		/// <summary>
-		/// A set IntervalTypeTruck flag means TimeCommand and a cleared flag means Time. It is
+		/// A set EnableCommandInput flag means TimeCommand and a cleared flag means Time. It is
 		/// shown only in truck mode, because trailer mode clears this flag.
 		/// </summary>
 		public static new readonly DeviceParameterModel IntervalTypeTruckParameter = DeviceItemModel.RegisterParameter
@@ -302,7 +302,7 @@ namespace Zalrelio.RALVEREL.Models
 			(int) DataOrder.One
 		);
 		/// <summary>
-		/// A set IntervalTypeTrailer flag means BrakePulsesOrTime. IntervalParameter and
+		/// A set IntervalTimeAndBrake flag means BrakePulsesOrTime. IntervalParameter and
 		/// IntervalTimerParameter depend on this flag for their visibility in trailer mode.
 		/// </summary>
 		public static new readonly DeviceParameterModel IntervalTypeTrailerParameter = DeviceItemModel.RegisterParameter

@@ -25,7 +25,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_0Device.SystemErrorMaskParameter,
             (item, underlyingValues) =>
             {
-                // HasFlag returns true only when every bit of OvervoltageError is set in the
+                // HasFlag returns true only when every bit of Overvoltage is set in the
                 // shared mask word. The boxed value must unbox to the type that EcoPlusSystemError
                 // is based on, or the cast throws.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.Overvoltage);
@@ -35,7 +35,7 @@ namespace Zalrelio.RALVEREL.Models
                 // Only this flag is set or cleared. All eight mask parameters share the same
                 // SystemErrorMask word in underlyingValues[0], so the other bits must be carried
                 // over unchanged. For example, clearing this flag in a word that also holds
-                // LowVoltageError leaves LowVoltageError set. Writing the bool straight into the
+                // LowVoltage leaves LowVoltage set. Writing the bool straight into the
                 // word would wipe the other seven flags.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.Overvoltage
@@ -60,7 +60,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only LowVoltageError, keeping the other bits of the shared mask
+                // Sets or clears only LowVoltage, keeping the other bits of the shared mask
                 // word through the OR and AND-NOT.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.LowVoltage
@@ -85,7 +85,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only MotorOvercurrentError, keeping the other bits of the shared
+                // Sets or clears only MotorOvercurrent, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.MotorOvercurrent
@@ -110,7 +110,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only MotorOpenLoadError, keeping the other bits of the shared
+                // Sets or clears only MotorOpenLoad, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.MotorOpenLoad
@@ -135,7 +135,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only LampOvercurrentError, keeping the other bits of the shared
+                // Sets or clears only LampOvercurrent, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.LampOvercurrent
@@ -160,7 +160,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only ChecksumParameterError, keeping the other bits of the shared
+                // Sets or clears only ChecksumParameter, keeping the other bits of the shared
                 // mask word.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumParameter
@@ -185,7 +185,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only ChecksumDataError, keeping the other bits of the shared mask
+                // Sets or clears only ChecksumData, keeping the other bits of the shared mask
                 // word.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumData
@@ -210,7 +210,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (item, value, underlyingValues) =>
             {
-                // Sets or clears only ChecksumInfoError, keeping the other bits of the shared mask
+                // Sets or clears only ChecksumInfo, keeping the other bits of the shared mask
                 // word.
                 underlyingValues[0] = (bool)value
                     ? (EcoPlusSystemError)underlyingValues[0] |  EcoPlusSystemError.ChecksumInfo
@@ -238,7 +238,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // underlyingValues[1] is the Settings parameter, because it is listed second in
                 // the item array, so reordering that array breaks this index. The result depends
-                // on EnableBrakeControl. The value getter first unboxes to uint, which must match
+                // on EnableTrailerMode. The value getter first unboxes to uint, which must match
                 // the boxed type exactly, and then widens to long so counts above int.MaxValue
                 // stay positive. For example, 3,000,000,000 stays 3,000,000,000 instead of turning
                 // negative.
@@ -263,7 +263,7 @@ namespace Zalrelio.RALVEREL.Models
             (item, underlyingValues) => { return (int)(ushort)underlyingValues[0]; },
             (item, underlyingValues) =>
             {
-                // This also reads Settings from index 1 and is tied to EnableBrakeControl, like
+                // This also reads Settings from index 1 and is tied to EnableTrailerMode, like
                 // the brake pulse counter. The value getter unboxes to ushort before widening to
                 // int, so the shown value always lies between 0 and 65535.
                 return ((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode);

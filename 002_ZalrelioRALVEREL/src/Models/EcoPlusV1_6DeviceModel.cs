@@ -71,7 +71,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads LowVoltageError from the pending errors word and never writes it back.
+                // Reads LowVoltage from the pending errors word and never writes it back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LowVoltage);
             },
             1,
@@ -88,7 +88,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads MotorOvercurrentError from the pending errors word and never writes it
+                // Reads MotorOvercurrent from the pending errors word and never writes it
                 // back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOvercurrent);
             },
@@ -106,7 +106,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads MotorOpenLoadError from the pending errors word and never writes it back.
+                // Reads MotorOpenLoad from the pending errors word and never writes it back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.MotorOpenLoad);
             },
             3,
@@ -123,7 +123,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads LampOvercurrentError from the pending errors word and never writes it
+                // Reads LampOvercurrent from the pending errors word and never writes it
                 // back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.LampOvercurrent);
             },
@@ -141,7 +141,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads ChecksumParameterError from the pending errors word and never writes it
+                // Reads ChecksumParameter from the pending errors word and never writes it
                 // back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumParameter);
             },
@@ -159,7 +159,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads ChecksumDataError from the pending errors word and never writes it back.
+                // Reads ChecksumData from the pending errors word and never writes it back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumData);
             },
             6,
@@ -176,7 +176,7 @@ namespace Zalrelio.RALVEREL.Models
             EcoPlusV1_6Device.PendingSystemErrorsParameter,
             (item, underlyingValues) =>
             {
-                // Reads ChecksumInfoError from the pending errors word and never writes it back.
+                // Reads ChecksumInfo from the pending errors word and never writes it back.
                 return ((EcoPlusSystemError)underlyingValues[0]).HasFlag(EcoPlusSystemError.ChecksumInfo);
             },
             7,

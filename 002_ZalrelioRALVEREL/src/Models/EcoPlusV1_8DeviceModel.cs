@@ -394,7 +394,7 @@ namespace Zalrelio.RALVEREL.Models
 				CanConvertFixedSizeAsciiString<Fixed10ByteAsciiString>, null, null, null, 0);
 
 		/// <summary>
-		/// Brake pulse mode is exposed as inverting the brake input, and is trailer only. The
+		/// The InvertBrakeInput flag is trailer only. The
 		/// setter flips just this bit in Settings.
 		/// </summary>
 		public static readonly DeviceParameterModel InvertBrakeInputParameter =
@@ -412,7 +412,7 @@ namespace Zalrelio.RALVEREL.Models
 					((EcoPlusSettings)underlyingValues[0]).HasFlag(EcoPlusSettings.EnableTrailerMode), null, null, 8);
 
 		/// <summary>
-		/// If the CommandInput setting bit is set, the input means Stop; if it is clear, it means
+		/// If the InvertCommandInput setting bit is set, the input means Stop; if it is clear, it means
 		/// Start. This applies in truck mode only.
 		/// </summary>
 		public static readonly DeviceParameterModel CommandInputActionParameter =
@@ -475,7 +475,7 @@ namespace Zalrelio.RALVEREL.Models
 						: EcoPlusApplicationMode.Truck, 1, true);
 
 		/// <summary>
-		/// This is the same flag as ApplicationMode, repeated in the device info group.
+		/// This is the same EnableTrailerMode flag as ApplicationMode, repeated in the device info group.
 		/// </summary>
 		public static readonly DeviceParameterModel ApplicationModeStateParameter =
 			DeviceItemModel.RegisterParameterReadOnly("ApplicationModeState", InfoDeviceGroup,
@@ -779,7 +779,7 @@ namespace Zalrelio.RALVEREL.Models
 					!((EcoPlusSettings)underlyingValues[1]).HasFlag(EcoPlusSettings.EnableTrailerMode), 7, false);
 
 		/// <summary>
-		/// The raw input bit is XORed with the CommandInput setting. The displayed state is
+		/// The raw input bit is XORed with the InvertCommandInput setting. The displayed state is
 		/// therefore relative to the configured action, not the electrical level.
 		/// </summary>
 		public static readonly DeviceParameterModel CommandInputStateParameter =

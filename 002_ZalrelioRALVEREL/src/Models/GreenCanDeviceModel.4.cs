@@ -64,7 +64,7 @@ namespace Zalrelio.RALVEREL.Models
 
 		/// <summary>
 		/// Index 1 holds the standard input function and index 2 the application type; the setting
-		/// shows only for an analog input on a StdVer application.
+		/// shows only for an analog-or-digital input on a Standard application.
 		/// </summary>
 		private static bool IsStdVerAnalogInput(DeviceItemModel item, IList underlyingValues)
 		{

@@ -248,7 +248,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => underlyingValues[0], (item, value, underlyingValues) => underlyingValues[0] = value, null, null, null, IsStdVerApplication, GreenCanDevice.StdVer_BaudrateCan2Parameter.MinValue, GreenCanDevice.StdVer_BaudrateCan2Parameter.MaxValue, 17);
 
             // Inputs, ten places per input: pull-up, function, debounce time, and the analog settings that
-            // apply only to an analog input of the standard application.
+            // apply only to an analog-or-digital input of the standard application.
             Common_EnablePullupInput1Parameter = RegisterParameter("Common_EnablePullupInput1", ParametersInputsGeneralGroup, typeof(bool), typeof(GreenCanDeviceModel), GreenCanDevice.Common_EnabledPullupsInputsParameter,
                 (item, underlyingValues) => ((GreenCanInputPullups)underlyingValues[0] & GreenCanInputPullups.In1) != 0,
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (GreenCanInputPullups)underlyingValues[0] | GreenCanInputPullups.In1 : (GreenCanInputPullups)underlyingValues[0] & ~GreenCanInputPullups.In1, null, null, 10);

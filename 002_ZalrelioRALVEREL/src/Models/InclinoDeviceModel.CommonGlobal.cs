@@ -40,7 +40,7 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         static InclinoV0_14DeviceModel()
         {
-            // Registered under InfoDeviceGroup with sortOrder 100 so it sorts after the other info
+            // Registered under InfoDeviceGroup with displayIndex 100 so it sorts after the other info
             // entries. The filter and sensor restore commands are not in the items, so this reset
             // leaves them to their own commands.
             MasterResetCommand = DeviceItemModel.RegisterCommand(

@@ -352,18 +352,18 @@ namespace Zalrelio.RALVEREL.Models
             // would silently reset the other options.
             DecodeOilmaster2LampCommandsParameter = DeviceItemModel.RegisterParameter("DecodeOilmaster2LampCommands", InclinoDeviceModel.ParametersOilmaster2Oilmaster2Group, typeof(bool), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
-                    // The checkbox maps straight to the EnableOilmaster2 flag.
+                    // The checkbox maps straight to the DecodeOilmaster2LampCommands flag.
                     return ((InclinoSettings)underlyingValues[0]).HasFlag(InclinoSettings.DecodeOilmaster2LampCommands);
                 }, delegate(DeviceItemModel item, object value, IList underlyingValues)
                 {
-                    // Sets or clears only EnableOilmaster2.
+                    // Sets or clears only DecodeOilmaster2LampCommands.
                     underlyingValues[0] = ((bool)value) ? ((InclinoSettings)underlyingValues[0]) | InclinoSettings.DecodeOilmaster2LampCommands : ((InclinoSettings)underlyingValues[0]) & ~InclinoSettings.DecodeOilmaster2LampCommands;
                 }, InclinoDevice.SettingsParameter.AccessLevelRead, InclinoDevice.SettingsParameter.AccessLevelWrite, null, null, 2);
             LampFunctionParameter = DeviceItemModel.RegisterParameter("LampFunction", InclinoDeviceModel.ParametersAlarmAlarmGroup, typeof(InclinoLampFunction), typeof(InclinoDeviceModel), InclinoDevice.SettingsParameter, delegate(DeviceItemModel item, IList underlyingValues)
                 {
                     // Two flags give three states. EnableLamp off means Disabled, whatever the
                     // second flag holds. EnableLamp on with
-                    // EnableLampBlinkWhenStableAndValidPowerOn set reads as Enabled. EnableLamp on
+                    // DisableBlinking set reads as Enabled. EnableLamp on
                     // with that flag clear reads as Blink.
                     InclinoSettings settings = (InclinoSettings)underlyingValues[0];
 

@@ -269,8 +269,8 @@ namespace Zalrelio.RALVEREL.Models
         {
             #region Diagnosis Group Definitions
 
-            // The automatic group comes first under DiagnosisOperatingModeGroup (sortOrder 0) and
-            // the manual group second (sortOrder 1).
+            // The automatic group comes first under DiagnosisOperatingModeGroup (displayIndex 0) and
+            // the manual group second (displayIndex 1).
             DiagnosisOperatingModeAutomaticGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOperatingModeAutomatic",
                 ownerType: typeof(InclinoV0_18DeviceModel),
@@ -295,7 +295,7 @@ namespace Zalrelio.RALVEREL.Models
                 parent: DiagnosisOutputControlGroup,
                 displayIndex: 2);
 
-            // With sortOrder 0, the fill command output group is listed before the lamp group (1)
+            // With displayIndex 0, the fill command output group is listed before the lamp group (1)
             // and the relay group (2), even though it is declared last.
             DiagnosisOutputControlInternalFillCommandOutputGroup = DeviceItemGroupModel.RegisterGroup(
                 name: "DiagnosisOutputControlInternalFillCommandOutput",
@@ -336,7 +336,7 @@ namespace Zalrelio.RALVEREL.Models
               isVisibleCallback: null,
               displayIndex: 100);
 
-            // sortOrder int.MaxValue keeps this command last in TotalCountersSystemCountersGroup,
+            // displayIndex int.MaxValue keeps this command last in TotalCountersSystemCountersGroup,
             // whatever sort orders the other entries use.
             ClearCountersCommand = DeviceItemModel.RegisterCommand(
                 name: "ClearCounters",
@@ -681,8 +681,7 @@ namespace Zalrelio.RALVEREL.Models
 
                 displayIndex: 1);
 
-            // The access level matches ToggleRelayCommand, so the relay control state is shown
-            // only to ExpertUser, like its toggle.
+            // The read access level is that of OutputParameter.
             RelayControlStateParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "RelayControlState",
                 group: DiagnosisOutputControlRelayGroup,
@@ -737,7 +736,7 @@ namespace Zalrelio.RALVEREL.Models
 
                 displayIndex: 1);
 
-            // This is true only in ManualOutputControl, the same condition that enables the output
+            // This is true only in Manual mode, the same condition that enables the output
             // toggles.
             ManualStateParameter = DeviceItemModel.RegisterParameterReadOnly(
                 name: "ManualState",

@@ -215,7 +215,7 @@ namespace Zalrelio.RALVEREL.Models
 			0, false, true);
 		/// <summary>
 		/// Zeroes the pump phase timer. It is only offered while the pump is in an active or
-		/// cool-down phase.
+		/// roll-off phase.
 		/// </summary>
 		public static readonly DeviceCommandModel ClearPumpPhaseTimeCommand = DeviceItemModel.RegisterCommand(
 			"ClearPumpPhaseTime", DeviceModel.DiagnosisGeneralGroup,
@@ -229,8 +229,8 @@ namespace Zalrelio.RALVEREL.Models
 			}),
 			((item, underlyingValues) =>
 			{
-				// The command is available in suction, injection and their cool-down phases. In
-				// every other pump state, including Off, it is unavailable.
+				// The command is available in suction, injection and their roll-off phases. In
+				// every other pump state, including Idle, it is unavailable.
 				var pumpPhase2 = (Oilmaster2PumpState)underlyingValues[1];
 				return (pumpPhase2 == Oilmaster2PumpState.SuctionSwitch) || (pumpPhase2 == Oilmaster2PumpState.SuctionTime) || (pumpPhase2 == Oilmaster2PumpState.SuctionRollOff)
 					|| (pumpPhase2 == Oilmaster2PumpState.Injection) || (pumpPhase2 == Oilmaster2PumpState.InjectionRollOff);
@@ -270,7 +270,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[0] = (Oilmaster2OutputStatus)0x00;
 			}));
 		/// <summary>
-		/// Switching to manual replaces the whole output status with just ManualModeEnabled. Any
+		/// Switching to manual replaces the whole output status with just ManualMode. Any
 		/// pump or lamp flags left over are cleared at the same time.
 		/// </summary>
 		public static readonly DeviceCommandModel SetManualCommand = DeviceItemModel.RegisterCommand(
@@ -283,7 +283,7 @@ namespace Zalrelio.RALVEREL.Models
 			}),
 			((item, underlyingValues) =>
 			{
-				// The command is available in two cases: the pump is Off and single-cycle is not
+				// The command is available in two cases: the pump is Idle and single-cycle is not
 				// set, or manual is already set without single-cycle. It is never available during
 				// a single cycle.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
@@ -300,19 +300,19 @@ namespace Zalrelio.RALVEREL.Models
 			new DeviceItem[] { Oilmaster2Device.OutputStateParameter, Oilmaster2Device.PumpStateParameter },
 			((item, value, underlyingValues) =>
 			{
-				// OR keeps the pump and lamp bits that are already set. For example, Lamp|Manual
-				// becomes Lamp|Manual|SingleCycle.
+				// OR keeps the pump and lamp bits that are already set. For example, Lamp|ManualMode
+				// becomes Lamp|ManualMode|SingleTestMode.
 				underlyingValues[0] = ((Oilmaster2OutputStatus)underlyingValues[0] | Oilmaster2OutputStatus.ManualMode | Oilmaster2OutputStatus.SingleTestMode);
 			}),
 			((item, underlyingValues) => {
-				// The command is available when the pump is Off and manual is not set, or when
+				// The command is available when the pump is Idle and manual is not set, or when
 				// single-cycle is already active.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
 				return (((Oilmaster2PumpState)underlyingValues[1] == Oilmaster2PumpState.Idle) && (!outputStatus.HasFlag(Oilmaster2OutputStatus.ManualMode))) ||
 					   (outputStatus.HasFlag(Oilmaster2OutputStatus.SingleTestMode));
 			}));
 		/// <summary>
-		/// Toggles the pump in suction. Suction is PumpEnabled with PumpSuctionInjectionMode
+		/// Toggles the pump in suction. Suction is Pump with Injection
 		/// cleared.
 		/// </summary>
 		public static readonly DeviceCommandModel TogglePumpSuctionCommand = DeviceItemModel.RegisterCommand(
@@ -322,7 +322,7 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// If the pump is already running in suction, it is switched off. Otherwise the
 				// pump is switched on and forced into suction, even if it was running in
-				// injection. For example, Enabled|Injection becomes Enabled.
+				// injection. For example, Pump|Injection becomes Pump.
 				var outputStatus = (Oilmaster2OutputStatus)underlyingValues[0];
 				if(outputStatus.HasFlag(Oilmaster2OutputStatus.Pump) && !outputStatus.HasFlag(Oilmaster2OutputStatus.Injection)) {
 					underlyingValues[0] = outputStatus & ~Oilmaster2OutputStatus.Pump;
@@ -335,7 +335,7 @@ namespace Zalrelio.RALVEREL.Models
 			((item, underlyingValues) =>
 				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode))));
 		/// <summary>
-		/// Toggles the pump in injection. Injection is PumpEnabled with PumpSuctionInjectionMode
+		/// Toggles the pump in injection. Injection is Pump with Injection
 		/// set.
 		/// </summary>
 		public static readonly DeviceCommandModel TogglePumpInjectionCommand = DeviceItemModel.RegisterCommand(
@@ -371,7 +371,7 @@ namespace Zalrelio.RALVEREL.Models
 				(((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.ManualMode)) && (!((Oilmaster2OutputStatus)underlyingValues[0]).HasFlag(Oilmaster2OutputStatus.SingleTestMode))));
 		/// <summary>
 		/// Clears only the pending system errors that can be cleared: lamp open load in the base
-		/// error word and the parameter checksum in the extended word. All other bits are written
+		/// error word and LampOpenLoadCounted in the extended word. All other bits are written
 		/// back unchanged. Installer access is required.
 		/// </summary>
 		public static readonly DeviceCommandModel ClearPendingSystemErrorsCommand = DeviceItemModel.RegisterCommand(
@@ -518,7 +518,7 @@ namespace Zalrelio.RALVEREL.Models
 			"InjectionTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.InjectionTimeParameter, displayIndex: 3);
 		/// <summary>
-		/// Stored as a ushort on the device. It is shown and editable only in FiveCycle mode,
+		/// Stored as a ushort on the device. It is shown and editable only in Ignition mode,
 		/// within the range 0 to 999.
 		/// </summary>
 		public static readonly DeviceParameterModel FallbackTimeParameter = DeviceItemModel.RegisterParameter(
@@ -542,7 +542,7 @@ namespace Zalrelio.RALVEREL.Models
 			"ShortCircuitCoolTime", DeviceModel.ParametersSystemGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.ShortCircuitCoolTimeParameter, displayIndex: 4);
 		/// <summary>
-		/// Visible in FiveCycle and OffPulse. The upper limit of 32767 keeps the value within the
+		/// Visible in Ignition and ExternalML. The upper limit of 32767 keeps the value within the
 		/// positive range of a signed 16-bit value, even though it is stored as a ushort.
 		/// </summary>
 		public static readonly DeviceParameterModel LampOnTimeParameter = DeviceItemModel.RegisterParameter(
@@ -577,7 +577,7 @@ namespace Zalrelio.RALVEREL.Models
 			null,
 			minValue: 0.0, maxValue: 32.767, displayIndex: 2);
 		/// <summary>
-		/// Byte-sized, limited to 1 to 25. Visible in FiveCycle, Calibration and Interval.
+		/// Byte-sized, limited to 1 to 25. Visible in Ignition, Neutral and Interval.
 		/// </summary>
 		public static readonly DeviceParameterModel MaxLowLevelParameter = DeviceItemModel.RegisterParameter(
 			"MaxLowLevel", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
@@ -654,7 +654,7 @@ namespace Zalrelio.RALVEREL.Models
 			displayIndex: 15);
 		/// <summary>
 		/// Backed by one bit of the shared settings word. Only that bit is changed, so the other
-		/// settings flags such as InclinoSensor and the lamp bits are kept.
+		/// settings flags such as InclinoSensorFunctions and the lamp bits are kept.
 		/// </summary>
 		public static readonly DeviceParameterModel NeutralSwitchTypeParameter = DeviceItemModel.RegisterParameter(
 			"NeutralSwitchType", DeviceModel.ParametersGeneralGeneralGroup, typeof(Oilmaster2NeutralSwitchType), typeof(Oilmaster2DeviceModel),
@@ -711,7 +711,7 @@ namespace Zalrelio.RALVEREL.Models
 			minValue: 1, maxValue: (byte)255,
 			displayIndex: 12);
 		/// <summary>
-		/// Limited to 50 to 100. Visible only in Calibration and Interval.
+		/// Limited to 50 to 100. Visible only in Neutral and Interval.
 		/// </summary>
 		public static readonly DeviceParameterModel SampleCheckParameter = DeviceItemModel.RegisterParameter(
 			"SampleCheck", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
@@ -728,8 +728,8 @@ namespace Zalrelio.RALVEREL.Models
 			"ExtraSuctionTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.ExtraSuctionTimeParameter, displayIndex: 1);
 		/// <summary>
-		/// The range check allows 1 to 255, but in FiveCycle, Calibration and Interval the
-		/// validator further limits the value to 4. In OnPulse and OffPulse the full byte range
+		/// The range check allows 1 to 255, but in Ignition, Neutral and Interval the
+		/// validator further limits the value to 4. In External and ExternalML the full byte range
 		/// remains.
 		/// </summary>
 		public static readonly DeviceParameterModel FillQuantityParameter = DeviceItemModel.RegisterParameter(
@@ -783,7 +783,7 @@ namespace Zalrelio.RALVEREL.Models
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition),
 			displayIndex: 1);
 		/// <summary>
-		/// The raw input bit is inverted and then XORed with the normal-direction setting, so the
+		/// The raw input bit is inverted and then XORed with the NeutralSwitchInverted setting, so the
 		/// display shows the logical switch state. For example, with the bit clear and normally
 		/// closed (flag clear), the result is true XOR false, which is true.
 		/// </summary>
@@ -800,7 +800,7 @@ namespace Zalrelio.RALVEREL.Models
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Interval),
 			displayIndex: 1);
 		/// <summary>
-		/// The same device parameter as ApplicationModeState. This item is shown in raw value mode
+		/// The same device parameter as ApplicationModeState. This item is registered as the application type
 		/// on the application-type page, and the other one is shown under Info.
 		/// </summary>
 		public static readonly DeviceParameterModel ApplicationModeParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -814,7 +814,7 @@ namespace Zalrelio.RALVEREL.Models
 			"MaxCyclesLowLevel", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
 			Oilmaster2Device.MaxCyclesLowLevelParameter, displayIndex: 5);
 		/// <summary>
-		/// Stored as a ushort, limited to 1 to 3000. Visible only in the pulse modes.
+		/// Stored as a ushort, limited to 1 to 3000. Visible only in External and ExternalML.
 		/// </summary>
 		public static readonly DeviceParameterModel MinimumPulseTimeParameter = DeviceItemModel.RegisterParameter(
 			"MinimumPulseTime", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),
@@ -919,7 +919,7 @@ namespace Zalrelio.RALVEREL.Models
 			typeof(int), typeof(Oilmaster2DeviceModel), Oilmaster2Device.TotalPumpOvercurrentErrorsParameter,
 			displayIndex: 0);
 		/// <summary>
-		/// Visible only in FiveCycle, Calibration and Interval. Installer access is required, like
+		/// Visible only in Ignition, Neutral and Interval. Installer access is required, like
 		/// the matching pending lamp error.
 		/// </summary>
 		public static readonly DeviceParameterModel TotalLampOpenLoadErrorsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1076,8 +1076,8 @@ namespace Zalrelio.RALVEREL.Models
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[1] == Oilmaster2ApplicationMode.Ignition),
 			displayIndex: 4);
 		/// <summary>
-		/// Date and time are combined and then shown in local time. An invalid date gives
-		/// DateTimeOffset.MinValue, and in that case the time part is ignored.
+		/// The date and time texts are combined, parsed as UTC and shown in local time. Text that
+		/// does not parse gives DateTimeOffset.MinValue.
 		/// </summary>
 		public static readonly DeviceParameterModel FirmwareDateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"FirmwareDateTime", DeviceModel.InfoDeviceGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
@@ -1095,7 +1095,7 @@ namespace Zalrelio.RALVEREL.Models
 			isVisibleCallback: (item, underlyingValues) => ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Ignition) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval) || ((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Neutral),
 			displayIndex: 22);
 		/// <summary>
-		/// Visible only in FiveCycle. Installer access is required.
+		/// Visible only in Ignition. Installer access is required.
 		/// </summary>
 		public static readonly DeviceParameterModel RtcPowerDownDateTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RtcPowerDownDateTime", DeviceModel.DiagnosisGeneralGroup, typeof(DateTimeOffset), typeof(Oilmaster2DeviceModel),
@@ -1120,7 +1120,7 @@ namespace Zalrelio.RALVEREL.Models
 			Oilmaster2Device.RemainingCyclesEmptyParameter,
 			displayIndex: 9);
 		/// <summary>
-		/// Stored as a ushort and shown unchanged. Visible only in FiveCycle.
+		/// Stored as a ushort and shown unchanged. Visible only in Ignition.
 		/// </summary>
 		public static readonly DeviceParameterModel IgnitionOffTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"IgnitionOffTime", DeviceModel.DiagnosisGeneralGroup, typeof(int), typeof(Oilmaster2DeviceModel),

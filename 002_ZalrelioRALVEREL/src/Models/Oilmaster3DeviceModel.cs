@@ -2898,7 +2898,7 @@ namespace Zalrelio.RALVEREL.Models
                     var supply = (Oilmaster3PowerSupply)underlyingValues[0];
                     var hasVoltage12V = (Oilmaster3DebouncedInputState)underlyingValues[1] == Oilmaster3DebouncedInputState.High;
                     var hasVoltage24V = (Oilmaster3DebouncedInputState)underlyingValues[2] == Oilmaster3DebouncedInputState.High;
-                    // Autodetect counts as powered when either input is on. A fixed 12 V or 24 V
+                    // Automatic counts as powered when either input is High. A fixed 12 V or 24 V
                     // selection needs its own input, so a 24 V input with a 12 V selection reads
                     // false.
                     return ((supply == Oilmaster3PowerSupply.Automatic) && (hasVoltage12V || hasVoltage24V)) ||

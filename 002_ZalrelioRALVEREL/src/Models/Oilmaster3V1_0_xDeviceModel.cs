@@ -115,12 +115,12 @@ namespace Zalrelio.RALVEREL.Models
 			AutomaticPumpCycleStartedEvent = DeviceItemModel.RegisterEvent("AutomaticPumpCycleStarted", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.AutomaticPumpCycleStartedEvent, ConvertTemperatureEvent, 62);
 			// This and the next registration share the same device event and the same trailing
 			// number, 61. Their visibility predicates test the application type for different
-			// values, OilV3 here and OemCanTorronixV2 below, so at most one is visible for a given
+			// values, OemStandard here and OemTorronix below, so at most one is visible for a given
 			// device. Each picks the converter suited to its application, pulse length here and
 			// oil level below.
 			ExternalFillCommandReceivedEvent = DeviceItemModel.RegisterEvent("ExternalFillCommandReceived", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3V1_0_xDevice.FillCommandReceivedEvent, Oilmaster3Device.Common_ApplicationTypeParameter }, ConvertPulseLengthEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 61);
-			// Twin of the OilV3 registration above. It reads the same underlying event and shows
-			// only for OemCanTorronixV2.
+			// Twin of the OemStandard registration above. It reads the same underlying event and shows
+			// only for OemTorronix.
 			ExternalFillCommandReceivedOemTorronixEvent = DeviceItemModel.RegisterEvent("ExternalFillCommandReceivedOemTorronix", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3V1_0_xDevice.FillCommandReceivedEvent, Oilmaster3Device.Common_ApplicationTypeParameter }, ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix, 61);
 			PumpCycleAbortedByPowerdownEvent = DeviceItemModel.RegisterEvent("PumpCycleAbortedByPowerdown", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.PumpCycleAbortedByPowerdownEvent, ConvertEvent, 63);
 			AssertFailedEvent = DeviceItemModel.RegisterEvent("AssertFailed", HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.AssertFailedEvent, ConvertAddressEvent, 100);
@@ -170,15 +170,15 @@ namespace Zalrelio.RALVEREL.Models
 			}, null, null, int.MaxValue, false, false);
 			Errors_ClearHistoryCommand = DeviceItemModel.RegisterCommand("Errors_ClearHistory", HistoryCommandsGroup, typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.Errors_ClearHistoryCommand, 0, false, false);
 			// Abort is offered only in automatic mode (manual flag 0), in a state at or after
-			// CyclePerformingAbort in enum order, and with at least one remaining cycle. The
+			// SuctionStage1 in enum order, and with at least one remaining cycle. The
 			// checks use the list positions, so the order of the four device items must not
 			// change.
 			PumpCycle_AbortCycleCommand = DeviceItemModel.RegisterCommand("PumpCycle_AbortCycle", DiagnosisGeneralGroup, typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3V1_0_xDevice.PumpCycle_StateParameter, Oilmaster3Device.PumpCycle_RemainingCyclesToPerformParameter, Oilmaster3V1_0_xDevice.PumpCycle_AbortCycleCommand }, (item, value, underlyingValues) =>
 			{
 			}, (item, underlyingValues) => (byte)underlyingValues[0] == 0 && (Oilmaster3PumpCycleState)underlyingValues[1] >= Oilmaster3PumpCycleState.SuctionStage1 && (byte)underlyingValues[2] > 0, null, Oilmaster3V1_0_xDevice.PumpCycle_AbortCycleCommand.AccessLevelWrite, 11, false, false);
 			// Pause is offered only when the cycle is not already paused and its state lies from
-			// CyclePerformingAbort to CyclePerformingAfterFillWait inclusive, except
-			// CyclePerformingFillPause. The range test relies on the numeric order of
+			// SuctionStage1 to HandleCycleResult inclusive, except
+			// RollStage. The range test relies on the numeric order of
 			// Oilmaster3PumpCycleState, so reordering that enum changes which states allow a
 			// pause.
 			PumpCycle_PauseCycleCommand = DeviceItemModel.RegisterCommand("PumpCycle_PauseCycle", DiagnosisGeneralGroup, typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPausedParameter, Oilmaster3V1_0_xDevice.PumpCycle_StateParameter, Oilmaster3V1_0_xDevice.PumpCycle_PauseCycleCommand }, (item, value, underlyingValues) =>
@@ -189,12 +189,12 @@ namespace Zalrelio.RALVEREL.Models
 			}, (item, underlyingValues) => (byte)underlyingValues[0] != 0, null, Oilmaster3V1_0_xDevice.PumpCycle_ResumeCycleCommand.AccessLevelWrite, 15, false, false);
 			SetAutomaticCommand = DeviceItemModel.RegisterCommand("SetAutomatic", DiagnosisOperatingModeAutomaticGroup, typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.PumpMotor_SetManualModeCommand, (item, value, underlyingValues) =>
 			{
-				// Writing Off to the manual mode command returns the pump to automatic operation.
+				// Writing Automatic to the manual mode command returns the pump to automatic operation.
 				underlyingValues[0] = Oilmaster3PumpMotorManualMode.Automatic;
 			}, 0, false, false);
 			SetManualCommand = DeviceItemModel.RegisterCommand("SetManual", DiagnosisOperatingModeManualGroup, typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPerformingTestCycleParameter, Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3V1_0_xDevice.PumpMotor_SetManualModeCommand }, (item, value, underlyingValues) =>
 			{
-				// Index 2 is the set-manual-mode command. Writing Idle enters manual mode without
+				// Index 2 is the set-manual-mode command. Writing ManualOff enters manual mode without
 				// driving the pump in either direction.
 				underlyingValues[2] = Oilmaster3PumpMotorManualMode.ManualOff;
 			}, (item, underlyingValues) => (byte)underlyingValues[0] == 0 || (byte)underlyingValues[1] != 0, null, AccessLevel.Manager, 0, false, false);
@@ -227,14 +227,14 @@ namespace Zalrelio.RALVEREL.Models
 			}, null, null, AccessLevel.User, int.MaxValue, false, false);
 			TogglePumpSuctionOutputCommand = DeviceItemModel.RegisterCommand("TogglePumpSuctionOutput", DiagnosisOutputControlPumpSuctionGroup, typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3Device.PumpMotor_ModeParameter, Oilmaster3Device.Common_PowerSupplySelectionParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage12VParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage24VParameter, Oilmaster3V1_0_xDevice.PumpMotor_SetManualModeCommand }, (item, value, underlyingValues) =>
 			{
-				// Toggle: if the pump already runs in Suction it goes back to Idle, otherwise it
-				// switches to Suction. Index 5 is the set-manual-mode command, and index 1 is the
+				// Toggle: if the pump already runs in SuctionMode it goes back to ManualOff, otherwise it
+				// switches to ManualSuction. Index 5 is the set-manual-mode command, and index 1 is the
 				// current pump mode.
 				underlyingValues[5] = (Oilmaster3PumpMotorMode)underlyingValues[1] == Oilmaster3PumpMotorMode.SuctionMode ? Oilmaster3PumpMotorManualMode.ManualOff : Oilmaster3PumpMotorManualMode.ManualSuction;
 			}, (item, underlyingValues) =>
 			{
 				// The output can be toggled only in manual mode and only when the supply input
-				// matching the configured selection reads High. Internal accepts either the 12V or
+				// matching the configured selection reads High. Automatic accepts either the 12V or
 				// the 24V input. Any other selection value disables the command.
 				switch ((Oilmaster3PowerSupply)underlyingValues[2])
 				{
@@ -259,7 +259,7 @@ namespace Zalrelio.RALVEREL.Models
 			}, null, AccessLevel.Manager, 0, false, false);
 			TogglePumpInjectionOutputCommand = DeviceItemModel.RegisterCommand("TogglePumpInjectionOutput", DiagnosisOutputControlPumpInjectionGroup, typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.PumpMotor_IsInManualModeParameter, Oilmaster3Device.PumpMotor_ModeParameter, Oilmaster3Device.Common_PowerSupplySelectionParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage12VParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage24VParameter, Oilmaster3V1_0_xDevice.PumpMotor_SetManualModeCommand }, (item, value, underlyingValues) =>
 			{
-				// Same toggle as suction: Injection when not injecting, Idle when already
+				// Same toggle as suction: ManualInjection when not injecting, ManualOff when already
 				// injecting.
 				underlyingValues[5] = (Oilmaster3PumpMotorMode)underlyingValues[1] == Oilmaster3PumpMotorMode.InjectionMode ? Oilmaster3PumpMotorManualMode.ManualOff : Oilmaster3PumpMotorManualMode.ManualInjection;
 			}, (item, underlyingValues) =>
@@ -299,12 +299,12 @@ namespace Zalrelio.RALVEREL.Models
 			Common_ApplicationTypeParameter = DeviceItemModel.RegisterParameterReadOnly("Common_ApplicationType", ParametersApplicationApplicationTypeGroup, typeof(Oilmaster3ApplicationType), typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3Device.Common_ApplicationTypeParameter, 1, true);
 			// Shown as int but stored as ushort. The setter narrows with (ushort)(int), and the
 			// bounds 0 to 65535 are passed as ushort to match the stored type. Visible only for
-			// OemCanTorronixV2.
+			// OemTorronix.
 			AppOemTorronix_EngineRunningRpmThresholdParameter = DeviceItemModel.RegisterParameter("AppOemTorronix_EngineRunningRpmThreshold", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3V1_0_xDevice.AppOemTorronix_EngineRunningRpmThresholdParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (int)(ushort)underlyingValues[0], (item, value, underlyingValues) => underlyingValues[0] = (ushort)(int)value, null, null, null, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix, Oilmaster3V1_0_xDevice.AppOemTorronix_EngineRunningRpmThresholdParameter.AccessLevelRead, Oilmaster3V1_0_xDevice.AppOemTorronix_EngineRunningRpmThresholdParameter.AccessLevelWrite, (ushort)0, (ushort)65535, 24);
 			// Stored as a byte and limited to 0 to 100, so the bounds fit the byte cast in the
-			// setter. Visible only for OemCanTorronixV2.
+			// setter. Visible only for OemTorronix.
 			AppOemTorronix_OilLevelFillThresholdParameter = DeviceItemModel.RegisterParameter("AppOemTorronix_OilLevelFillThreshold", ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3V1_0_xDevice.AppOemTorronix_OilLevelFillThresholdParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (int)(byte)underlyingValues[0], (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value, null, null, null, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix, Oilmaster3V1_0_xDevice.AppOemTorronix_OilLevelFillThresholdParameter.AccessLevelRead, Oilmaster3V1_0_xDevice.AppOemTorronix_OilLevelFillThresholdParameter.AccessLevelWrite, 0, 100, 22);
-			// Pending lamp errors are hidden on hardware V1_02, matching the lamp error
+			// Pending lamp errors are hidden on hardware OemCan, matching the lamp error
 			// registrations.
 			Errors_PendingState_LampOutputOpenLoadParameter = DeviceItemModel.RegisterParameterReadOnly("Errors_PendingState_LampOutputOpenLoad", DiagnosisPendingSystemErrorsGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Errors_PendingState_LampOutputOpenLoadParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, ConvertErrors_PendingState_XParameter, (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 4, false);
 			Errors_PendingState_LampOutputOvercurrentParameter = DeviceItemModel.RegisterParameterReadOnly("Errors_PendingState_LampOutputOvercurrent", DiagnosisPendingSystemErrorsGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Errors_PendingState_LampOutputOvercurrentParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, ConvertErrors_PendingState_XParameter, (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 5, false);
@@ -319,7 +319,7 @@ namespace Zalrelio.RALVEREL.Models
 			Errors_LargestCounter_LampOutputOvercurrentParameter = DeviceItemModel.RegisterParameterReadOnly("Errors_LargestCounter_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(int), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, ConvertLargestXErrorsParameter, (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 3, false);
 			Errors_LargestTimestamp_LampOutputOvercurrentParameter = DeviceItemModel.RegisterParameterReadOnly("Errors_LargestTimestamp_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(DateTimeOffset), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.LampOutputOvercurrentError, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, ConvertLargestXTimestampParameter, (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 4, false);
 			// The counter is unboxed as uint and widened to long, so values above int.MaxValue,
-			// for example 4294967295, show as positive. Hidden on hardware V1_02.
+			// for example 4294967295, show as positive. Hidden on hardware OemCan.
 			Errors_TotalCounter_LampOutputOpenLoadParameter = DeviceItemModel.RegisterParameterReadOnly("Errors_TotalCounter_LampOutputOpenLoad", TotalCountersSystemErrorsLampOutputOpenLoadGroup, typeof(long), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Errors_TotalCounter_LampOutputOpenLoadParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, (item, underlyingValues) => (long)(uint)underlyingValues[0], (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 0, false);
 			Errors_TotalCounter_LampOutputOvercurrentParameter = DeviceItemModel.RegisterParameterReadOnly("Errors_TotalCounter_LampOutputOvercurrent", TotalCountersSystemErrorsLampOutputOvercurrentGroup, typeof(long), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Errors_TotalCounter_LampOutputOvercurrentParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, (item, underlyingValues) => (long)(uint)underlyingValues[0], (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 0, false);
 			// The raw float voltage is rounded to a 0.1 step for display, for example 12.34 to
@@ -334,11 +334,11 @@ namespace Zalrelio.RALVEREL.Models
 			Io_GetAnalogInputVoltage_SupplyVoltageParameter = DeviceItemModel.RegisterParameterReadOnly("Io_GetAnalogInputVoltage_SupplyVoltage", DiagnosisIOStatusGroup, typeof(double), typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.Io_GetAnalogInputVoltage_SupplyVoltageParameter, (item, underlyingValues) => DoubleExtension.RoundTo((float)underlyingValues[0], 0.1), 1, false);
 			Io_GetAnalogInputVoltage_HellaVoltageParameter = DeviceItemModel.RegisterParameterReadOnly("Io_GetAnalogInputVoltage_HellaVoltage", DebugAnalogInputsGroup, typeof(double), typeof(Oilmaster3V1_0_xDeviceModel), Oilmaster3V1_0_xDevice.Io_GetAnalogInputVoltage_HellaVoltageParameter, (item, underlyingValues) => DoubleExtension.RoundTo((float)underlyingValues[0], 0.1), AccessLevel.User, int.MaxValue, false);
 			// Inverted compared with the other inputs: true when the debounced state is below
-			// High. The input is shown only on hardware other than V1_02 and only for the
-			// FillAndDrain, OemTorronix and Test applications.
+			// High. The input is shown only on hardware other than OemCan and only for the
+			// Ignition, OemTorronix and ProprietaryCan applications.
 			Io_GetDebouncedInputState_SumpSwitchWithResistorParameter = DeviceItemModel.RegisterParameterReadOnly("Io_GetDebouncedInputState_SumpSwitchWithResistor", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Io_GetDebouncedInputState_SumpSwitchWithResistorParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (Oilmaster3DebouncedInputState)underlyingValues[0] < Oilmaster3DebouncedInputState.High, (item, underlyingValues) => (Oilmaster3HardwareVersion)underlyingValues[1] != Oilmaster3HardwareVersion.OemCan && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemTorronix || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.ProprietaryCan), 5, false);
 			// True at High or any state ordered above it in Oilmaster3DebouncedInputState. Hidden
-			// on hardware V1_02.
+			// on hardware OemCan.
 			Io_GetDebouncedInputState_IgnitionParameter = DeviceItemModel.RegisterParameterReadOnly("Io_GetDebouncedInputState_Ignition", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Io_GetDebouncedInputState_IgnitionParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter }, (item, underlyingValues) => (Oilmaster3DebouncedInputState)underlyingValues[0] >= Oilmaster3DebouncedInputState.High, (item, underlyingValues) => !((Oilmaster3HardwareVersion)underlyingValues[1] == Oilmaster3HardwareVersion.OemCan), 2, false);
 			Io_GetDebouncedInputState_TestSwitchParameter = DeviceItemModel.RegisterParameterReadOnly("Io_GetDebouncedInputState_TestSwitch", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Io_GetDebouncedInputState_TestSwitchParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (Oilmaster3DebouncedInputState)underlyingValues[0] >= Oilmaster3DebouncedInputState.High, (item, underlyingValues) => (Oilmaster3HardwareVersion)underlyingValues[1] != Oilmaster3HardwareVersion.OemCan && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemTorronix || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.ProprietaryCan || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemStandard), 10, false);
 			Io_GetDebouncedInputState_Pulse1Parameter = DeviceItemModel.RegisterParameterReadOnly("Io_GetDebouncedInputState_Pulse1", DiagnosisIOStatusGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.Io_GetDebouncedInputState_Pulse1Parameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (Oilmaster3DebouncedInputState)underlyingValues[0] >= Oilmaster3DebouncedInputState.High, (item, underlyingValues) => (Oilmaster3HardwareVersion)underlyingValues[1] != Oilmaster3HardwareVersion.OemCan && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemTorronix || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.ProprietaryCan), 7, false);
@@ -352,7 +352,7 @@ namespace Zalrelio.RALVEREL.Models
 			// false.
 			PumpCycle_IsRunningParameter = DeviceItemModel.RegisterParameterReadOnly("PumpCycle_IsRunning", DiagnosisGeneralGroup, typeof(bool), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.PumpCycle_IsPausedParameter, Oilmaster3Device.Common_PowerSupplySelectionParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage12VParameter, Oilmaster3Device.Io_GetDebouncedInputState_SupplyVoltage24VParameter }, (item, underlyingValues) =>
 			{
-				// Internal accepts either supply input; the 12V and 24V selections each require
+				// Automatic accepts either supply input; the 12V and 24V selections each require
 				// their own input.
 				switch ((Oilmaster3PowerSupply)underlyingValues[1])
 				{
@@ -375,8 +375,7 @@ namespace Zalrelio.RALVEREL.Models
 						return false;
 				}
 			}, null, 13, false);
-			// Visible for FillAndDrain, OemTorronix, Test and Oil on hardware other than V1_02.
-			// Oil here is a separate value from OilV3.
+			// Visible for Ignition, OemTorronix and ProprietaryCan on hardware other than OemCan.
 			System_Counter_SumpValidationFaultsInclinationParameter = DeviceItemModel.RegisterParameterReadOnly("System_Counter_SumpValidationFaultsInclination", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.System_Counter_SumpValidationFaultsInclinationParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (long)(uint)underlyingValues[0], (item, underlyingValues) => (Oilmaster3HardwareVersion)underlyingValues[1] != Oilmaster3HardwareVersion.OemCan && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemTorronix || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.ProprietaryCan || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition), 11, false);
 			System_Counter_RejectedFillCommandsInclinationParameter = DeviceItemModel.RegisterParameterReadOnly("System_Counter_RejectedFillCommandsInclination", TotalCountersSystemCountersGroup, typeof(long), typeof(Oilmaster3V1_0_xDeviceModel), new DeviceItem[] { Oilmaster3Device.System_Counter_SumpValidationFaultsInclinationParameter, Oilmaster3V1_0_xDevice.System_GetHardwareVersionParameter, Oilmaster3Device.Common_ApplicationTypeParameter }, (item, underlyingValues) => (long)(uint)underlyingValues[0], (item, underlyingValues) => (Oilmaster3HardwareVersion)underlyingValues[1] != Oilmaster3HardwareVersion.OemCan && (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.OemStandard, 11, false);
 			// No hardware version check, unlike the inclination counters; only the application

@@ -48,8 +48,8 @@ namespace Zalrelio.RALVEREL.Models
 
 		/// <summary>
 		/// Three events share FillCommandReceivedEvent and order 61. The application type (index 1)
-		/// picks which one is shown and which converter is used: Eight gives a pulse length, Torronix
-		/// gives an oil level, and the remaining listed types give a sump sensor command. These
+		/// picks which one is shown and which converter is used: Interval gives a pulse length, OemTorronix
+		/// gives an oil level, and Ignition gives a sump sensor command. These
 		/// application type sets must stay disjoint, or one record would be shown twice.
 		/// </summary>
 		public static readonly DeviceEventModel ExternalFillCommandReceivedEvent = DeviceItemModel.RegisterEvent(
@@ -156,9 +156,9 @@ namespace Zalrelio.RALVEREL.Models
 			"Common_EngineRunningRpmThreshold", DeviceModel.ParametersGeneralGeneralGroup, typeof(int), typeof(Oilmaster3V1_1_0DeviceModel),
 			Oilmaster3V1_1_xDevice.Common_EngineRunningRpmThresholdParameter, 24);
 		/// <summary>
-		/// Shown only on MdfA1 hardware with application type Standard, DevelopmentF2 or
-		/// ScaniaMarine, and enabled only while the lamp is on (index 1). StatusOutputSignals reads
-		/// the same raw byte for type Eight, so the two visibility rules must never both hold.
+		/// Shown only on OemWithInclino hardware with application type Ignition,
+		/// and enabled only while the lamp is on (index 1). StatusOutputSignals reads
+		/// the same raw byte for type Interval, so the two visibility rules must never both hold.
 		/// </summary>
 		public static readonly DeviceParameterModel Common_Lamp_ShowAutomaticCycleParameter = DeviceItemModel.RegisterParameter(
 			"Common_Lamp_ShowAutomaticCycle", ParametersLampGeneralGroup, typeof(bool), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -173,7 +173,7 @@ namespace Zalrelio.RALVEREL.Models
 			null, null, 2);
 		/// <summary>
 		/// Writes the same device byte as Common_Lamp_ShowAutomaticCycle and is told apart from it
-		/// only by application type Eight. Access is fixed here instead of being taken from the
+		/// only by application type Interval. Access is fixed here instead of being taken from the
 		/// device item.
 		/// </summary>
 		public static readonly DeviceParameterModel Common_StatusOutputSignals_AutomaticCycleInProgressParameter = DeviceItemModel.RegisterParameter(
@@ -188,7 +188,7 @@ namespace Zalrelio.RALVEREL.Models
 		/// <summary>
 		/// The value is stored as a float and rounded to 0.1 on both read and write, so a float
 		/// such as 12.3000002 shows as 12.3 and a write of 12.3 is accepted by the 0.1 validation.
-		/// Visible only with roll-and-pitch measurement on hardware other than PressureSensor.
+		/// Visible only with PitchAndRoll measurement on hardware other than OemWithoutInclino.
 		/// </summary>
 		public static readonly DeviceParameterModel Common_Inclino_MaxTiltAngleParameter = DeviceItemModel.RegisterParameter(
 			"Common_Inclino_MaxTiltAngle", ParametersInclinoGeneralGroup, typeof(double), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -256,7 +256,7 @@ namespace Zalrelio.RALVEREL.Models
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxRollPositiveParameter).AccessLevelWrite,
 			0.0, 90.0, 7);
 		/// <summary>
-		/// The range is given as the first and last enum members, SumpSwitch and FaultLevelSensor.
+		/// The range is given as the enum members SumpSwitch and Hella.
 		/// A new sensor type that sits outside them would be rejected.
 		/// </summary>
 		public static readonly DeviceParameterModel Common_SumpSensor_SensorTypeParameter = DeviceItemModel.RegisterParameter(

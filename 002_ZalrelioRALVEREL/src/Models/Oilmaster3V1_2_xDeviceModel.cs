@@ -169,7 +169,7 @@ namespace Zalrelio.RALVEREL.Models
 				typeof(Oilmaster3V1_2_xDeviceModel),
 				ParametersApplicationGroup, 0, false);
 			
-			// The error record is shown only on Oilmaster3 hardware with the OEM application type.
+			// The error record is shown only on Standard hardware with the OemStandard application type.
 			// Raw index 0 is the error itself; indices 1 and 2 feed only this visibility check.
 			InvalidCommandPulseReceivedError = RegisterError(
 				"InvalidCommandPulseReceived",
@@ -217,7 +217,7 @@ namespace Zalrelio.RALVEREL.Models
 			);
 			
 			// Same raw lamp flag as the automatic cycle status output item below. This entry is
-			// shown for the Common, Tg3 and Nf application types, while that one is shown for OEM,
+			// shown for the Ignition application type, while that one is shown for OemStandard,
 			// so only one of them appears for a device. Editable only while the lamp is enabled.
 			Common_Lamp_ShowAutomaticCycleParameter = RegisterParameter(
 				"Common_Lamp_ShowAutomaticCycle",
@@ -246,7 +246,7 @@ namespace Zalrelio.RALVEREL.Models
 			);
 
 			// Reads and writes the raw lamp automatic-cycle flag under the status output group for
-			// OEM devices. Editable only when legacy status outputs are off (index 1 is 0) and the
+			// OemStandard devices. Editable only when legacy status outputs are off (index 1 is 0) and the
 			// lamp is enabled (index 2 is not 0). Switching legacy mode on clears this flag.
 			Common_StatusOutputSignals_AutomaticCycleInProgressParameter = RegisterParameter(
 				"Common_StatusOutputSignals_AutomaticCycleInProgress",
@@ -274,9 +274,9 @@ namespace Zalrelio.RALVEREL.Models
 			);
 
 			// Tenths of a degree: raw 123 shows as 12.3, and 12.3 stores 123. Values finer than
-			// 0.1 are rejected by the validator, not silently rounded. Shown only for the Simple
-			// measurement method on hardware other than Oilmaster3Plus, so it never appears
-			// together with the 3D pitch and roll limits.
+			// 0.1 are rejected by the validator, not silently rounded. Shown only for the Tilt
+			// measurement method on hardware other than OemWithInclino, so it never appears
+			// together with the pitch and roll limits.
 			Common_Inclino_MaxTiltAngleParameter = RegisterParameter(
 				"Common_Inclino_MaxTiltAngle",
 				ParametersInclinoGeneralGroup,
@@ -336,7 +336,7 @@ namespace Zalrelio.RALVEREL.Models
             );
 
             // Positive limit in tenths of a degree without sign change: raw 125 shows as 12.5. The
-            // range 0.0 to 90.0 gives raw 0 to 900. Same 3D-method and hardware visibility as the
+            // range 0.0 to 90.0 gives raw 0 to 900. Same PitchAndRoll-method and hardware visibility as the
             // other pitch and roll limits.
             Common_Inclino_MaxPitchPositiveParameter = RegisterParameter(
                 "Common_Inclino_MaxPitchPositive",
@@ -366,8 +366,8 @@ namespace Zalrelio.RALVEREL.Models
             );
 
             // Same sign-flipped tenths scaling as the negative pitch: raw 200 shows as -20.0, and
-            // -20.0 stores 200. Shown only while the inclinometer uses the 3D measurement method
-            // and the hardware is not Oilmaster3Plus. Editable only while the inclinometer is
+            // -20.0 stores 200. Shown only while the inclinometer uses the PitchAndRoll measurement method
+            // and the hardware is not OemWithInclino. Editable only while the inclinometer is
             // enabled.
             Common_Inclino_MaxRollNegativeParameter = RegisterParameter(
                 "Common_Inclino_MaxRollNegative",
@@ -424,8 +424,8 @@ namespace Zalrelio.RALVEREL.Models
                 0.0, 90.0, 7
             );
 
-			// Shown only while pulse input 1 has a signal type other than None or
-			// StationaryFillCommand. The stationary fill case is covered by the external fill
+			// Shown only while pulse input 1 has a signal type other than Disabled or
+			// ExternalFillCommand. The external fill case is covered by the external fill
 			// command invert item instead.
 			Common_PulseInput_InvertInput1Parameter = RegisterParameter(
 				"Common_PulseInput_InvertInput1",
@@ -446,7 +446,7 @@ namespace Zalrelio.RALVEREL.Models
 				null, null, 27
 			);
 
-            // Shown only when pulse input 1 is a stationary fill command, the exact complement of
+            // Shown only when pulse input 1 is an external fill command, the exact complement of
             // the pulse input 1 invert item's condition, so at most one of the two appears at a
             // time.
             Common_ExternalFillCommandInput_InvertInputParameter   = RegisterParameter(
@@ -492,8 +492,8 @@ namespace Zalrelio.RALVEREL.Models
             // stores 25. The range 100 to 2540 maps to raw 10 to 254. This leaves raw 255 for the
             // maximum, so a valid maximum always exists above any accepted minimum. Values not
             // divisible by 10 are rejected before the integer division can drop the remainder. The
-            // item is only shown when pulse input 1 is a stationary fill command, on Oilmaster3
-            // hardware, with the OEM application type.
+            // item is only shown when pulse input 1 is an external fill command, on Standard
+            // hardware, with the OemStandard application type.
             AppExternalCommand_MinFillCommandLengthParameter = RegisterParameter(
 				"AppExternalCommand_MinFillCommandLength",
 				ParametersGeneralGeneralGroup,
@@ -599,7 +599,7 @@ namespace Zalrelio.RALVEREL.Models
 				(byte) 0, byte.MaxValue, 37
 			);
 
-            // Shown for the OEM application type without any hardware check. The raw value is a
+            // Shown for the OemStandard application type without any hardware check. The raw value is a
             // single byte, so accepted values are 0 to 255.
             AppExternalCommand_MaxAllowedPumpCyclesPerIgnitionOnPeriodParameter = RegisterParameter(
                  "AppExternalCommand_MaxAllowedPumpCyclesPerIgnitionOnPeriod",
@@ -621,8 +621,8 @@ namespace Zalrelio.RALVEREL.Models
                  (byte)0, byte.MaxValue, 16
 			 );
 
-			// Limited to the values from Disabled up to Simple. Editable only while the
-			// inclinometer is enabled. Shown only on Oilmaster3 hardware with the OEM application
+			// Limited to the values from Ignition up to IgnitionOrFillCommand. Editable only while the
+			// inclinometer is enabled. Shown only on Standard hardware with the OemStandard application
 			// type.
 			AppExternalCommand_InclinationValidationMethodParameter = RegisterParameter(
 				"AppExternalCommand_InclinationValidationMethod",
@@ -727,7 +727,7 @@ namespace Zalrelio.RALVEREL.Models
 			);
 
 			// The status output items from here on share one rule: editable only while legacy mode
-			// is off and the lamp is enabled, and shown only on Oilmaster3 hardware with the OEM
+			// is off and the lamp is enabled, and shown only on Standard hardware with the OemStandard
 			// application type. Their raw bytes are also written by the legacy setter, so each
 			// must keep its place in that setter's list.
 			AppExternalCommand_StatusOutputSignals_NormalPowerUpParameter = RegisterParameter(
@@ -897,7 +897,7 @@ namespace Zalrelio.RALVEREL.Models
 				null, null, 3
 			);
 
-			// Shown only for the Torronix application type on hardware other than Oilmaster3Plus.
+			// Shown only for the OemTorronix application type on hardware other than OemWithInclino.
 			// Editable only while the inclinometer is enabled.
 			AppOemTorronix_TreatTiltErrorAsSystemErrorParameter = RegisterParameter(
 				"AppOemTorronix_TreatTiltErrorAsSystemError",
@@ -924,7 +924,7 @@ namespace Zalrelio.RALVEREL.Models
 				null, null, 15
 			);
 
-			// Raw byte shown without scaling, 0 to 255. Same Torronix, hardware and inclinometer
+			// Raw byte shown without scaling, 0 to 255. Same OemTorronix, hardware and inclinometer
 			// conditions as the tilt error option.
 			AppOemTorronix_SumpLevelAcceptanceDelayAfterTiltOutOfRangeParameter = RegisterParameter(
 				"AppOemTorronix_SumpLevelAcceptanceDelayAfterTiltOutOfRange",
@@ -951,8 +951,8 @@ namespace Zalrelio.RALVEREL.Models
 				(byte) 0, byte.MaxValue, 14
 			);
 			
-			// Read only. Shown under the same OEM and Oilmaster3 conditions as the error record it
-			// reports on.
+			// Read only. Shown under the same OemStandard and Standard hardware conditions as the error
+			// record it reports on.
 			Errors_PendingState_InvalidCommandPulseReveivedParameter = RegisterParameterReadOnly(
 				"Errors_PendingState_InvalidCommandPulseReveived",
 				DiagnosisPendingProcessErrorsGroup,
@@ -1154,7 +1154,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => ((short) underlyingValues[0] / 10.0).RoundTo(0.1),
 				(item, underlyingValues) => (byte) underlyingValues[1] != 0, 2);
 
-			// Unsigned 32-bit count widened to long, shown for the OEM application type only.
+			// Unsigned 32-bit count widened to long, shown for the OemStandard application type only.
 			System_Counter_InclinationWithinRangeParameter = RegisterParameterReadOnly(
 				"System_Counter_InclinationWithinRange",
 				TotalCountersSystemCountersGroup,
@@ -1164,7 +1164,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (long) (uint) underlyingValues[0],
 				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 15);
 
-			// Same widening and OEM condition as the within-range counter.
+			// Same widening and OemStandard condition as the within-range counter.
 			System_Counter_InclinationOutOfRangeParameter = RegisterParameterReadOnly(
 				"System_Counter_InclinationOutOfRange",
 				TotalCountersSystemCountersGroup,
@@ -1189,8 +1189,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (Oilmaster3AppExternalCommandState) underlyingValues[0],
 				(item, underlyingValues) => (Oilmaster3ApplicationType) underlyingValues[1] == Oilmaster3ApplicationType.OemStandard, 0);
 
-			// Writable diagnosis value stored as one byte, 0 to 255. Shown only on Oilmaster3
-			// hardware with the OEM application type.
+			// Writable diagnosis value stored as one byte, 0 to 255. Shown only on Standard
+			// hardware with the OemStandard application type.
 			AppExternalCommand_InvalidCommandPulsesInSuccessionParameter = RegisterParameter(
 				"AppExternalCommand_InvalidCommandPulsesInSuccession",
 				DiagnosisGeneralGroup,
@@ -1236,8 +1236,8 @@ namespace Zalrelio.RALVEREL.Models
                 (ushort)0, UInt16.MaxValue, 16
             );
 
-            // Single byte, 0 to 255. Shown under the same OEM and Oilmaster3 conditions as the
-            // other external command diagnosis counters.
+            // Single byte, 0 to 255. Shown under the same OemStandard and Standard hardware conditions as
+            // the other external command diagnosis counters.
             AppExternalCommand_NumOfReceivedFillCommandsInSuccessionParameter = RegisterParameter(
                 "AppExternalCommand_NumOfReceivedFillCommandsInSuccession",
                 DiagnosisGeneralGroup,

@@ -77,8 +77,8 @@ namespace Zalrelio.RALVEREL.Models
             (DeviceItemModel item, IList underlyingValues) =>
             {
                 // The three application-type commands are visible under mutually exclusive
-                // conditions. This one needs MpalautomatikMain hardware and a non-MAN type, the
-                // MAN command needs MpalautomatikMain and MAN, and the OEM command needs any other
+                // conditions. This one needs Standard hardware and a non-MAN type, the
+                // MAN command needs Standard and MAN, and the OEM command needs any other
                 // hardware. At most one of them is shown at a time.
                 return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.Man;
             },
@@ -177,7 +177,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             (DeviceItemModel item, IList underlyingValues) =>
             {
-                // This is visible on every hardware version other than MpalautomatikMain, matching
+                // This is visible on every hardware version other than Standard, matching
                 // the OEM change command.
                 return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] != Oilmaster3V1_1_0HardwareVersion.Standard;
             }, Oilmaster3ApplicationTypeOem.OemTorronix, Oilmaster3ApplicationTypeOem.OemTorronix, 1, false);

@@ -136,7 +136,8 @@ namespace Zalrelio.RALVEREL.Models
                                                                  // ExternalFillCommandReceivedOemTorronix, like
                                                                  // SumpSensorCommandReceived, read the same device
                                                                  // event. The application type decides which one is
-                                                                 // shown, so each record appears under one name only.
+                                                                 // shown; ProprietaryCan matches the last two, so its
+                                                                 // records appear under both names.
                                                                  return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemTorronix;
                                                              },
                                                              61);
@@ -159,8 +160,8 @@ namespace Zalrelio.RALVEREL.Models
                                                            ConvertOilLevelEvent,
                                                            delegate (DeviceItemModel item, IList underlyingValues)
                                                            {
-                                                               // SumpSensorCommandReceived covers the remaining
-                                                               // application types.
+                                                               // SumpSensorCommandReceived covers Ignition, Interval,
+                                                               // OemStandard and ProprietaryCan.
                                                                return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition ||
                                                                       (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval ||
                                                                       (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.OemStandard ||
@@ -368,7 +369,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                       delegate (DeviceItemModel item, object value, IList underlyingValues)
                                                                       {
                                                                           // Clearing "always resume" writes a non-zero limit
-                                                                          // back. In the Standard application the oil
+                                                                          // back. In the Ignition application the oil
                                                                           // stabilization time (index 2) is used, otherwise
                                                                           // the stored default (index 1). Setting it writes 0,
                                                                           // which the getter reads as "always".
@@ -426,8 +427,8 @@ namespace Zalrelio.RALVEREL.Models
                                                                       delegate (DeviceItemModel item, IList underlyingValues)
                                                                       {
                                                                           // The RPM threshold is editable only when an RPM
-                                                                          // source exists, either CAN mode not Off or a pulse
-                                                                          // input set to Tx.
+                                                                          // source exists, either CAN mode not Disabled or a pulse
+                                                                          // input set to Speed.
                                                                           return (Oilmaster3CanMode)underlyingValues[1] != Oilmaster3CanMode.Disabled || (Oilmaster3PulseSignalType)underlyingValues[2] == Oilmaster3PulseSignalType.Speed || (Oilmaster3PulseSignalType)underlyingValues[3] == Oilmaster3PulseSignalType.Speed;
                                                                       },
                                                                       delegate (DeviceItemModel item, IList underlyingValues)
@@ -454,7 +455,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  null,
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
-                                                                                     // In CanTorronixMode the fill command must arrive by
+                                                                                     // In OemTorronix the fill command must arrive by
                                                                                      // some path. It can come on the pulse input or
                                                                                      // through proprietary CAN with RX on. If neither is
                                                                                      // set, this input must be enabled.
@@ -474,7 +475,7 @@ namespace Zalrelio.RALVEREL.Models
                                                                                  delegate (DeviceItemModel item, IList underlyingValues)
                                                                                  {
                                                                                      // The fill command input is visible only on hardware
-                                                                                     // Revision0 in CanTorronixMode.
+                                                                                     // Standard in OemTorronix.
                                                                                      return (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] == Oilmaster3V1_1_0HardwareVersion.Standard && (Oilmaster3ApplicationType)underlyingValues[4] == Oilmaster3ApplicationType.OemTorronix;
                                                                                  },
                                                                                  Oilmaster3V1_1_xDevice.Common_PulseInput_PulseSignalType1Parameter.AccessLevelRead,
@@ -679,7 +680,7 @@ namespace Zalrelio.RALVEREL.Models
                                                           delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
                                                              // The RX timeout can only be edited while RX is
-                                                             // enabled, and never in DigitalSump.
+                                                             // enabled, and never in ProprietaryCan.
                                                              return (Byte)underlyingValues[1] != 0 && (Oilmaster3ApplicationType)underlyingValues[3] != Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          delegate (DeviceItemModel item, IList underlyingValues)

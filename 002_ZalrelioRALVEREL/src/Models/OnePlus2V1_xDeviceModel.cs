@@ -252,8 +252,8 @@ namespace Zalrelio.RALVEREL.Models {
                 // as it was. This command and the process-errors command write to the same
                 // PendingErrorsParameter, so each one must rebuild the whole value from the
                 // current read instead of writing a fixed constant. Writing a constant would wipe
-                // out the other group's pending flags. For example, if LowLevelError and
-                // BadWiringError are both pending, only LowLevelError remains afterwards. This set
+                // out the other group's pending flags. For example, if LowLevel and
+                // BadWiring are both pending, only LowLevel remains afterwards. This set
                 // of four must stay the same as the set kept at line 266, and the same as the
                 // flags shown in DiagnosisPendingSystemErrorsGroup.
                 underlyingValues[0] = ((OnePlus2V1_1PendingErrors)underlyingValues[0] & ~(OnePlus2V1_1PendingErrors.ParamChecksum | OnePlus2V1_1PendingErrors.LampOL | OnePlus2V1_1PendingErrors.LampOC | OnePlus2V1_1PendingErrors.BadWiring));
@@ -274,8 +274,8 @@ namespace Zalrelio.RALVEREL.Models {
                 // system-errors command at line 254 removes. The two commands are complements over
                 // the same set, so adding a flag to one mask means adding it to the other as well.
                 // Otherwise that flag would be cleared by both commands, or by neither. For
-                // example, if the pending value holds LowLevelError, NoGreaseFlowError and
-                // LampOCError, only LampOCError survives this command. The value in
+                // example, if the pending value holds LowLevel, NoGreaseFlow and
+                // LampOC, only LampOC survives this command. The value in
                 // underlyingValues[0] must be a boxed OnePlus2V1_1PendingErrors, because the
                 // direct cast is an unboxing conversion.
                 underlyingValues[0] = ((OnePlus2V1_1PendingErrors)underlyingValues[0] & (OnePlus2V1_1PendingErrors.ParamChecksum | OnePlus2V1_1PendingErrors.LampOL | OnePlus2V1_1PendingErrors.LampOC | OnePlus2V1_1PendingErrors.BadWiring));

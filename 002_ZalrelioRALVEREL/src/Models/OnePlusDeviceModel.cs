@@ -235,7 +235,7 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterCommand("SetAutomatic", DiagnosisOperatingModeAutomaticGroup, typeof(OnePlusDeviceModel),
             new DeviceItem[] { OnePlusDevice.SetPumpOutputCommand, OnePlusDevice.SetLampOutputCommand,
             OnePlusDevice.TestCycleCommand }, (item, value, underlyingValues) => {
-                // Returns pump and lamp to AutomaticState and stops any test cycle with 0. There
+                // Returns pump and lamp to SetAutomatic and stops any test cycle with 0. There
                 // is no predicate, so it is always offered at its access level.
                 underlyingValues[0] = OnePlusOutputControl.SetAutomatic;
                 underlyingValues[1] = OnePlusOutputControl.SetAutomatic;
@@ -247,7 +247,7 @@ namespace Zalrelio.RALVEREL.Models {
             new DeviceItem[] { OnePlusDevice.GlobalFlagsParameter, OnePlusDevice.SetPumpOutputCommand, OnePlusDevice.SetLampOutputCommand,
             OnePlusDevice.TestCycleCommand }, (item, value, underlyingValues) => {
                 // Index 0, GlobalFlags, is read only by the predicate and is never written. The
-                // outputs at indices 1 and 2 are set to ManualState, and the test cycle at index 3
+                // outputs at indices 1 and 2 are set to SetManualOff, and the test cycle at index 3
                 // is cleared.
                 underlyingValues[1] = OnePlusOutputControl.SetManualOff;
                 underlyingValues[2] = OnePlusOutputControl.SetManualOff;
@@ -262,7 +262,7 @@ namespace Zalrelio.RALVEREL.Models {
             DeviceItemModel.RegisterCommand("StartTestCycle", DiagnosisOperatingModeTestCycleGroup, typeof(OnePlusDeviceModel),
             new DeviceItem[] { OnePlusDevice.GlobalFlagsParameter, OnePlusDevice.SetPumpOutputCommand, OnePlusDevice.SetLampOutputCommand,
             OnePlusDevice.TestCycleCommand }, (item, value, underlyingValues) => {
-                // Starting a test cycle puts both outputs back to AutomaticState and writes 1 to
+                // Starting a test cycle puts both outputs back to SetAutomatic and writes 1 to
                 // the test cycle command.
                 underlyingValues[1] = OnePlusOutputControl.SetAutomatic;
                 underlyingValues[2] = OnePlusOutputControl.SetAutomatic;
@@ -275,8 +275,8 @@ namespace Zalrelio.RALVEREL.Models {
             (item, value, underlyingValues) => {
                 bool pumpOutputState = ((OnePlusOutput)underlyingValues[1]).Flags.HasFlag(OnePlusOutputFlags.High);
                 // Index 1 is the current output state and index 2 the set command. A running
-                // output is handed back with AutomaticState, while a stopped one is forced with
-                // ManualState. The predicate allows this only while the ManualState flag is set.
+                // output is handed back with SetAutomatic, while a stopped one is forced with
+                // SetManualOn. The predicate allows this only while the PumpControlledManually flag is set.
                 underlyingValues[2] = pumpOutputState ? OnePlusOutputControl.SetAutomatic : OnePlusOutputControl.SetManualOn;
             }, (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.PumpControlledManually),
             null, AccessLevel.SuperUser);
@@ -285,8 +285,8 @@ namespace Zalrelio.RALVEREL.Models {
             new DeviceItem[] { OnePlusDevice.GlobalFlagsParameter, OnePlusDevice.LampOutputStateParameter, OnePlusDevice.SetLampOutputCommand },
             (item, value, underlyingValues) => {
                 bool lampOutputState = ((OnePlusOutput)underlyingValues[1]).Flags.HasFlag(OnePlusOutputFlags.High);
-                // Same pattern as the pump toggle: if the lamp is on, write AutomaticState,
-                // otherwise ManualState. Allowed only in manual mode.
+                // Same pattern as the pump toggle: if the lamp is on, write SetAutomatic,
+                // otherwise SetManualOn. Allowed only in manual mode.
                 underlyingValues[2] = lampOutputState ? OnePlusOutputControl.SetAutomatic : OnePlusOutputControl.SetManualOn;
             }, (item, underlyingValues) => ((OnePlusGlobalFlags)underlyingValues[0]).HasFlag(OnePlusGlobalFlags.PumpControlledManually),
             null, AccessLevel.SuperUser);
@@ -476,8 +476,8 @@ namespace Zalrelio.RALVEREL.Models {
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.PumpOutputStateParameter,
             (item, underlyingValues) => ((OnePlusOutput)underlyingValues[0]).Flags.HasFlag(OnePlusOutputFlags.High), 3);
         /// <summary>
-        /// Reads the same raw byte as PumpOutputState but is true only for the value 2.
-        /// PumpOutputState treats any non-zero value as on.
+        /// Reads the same output as PumpOutputState but is true only for State 2.
+        /// PumpOutputState reads the High flag.
         /// </summary>
         public static readonly DeviceParameterModel PumpControlStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("PumpControlState", DiagnosisOutputControlPumpGroup,
@@ -488,8 +488,8 @@ namespace Zalrelio.RALVEREL.Models {
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.LampOutputStateParameter,
             (item, underlyingValues) => ((OnePlusOutput)underlyingValues[0]).Flags.HasFlag(OnePlusOutputFlags.High), 5);
         /// <summary>
-        /// Reads the same raw byte as LampOutputState but is true only for the value 2.
-        /// LampOutputState treats any non-zero value as on.
+        /// Reads the same output as LampOutputState but is true only for State 2.
+        /// LampOutputState reads the High flag.
         /// </summary>
         public static readonly DeviceParameterModel LampControlStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("LampControlState", DiagnosisOutputControlLampGroup,
@@ -500,8 +500,8 @@ namespace Zalrelio.RALVEREL.Models {
             typeof(bool), typeof(OnePlusDeviceModel), OnePlusDevice.PumpRevolutionInputStateParameter,
             (item, underlyingValues) => ((OnePlusDigitalInput)underlyingValues[0]).Flags.HasFlag(OnePlusDigInpFlags.DebouncedHigh), AccessLevel.SuperUser, 6);
         /// <summary>
-        /// XOR of the raw input with the pullup setting. With the pullup set, a raw 0 reads as
-        /// active, so the value shown is the logical state rather than the pin level.
+        /// XOR of the input's DebouncedHigh flag with the pullup setting. With the pullup set, a
+        /// clear flag reads as active, so the value shown is the logical state rather than the pin level.
         /// </summary>
         public static readonly DeviceParameterModel ControlInputStateParameter =
             DeviceItemModel.RegisterParameterReadOnly("ControlInputState", DiagnosisIOStatusGroup,
@@ -646,7 +646,7 @@ namespace Zalrelio.RALVEREL.Models {
             typeof(OnePlusDeviceModel), OnePlusDevice.LampFunctionParameter,
             (item, underlyingValues) => (OnePlusLampFunction)underlyingValues[0] != OnePlusLampFunction.Disabled,
             (item, value, underlyingValues) => {
-                // Enabling writes plain On. If the lamp was in ExtendedLampFeature, toggling it
+                // Enabling writes plain Normal. If the lamp was in Extended, toggling it
                 // off and on again drops the extended mode.
                 underlyingValues[0] = (bool)value ? OnePlusLampFunction.Normal : OnePlusLampFunction.Disabled;
             }, null, null, 2);
@@ -655,8 +655,8 @@ namespace Zalrelio.RALVEREL.Models {
             typeof(OnePlusDeviceModel), new DeviceItem[] { LampFunctionParameter },
             (item, underlyingValues) => (OnePlusLampFunction)underlyingValues[0] == OnePlusLampFunction.Extended,
             (item, value, underlyingValues) => {
-                // Clearing the extended flag writes On, not Off, so the lamp stays enabled. The
-                // predicate below keeps this editable only while the lamp function is not Off.
+                // Clearing the extended flag writes Normal, not Disabled, so the lamp stays enabled. The
+                // predicate below keeps this editable only while the lamp function is not Disabled.
                 underlyingValues[0] = (bool)value ? OnePlusLampFunction.Extended : OnePlusLampFunction.Normal;
             }, null, null, (item, underlyingValues) =>
                 (OnePlusLampFunction)underlyingValues[0] != OnePlusLampFunction.Disabled, null, null, null, 3);
@@ -668,8 +668,8 @@ namespace Zalrelio.RALVEREL.Models {
                 (OnePlusControlInputFunction)underlyingValues[0] == OnePlusControlInputFunction.Disabled ?
                 OnePlusIntervalType.Time : OnePlusIntervalType.TimeCommand,
             (item, value, underlyingValues) => {
-                // Only TimeCommand maps to TimeCommand; every other value stores Interval. On
-                // read, both Command and TimeCommand display as TimeCommand.
+                // Only TimeCommand maps to ActiveHigh; every other value stores Disabled. On
+                // read, both ActiveLow and ActiveHigh display as TimeCommand.
                 underlyingValues[0] = (OnePlusIntervalType)value == OnePlusIntervalType.TimeCommand ?
                     OnePlusControlInputFunction.ActiveHigh : OnePlusControlInputFunction.Disabled;
             }, null, null, 4);
@@ -680,8 +680,8 @@ namespace Zalrelio.RALVEREL.Models {
                 OnePlusControlInputFunction.ActiveLow) == ((byte)underlyingValues[1] != 0)) ? 1 : 0),
             (item, value, underlyingValues) => {
                 // == and != have equal precedence and associate left, so this reads ((value ==
-                // Start) != (pullup != 0)). A true result stores TimeCommand and a false one
-                // stores Command. This mirrors the read side, so a written action reads back
+                // Start) != (pullup != 0)). A true result stores ActiveHigh and a false one
+                // stores ActiveLow. This mirrors the read side, so a written action reads back
                 // unchanged for the current pullup.
                 underlyingValues[0] = ((OnePlusInputAction)value == OnePlusInputAction.Start != ((byte)underlyingValues[1] != 0)) ?
                     OnePlusControlInputFunction.ActiveHigh : OnePlusControlInputFunction.ActiveLow;
@@ -694,10 +694,10 @@ namespace Zalrelio.RALVEREL.Models {
                 (byte)underlyingValues[0] == 0 ? OnePlusInputType.Power : OnePlusInputType.Ground,
             (item, value, underlyingValues) => {
                 // Index 0 here is the pullup and index 1 the function, the reverse of
-                // CommandInputAction's order. ActiveLow stores 1 and ActiveHigh stores 0, matching
-                // the read side, where 0 means ActiveHigh.
+                // CommandInputAction's order. Ground stores 1 and Power stores 0, matching
+                // the read side, where 0 means Power.
                 underlyingValues[0] = (OnePlusInputType)value == OnePlusInputType.Ground ? (byte)1 : (byte)0;
-                // Every write toggles the function between Command and TimeCommand, whatever its
+                // Every write toggles the function between ActiveLow and ActiveHigh, whatever its
                 // old value. CommandInputAction is derived from both the pullup and the function,
                 // so a write here changes its inputs together.
                 underlyingValues[1] = (OnePlusControlInputFunction)underlyingValues[1] != OnePlusControlInputFunction.ActiveLow ?
@@ -772,7 +772,7 @@ namespace Zalrelio.RALVEREL.Models {
             typeof(OnePlusDeviceModel), new DeviceItem[] { OnePlusDevice.RemainingCycleTimeParameter, PumpTimerParameter,
             OnePlusDevice.PumpStateParameter },
             (item, underlyingValues) => {
-                // Ready shows the remaining cycle time as whole seconds. Pumping shows the pump
+                // WaitForEndCycleTime shows the remaining cycle time as whole seconds. WaitForPumpCycleToEnd shows the pump
                 // timer, which counts tenths of a second, so a raw 125 becomes 12.5 s. Any other
                 // pump state yields TimeSpan.MinValue as the "no value" marker. The indices 0, 1
                 // and 2 follow the array order: remaining cycle time, pump timer, pump state.

@@ -705,7 +705,7 @@ namespace Zalrelio.RALVEREL.Models
                 new ConvertValueCallback(
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
                     {
-                        // The revolutions timeout bit is a process error. Its orderNr of 4 places
+                        // The revolutions timeout bit is a process error. Its displayIndex of 4 places
                         // it before the pump overload, overcurrent and short circuit entries in
                         // the process group.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
@@ -755,7 +755,7 @@ namespace Zalrelio.RALVEREL.Models
                 new ConvertValueCallback(
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
                     {
-                        // The low level bit is a process error and has orderNr 0, so it is listed
+                        // The low level bit is a process error and has displayIndex 0, so it is listed
                         // first in the pending process errors group.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.LowLevel);
@@ -788,7 +788,7 @@ namespace Zalrelio.RALVEREL.Models
                     (DeviceItemModel item, System.Collections.IList underlyingValues) =>
                     {
                         // The bad wiring bit is the fourth member of the system mask, and with
-                        // orderNr 0 it is listed first in the pending system errors group.
+                        // displayIndex 0 it is listed first in the pending system errors group.
                         OnePlusLLPendingErrors value = (OnePlusLLPendingErrors)underlyingValues[0];
                         return value.HasFlag(OnePlusLLPendingErrors.BadWiring);
                     }),

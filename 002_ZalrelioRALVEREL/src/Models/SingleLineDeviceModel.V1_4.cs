@@ -24,7 +24,7 @@ namespace Zalrelio.RALVEREL.Models
         public static readonly DeviceCommandModel SetFastMultipleCyclesCommand = DeviceItemModel.RegisterCommand("SetFastMultipleCycles", DiagnosisOperatingModeFastMultipleCyclesGroup, typeof(SingleLineV1_4DeviceModel), new DeviceItem[] { SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter, SingleLineDevice.NextProcessStateParameter }
            , convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
            {
-               // The command always writes T1, whatever value was passed in. Index 0 is the
+               // The command always writes FastMultipleCycles, whatever value was passed in. Index 0 is the
                // operating mode because OperatingModeParameter is the first item listed in the
                // registration above.
                underlyingValues[0] = SingleLineOperatingMode.FastMultipleCycles;
@@ -35,8 +35,8 @@ namespace Zalrelio.RALVEREL.Models
            }
            , isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues)
            {
-               // && binds tighter than ||, so this reads as (Normal && Off) || T1. Off enables the
-               // command only in the Normal process state, while T1 enables it in any process
+               // && binds tighter than ||, so this reads as (Idle && Automatic) || FastMultipleCycles. Automatic enables the
+               // command only in the Idle process state, while FastMultipleCycles enables it in any process
                // state. Regroup with care if the rule changes.
                return (SingleLineProcessState)underlyingValues[2] == SingleLineProcessState.Idle &&
                (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic ||
@@ -60,7 +60,7 @@ namespace Zalrelio.RALVEREL.Models
             SingleLineV1_3Device.ErrorError, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The system part is passed as zero, so only the AutoBleedExecuted process bit
-                // decides this error. The value 7 matches the configuration of the
+                // decides this error. The value 7 matches the displayIndex of the
                 // AutoBleedExecuted alarm and record mask parameters below.
                 return ConvertError(item, underlyingValues, (SingleLineV1_3SystemError)0, SingleLineV1_3ProcessError.AutoBleedExecuted);
             }, displayIndex: 7);
@@ -78,7 +78,7 @@ namespace Zalrelio.RALVEREL.Models
             SingleLineV1_3Device.ErrorError, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The system part is zero, so only the AutoBleedStatus process bit counts here.
-                // The value 6 matches the configuration of the AutoBleedStatus mask parameters.
+                // The value 6 matches the displayIndex of the AutoBleedStatus mask parameters.
                 return ConvertError(item, underlyingValues, (SingleLineV1_3SystemError)0, SingleLineV1_3ProcessError.AutoBleedStatus);
             }, displayIndex: 6);
 
@@ -95,7 +95,7 @@ namespace Zalrelio.RALVEREL.Models
             SingleLineV1_3Device.ErrorError, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The process part is zero, so only the PumpConnection system bit counts here. The
-                // value 12 matches the configuration of the PumpConnection mask parameters.
+                // value 12 matches the displayIndex of the PumpConnection mask parameters.
                 return ConvertError(item, underlyingValues, SingleLineV1_3SystemError.PumpConnection, (SingleLineV1_3ProcessError)0);
             }, displayIndex: 12);
 
@@ -279,8 +279,8 @@ namespace Zalrelio.RALVEREL.Models
         public static readonly DeviceParameterModel FastMultipleCyclesStateParameter = DeviceItemModel.RegisterParameterReadOnly("FastMultipleCyclesState", DiagnosisOperatingModeFastMultipleCyclesGroup,
             typeof(bool), typeof(SingleLineV1_4DeviceModel), SingleLineDevice.OperatingModeParameter, convertCallback: delegate (DeviceItemModel item, IList underlyingValues)
             {
-                // True only while the operating mode equals T1, the same mode the
-                // SetFastMultipleCycles command writes. Any other mode, including Off, reads as
+                // True only while the operating mode equals FastMultipleCycles, the same mode the
+                // SetFastMultipleCycles command writes. Any other mode, including Automatic, reads as
                 // false.
                 return (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.FastMultipleCycles;
             }, displayIndex: 1);

@@ -731,8 +731,8 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     underlyingValues[0] = (Byte)1;
                 }, 0);
-            // Automatic mode is entered by writing the Reset operating mode. In the same write,
-            // every output bit except Led and Cursor is cleared, so a motor, buzzer or lamp left
+            // Automatic mode is entered by writing the Automatic operating mode. In the same write,
+            // every output bit except Led and PullUp is cleared, so a motor, buzzer or lamp left
             // on by manual control does not stay forced on. No availability predicate is given
             // here.
             SetAutomaticCommand = DeviceItemModel.RegisterCommand("SetAutomatic", DiagnosisOperatingModeAutomaticGroup, typeof(SingleLineDeviceModel),
@@ -740,12 +740,12 @@ namespace Zalrelio.RALVEREL.Models
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = SingleLineOperatingMode.Automatic;
-                    // The AND mask keeps only Led and Cursor from the current output value. For
-                    // example, Motor | Lamp | Led becomes Led.
+                    // The AND mask keeps only Led and PullUp from the current output value. For
+                    // example, Motor12V | Lamp | Led becomes Led.
                     underlyingValues[1] = (SingleLineOutputStatus)underlyingValues[1] & (SingleLineOutputStatus.Led | SingleLineOutputStatus.PullUp);
                 });
-            // Manual mode is offered only when the device is in Reset mode and its next process
-            // state is WaitIgnitionOff, or when it is already Manual. In the last case the command
+            // Manual mode is offered only when the device is in Automatic mode and its next process
+            // state is ProcessIgnition, or when it is already Manual. In the last case the command
             // stays enabled so the mode can be written again. Unlike the other mode commands, the
             // outputs are not masked here: manual control works through those output bits.
             SetManualCommand = DeviceItemModel.RegisterCommand("SetManual", DiagnosisOperatingModeManualGroup, typeof(SingleLineDeviceModel),
@@ -760,8 +760,8 @@ namespace Zalrelio.RALVEREL.Models
                     return ((SingleLineProcessState)underlyingValues[1] == SingleLineProcessState.ProcessIgnition && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic)
                         || (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Manual;
                 }, null, AccessLevel.HYConstruction);
-            // The same rule applies as for Manual: allowed from Reset plus WaitIgnitionOff, or
-            // when already in this mode. The outputs are reduced to Led and Cursor so that no
+            // The same rule applies as for Manual: allowed from Automatic plus ProcessIgnition, or
+            // when already in this mode. The outputs are reduced to Led and PullUp so that no
             // manual output carries into the cycle.
             SetSingleCycleCommand = DeviceItemModel.RegisterCommand("SetSingleCycle", DiagnosisOperatingModeSingleCycleGroup, typeof(SingleLineDeviceModel),
                 new[] { SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter, SingleLineDevice.NextProcessStateParameter },
@@ -788,7 +788,7 @@ namespace Zalrelio.RALVEREL.Models
                         || (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.MultipleCycles;
                 }, null, AccessLevel.HYConstruction);
             // AutomaticFast is gated on the ignition input instead of the process state. It needs
-            // Reset mode with the Ignition input flag set, or the device must already be in
+            // Automatic mode with the IgnitionInput flag set, or the device must already be in
             // AutomaticFast. It uses a different access level from the other mode commands.
             SetAutomaticFastCommand = DeviceItemModel.RegisterCommand("SetAutomaticFast", DiagnosisOperatingModeAutomaticFastGroup, typeof(SingleLineDeviceModel),
                 new[] { SingleLineDevice.OperatingModeParameter, SingleLineDevice.OutputParameter, SingleLineDevice.InputStateParameter },
@@ -801,7 +801,7 @@ namespace Zalrelio.RALVEREL.Models
                     return (((SingleLineInputStatus)underlyingValues[2]).HasFlag(SingleLineInputStatus.IgnitionInput) && (SingleLineOperatingMode)underlyingValues[0] == SingleLineOperatingMode.Automatic)
                            || (int)(SingleLineOperatingMode)underlyingValues[0] == (int)SingleLineOperatingMode.AutomaticFast;
                 }, null, AccessLevel.HYTest);
-            // XOR flips only the Motor bit of the requested outputs and leaves the other bits as
+            // XOR flips only the Motor12V bit of the requested outputs and leaves the other bits as
             // read. Two executions return it to the previous state. The toggle is available only
             // in Manual mode; index 1 is the operating mode.
             ToggleMotorCommand = DeviceItemModel.RegisterCommand("ToggleMotor", DiagnosisOutputControlMotorGroup, typeof(SingleLineDeviceModel),
@@ -1059,7 +1059,7 @@ namespace Zalrelio.RALVEREL.Models
                 SingleLineDevice.TotalSystemErrorsParameter, 0);
             TotalRecordBufferOverrunErrorsParameter = DeviceItemModel.RegisterParameterReadOnly("TotalRecordBufferOverrunErrors", TotalCountersSystemCountersGroup, typeof(Int32), typeof(SingleLineDeviceModel),
                 SingleLineDevice.TotalRecordBufferOverrunErrorsParameter, 10);
-            // "Automatic" is true exactly when the raw mode is Reset, which matches the mode that
+            // "Automatic" is true exactly when the raw mode is Automatic, which matches the mode that
             // SetAutomatic writes.
             AutomaticStateParameter = DeviceItemModel.RegisterParameterReadOnly("AutomaticState", DiagnosisOperatingModeAutomaticGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OperatingModeParameter,
@@ -1204,7 +1204,7 @@ namespace Zalrelio.RALVEREL.Models
             PulseDurationSwitchIndexParameter = DeviceItemModel.RegisterParameterReadOnly("PulseDurationSwitchIndex", DiagnosisCurrentRotationSwitchGroup, typeof(Int32), typeof(SingleLineDeviceModel),
                 SingleLineDevice.PulseDurationSwitchIndexParameter, 2);
             // The motor counts as on when either the 12V or the 24V output bit is set. The
-            // separate 12V and 24V items below are registered with AccessLevel.Ginsam.
+            // separate 12V and 24V items below are registered with OutputStateParameter's read level.
             MotorStateParameter = DeviceItemModel.RegisterParameterReadOnly("MotorState", DiagnosisIOStatusGroup, typeof(Boolean), typeof(SingleLineDeviceModel),
                 SingleLineDevice.OutputStateParameter,
                 (item, underlyingValues) => ((SingleLineOutputStatus)underlyingValues[0]).HasFlag(SingleLineOutputStatus.Motor12V)

@@ -193,7 +193,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (SingleLineDisplayOperatingMode)underlyingValues[1] ==
 					SingleLineDisplayOperatingMode.Manual, null, 0, false, false);
 		/// <summary>
-		/// Switches between forced maximum intensity and normal operation. Any other intensity mode
+		/// Switches between forced maximum intensity and automatic intensity. Any other intensity mode
 		/// becomes forced maximum. The command is enabled only in manual mode.
 		/// </summary>
 		public static readonly DeviceCommandModel ToggleForceMaximumIntensityModeCommand =

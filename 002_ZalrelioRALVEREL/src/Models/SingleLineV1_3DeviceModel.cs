@@ -1190,7 +1190,7 @@ namespace Zalrelio.RALVEREL.Models
             Interval11Parameter = RegisterParameter("Interval11", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.Interval11Parameter, 10);
             Interval12Parameter = RegisterParameter("Interval12", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.Interval12Parameter, 11);
             // The device stores this count as one byte, so only the low 8 bits of the entered
-            // value are written. It is shown only while IgnitionPumpStopEnabled is set in the
+            // value are written. It is shown only while EnablePumpStop is set in the
             // settings word.
             MaxCyclesPumpStopParameter = RegisterParameter("MaxCyclesPumpStop", ParametersGeneralGeneralGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineDevice.MaxCyclesPumpStopParameter, SettingsParameter }, (item, underlyingValues) => (int)(byte)underlyingValues[0],
@@ -1267,15 +1267,15 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.FinishPumpCycle),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.FinishPumpCycle : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.FinishPumpCycle,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 28);
-            // The displayed value is the inverse of the ResetIntervalPowerDown flag: true means
-            // the flag is clear. The item is hidden only when both ResetIntervalPowerDown and
+            // The displayed value is the inverse of the ResumeIntervalPowerOn flag: true means
+            // the flag is clear. The item is hidden only when both ResumeIntervalPowerOn and
             // IntervalIgnoreIgnition are set.
             ResetIntervalPowerOnParameter = RegisterParameter("ResetIntervalPowerOn", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResumeIntervalPowerOn),
                 (item, value, underlyingValues) => underlyingValues[0] = !((bool)value) ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.ResumeIntervalPowerOn : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.ResumeIntervalPowerOn,
                 null, null, (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.ResumeIntervalPowerOn)
                  || !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.IntervalIgnoreIgnition), null, AccessLevel.Technician, AccessLevel.Technician, null, null, 30);
-            // PulseInputTypeSelect set means Raw, and clear means Frequency.
+            // PulseInputPullUp set means Ground, and clear means Power.
             PulseInputTypeParameter = RegisterParameter("PulseInputType", ParametersGeneralGeneralGroup, typeof(SingleLinePulseInputType), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
                 (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.PulseInputPullUp) ? SingleLinePulseInputType.Ground : SingleLinePulseInputType.Power,
                 (item, value, underlyingValues) => underlyingValues[0] = (SingleLinePulseInputType)value == SingleLinePulseInputType.Ground ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.PulseInputPullUp : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.PulseInputPullUp,
@@ -1288,7 +1288,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.BuzzerEnabled),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.BuzzerEnabled : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.BuzzerEnabled,
                 AccessLevel.Installer, AccessLevel.Technician, null, null, 0);
-            // The item is visible when either IntervalIgnoreIgnition or ResetIntervalPowerDown is
+            // The item is visible when either IntervalIgnoreIgnition or ResumeIntervalPowerOn is
             // set. This mirrors the condition on ResetIntervalPowerOn above.
             IntervalIgnoreIgnitionParameter = RegisterParameter("IntervalIgnoreIgnition", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.IntervalIgnoreIgnition),
@@ -1303,13 +1303,13 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnablePumpStop),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnablePumpStop : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnablePumpStop,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 12);
-            // The EnableBuzzerControl property is mapped onto the MultipleCyclesEnabled flag.
+            // The EnableBuzzerControl property is mapped onto the EnableBuzzerControl flag.
             EnableBuzzerControlParameter = RegisterParameter("EnableBuzzerControl", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
                 (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableBuzzerControl),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.EnableBuzzerControl : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.EnableBuzzerControl,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 1);
             // The value reads true only when the lamp is enabled as well. It is shown only while
-            // EnableLamp is set. Writing it changes only the acknowledge flag.
+            // LampEnabled is set. Writing it changes only the acknowledge flag.
             EnableLampAcknowledgeParameter = RegisterParameter("EnableLampAcknowledge", ParametersGeneralGeneralGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SettingsParameter }, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.EnableLampAcknowledge)
                  && ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.LampEnabled),
@@ -1323,7 +1323,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.BuzzerSytemErrors),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.BuzzerSytemErrors : (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.BuzzerSytemErrors,
                 AccessLevel.Technician, AccessLevel.Technician, null, null, 5);
-            // The flag is inverted: FastLampProtection set in the word shows as false. Both access
+            // The flag is inverted: DisableFastLampProtection set in the word shows as false. Both access
             // levels are NoAccess.
             FastLampProtectionParameter = RegisterParameter("FastLampProtection", ParametersSystemAlarmGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
                 (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.DisableFastLampProtection),
@@ -1342,7 +1342,7 @@ namespace Zalrelio.RALVEREL.Models
                 }
                 ,
                 null, 0.0, 65.535, 0);
-            // The flag is inverted: true means DisableMotorOvercurrentDrap is clear.
+            // The flag is inverted: true means DisableMotorCurrentDelay is clear.
             MotorCurrentDelayParameter = RegisterParameter("MotorCurrentDelay", ParametersSystemMotorGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel), SettingsParameter,
                 (item, underlyingValues) => !((SingleLineV1_3Settings)underlyingValues[0]).HasFlag(SingleLineV1_3Settings.DisableMotorCurrentDelay),
                 (item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (SingleLineV1_3Settings)underlyingValues[0] & ~SingleLineV1_3Settings.DisableMotorCurrentDelay : (SingleLineV1_3Settings)underlyingValues[0] | SingleLineV1_3Settings.DisableMotorCurrentDelay,
@@ -1643,8 +1643,8 @@ namespace Zalrelio.RALVEREL.Models
             NextPumpStateParameter = RegisterParameterReadOnly("NextPumpState", DiagnosisGeneralGroup, typeof(SingleLinePumpState), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineDevice.NextProcessStateParameter, SingleLineDevice.InputStateParameter }, (item, underlyingValues) =>
                 {
-                    // Pump and PumpToBeConfirmed both map to PumpA. Any unlisted state becomes
-                    // Transition when the engine pressure switch input is active, and IdleA
+                    // Greasing and PumpOnDelay both map to PumpA. Any unlisted state becomes
+                    // Transition when the Pressure input is active, and IdleA
                     // otherwise.
                     switch ((SingleLineProcessState)underlyingValues[0])
                     {
@@ -1679,9 +1679,9 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { SingleLineV1_3Device.IntervalTimerSecondsParameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, (item, underlyingValues) =>
                 (60 - (byte)underlyingValues[0]) % 60,
                 (item, underlyingValues) => (byte)underlyingValues[1] > 0, SingleLineDevice.PulseDurationSwitchIndexParameter.AccessLevelRead, 8);
-            // Outside the Pump, MultipleCycles and ManualMode states, and with a non-zero switch
-            // index, the result is counter * 60 - seconds. Example: 3 and 20 give 160 s. Pump
-            // shows the pulse duration timer, and MultipleCycles shows the test cycle timer. Every
+            // Outside the Greasing, MultipleTestCycles and ManualMode states, and with a non-zero switch
+            // index, the result is counter * 60 - seconds. Example: 3 and 20 give 160 s. Greasing
+            // shows the pulse duration timer, and MultipleTestCycles shows the test cycle timer. Every
             // other case gives TimeSpan.MinValue.
             PhaseTimerParameter = RegisterParameterReadOnly("PhaseTimer", DiagnosisGeneralGroup, typeof(TimeSpan), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineV1_3Device.IntervalTimerCounterParameter, SingleLineV1_3Device.IntervalTimerSecondsParameter,
@@ -1718,7 +1718,7 @@ namespace Zalrelio.RALVEREL.Models
                     SingleLineV1_3Device.Interval7Parameter, SingleLineV1_3Device.Interval8Parameter, SingleLineV1_3Device.Interval9Parameter, SingleLineV1_3Device.Interval10Parameter, SingleLineV1_3Device.Interval11Parameter, SingleLineV1_3Device.Interval12Parameter, SingleLineDevice.PulseDurationSwitchIndexParameter }, (item, underlyingValues) =>
                 (int)(ushort)underlyingValues[Math.Min((byte)underlyingValues[0] + 1, 12)],
                 (item, underlyingValues) => (byte)underlyingValues[13] == 0, 1);
-            // The raw pulse input bit is XORed with PulseInputTypeSelect, so the shown state is
+            // The raw pulse input bit is XORed with PulseInputPullUp, so the shown state is
             // inverted whenever that setting is set.
             PulseInputStateParameter = RegisterParameterReadOnly("PulseInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineDevice.InputStateParameter, SettingsParameter },

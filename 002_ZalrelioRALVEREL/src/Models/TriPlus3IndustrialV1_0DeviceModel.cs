@@ -289,9 +289,9 @@
 		{
 			SetApplicationModeCommand = RegisterCommand("SetApplicationMode", ParametersApplicationApplicationTypeGroup, typeof(TriPlus3IndustrialApplicationMode), typeof(TriPlus3IndustrialV1_0DeviceModel), TriPlus3Device.SetApplicationModeCommand, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Slot 0 carries the chosen mode. Outputs 1 to 4 get NoChange, so switching the
+				// Slot 0 carries the chosen mode. Outputs 1 to 4 get the default (no flag), so switching the
 				// application mode does not itself switch any output. Slot 5 is always written as
-				// TestCycle1.
+				// StartOutlet1.
 				underlyingValues[1] = default(TriPlus3OutputControl);
 				underlyingValues[2] = default(TriPlus3OutputControl);
 				underlyingValues[3] = default(TriPlus3OutputControl);
@@ -315,13 +315,13 @@
 				// underlyingValues follows the order of the DeviceItem array above: 0 global
 				// flags, 1 pump, 2 lamp, 3 valve 1, 4 valve 2, 5 test cycle.
 				var globalFlags = (TriPlus3IndustrialGlobalFlags)underlyingValues[0];
-				// Manual mode can be entered while remote control is already active, or when the
+				// Manual mode can be entered while the pump is already controlled manually, or when the
 				// test cycle field (bits 21 and 22) is zero. While any test cycle is running and
-				// remote control is off, this command is disabled.
+				// the pump is not controlled manually, this command is disabled.
 				return (globalFlags & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0 || ((int)globalFlags & 0x600000) == 0;
 			}, null, AccessLevel.ServiceAccess, 0, false, false);
 
-			// Shown only for Triplus. It requires the access level that TestCycleCommand needs for
+			// Shown only for Truck. It requires the access level that TestCycleCommand needs for
 			// writing.
 			StartTestCycle1Command = RegisterCommand("StartTestCycle1", DiagnosisOperatingModeTestCycle1Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.SetPumpOutputCommand, TriPlus3Device.SetLampOutputCommand, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.TestCycleCommand, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
@@ -341,7 +341,7 @@
 				// example, flags 0x00400000 give (0x400000 >> 21) = 2. Keep the mask and shift
 				// together if the field moves.
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
-				// Starting is allowed only when remote control is off, and either no cycle or this
+				// Starting is allowed only when the pump is not controlled manually, and either no cycle or this
 				// same cycle is running, and delivery for this outlet is above zero. With zero
 				// delivery, a cycle on that outlet cannot be started.
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet1) && (float)underlyingValues[1] > 0;
@@ -352,8 +352,8 @@
 
 			StartTestCycleCommand = RegisterCommand("StartTestCycle", DiagnosisOperatingModeTestCycleGroup, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.SetPumpOutputCommand, TriPlus3Device.SetLampOutputCommand, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.TestCycleCommand, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Same slot layout as StartTestCycle1. Alube and Breakalube have only one cycle,
-				// so TestCycle1 is sent here as well.
+				// Same slot layout as StartTestCycle1. Trailer and BreakAlube have only one cycle,
+				// so StartOutlet1 is sent here as well.
 				underlyingValues[2] = TriPlus3OutputControl.SetManualOff;
 				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
 				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
@@ -361,14 +361,14 @@
 				underlyingValues[6] = TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Same rule as StartTestCycle1: no remote control, no other cycle running, and
+				// Same rule as StartTestCycle1: no manual pump control, no other cycle running, and
 				// delivery 1 above zero.
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && (testCycle == TriPlus3TestCycle.Stop || testCycle == TriPlus3TestCycle.StartOutlet1) && (float)underlyingValues[1] > 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// This single-cycle command is shown for Alube and Breakalube. The numbered cycle
-				// commands are shown only for Triplus.
+				// This single-cycle command is shown for Trailer and BreakAlube. The numbered cycle
+				// commands are shown only for Truck.
 				return (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[7] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 0, false, false);
 
@@ -413,15 +413,15 @@
 			}, TriPlus3Device.TestCycleCommand.AccessLevelWrite, 0, false, false);
 
 			// Slot 1 is the pump output state and slot 2 the SetPumpOutput command. The toggle
-			// sends the opposite of the bool read from slot 2.
+			// writes to slot 2 the opposite of the High flag read from slot 1.
 			TogglePumpOutputCommand = RegisterCommand("TogglePumpOutput", DiagnosisOutputControlPumpGroup, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.PumpOutputStateParameter, TriPlus3Device.SetPumpOutputCommand }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// The toggles are enabled only while remote control is active, i.e. in manual
+				// The toggles are enabled only while the pump is controlled manually, i.e. in manual
 				// mode. Outside manual mode the outputs cannot be driven from here.
 				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				// The same remote-control condition as ManualState, so the toggle buttons follow
+				// The same PumpControlledManually condition as ManualState, so the toggle buttons follow
 				// that state exactly.
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, null, AccessLevel.ServiceAccess, 0, false, false);
@@ -437,7 +437,7 @@
 			}, null, AccessLevel.ServiceAccess, 0, false, false);
 
 			// ToggleValveOutput1 also lists SetValveOutput2 so that both valve commands are part
-			// of the request. Only slot 1 is written.
+			// of the request. Only slot 2 is written.
 			ToggleValveOutput1Command = RegisterCommand("ToggleValveOutput1", DiagnosisOutputControlValve1Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
@@ -446,7 +446,7 @@
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Valve 1 and valve 2 toggles exist only for Triplus. Breakalube uses the same
+				// Valve 1 and valve 2 toggles exist only for Truck. BreakAlube uses the same
 				// valve 1 output as the hammer (see ToggleHammerOutput).
 				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.ServiceAccess, 0, false, false);
@@ -454,7 +454,7 @@
 			ToggleHammerOutputCommand = RegisterCommand("ToggleHammerOutput", DiagnosisOutputControlHammerGroup, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// The hammer toggle drives the same ValveOutput1 items as ToggleValveOutput1. The
-				// two are told apart only by their visibility (Breakalube vs Triplus).
+				// two are told apart only by their visibility (BreakAlube vs Truck).
 				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
@@ -481,8 +481,8 @@
 
 			Valve1ControlStateParameter = RegisterParameterReadOnly("Valve1ControlState", DiagnosisOutputControlValve1Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// The result is inverted when the output state reports Absent: Off then reads as
-				// true, and On reads as false.
+				// The result is inverted when the output state reports Reset: a clear High flag then reads as
+				// true, and a set one reads as false.
 				if (((TriPlus3Output)underlyingValues[1]).State != TriPlus3OutputState.Reset)
 				{
 					return ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High);
@@ -513,7 +513,7 @@
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
 			}, AccessLevel.ServiceAccess, 1, false);
 
-			// Same Absent inversion as valve 1, applied to valve 2's output state.
+			// Same Reset inversion as valve 1, applied to valve 2's output state.
 			Valve2ControlStateParameter = RegisterParameterReadOnly("Valve2ControlState", DiagnosisOutputControlValve2Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				if (((TriPlus3Output)underlyingValues[1]).State != TriPlus3OutputState.Reset)
@@ -529,11 +529,11 @@
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.ServiceAccess, 1, false);
 
-			// Shown only in Triplus. Breakalube shows the same input as HammerPedalInputState.
+			// Shown only in Truck. BreakAlube shows the same input as HammerPedalInputState.
 			ControlInputAStateParameter = RegisterParameterReadOnly("ControlInputAState", DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// A set InputAPositive flag means a closed contact counts as active. Without it,
-				// an open contact counts as active.
+				// A set EnableControlInputAPullup flag means a DebouncedHigh input counts as active. Without it,
+				// a low input counts as active.
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[1];
 				if (mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup))
 				{
@@ -548,7 +548,7 @@
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 5, false);
 
-			// The hammer pedal reads control input A and its polarity flag. It is the Breakalube
+			// The hammer pedal reads control input A and its polarity flag. It is the BreakAlube
 			// view of the same input as ControlInputAState.
 			HammerPedalInputStateParameter = RegisterParameterReadOnly("HammerPedalInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.ControlInputAStateParameter, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
@@ -566,7 +566,7 @@
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
 			}, AccessLevel.Personal, 5, false);
 
-			// Input C has no polarity flag here: only Closed reads as true.
+			// Input C has no polarity flag here: only DebouncedHigh reads as true.
 			ControlInputCStateParameter = RegisterParameterReadOnly("ControlInputCState", DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.BrakeInputStateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				return ((TriPlus3DigitalInput)underlyingValues[0]).Flags.HasFlag(TriPlus3DigInpFlags.DebouncedHigh);
@@ -575,11 +575,11 @@
 				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 7, false);
 
-			// Requires Personal access, like the other input states. Only the Triplus mode shows
+			// Requires Personal access, like the other input states. Only the Truck mode shows
 			// it.
 			C3B7InputStateParameter = RegisterParameterReadOnly("C3B7InputState", DiagnosisIOStatusGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3Device.C3B7InputStateParameter, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				// Raw byte nonzero XOR InputCPositive. For example, raw 1 with the flag set gives
+				// Raw byte nonzero XOR EnableC3B7InputPullup. For example, raw 1 with the flag set gives
 				// false; raw 0 with the flag set gives true; with the flag clear, the raw level is
 				// passed straight through.
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[1];
@@ -596,7 +596,7 @@
 				return (int)((float)underlyingValues[0]).RoundTo(1.0f);
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Shown only for Triplus, and only when at least one outlet uses TimeDistance
+				// Shown only for Truck, and only when at least one outlet uses Distance
 				// intervals; otherwise speed plays no part in the intervals.
 				return (TriPlus3ApplicationMode)underlyingValues[4] == TriPlus3ApplicationMode.Truck &&
 					((TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.Distance ||
@@ -618,12 +618,12 @@
 				underlyingValues[0] = unchecked((ushort)(int)value);
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Editable only when interval type 1 is BrakePulsesOrC3B7PulsesOrTime, the only
-				// type that uses a time period in Alube.
+				// Editable only when interval type 1 is BrakePulsesOrTime, the only
+				// type that uses a time period in Trailer.
 				return (TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.BrakePulsesOrTime;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Visible only in Alube mode.
+				// Visible only in Trailer mode.
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer;
 			}, TriPlus3Device.Period2Parameter.AccessLevelRead, TriPlus3Device.Period2Parameter.AccessLevelWrite, 1, 1440, 6);
 
@@ -652,16 +652,16 @@
 				return null;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Slot 1, DeliveryPerRevolution, is both the minimum (in Alube and Breakalube) and
+				// Slot 1, DeliveryPerRevolution, is both the minimum (in Trailer and BreakAlube) and
 				// the step that delivery must be a multiple of.
 				float maxDeliveryPerRevolution = (float)underlyingValues[1];
 				float value = (float)underlyingValues[0];
 
-				// Checks run in order and the first failure is returned: the Breakalube range
+				// Checks run in order and the first failure is returned: the BreakAlube range
 				// first, then the one-revolution minimum, then the step.
 				if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
 				{
-					// Breakalube accepts 0.2 to 4.0. For example, 4.2 fails here before the step
+					// BreakAlube accepts 0.2 to 4.0. For example, 4.2 fails here before the step
 					// check is reached.
 					if (value < 0.2f)
 						return string.Format(Resources.Device_ValueTooLow, 0.2f);
@@ -671,7 +671,7 @@
 
 				if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
 				{
-					// In Alube and Breakalube, delivery cannot be below one revolution's output.
+					// In Trailer and BreakAlube, delivery cannot be below one revolution's output.
 					// For example, with 0.6 per revolution, 0.4 is too low.
 					if (value < maxDeliveryPerRevolution)
 						return string.Format(Resources.Device_ValueTooLow, maxDeliveryPerRevolution);
@@ -687,7 +687,7 @@
 				return null;
 			}, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Visible for Alube and Breakalube. Triplus uses the per-outlet deliveries
+				// Visible for Trailer and BreakAlube. Truck uses the per-outlet deliveries
 				// instead.
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.Delivery1Parameter.AccessLevelRead, TriPlus3Device.Delivery1Parameter.AccessLevelWrite, 0.1, 20.0, 4);
@@ -726,11 +726,11 @@
 				}
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Visible only in Breakalube.
+				// Visible only in BreakAlube.
 				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;
 			}, TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead, TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelWrite, TriPlus3DeliveryPerRotation._0_2cc, TriPlus3DeliveryPerRotation._0_2cc, 0);
 
-			// Access levels follow the device's interval type 1 item, which holds the option bits.
+			// Access levels follow the device's interval type 1 item, which holds the interval type.
 			IntervalType1Parameter = RegisterParameter("IntervalType1", ParametersIntervalOutlet1Group, typeof(TriPlus3IndustrialIntervalTypeTruck), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3Device.Delivery1Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// The stored interval type reads as the truck type of the same byte value.
@@ -780,11 +780,11 @@
 				return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
 			}, TriPlus3IndustrialV1_0Device.IntervalType3Parameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.IntervalType3Parameter.AccessLevelWrite, TriPlus3IndustrialIntervalTypeTruck.Time, TriPlus3IndustrialIntervalTypeTruck.Distance, 2);
 
-			// Shares the same option bits and access levels as IntervalType1, but is shown only
-			// for Alube.
+			// Shares the same device item and access levels as IntervalType1, but is shown only
+			// for Trailer.
 			IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(TriPlus3IndustrialIntervalTypeTrailer), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Reuses the device's interval type 1 for Alube; the trailer types share its byte
+				// Reuses the device's interval type 1 for Trailer; the trailer types share its byte
 				// values.
 				return (TriPlus3IndustrialIntervalTypeTrailer)(byte)(TriPlus3IndustrialIntervalType)underlyingValues[0];
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
@@ -801,14 +801,14 @@
 			ControlInputAActionParameter = RegisterParameter("ControlInputAAction", ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
-				// Start is reported when exactly one of InvertAControlInput and InputAPositive is
-				// set. For example, both set reads as Off, and only InputAPositive set reads as
+				// Start is reported when exactly one of ControlInputAHighActive and EnableControlInputAPullup is
+				// set. For example, both set reads as Stop, and only EnableControlInputAPullup set reads as
 				// Start.
 				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputAHighActive) ^ mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Bit 0x1 is set to (Start XOR InputAPositive), so reading back with the same
-				// InputAPositive gives the chosen action. Changing polarity later flips the
+				// Bit 0x1 is set to (Start XOR EnableControlInputAPullup), so reading back with the same
+				// EnableControlInputAPullup gives the chosen action. Changing polarity later flips the
 				// reported action.
 				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputAction)value == TriPlus3InputAction.Start) ^ ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x1 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xFE);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
@@ -820,12 +820,12 @@
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
 				// Same bits as ControlInputAAction. The hammer pedal is input A as seen in
-				// Breakalube.
+				// BreakAlube.
 				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputAHighActive) ^ mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
 				// Same encoding as ControlInputAAction: bit 0x1 holds the XOR of the chosen action
-				// and InputAPositive.
+				// and EnableControlInputAPullup.
 				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputAction)value == TriPlus3InputAction.Start) ^ ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x1 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xFE);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
@@ -835,7 +835,7 @@
 			ControlInputBActionParameter = RegisterParameter("ControlInputBAction", ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
-				// Start is tied directly to InputBTriggerOnTransition, with no polarity term.
+				// Start is tied directly to ControlInputBHighActive, with no polarity term.
 				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputBHighActive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
@@ -848,7 +848,7 @@
 			ControlInputCActionParameter = RegisterParameter("ControlInputCAction", ParametersGeneralGeneralGroup, typeof(TriPlus3InputAction), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
-				// For input C, the Start action is stored as the InvertCControlInput bit itself.
+				// For input C, the Start action is stored as the ControlInputCHighActive bit itself.
 				return mode.HasFlag(TriPlus3IndustrialOptions.ControlInputCHighActive) ? TriPlus3InputAction.Start : TriPlus3InputAction.Stop;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
@@ -861,12 +861,12 @@
 			ControlInputATypeParameter = RegisterParameter("ControlInputAType", ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
-				// InputAPositive decides the type: set reads as Normal, clear as NoContact.
+				// EnableControlInputAPullup decides the type: set reads as Power, clear as Ground.
 				return mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Every write flips bit 0x1, then sets 0x8 for Normal or clears it with 0xF7 for
-				// NoContact.
+				// Every write flips bit 0x1, then sets 0x8 for Power or clears it with 0xF7 for
+				// Ground.
 				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
@@ -879,7 +879,7 @@
 				return mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Same bit handling as ControlInputAType, shown in Breakalube for the hammer
+				// Same bit handling as ControlInputAType, shown in BreakAlube for the hammer
 				// pedal.
 				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
@@ -890,12 +890,12 @@
 			C3B7InputTypeParameter = RegisterParameter("C3B7InputType", ParametersGeneralGeneralGroup, typeof(TriPlus3InputType), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var mode = (TriPlus3IndustrialOptions)underlyingValues[0];
-				// InputCPositive decides the type. The same flag also inverts the level in
+				// EnableC3B7InputPullup decides the type. The same flag also inverts the level in
 				// C3B7InputState.
 				return mode.HasFlag(TriPlus3IndustrialOptions.EnableC3B7InputPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Only bit 0x10 is touched: set for Normal, cleared with 0xEF for NoContact.
+				// Only bit 0x10 is touched: set for Power, cleared with 0xEF for Ground.
 				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? (int)(TriPlus3IndustrialOptions)underlyingValues[0] | 0x10 : (int)(TriPlus3IndustrialOptions)underlyingValues[0] & 0xEF);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
@@ -904,7 +904,7 @@
 
 			HammerControlledByTriplusParameter = RegisterParameter("HammerControlledByTriplus", ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				// A plain flag mapped to a bool, visible only in Breakalube.
+				// A plain flag mapped to a bool, visible only in BreakAlube.
 				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.HammerControlledByTriplus);
 			}, delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
@@ -916,21 +916,21 @@
 
 			EnableLowLevelOnLampParameter = RegisterParameter("EnableLowLevelOnLamp", ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.LampFunctionParameter }, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				// This reads the LampHighOnLowSpeed bit, not a bit named for low level.
+				// This reads the EnableLowLevelOnLamp bit.
 				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableLowLevelOnLamp);
 			}, delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
 				underlyingValues[0] = (bool)value ? (TriPlus3IndustrialOptions)underlyingValues[0] | TriPlus3IndustrialOptions.EnableLowLevelOnLamp : (TriPlus3IndustrialOptions)underlyingValues[0] & ~TriPlus3IndustrialOptions.EnableLowLevelOnLamp;
 			}, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Editable only when the lamp function is not Off. The setting has no effect
+				// Editable only when the lamp function is not Disabled. The setting has no effect
 				// without the lamp.
 				return (TriPlus3LampFunction)underlyingValues[1] != TriPlus3LampFunction.Disabled;
 			}, null, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelRead, TriPlus3IndustrialV1_0Device.ParameterFlagsParameter.AccessLevelWrite, null, null, 4);
 
 			ExtendedLampFunctionParameter = RegisterParameter("ExtendedLampFunction", ParametersGeneralGeneralGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.ParameterFlagsParameter, TriPlus3Device.LampFunctionParameter }, delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				// Plain bool over the ExtendedLamp bit. It has the same lamp-function lock as
+				// Plain bool over the ExtendedLampFunction bit. It has the same lamp-function lock as
 				// EnableLowLevelOnLamp.
 				return ((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.ExtendedLampFunction);
 			}, delegate (DeviceItemModel item, object value, IList underlyingValues)
@@ -953,7 +953,7 @@
 
 			TimerStateTruckParameter = RegisterParameterReadOnly("TimerStateTruck", DiagnosisGeneralGroup, typeof(TriPlus3TimerStateTruck), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.TimerStateParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// The truck, trailer and Breakalube timer states all read the same TimerState
+				// The truck, trailer and BreakAlube timer states all read the same TimerState
 				// byte. Only the enum type and the visible mode differ.
 				return (TriPlus3TimerStateTruck)(byte)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
@@ -984,7 +984,7 @@
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				// Outlet 1's remaining time shows only when delivery 1 is above zero, its interval
-				// type is Time, Distance, SpeedInterval or BrakePulses, and the mode is Triplus.
+				// type is Time, Distance, TimeControlA or BrakePulses, and the mode is Truck.
 				if ((float)underlyingValues[1] > 0)
 				{
 					if ((TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Time ||
@@ -1006,8 +1006,8 @@
 				return (long)(uint)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Shown instead of the time view when outlet 1 uses TimeDistance. The time and
-				// distance views never show together.
+				// Shown when outlet 1 uses Distance. The time view also lists Distance, so both
+				// views show together then.
 				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 1, false);
 
@@ -1036,7 +1036,7 @@
 				return (long)(uint)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Distance view for outlet 2, shown only for TimeDistance.
+				// Distance view for outlet 2, shown only for Distance.
 				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 3, false);
 
@@ -1047,7 +1047,7 @@
 				return TimeSpan.FromSeconds((uint)underlyingValues[0]);
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Shown only in Alube with interval type BrakePulsesOrC3B7PulsesOrTime, the same
+				// Shown only in Trailer with interval type BrakePulsesOrTime, the same
 				// condition that unlocks PeriodMinutes.
 				return (TriPlus3IndustrialIntervalType)underlyingValues[1] == TriPlus3IndustrialIntervalType.BrakePulsesOrTime &&
 					(TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer;
@@ -1078,21 +1078,21 @@
 				return (long)(uint)underlyingValues[0];
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Distance view for outlet 3, shown only for TimeDistance.
+				// Distance view for outlet 3, shown only for Distance.
 				return (float)underlyingValues[1] > 0 && (TriPlus3IndustrialIntervalType)underlyingValues[2] == TriPlus3IndustrialIntervalType.Distance && (TriPlus3ApplicationMode)underlyingValues[3] == TriPlus3ApplicationMode.Truck;
 			}, AccessLevel.Personal, 5, false);
 
 			// Reads only the global flags, so it shows in every application mode.
 			AutomaticStateParameter = RegisterParameterReadOnly("AutomaticState", DiagnosisOperatingModeAutomaticGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Automatic means remote control is off and the timer is not stopped. A running
-				// test cycle stops the timer, so automatic reads false during a cycle.
+				// Automatic means PumpControlledManually and HandlingTestCycle are both clear, so
+				// automatic reads false during a cycle.
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) == 0 && !((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle);
 			}, AccessLevel.Personal, 1, false);
 
 			ManualStateParameter = RegisterParameterReadOnly("ManualState", DiagnosisOperatingModeManualGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, delegate(DeviceItemModel item, IList underlyingValues)
 			{
-				// Manual is exactly remote control being active. The output toggles are enabled
+				// Manual is exactly PumpControlledManually being set. The output toggles are enabled
 				// under the same condition.
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
 			}, AccessLevel.ServiceAccess, 1, false);
@@ -1100,7 +1100,7 @@
 			TestCycle1StateParameter = RegisterParameterReadOnly("TestCycle1State", DiagnosisOperatingModeTestCycle1Group, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
-				// A cycle counts as running only when the timer is stopped and the cycle field
+				// A cycle counts as running only when HandlingTestCycle is set and the cycle field
 				// (bits 21 and 22) names this cycle.
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle) && testCycle == TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
@@ -1111,8 +1111,8 @@
 			TestCycleStateParameter = RegisterParameterReadOnly("TestCycleState", DiagnosisOperatingModeTestCycleGroup, typeof(bool), typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				var testCycle = (TriPlus3TestCycle)(((int)(TriPlus3IndustrialGlobalFlags)underlyingValues[0] & 0x600000) >> 21);
-				// Checks for TestCycle1 because StartTestCycle sends TestCycle1 in Alube and
-				// Breakalube.
+				// Checks for StartOutlet1 because StartTestCycle sends StartOutlet1 in Trailer and
+				// BreakAlube.
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0]).HasFlag(TriPlus3IndustrialGlobalFlags.HandlingTestCycle) && testCycle == TriPlus3TestCycle.StartOutlet1;
 			}, delegate(DeviceItemModel item, IList underlyingValues)
 			{

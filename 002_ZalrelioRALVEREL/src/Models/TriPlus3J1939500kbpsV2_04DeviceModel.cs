@@ -159,11 +159,11 @@ namespace Zalrelio.RALVEREL.Models
 			// The underlying item 0 is Delivery1, stored as a float. Reads and writes are both
 			// rounded to 0.01, so 1.234 is written as 1.23. The first check rejects any value that
 			// is not a multiple of 0.01. The second check works on the stored values. In
-			// PressureTank the delivery must lie between 0.2 and 4. In Pressure and PressureTank
+			// BreakAlube the delivery must lie between 0.2 and 4. In Trailer and BreakAlube
 			// it must be at least one delivery per revolution (index 1). In every mode it must be
 			// a whole multiple of that increment. For example, with an increment of 0.2, 0.6
 			// passes and 0.5 is reported as too precise. The overall bounds are 0.1 to 20, and the
-			// item is visible only in the two pressure modes.
+			// item is visible only in the Trailer and BreakAlube modes.
 			DeliveryParameter = RegisterParameter(
 				"Delivery",
 				ParametersIntervalGeneralGroup,
@@ -216,7 +216,7 @@ namespace Zalrelio.RALVEREL.Models
 			// exact float form. Any stored value that matches none of them reads as enum value 0.
 			// Writing an enum value that is not listed leaves the stored float unchanged. Because
 			// the validation minimum and maximum are both _0_2cc, that is the only value the range
-			// check accepts. The item is visible only in PressureTank mode.
+			// check accepts. The item is visible only in BreakAlube mode.
 			DeliveryPerRevolutionBreakAlubeParameter = RegisterParameter(
 				"DeliveryPerRevolutionBreakAlube",
 				ParametersIntervalGeneralGroup,
@@ -260,7 +260,7 @@ namespace Zalrelio.RALVEREL.Models
 			// shown. The cast through byte keeps its numeric value when moving to the truck enum.
 			// Once the bit is set, the outlet always reads as Time and editing is disabled.
 			// Editing also needs a delivery (index 1) above zero. The item is shown only in
-			// TruckTrailer mode.
+			// Truck mode.
 			IntervalType1Parameter = RegisterParameter(
 				"IntervalType1",
 				ParametersIntervalOutlet1Group,
@@ -342,7 +342,7 @@ namespace Zalrelio.RALVEREL.Models
 
 			// TimerStateTruck, TimerStateTrailer and TimerStateBreakAlube all decode the same raw
 			// timer byte, each with its own enum. Each one is visible in exactly one application
-			// mode: TruckTrailer, Pressure or PressureTank. That way only the decoding that fits
+			// mode: Truck, Trailer or BreakAlube. That way only the decoding that fits
 			// the current mode is shown.
 			TimerStateTruckParameter = RegisterParameterReadOnly(
 				"TimerStateTruck",
@@ -357,7 +357,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
-			// This is the same raw timer byte as TimerStateTruck, decoded for Pressure mode.
+			// This is the same raw timer byte as TimerStateTruck, decoded for Trailer mode.
 			TimerStateTrailerParameter = RegisterParameterReadOnly(
 				"TimerStateTrailer",
 				DiagnosisGeneralGroup,
@@ -371,7 +371,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer,
 				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
-			// This is the same raw timer byte as TimerStateTruck, decoded for PressureTank mode.
+			// This is the same raw timer byte as TimerStateTruck, decoded for BreakAlube mode.
 			TimerStateBreakAlubeParameter = RegisterParameterReadOnly(
 				"TimerStateBreakAlube",
 				DiagnosisGeneralGroup,
@@ -386,8 +386,8 @@ namespace Zalrelio.RALVEREL.Models
 				accessLevelRead: AccessLevel.KeyUserOrServiceAgent);
 
 			// The status bits are listed as underlying items so that the writer below can clear
-			// them together with the mode. CAN mode is shown only in TruckTrailer mode, and the
-			// valid range is NoCan to Mode2.
+			// them together with the mode. CAN mode is shown only in Truck mode, and the
+			// valid range is Disabled to J1939Krone.
 			CanModeParameter = RegisterParameter(
 				"CanMode",
 				ParametersGeneralGeneralGroup,
@@ -403,10 +403,10 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (TriPlus3J1939500kbpsV2_04CanMode)underlyingValues[0],
 				(item, value, underlyingValues) =>
 				{
-					// Any mode other than Mode2 also zeroes all three per-outlet CAN status bits.
-					// Those bits are shown only in Mode2, and the outlet interval types and their
-					// timer status items depend on them. Leaving them set after leaving Mode2
-					// would keep the interval types locked by a setting the user can no longer
+					// Any mode other than J1939Krone also zeroes all three per-outlet CAN status bits.
+					// Those bits are shown only in J1939Torvovan, and the outlet interval types and their
+					// timer status items depend on them. Leaving them set after leaving J1939Krone
+					// would keep the interval types locked by a setting the user cannot
 					// see.
 					underlyingValues[0] = (TriPlus3J1939500kbpsV2_04CanMode)value;
 					if ((TriPlus3J1939500kbpsV2_04CanMode)value != TriPlus3J1939500kbpsV2_04CanMode.J1939Krone)
@@ -425,7 +425,7 @@ namespace Zalrelio.RALVEREL.Models
 				displayIndex: 13);
 
 			// Stored as a byte. Writing stores 1 or 0, and any nonzero byte reads as true. The bit
-			// is visible only when the CAN mode is Mode2 and the application mode is TruckTrailer.
+			// is visible only when the CAN mode is J1939Torvovan and the application mode is Truck.
 			// Setting it forces the outlet 1 interval type and makes that setting read-only.
 			CanStatus1Parameter = RegisterParameter(
 				"CanStatus1",
@@ -484,8 +484,8 @@ namespace Zalrelio.RALVEREL.Models
 				displayIndex: 3);
 
 			// Uses the same byte-as-bool storage as the status bits. It is visible only when the
-			// CAN status bit for outlet 1 is set and the application mode is TruckTrailer. Because
-			// leaving Mode2 clears that bit, this item is hidden too.
+			// CAN status bit for outlet 1 is set and the application mode is Truck. Because
+			// leaving J1939Krone clears that bit, this item is hidden too.
 			CanTimerStatus1Parameter = RegisterParameter(
 				"CanTimerStatus1",
 				DiagnosisJ1939Group,
@@ -685,7 +685,7 @@ namespace Zalrelio.RALVEREL.Models
 
 			// A raw byte of 254 or 255 is never shown as an address. Reading it throws
 			// InvalidOperationException, so addresses run from 0 to 253. The item is visible
-			// whenever CAN is not NoCan in TruckTrailer mode.
+			// whenever CAN is not Disabled in Truck mode.
 			J1939EngineClaimedAddressParameter = RegisterParameterReadOnly(
 				"J1939EngineClaimedAddress",
 				DiagnosisJ1939Group,
@@ -700,8 +700,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				displayIndex: 1);
 
-			// Visible under the same conditions as the claimed address: any CAN mode except NoCan,
-			// in TruckTrailer mode.
+			// Visible under the same conditions as the claimed address: any CAN mode except Disabled,
+			// in Truck mode.
 			J1939EngineConnectionStatusParameter = RegisterParameterReadOnly(
 				"J1939EngineConnectionStatus",
 				DiagnosisJ1939Group,
@@ -716,8 +716,8 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.J1939EngineConnectionStatusParameter.AccessLevelRead);
 
-			// The index is a single byte, giving 0 to 255. It is shown only in Mode2 with
-			// TruckTrailer mode.
+			// The index is a single byte, giving 0 to 255. It is shown only in J1939Torvovan with
+			// Truck mode.
 			J1939DataKroneIndexParameter = RegisterParameterReadOnly(
 				"J1939DataKroneIndex",
 				DiagnosisJ1939Group,
@@ -733,7 +733,7 @@ namespace Zalrelio.RALVEREL.Models
 				displayIndex: 2);
 
 			// The checksum is read as an unsigned 16-bit value, giving 0 to 65535, and widened to
-			// int. It is shown only in Mode2 with TruckTrailer mode.
+			// int. It is shown only in J1939Torvovan with Truck mode.
 			J1939DataKroneChecksumParameter = RegisterParameterReadOnly(
 				"J1939DataKroneChecksum",
 				DiagnosisJ1939Group,

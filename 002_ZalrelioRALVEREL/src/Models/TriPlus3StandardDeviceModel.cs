@@ -31,7 +31,7 @@
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.SetPumpOutputCommand, TriPlus3Device.SetLampOutputCommand, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.TestCycleCommand },
 			(DeviceItemModel item, object value, IList underlyingValues) =>
 			{
-				// Every output is reset to Off and the test cycle to None before manual mode is
+				// Every output is reset to SetManualOff and the test cycle to Stop before manual mode is
 				// entered. Indices 1 to 5 follow the order of the item array above, with the
 				// global flags at index 0 left untouched. Reordering that array without updating
 				// these indices would write a value to the wrong device item.
@@ -42,7 +42,7 @@
 				// even in modes where only one valve is shown.
 				underlyingValues[3] = TriPlus3OutputControl.SetManualOff;
 				underlyingValues[4] = TriPlus3OutputControl.SetManualOff;
-				// Index 5 holds a TriPlus3TestCycle, not an output control value. Writing None
+				// Index 5 holds a TriPlus3TestCycle, not an output control value. Writing Stop
 				// here stops a running test cycle as part of entering manual mode.
 				underlyingValues[5] = TriPlus3TestCycle.Stop;
 			},
@@ -57,7 +57,7 @@
 			(DeviceItemModel item, object value, IList underlyingValues) =>
 			{
 				// Index 1 is Delivery1 and is only read by the enable check, so the writes start
-				// at index 2. Pump, lamp and both valves go to Auto so the controller drives them
+				// at index 2. Pump, lamp and both valves go to SetAutomatic so the controller drives them
 				// during the cycle.
 				underlyingValues[2] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
@@ -91,14 +91,14 @@
 			(DeviceItemModel item, object value, IList underlyingValues) =>
 			{
 				// This command shares the item layout of the cycle 1 command, so indices 2 to 6
-				// mean the same items. It is offered in the Period1 and Hammer modes instead of
-				// Standard.
+				// mean the same items. It is offered in the Trailer and BreakAlube modes instead of
+				// Truck.
 				underlyingValues[2] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
-				// This command writes Cycle1 as the cycle value. Its state parameter likewise
-				// reports Cycle1.
+				// This command writes StartOutlet1 as the cycle value. Its state parameter likewise
+				// reports StartOutlet1.
 				underlyingValues[6] = TriPlus3TestCycle.StartOutlet1;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
@@ -124,7 +124,7 @@
 				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
-				// Writing Cycle2 selects the second cycle on the controller.
+				// Writing StartOutlet2 selects the second cycle on the controller.
 				underlyingValues[6] = TriPlus3TestCycle.StartOutlet2;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
@@ -149,7 +149,7 @@
 				underlyingValues[3] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[4] = TriPlus3OutputControl.SetAutomatic;
 				underlyingValues[5] = TriPlus3OutputControl.SetAutomatic;
-				// Writing Cycle3 selects the third cycle on the controller.
+				// Writing StartOutlet3 selects the third cycle on the controller.
 				underlyingValues[6] = TriPlus3TestCycle.StartOutlet3;
 			},
 			(DeviceItemModel item, IList underlyingValues) =>
@@ -280,10 +280,10 @@
 		/// <value>The control input A action.</value>
 		public TriPlus3InputAction ControlInputAAction
 		{
-			// The input A action comes from the StartA1A2 flag XOR the InvertInputAOutput flag.
-			// With inversion set, a cleared StartA1A2 reads as Start.
+			// The input A action comes from the ControlInputAHighActive flag XOR the EnableControlInputAPullup flag.
+			// With the pull-up set, a cleared ControlInputAHighActive reads as Start.
 			get { return (TriPlus3InputAction)GetParameter(ControlInputAActionParameter); }
-			// The setter also applies the inversion flag, so reading a value back returns the
+			// The setter also applies the pull-up flag, so reading a value back returns the
 			// value that was written.
 			set { SetParameter(ControlInputAActionParameter, value); }
 		}
@@ -294,8 +294,8 @@
 		/// <value>The hammer pedal input action.</value>
 		public TriPlus3InputAction HammerPedalInputAction
 		{
-			// This shares the StartA1A2 and InvertInputAOutput bits with control input A and is
-			// shown only in Hammer mode. Writing it changes the same flags that input A uses.
+			// This shares the ControlInputAHighActive and EnableControlInputAPullup bits with control input A and is
+			// shown only in BreakAlube mode. Writing it changes the same flags that input A uses.
 			get { return (TriPlus3InputAction)GetParameter(HammerPedalInputActionParameter); }
 			set { SetParameter(HammerPedalInputActionParameter, value); }
 		}
@@ -306,7 +306,7 @@
 		/// <value>The control input B action.</value>
 		public TriPlus3InputAction ControlInputBAction
 		{
-			// Input B has no inversion. StartB1B2 set means Start, and cleared means Stop.
+			// Input B has no inversion. ControlInputBHighActive set means Start, and cleared means Stop.
 			get { return (TriPlus3InputAction)GetParameter(ControlInputBActionParameter); }
 			set { SetParameter(ControlInputBActionParameter, value); }
 		}
@@ -317,8 +317,8 @@
 		/// <value>The control input A type.</value>
 		public TriPlus3InputType ControlInputAType
 		{
-			// Setting the type toggles InputANC and sets or clears InputANO. The XOR flips
-			// whatever InputANC held before, so that bit depends on its previous state.
+			// Setting the type toggles ControlInputAHighActive and sets or clears EnableControlInputAPullup. The XOR flips
+			// whatever ControlInputAHighActive held before, so that bit depends on its previous state.
 			get { return (TriPlus3InputType)GetParameter(ControlInputATypeParameter); }
 			set { SetParameter(ControlInputATypeParameter, value); }
 		}
@@ -329,7 +329,7 @@
 		/// <value>The hammer pedal input type.</value>
 		public TriPlus3InputType HammerPedalInputType
 		{
-			// This uses the same InputANO and InputANC bits as control input A, so both properties
+			// This uses the same EnableControlInputAPullup and ControlInputAHighActive bits as control input A, so both properties
 			// write to one setting.
 			get { return (TriPlus3InputType)GetParameter(HammerPedalInputTypeParameter); }
 			set { SetParameter(HammerPedalInputTypeParameter, value); }
@@ -341,7 +341,7 @@
 		/// <value>The C3B7 input type.</value>
 		public TriPlus3InputType C3B7InputType
 		{
-			// The C3B7 type is kept in the If1NC flag alone, where a set flag reads as NO.
+			// The C3B7 type is kept in the EnableC3B7InputPullup flag alone, where a set flag reads as Power.
 			get { return (TriPlus3InputType)GetParameter(C3B7InputTypeParameter); }
 			set { SetParameter(C3B7InputTypeParameter, value); }
 		}
@@ -352,7 +352,7 @@
 		/// <value>Value indicating whether the hammer is controlled by triplus.</value>
 		public bool HammerControlledByTriplus
 		{
-			// This maps directly to the HammerActivePermanent option flag.
+			// This maps directly to the HammerControlledByTriplus option flag.
 			get { return (bool)GetParameter(HammerControlledByTriplusParameter); }
 			set { SetParameter(HammerControlledByTriplusParameter, value); }
 		}
@@ -365,7 +365,7 @@
 		/// </value>
 		public bool EnableLowLevelOnLamp
 		{
-			// This is editable only when the lamp function is not Clearance.
+			// This is editable only when the lamp function is not Disabled.
 			get { return (bool)GetParameter(EnableLowLevelOnLampParameter); }
 			set { SetParameter(EnableLowLevelOnLampParameter, value); }
 		}
@@ -378,7 +378,7 @@
 		/// </value>
 		public bool ExtendedLampFunction
 		{
-			// This is editable only when the lamp function is not Clearance, like the low-level
+			// This is editable only when the lamp function is not Disabled, like the low-level
 			// lamp option.
 			get { return (bool)GetParameter(ExtendedLampFunctionParameter); }
 			set { SetParameter(ExtendedLampFunctionParameter, value); }
@@ -469,7 +469,7 @@
 		/// </summary>
 		public void SetManual()
 		{
-			// The command sets every output to Off and clears the test cycle. It is enabled when
+			// The command sets every output to SetManualOff and clears the test cycle. It is enabled when
 			// manual mode is already on or no test cycle runs.
 			ExecuteCommand(SetManualCommand);
 		}
@@ -479,7 +479,7 @@
 		/// </summary>
 		public void StartTestCycle1()
 		{
-			// The command runs only in Standard mode when its enable conditions hold.
+			// The command runs only in Truck mode when its enable conditions hold.
 			ExecuteCommand(StartTestCycle1Command);
 		}
 
@@ -488,7 +488,7 @@
 		/// </summary>
 		public void StartTestCycle()
 		{
-			// This is the single-cycle variant for the Period1 and Hammer modes.
+			// This is the single-cycle variant for the Trailer and BreakAlube modes.
 			ExecuteCommand(StartTestCycleCommand);
 		}
 
@@ -497,7 +497,7 @@
 		/// </summary>
 		public void StartTestCycle2()
 		{
-			// The command requires Standard mode and a positive delivery 2.
+			// The command requires Truck mode and a positive delivery 2.
 			ExecuteCommand(StartTestCycle2Command);
 		}
 
@@ -506,7 +506,7 @@
 		/// </summary>
 		public void StartTestCycle3()
 		{
-			// The command requires Standard mode and a positive delivery 3.
+			// The command requires Truck mode and a positive delivery 3.
 			ExecuteCommand(StartTestCycle3Command);
 		}
 
@@ -515,7 +515,7 @@
 		/// </summary>
 		public void TogglePumpOutput()
 		{
-			// The pump output state is inverted. The command is enabled only while in manual mode.
+			// The pump output is set manually to the opposite of its level. The command is enabled only while in manual mode.
 			ExecuteCommand(TogglePumpOutputCommand);
 		}
 
@@ -524,7 +524,7 @@
 		/// </summary>
 		public void ToggleLampOutput()
 		{
-			// The lamp output state is inverted. The command is enabled only while in manual mode.
+			// The lamp output is set manually to the opposite of its level. The command is enabled only while in manual mode.
 			ExecuteCommand(ToggleLampOutputCommand);
 		}
 
@@ -533,7 +533,7 @@
 		/// </summary>
 		public void ToggleValveOutput1()
 		{
-			// This toggle is offered only in Standard mode while in manual mode.
+			// This toggle is offered only in Truck mode while in manual mode.
 			ExecuteCommand(ToggleValveOutput1Command);
 		}
 
@@ -542,7 +542,7 @@
 		/// </summary>
 		public void ToggleHammerOutput()
 		{
-			// This uses the valve 1 output but is offered only in Hammer mode.
+			// This uses the valve 1 output but is offered only in BreakAlube mode.
 			ExecuteCommand(ToggleHammerOutputCommand);
 		}
 
@@ -551,7 +551,7 @@
 		/// </summary>
 		public void ToggleValveOutput2()
 		{
-			// This toggle is offered only in Standard mode while in manual mode.
+			// This toggle is offered only in Truck mode while in manual mode.
 			ExecuteCommand(ToggleValveOutput2Command);
 		}
 

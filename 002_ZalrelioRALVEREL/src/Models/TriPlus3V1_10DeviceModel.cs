@@ -46,14 +46,14 @@ namespace Zalrelio.RALVEREL.Models
 			}
 			, validateCallback: delegate (DeviceItemModel item, IList underlyingValues)
 			{
-				// Indexes follow uParameterDependencies: 0 is Delivery1, 1 is delivery per
+				// Indexes follow underlyingItems: 0 is Delivery1, 1 is delivery per
 				// revolution, 2 is application mode.
 				float deliveryPerRevolution = (float)underlyingValues[1];
 				float delivery = (float)underlyingValues[0];
 
 				if (((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.BreakAlube)
 				{
-					// ThreeSwitches narrows the registered 0.1 to 20 range to 0.6 to 12; the other
+					// BreakAlube narrows the registered 0.1 to 20 range to 0.6 to 12; the other
 					// modes keep only the registered range.
 					if (delivery < 0.6f)
 					{
@@ -67,7 +67,7 @@ namespace Zalrelio.RALVEREL.Models
 
 				if (((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.Trailer || ((TriPlus3ApplicationMode)underlyingValues[2]) == TriPlus3ApplicationMode.BreakAlube)
 				{
-					// Applies to Predefined and ThreeSwitches, so ThreeSwitches must pass both
+					// Applies to Trailer and BreakAlube, so BreakAlube must pass both
 					// this bound and the 0.6 to 12 range above; its effective lower limit is the
 					// larger of 0.6 and the delivery per revolution.
 					if (delivery < deliveryPerRevolution)
@@ -108,15 +108,15 @@ namespace Zalrelio.RALVEREL.Models
 				}
 				else
 				{
-					// Any other stored amount shows as Unknown rather than failing, so a device
+					// Any other stored amount shows as the enum default rather than failing, so a device
 					// value outside the three choices can still be displayed.
 					return default(TriPlus3DeliveryPerRotation);
 				}
 			}
 			, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Unknown and any other value leave underlyingValues[0] unchanged, so choosing
-				// them never writes to the device.
+				// Any other value leaves underlyingValues[0] unchanged, so choosing
+				// it never writes to the device.
 				switch ((TriPlus3DeliveryPerRotation)value)
 				{
 					case TriPlus3DeliveryPerRotation._0_1cc:
@@ -314,12 +314,12 @@ namespace Zalrelio.RALVEREL.Models
 		{
 			get
 			{
-				// While the stored amount matches none of the three choices, this returns Unknown.
+				// While the stored amount matches none of the three choices, this returns the enum default.
 				return (TriPlus3DeliveryPerRotation)GetParameter(DeliveryPerRevolutionBreakAlubeParameter);
 			}
 			set
 			{
-				// Assigning Unknown leaves the device value unchanged, because convert-back
+				// Assigning any other value leaves the device value unchanged, because convert-back
 				// ignores it.
 				SetParameter(DeliveryPerRevolutionBreakAlubeParameter, value);
 			}

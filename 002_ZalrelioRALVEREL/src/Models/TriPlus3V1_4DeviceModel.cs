@@ -48,7 +48,7 @@ namespace Zalrelio.RALVEREL.Models
                     var deliveryPerRevolution = (float) underlyingValues[1];
                     var delivery = (float) underlyingValues[0];
 
-                    // Only AutoPigging has the fixed 0.2 to 4.0 band. It is checked before the
+                    // Only BreakAlube has the fixed 0.2 to 4.0 band. It is checked before the
                     // per-revolution minimum, so a value below 0.2 reports 0.2 even when the pump
                     // step is larger.
                     if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
@@ -62,7 +62,7 @@ namespace Zalrelio.RALVEREL.Models
                             return string.Format(Resources.Device_ValueTooHigh, 4.0f);
                         }
                     }
-                    // In both pigging modes one cycle cannot deliver less than a single pump
+                    // In Trailer and BreakAlube modes one cycle cannot deliver less than a single pump
                     // revolution. For example, with 0.6 per revolution, a delivery of 0.4 is
                     // rejected with a minimum of 0.6.
                     if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer || 
@@ -133,7 +133,7 @@ namespace Zalrelio.RALVEREL.Models
             null,
             null,
             delegate(DeviceItemModel item, IList underlyingValues) {
-                // This setting is visible only in AutoPigging. Its minimum and maximum are both
+                // This setting is visible only in BreakAlube. Its minimum and maximum are both
                 // _0_2cc, which pins the allowed range to that single value.
                 return (TriPlus3ApplicationMode) underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;},
             TriPlus3Device.DeliveryPerRevolutionParameter.AccessLevelRead,
@@ -161,7 +161,7 @@ namespace Zalrelio.RALVEREL.Models
         /// <summary>
         /// Outlet 1 interval type uses a per-outlet parameter that is specific to this firmware.
         /// The third delegate gates editing on outlet 1 having a delivery above zero. The fourth
-        /// shows the setting only in FixedPigging. The range runs from Time to Distance.
+        /// shows the setting only in Truck. The range runs from Time to Distance.
         /// </summary>
         public static readonly DeviceParameterModel IntervalType1Parameter = RegisterParameter(
             "IntervalType1", 

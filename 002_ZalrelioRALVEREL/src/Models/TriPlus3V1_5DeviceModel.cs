@@ -14,8 +14,8 @@ namespace Zalrelio.RALVEREL.Models
     {
         /// <summary>
         /// All three timer-state readouts decode the same device byte. Only the enum applied to it
-        /// differs, selected by application mode: Truck for FixedPigging, Trailer for
-        /// ManualPigging, BreakAlube for AutoPigging. At most one of them is visible at a time.
+        /// differs, selected by application mode: Truck, Trailer or BreakAlube. At most one of
+        /// them is visible at a time.
         /// </summary>
         public static readonly DeviceParameterModel TimerStateTruckParameter = RegisterParameterReadOnly(
             "TimerStateTruck",
@@ -33,7 +33,7 @@ namespace Zalrelio.RALVEREL.Models
             false);
 
         /// <summary>
-        /// Trailer decodes the same byte but is shown only in ManualPigging.
+        /// Trailer decodes the same byte but is shown only in Trailer mode.
         /// </summary>
         public static readonly DeviceParameterModel TimerStateTrailerParameter = RegisterParameterReadOnly(
             "TimerStateTrailer",
@@ -51,7 +51,7 @@ namespace Zalrelio.RALVEREL.Models
             false);
 
         /// <summary>
-        /// BreakAlube decodes the same byte but is shown only in AutoPigging.
+        /// BreakAlube decodes the same byte but is shown only in BreakAlube mode.
         /// </summary>
         public static readonly DeviceParameterModel TimerStateBreakAlubeParameter = RegisterParameterReadOnly(
             "TimerStateBreakAlube",

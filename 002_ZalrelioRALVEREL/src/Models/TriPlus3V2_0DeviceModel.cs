@@ -145,22 +145,22 @@ namespace Zalrelio.RALVEREL.Models
                 // multiple-of-step check at the end, because the item is hidden there anyway.
                 if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                 {
-                    // Break mode narrows the displayed 0.1 to 20.0 range to 0.2 to 4. The lower
+                    // BreakAlube mode narrows the displayed 0.1 to 20.0 range to 0.2 to 4. The lower
                     // bound is tested first, so a value that is too low is always reported as too
                     // low.
                     if (delivery < 0.2f)
                         return string.Format(Properties.Resources.Device_ValueTooLow, 0.2f);
                     // Values from above 4 up to the displayed maximum of 20.0 are accepted in
-                    // other modes but rejected in Break mode.
+                    // other modes but rejected in BreakAlube mode.
                     if (delivery > 4f)
                         return string.Format(Properties.Resources.Device_ValueTooHigh, 4f);
                 }
 
-                // This check also covers Break mode, so in Break mode a delivery must first pass
+                // This check also covers BreakAlube mode, so in BreakAlube mode a delivery must first pass
                 // the fixed 0.2 to 4 window and then the per-revolution minimum.
                 if ((TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode) underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                 {
-                    // In Trailer and Break modes, the delivery may not be smaller than one step of
+                    // In Trailer and BreakAlube modes, the delivery may not be smaller than one step of
                     // the delivery per revolution. For example, a per-revolution value of 0.6
                     // rejects a delivery of 0.4 as too low.
                     if (delivery < roundedDelivery)
@@ -408,11 +408,11 @@ namespace Zalrelio.RALVEREL.Models
                 // The mode is written before the outlet statuses are cleared, and all of them land
                 // in the same underlying value set, so they reach the device as one change.
                 underlyingValues[0] = (TriPlus3CanMode) value;
-                // Only Mode1 keeps the existing outlet CAN statuses. Setting Mode1 again leaves
+                // Only J1939Torvovan keeps the existing outlet CAN statuses. Setting J1939Torvovan again leaves
                 // them untouched, and every other mode zeroes them.
                 if ((TriPlus3CanMode) value != TriPlus3CanMode.J1939Torvovan)
                 {
-                    // Switching CAN mode to anything other than Mode1 clears the CAN status of all
+                    // Switching CAN mode to anything other than J1939Torvovan clears the CAN status of all
                     // three outlets in the same write, so no outlet keeps a CAN status of 'on'
                     // while the per-outlet CAN status items are hidden. The interval type items
                     // read CAN status 0 as "use the stored interval type", so this reset also
@@ -898,7 +898,7 @@ namespace Zalrelio.RALVEREL.Models
             false);
         
         /// <summary>
-        /// The claimed engine address is shown only while CAN is not Off and the application is
+        /// The claimed engine address is shown only while CAN is not Disabled and the application is
         /// Truck. Raw values below 254 are passed through as an int, and a raw byte of 254 or 255
         /// makes the getter throw InvalidOperationException instead of returning a value.
         /// </summary>
@@ -917,7 +917,7 @@ namespace Zalrelio.RALVEREL.Models
         /// <summary>
         /// The engine connection state is cast straight from the raw value, so a raw value outside
         /// the TriPlus3J1939State members still yields an unnamed enum value rather than an error.
-        /// It is visible in every CAN mode except Off, in Truck mode only.
+        /// It is visible in every CAN mode except Disabled, in Truck mode only.
         /// </summary>
         public static readonly DeviceParameterModel J1939EngineConnectionStatusParameter = DeviceItemModel.RegisterParameterReadOnly(
             "J1939EngineConnectionStatus",
@@ -933,8 +933,8 @@ namespace Zalrelio.RALVEREL.Models
             0,
             false);
         /// <summary>
-        /// The index is shown only in CAN Mode1 with Truck application. This is stricter than the
-        /// address and connection status, which are shown in every mode except Off. The raw value
+        /// The index is shown only in CAN J1939Torvovan with Truck application. This is stricter than the
+        /// address and connection status, which are shown in every mode except Disabled. The raw value
         /// is a byte, giving a range of 0 to 255.
         /// </summary>
         public static readonly DeviceParameterModel J1939DataKroneIndexParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -950,7 +950,7 @@ namespace Zalrelio.RALVEREL.Models
             false);
         /// <summary>
         /// The checksum is read as an unsigned 16-bit value, so it is shown as 0 to 65535 and never
-        /// as a negative number. It is visible under the same Mode1 and Truck condition as the
+        /// as a negative number. It is visible under the same J1939Torvovan and Truck condition as the
         /// index.
         /// </summary>
         public static readonly DeviceParameterModel J1939DataKroneChecksumParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1030,7 +1030,7 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
-        /// Setting any mode other than Mode1 also clears the three outlet CAN statuses.
+        /// Setting any mode other than J1939Torvovan also clears the three outlet CAN statuses.
         /// </summary>
         public TriPlus3CanMode CanMode
         {
@@ -1039,7 +1039,7 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
-        /// This is visible only in CAN Mode1 with Truck application. A non-zero CAN status forces
+        /// This is visible only in CAN J1939Torvovan with Truck application. A non-zero CAN status forces
         /// outlet 1's interval type to read as Time.
         /// </summary>
         public bool CanStatus1

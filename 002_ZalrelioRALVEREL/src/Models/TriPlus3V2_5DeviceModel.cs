@@ -339,7 +339,7 @@ namespace Zalrelio.RALVEREL.Models
                 }
 
                 // Only Trailer and BreakAlube require at least one revolution's worth of volume.
-                // In Standard mode, a value below the per-revolution amount only fails the
+                // In Truck mode, a value below the per-revolution amount only fails the
                 // multiple check, and that happens when it is not a whole multiple.
                 if ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)
                 {
@@ -362,7 +362,7 @@ namespace Zalrelio.RALVEREL.Models
             delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The combined delivery value is visible only in Trailer and BreakAlube modes. In
-                // Standard mode, each outlet's delivery is handled by its own parameter.
+                // Truck mode, each outlet's delivery is handled by its own parameter.
                 return (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Trailer || (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube;
             },
             TriPlus3V2_5Device.Delivery1Parameter.AccessLevelRead, TriPlus3V2_5Device.Delivery1Parameter.AccessLevelWrite, 0.1, 20d, 4);
@@ -372,12 +372,12 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The float is mapped back to one of three fixed sizes with a tolerance, because
                 // exact float comparison of 0.1f, 0.2f or 0.6f could miss. Any other stored value
-                // reads as Analog.
+                // reads as the enum default.
                 return ((Single)underlyingValues[0]).IsCloseTo(0.1f) ? TriPlus3DeliveryPerRotation._0_1cc : ((Single)underlyingValues[0]).IsCloseTo(0.2f) ? TriPlus3DeliveryPerRotation._0_2cc : ((Single)underlyingValues[0]).IsCloseTo(0.6f) ? TriPlus3DeliveryPerRotation._0_6cc : default(TriPlus3DeliveryPerRotation);
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
-                // Analog has no case here, so choosing it leaves the stored float unchanged. Only
+                // A value with no case here leaves the stored float unchanged. Only
                 // the three fixed sizes overwrite it.
                 switch ((TriPlus3DeliveryPerRotation)value)
                 {
@@ -486,7 +486,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                // The Standard mode view. The Trailer and BreakAlube views below use the same byte
+                // The Truck mode view. The Trailer and BreakAlube views below use the same byte
                 // but their own enums.
                 return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
             },
@@ -562,8 +562,8 @@ namespace Zalrelio.RALVEREL.Models
             null,
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                // Per-outlet CAN control is offered only when the bus runs J1939 and the
-                // application mode is Standard.
+                // Per-outlet CAN control is offered only when the bus runs J1939Krone and the
+                // application mode is Truck.
                 return (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             TriPlus3V2_5Device.CanStatus1Parameter.AccessLevelRead, TriPlus3V2_5Device.CanStatus1Parameter.AccessLevelWrite, null, null, 3);
@@ -731,7 +731,7 @@ namespace Zalrelio.RALVEREL.Models
             delegate (DeviceItemModel item, IList underlyingValues)
             {
                 // The claimed address and connection status are shown for any CAN mode other than
-                // Off. The data index and checksum below need J1939 specifically.
+                // Disabled. The data index and checksum below need J1939Krone specifically.
                 return (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck;
             },
             1

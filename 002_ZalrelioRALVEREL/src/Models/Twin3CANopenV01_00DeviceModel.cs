@@ -29,12 +29,12 @@ namespace Zalrelio.RALVEREL.Models {
 		public static readonly DeviceParameterModel IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(Twin3IntervalType), typeof(Twin3CANopenV01_00DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3Device.ExtraIOOptionsParameter, Twin3CANopenV01_00Device.CanModeParameter }, delegate (DeviceItemModel item, IList underlyingValues) {
 			return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
-			// The CAN and J1939 interval flags are kept mutually exclusive: choosing TimeCommand
-			// clears J1939 and sets CAN, any other choice does the reverse.
+			// The command-input interval flags are kept mutually exclusive: choosing TimeCommand
+			// clears the Disable flag and sets the Enable flag, any other choice does the reverse.
 			underlyingValues[0] = (Twin3Options) ((Twin3IntervalType) value == Twin3IntervalType.TimeCommand ? (Twin3Options) underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput : (Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
 		}, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues) {
-			// Editable only when the extra I/O mode (low three bits) is not the speed/neutral
-			// controller, and J1939 interval timing is either off or the bus mode is None.
+			// Editable only when the extra I/O mode (low three bits) is not LiebherrB, and J1939
+			// interval timing is either off or the bus mode is NotUsed.
 			return ((int) (Twin3ExtraIOOptions) underlyingValues[1] & 7) != (int) (Twin3ExtraIOMode.LiebherrB) && (!((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) || (Twin3CANopenV01_00CanMode) underlyingValues[2] == Twin3CANopenV01_00CanMode.NotUsed);
 		}, canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: null, maxValue: null, displayIndex: 4);
 		/// <summary>
@@ -43,16 +43,16 @@ namespace Zalrelio.RALVEREL.Models {
 		public static readonly DeviceParameterModel EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3CANopenV01_00DeviceModel), new DeviceItem[] { Twin3Device.OptionsParameter, Twin3CANopenV01_00Device.CanModeParameter }, delegate (DeviceItemModel item, IList underlyingValues) {
 			return ((Twin3Options) underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939);
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
-			// Enabling J1939 interval timing clears IntervalJustBeforeEngineOff, and disabling it
+			// Enabling J1939 interval timing clears DisableIntervalTimerJ1939, and disabling it
 			// sets that flag again, so exactly one of the two is set after every write.
 			underlyingValues[0] = (Twin3Options) ((bool) value ? (Twin3Options) underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939 | Twin3Options.EnableIntervalTimerJ1939 : (Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.DisableIntervalTimerJ1939);
 			if ((bool) value) {
-				// Turning J1939 timing on also forces the J1939 interval source over CAN, so the
-				// interval type cannot still point at CAN afterwards.
+				// Turning J1939 timing on also clears EnableIntervalTimerCommandInput and sets its
+				// Disable flag, so the interval type cannot still be TimeCommand afterwards.
 				underlyingValues[0] = (Twin3Options) ((Twin3Options) underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
 			}
 		}, isVisibleCallback: delegate (DeviceItemModel item, IList underlyingValues) {
-			// Shown only when a bus mode other than None is configured.
+			// Shown only when a bus mode other than NotUsed is configured.
 			return (Twin3CANopenV01_00CanMode) underlyingValues[1] != Twin3CANopenV01_00CanMode.NotUsed;
 		}, canConvertCallback: null, validateCallback: null, isEnabledCallback: null, accessLevelRead: AccessLevel.Blind, accessLevelWrite: Twin3Device.OptionsParameter.AccessLevelWrite, minValue: null, maxValue: null, displayIndex: 5);
 		/// <summary>
@@ -64,23 +64,23 @@ namespace Zalrelio.RALVEREL.Models {
 			return (Twin3ExtraIOMode) ((int) (Twin3ExtraIOOptions) underlyingValues[0] & 7);
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
 			// The mode occupies the low three bits of the extra I/O options; they are cleared
-			// before the new value is OR'ed in, and the intelligent-communication switch is set on
+			// before the new value is OR'ed in, and UpdateMode is set on
 			// every write.
 			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions) (Twin3ExtraIOMode) value);
-			// Every mode change also replaces RobustJ1939 with RobustIO.
+			// Every mode change also replaces EnablePullUp with DisablePullUp.
 			underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.EnablePullUp | Twin3ExtraIOOptions.DisablePullUp);
 			if ((int) (Twin3ExtraIOMode) value == (int) Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrB || (Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrN) {
-				// For NotUsed, Torronix, WelvaliaB and WelvaliaN the pump relay is set negative and
-				// the inverted pump state is cleared.
+				// For NotUsed, Torronix, LiebherrB and LiebherrN, Normal is set and
+				// Inverted is cleared.
 				underlyingValues[0] = ((Twin3ExtraIOOptions) underlyingValues[0] & ~Twin3ExtraIOOptions.Inverted | Twin3ExtraIOOptions.Normal);
 			}
 			if ((Twin3ExtraIOMode) value == Twin3ExtraIOMode.LiebherrB) {
 				underlyingValues[1] = (ushort) 0;
 				underlyingValues[2] = (ushort) 0;
 				underlyingValues[3] = (ushort) 0;
-				// Selecting WelvaliaB zeroes the heavy, medium and light duty times and forces the
-				// options word to J1939 interval timing with modulo start, clearing the CAN
-				// interval flag and continuous start, so any interval choice made before this
+				// Selecting LiebherrB zeroes the heavy, medium and light duty times and, in the
+				// options word, clears EnableIntervalTimerCommandInput and EnableDutyModeSelect and
+				// sets their Disable flags, so any interval choice made before this
 				// write is overridden.
 				underlyingValues[4] = (Twin3Options) underlyingValues[4] & ~(Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.EnableDutyModeSelect) | Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.DisableDutyModeSelect;
 			}
@@ -96,7 +96,7 @@ namespace Zalrelio.RALVEREL.Models {
 		}, delegate (DeviceItemModel item, object value, IList underlyingValues) {
 			underlyingValues[0] = (byte) (int) value;
 		}, isEnabledCallback: delegate (DeviceItemModel item, IList underlyingValues) {
-			// The limit can only be edited when the options word reports device address support.
+			// The limit can only be edited when the options word has EnablePumpLowLevelStop set.
 			return ((Twin3Options) underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
 		}, canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: 1, maxValue: 50, displayIndex: 6);
 

@@ -18,7 +18,7 @@ namespace Zalrelio.RALVEREL.Models
         {
             foreach (var record in (IEnumerable<Twin3PowerEventRecord>)underlyingValues[0])
             {
-                // Records with the Power flag set are power-on events; the rest are listed by
+                // Records with the On flag set are power-on events; the rest are listed by
                 // ConvertPowerOffEvent, so the two methods split the same list with no overlap.
                 if (record.Cause.HasFlag(Twin3PowerReason.On))
                 {
@@ -41,7 +41,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 if (!record.Cause.HasFlag(Twin3PowerReason.On))
                 {
-                    // The shutdown reason keeps only the SystemResetMask bits of the cause,
+                    // The shutdown reason keeps only the ShutdownMask bits of the cause,
                     // reinterpreted as Twin3ShutdownReason.
                     var reason = (Twin3ShutdownReason)(record.Cause & Twin3PowerReason.ShutdownMask);
                     yield return new DeviceAbsoluteEventRecord(
@@ -69,7 +69,7 @@ namespace Zalrelio.RALVEREL.Models
         {
             foreach (var record in (IEnumerable<Twin3EndPumpCycleEventRecord>)underlyingValues[0])
             {
-                // Any nonzero Succeeded value counts as success; only zero maps to Failed.
+                // A true Succeeded counts as success; only false maps to Failed.
                 yield return new DeviceAbsoluteEventRecord(
                     record.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase
                     + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2])

@@ -1546,7 +1546,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             TotalCountersProcessErrorsPressureBeforeCycleBGroup,
             typeof(long),typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TotalPressureBeforeCycleBErrorsParameter);
-        // The production date is readable at every level (None).
+        // The production date is readable from FactoryAgent level.
         ProductionDateParameter = DeviceItemModel.RegisterParameterReadOnly(
             "ProductionDate",
             InfoDeviceGroup,
@@ -1555,8 +1555,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             GetProductionDate,
             accessLevelRead: AccessLevel.FactoryAgent,
             displayIndex: 20);
-        // Last access and last change are derived from the newest Communication and
-        // ParameterChanged events, not read from a parameter.
+        // Last access is derived from the Communication event before the newest, last change from
+        // the newest ParameterChanged event; neither is read from a parameter.
         LastAccessUserIDParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LastAccessUserID",
             InfoConnectionGroup,
@@ -2590,7 +2590,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.TimerRunningParameter,
             displayIndex: 5);
-        // Readable by everyone, writable from Demo level.
+        // Readable from FactoryAgent level, writable from Demo level.
         FastAutomaticCyclesParameter = DeviceItemModel.RegisterParameter(
             "FastAutomaticCycles",
             ParametersGeneralGeneralGroup,

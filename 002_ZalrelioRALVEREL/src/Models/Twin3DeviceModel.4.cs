@@ -309,8 +309,8 @@ namespace Zalrelio.RALVEREL.Models
 
         private static object GetLowLevelCheck(DeviceItemModel item, IList underlyingValues)
         {
-            // Reports enabled unless the disabled bit is present. An options word with neither bit
-            // set therefore reads as enabled.
+            // Reports true unless the SingleValve bit is present. An options word with neither bit
+            // set therefore reads as true.
             return !HasOption(underlyingValues, Twin3Options.SingleValve);
         }
 
@@ -363,7 +363,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 SetOptions(underlyingValues, Twin3Options.EnableCommandInputPullUp, Twin3Options.DisableCommandInputPullUp);
             }
-            // Inverts the action bit. Together with a change of contact type, this keeps the
+            // Inverts the action bit. Together with a change of input type, this keeps the
             // result of GetInputAction's XOR the same, so the user-facing action survives the type
             // change.
             if (HasOption(underlyingValues, Twin3Options.CommandInputInverted))
@@ -378,16 +378,16 @@ namespace Zalrelio.RALVEREL.Models
 
         private static object GetInputAction(DeviceItemModel item, IList underlyingValues)
         {
-            // Start when exactly one of "action not low" and "normally open" holds. For example,
-            // normally open with action low gives Start, and normally closed with action low gives
-            // Stop.
+            // Start when exactly one of "not inverted" and "pull-up disabled" holds. For example,
+            // pull-up disabled with an inverted input gives Start, and pull-up enabled with an
+            // inverted input gives Stop.
             return !HasOption(underlyingValues, Twin3Options.CommandInputInverted) ^ HasOption(underlyingValues, Twin3Options.DisableCommandInputPullUp) ? Twin3InputAction.Start : Twin3InputAction.Stop;
         }
 
         private static void SetInputAction(DeviceItemModel item, object value, IList underlyingValues)
         {
-            // Mirrors GetInputAction. The stored bit is the requested action XOR the contact type,
-            // so a normally open input stores Start as an inverted command input.
+            // Mirrors GetInputAction. The stored bit is the requested action XOR the input type,
+            // so an input with the pull-up disabled stores Start as an inverted command input.
             if ((Twin3InputAction)value == Twin3InputAction.Start ^ HasOption(underlyingValues, Twin3Options.DisableCommandInputPullUp))
             {
                 SetOptions(underlyingValues, Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
@@ -422,7 +422,7 @@ namespace Zalrelio.RALVEREL.Models
 
         private static object GetPressureCheck(DeviceItemModel item, IList underlyingValues)
         {
-            // Same inverted reading as the low-level check: enabled unless the disabled bit is
+            // Same inverted reading as GetLowLevelCheck: true unless the PressureSwitchNew bit is
             // set.
             return !HasOption(underlyingValues, Twin3Options.PressureSwitchNew);
         }

@@ -14,9 +14,10 @@ namespace Zalrelio.RALVEREL.Models
         private sealed partial class ItemCallbacks
         {
             /// <summary>
-            /// Setters below keep each option as an Enabled/Disabled flag pair and always clear the
-            /// opposite flag, so after any write exactly one flag of the pair is set. Without the
-            /// clear, both flags could be set at once. The getters test only the Enabled flag.
+            /// Setters below keep each option as an Enable/Disable flag pair (PumpRelay/PumpDirect
+            /// for option 10) and always clear the opposite flag, so after any write exactly one
+            /// flag of the pair is set. Without the clear, both flags could be set at once. The
+            /// getters test only the Enable flag (PumpRelay for option 10).
             /// </summary>
             internal object GetOption9Enabled(DeviceItemModel item, IList underlyingValues)
             {
@@ -26,7 +27,7 @@ namespace Zalrelio.RALVEREL.Models
             internal void SetOption9Enabled(DeviceItemModel item, object value, IList underlyingValues)
             {
                 var options = (Twin3Options)underlyingValues[0];
-                // Clear Disabled before setting Enabled (and the reverse) so the pair never holds
+                // Clear Disable before setting Enable (and the reverse) so the pair never holds
                 // both bits. Other option bits in the word pass through unchanged.
                 underlyingValues[0] = (bool)value
                     ? options & ~Twin3Options.DisableFastMultipleTest | Twin3Options.EnableFastMultipleTest
@@ -62,7 +63,7 @@ namespace Zalrelio.RALVEREL.Models
             /// <summary>
             /// The extra I/O mode is held in the low three bits (mask 7), giving values 0 to 7.
             /// Higher bits of the word are options and are ignored here, so 0x0B still reads as
-            /// mode 3. This item is shown for every mode except 3.
+            /// mode 3. This item is enabled for every mode except 3.
             /// </summary>
             internal bool IsNotExtraIOMode3A(DeviceItemModel item, IList underlyingValues)
             {
@@ -447,10 +448,10 @@ namespace Zalrelio.RALVEREL.Models
             }
 
             /// <summary>
-            /// Pump state time has three cases. State23 returns TimeSpan.MinValue as a marker that
-            /// no time applies. State1 reads whole seconds from index 2. Every other state
-            /// subtracts index 1 from index 0, counted in tenths. For example, 1234 - 34 = 1200
-            /// tenths, which is 120 s.
+            /// Pump state time has three cases. ManualSetOutputs returns TimeSpan.MinValue as a
+            /// marker that no time applies. Pause reads whole seconds from index 2. Every other
+            /// state subtracts index 1 from index 0, counted in tenths. For example, 1234 - 34 =
+            /// 1200 tenths, which is 120 s.
             /// </summary>
             internal object GetPumpStateTime(DeviceItemModel item, IList underlyingValues)
             {
@@ -687,7 +688,7 @@ namespace Zalrelio.RALVEREL.Models
             }
 
             /// <summary>
-            /// This is true only when the extra output selection is Output1.
+            /// This is true only when the extra output is On.
             /// </summary>
             internal object IsExtraOutput1A(DeviceItemModel item, IList underlyingValues)
             {
@@ -709,7 +710,7 @@ namespace Zalrelio.RALVEREL.Models
             }
 
             /// <summary>
-            /// The production date is a fixed base plus three minute counts, converted to local
+            /// The device date/time is a fixed base plus three minute counts, converted to local
             /// time for display. The uint + uint + int sum widens to long, so it does not wrap at
             /// 32 bits. For example, 100 + 20 + (-5) gives base + 115 minutes.
             /// </summary>

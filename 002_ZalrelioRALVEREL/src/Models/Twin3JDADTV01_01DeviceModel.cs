@@ -38,10 +38,10 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939),
                 (item, value, underlyingValues) =>
                 {
-                    // StandardCommands and LiebherrCommands are kept exclusive, like the other
+                    // EnableIntervalTimerJ1939 and DisableIntervalTimerJ1939 are kept exclusive, like the other
                     // flag pairs.
                     underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939) | Twin3Options.EnableIntervalTimerJ1939) : (((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939) | Twin3Options.DisableIntervalTimerJ1939);
-                    // Turning the J1939 interval timer on also forces Monitoring. This matches
+                    // Turning the J1939 interval timer on also forces DisableIntervalTimerCommandInput. This matches
                     // IntervalType becoming disabled in that state, so a time-command interval
                     // cannot stay set behind a disabled control.
                     if ((bool)value)
@@ -54,21 +54,21 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & (Twin3ExtraIOOptions.ModeBit0 | Twin3ExtraIOOptions.ModeBit1 | Twin3ExtraIOOptions.ModeBit2)),
                 (item, value, underlyingValues) =>
                 {
-                    // The order of these writes matters. The pump-count bits are cleared first and
+                    // The order of these writes matters. The mode bits are cleared first and
                     // then replaced by the mode's numeric value, so every Twin3ExtraIOMode value
-                    // must equal its pump-count bit pattern and fit in a byte.
-                    // OilDifferentialPressure is always set by this setter.
+                    // must equal its mode-bit pattern and fit in a byte.
+                    // UpdateMode is always set by this setter.
                     underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~(Twin3ExtraIOOptions.ModeBit0 | Twin3ExtraIOOptions.ModeBit1 | Twin3ExtraIOOptions.ModeBit2)) | Twin3ExtraIOOptions.UpdateMode | ((Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
-                    // Whatever mode is chosen, the extra input is always left active-high.
+                    // Whatever mode is chosen, EnablePullUp is cleared and DisablePullUp set.
                     underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.EnablePullUp) | Twin3ExtraIOOptions.DisablePullUp;
-                    // For these modes, medium-duty timing is switched off in favour of light duty.
+                    // For these modes, Inverted is cleared and Normal set.
                     if (((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed) || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix) || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB) || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN))
                     {
                         underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.Inverted) | Twin3ExtraIOOptions.Normal;
                     }
                     // LiebherrB also zeroes the three duty times (indices 1 to 3, written as
-                    // ushort to match the stored type). It forces light duty and Monitoring and
-                    // clears heavy duty and time-command interval in the main options.
+                    // ushort to match the stored type). It sets DisableDutyModeSelect and
+                    // DisableIntervalTimerCommandInput and clears their Enable flags in the main options.
                     if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
                     {
                         underlyingValues[1] = (ushort)0;
@@ -91,7 +91,7 @@ namespace Zalrelio.RALVEREL.Models
                 (item, underlyingValues) => (int)(byte)underlyingValues[0],
                 (item, value, underlyingValues) => underlyingValues[0] = (byte)(int)value,
                 canConvertCallback: null, validateCallback: null, isEnabledCallback: null, isVisibleCallback: (item, underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, accessLevelRead: AccessLevel.Owner, accessLevelWrite: Twin3Device.CanJ1939PreferredSourceAddressParameter.AccessLevelWrite, minValue: 128, maxValue: 247, displayIndex: 21);
-            // Byte 0 of the J1939 status is the transmit error counter shown here, and byte 1 is
+            // Tec of the J1939 status is the transmit error counter shown here, and Rec is
             // the receive counter in the next item. Both range from 0 to 255.
             CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01Device.CanJ1939StatusParameter, convertCallback: (item, underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec, accessLevelRead: AccessLevel.System, displayIndex: 0);
             CanDebugRecParameter = RegisterParameterReadOnly("CanDebugRec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01Device.CanJ1939StatusParameter, convertCallback: (item, underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).Rec, accessLevelRead: AccessLevel.System, displayIndex: 1);

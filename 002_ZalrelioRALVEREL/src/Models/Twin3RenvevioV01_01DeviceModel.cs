@@ -130,8 +130,8 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3RenvevioV01_01Device.CanModeParameter
             }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)16384) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time, delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
-                // Choosing TimeCommand clears bit 15 (0x8000) and sets IntervalType. Choosing
-                // DataCommand clears bit 14 (0x4000) and sets IntervalMode. The getter reports
+                // Choosing TimeCommand clears bit 15 (0x8000) and sets EnableIntervalTimerCommandInput. Choosing
+                // Time clears bit 14 (0x4000) and sets DisableIntervalTimerCommandInput. The getter reports
                 // TimeCommand only when bit 14 (16384) is set.
                 underlyingValues[0] = ((Twin3IntervalType)value == Twin3IntervalType.TimeCommand) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-32769))) | Twin3Options.EnableIntervalTimerCommandInput) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-16385))) | Twin3Options.DisableIntervalTimerCommandInput);
             }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3ExtraIOOptions)(byte)underlyingValues[1] & (Twin3ExtraIOOptions)7) != (Twin3ExtraIOOptions)3 && (!((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)268435456) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.NotUsed), null, null, null, 4);
@@ -141,8 +141,8 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3RenvevioV01_01Device.CanModeParameter
             }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)67108864), delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
-                // Enabling clears bit 27 and sets J1939ArbitraryAddress. Disabling clears bit 26
-                // and sets J1939StrictAddressing. The getter reads bit 26 (67108864).
+                // Enabling clears bit 27 and sets EnableArbitraryAddressJ1939. Disabling clears bit 26
+                // and sets DisableArbitraryAddressJ1939. The getter reads bit 26 (67108864).
                 underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-134217729))) | Twin3Options.EnableArbitraryAddressJ1939) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-67108865))) | Twin3Options.DisableArbitraryAddressJ1939);
             }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 20);
             EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
@@ -151,11 +151,11 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3RenvevioV01_01Device.CanModeParameter
             }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)268435456), delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
-                // Enabling clears bit 29 and sets J1939Timer. Disabling clears bit 28 and sets
-                // J1939SourceAddress. The getter reads bit 28 (268435456).
+                // Enabling clears bit 29 and sets EnableIntervalTimerJ1939. Disabling clears bit 28 and sets
+                // DisableIntervalTimerJ1939. The getter reads bit 28 (268435456).
                 underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-536870913))) | Twin3Options.EnableIntervalTimerJ1939) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-268435457))) | Twin3Options.DisableIntervalTimerJ1939);
                 // Turning the J1939 timer on also forces the interval to the bit-14-clear form,
-                // the same as selecting DataCommand. IntervalType is then hidden while the timer
+                // the same as selecting Time. IntervalType is then disabled while the timer
                 // is on and the CAN mode is not NotUsed.
                 if ((bool)value)
                 {
@@ -174,17 +174,17 @@ namespace Zalrelio.RALVEREL.Models
                 // Mask 248 (0xF8) keeps the upper five bits, so the mode value replaces only the
                 // low three bits that the getter reads with mask 7.
                 underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)248 | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
-                // On every write, mask 239 clears bit 4 before ExtraInDebounce is ORed back in.
+                // On every write, mask 239 clears bit 4 before DisablePullUp is ORed in.
                 underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)239 | Twin3ExtraIOOptions.DisablePullUp);
                 if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB) || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN)
                 {
-                    // For these four modes, mask 191 clears bit 6 before ExtraOutDebounce is ORed
+                    // For these four modes, mask 191 clears bit 6 before Normal is ORed
                     // in. Other modes leave bit 6 untouched.
                     underlyingValues[0] = ((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)191 | Twin3ExtraIOOptions.Normal);
                 }
-                // WelvaliaB zeroes all three duty times. It also clears Options bits 22 and 14
-                // (mask -4210689 removes 0x404000) before setting both relay inversion flags. Bit
-                // 14 clear is the DataCommand interval form.
+                // LiebherrB zeroes all three duty times. It also clears Options bits 22 and 14
+                // (mask -4210689 removes 0x404000) before setting DisableDutyModeSelect and
+                // DisableIntervalTimerCommandInput. Bit 14 clear is the Time interval form.
                 if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
                 {
                     underlyingValues[1] = (ushort)0;

@@ -37,42 +37,42 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] { Twin3Device.OptionsParameter, Twin3Device.ExtraIOOptionsParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					// Only IntervalTimerStartsWithRpm decides the type. IntervalRunningHoursMode
+					// Only EnableIntervalTimerCommandInput decides the type. DisableIntervalTimerCommandInput
 					// is not consulted when reading.
 					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time;
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
 					// The two interval flags are kept mutually exclusive on write. TimeCommand
-					// sets IntervalTimerStartsWithRpm and clears IntervalRunningHoursMode. Any
+					// sets EnableIntervalTimerCommandInput and clears DisableIntervalTimerCommandInput. Any
 					// other value does the opposite.
 					underlyingValues[0] = (Twin3IntervalType)value == Twin3IntervalType.TimeCommand ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput) :
 						((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
 				},
 				isEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					// IntervalType can be edited only when the extra IO mode is not ValveControl.
-					// It also requires either IntervalRestartAfterDone to be clear or CAN mode to
-					// be Disabled. Indices follow the registered order: Options, ExtraIOOptions,
+					// IntervalType can be edited only when the extra IO mode is not LiebherrB.
+					// It also requires either EnableIntervalTimerJ1939 to be clear or CAN mode to
+					// be NotUsed. Indices follow the registered order: Options, ExtraIOOptions,
 					// CanMode.
 					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != Twin3ExtraIOMode.LiebherrB && (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) == false || (Twin3V10_86CanMode)underlyingValues[2] == Twin3V10_86CanMode.NotUsed);
 				},
 				canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: null, maxValue: null, displayIndex: 4
 			);
 
-			// Shown only when CAN mode is not Disabled. Index 1 of underlyingValues is CanMode.
+			// Shown only when CAN mode is not NotUsed. Index 1 of underlyingValues is CanMode.
 			EnableArbitraryAddressJ1939Parameter = RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.OptionsParameter, Twin3V10_86Device.CanModeParameter },
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
 					// The J1939 arbitrary-address setting is stored in the Options bit named
-					// IntervalDisplayMonthMode. It reads true exactly when that bit is set.
+					// EnableArbitraryAddressJ1939. It reads true exactly when that bit is set.
 					return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableArbitraryAddressJ1939);
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
-					// Writing true sets IntervalDisplayMonthMode and clears
-					// VibrationBaseValueHigh. Writing false does the reverse, so the pair is
+					// Writing true sets EnableArbitraryAddressJ1939 and clears
+					// DisableArbitraryAddressJ1939. Writing false does the reverse, so the pair is
 					// always complementary after a write.
 					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableArbitraryAddressJ1939 | Twin3Options.EnableArbitraryAddressJ1939) :
 						((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableArbitraryAddressJ1939 | Twin3Options.DisableArbitraryAddressJ1939);
@@ -84,7 +84,7 @@ namespace Zalrelio.RALVEREL.Models
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null, displayIndex: 20
 			);
 
-			// Shown only when CAN mode is not Disabled. Its value also decides whether
+			// Shown only when CAN mode is not NotUsed. Its value also decides whether
 			// IntervalType is editable.
 			EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3Device.OptionsParameter, Twin3V10_86Device.CanModeParameter },
@@ -94,8 +94,8 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
-					// Enabling sets IntervalRestartAfterDone and clears
-					// AutoDisableVls2Transmission. Disabling does the reverse. Exactly one of the
+					// Enabling sets EnableIntervalTimerJ1939 and clears
+					// DisableIntervalTimerJ1939. Disabling does the reverse. Exactly one of the
 					// pair is set after every write.
 					underlyingValues[0] = (bool)value ? ((Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerJ1939 | Twin3Options.EnableIntervalTimerJ1939) :
 						((Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerJ1939 | Twin3Options.DisableIntervalTimerJ1939);
@@ -103,9 +103,9 @@ namespace Zalrelio.RALVEREL.Models
 					// already updated Options value.
 					if ((bool)value)
 					{
-						// Enabling the J1939 interval timer also forces running-hours interval
-						// mode. It clears IntervalTimerStartsWithRpm, so IntervalType reads back
-						// as RunningHoursBased.
+						// Enabling the J1939 interval timer also sets DisableIntervalTimerCommandInput.
+						// It clears EnableIntervalTimerCommandInput, so IntervalType reads back
+						// as Time.
 						underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput;
 					}
 				},
@@ -120,31 +120,31 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] { Twin3Device.ExtraIOOptionsParameter, Twin3Device.HeavyDutyTimeParameter, Twin3Device.MediumDutyTimeParameter, Twin3Device.LightDutyTimeParameter, Twin3Device.OptionsParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					// Only the bits under ValveControl_MASK form the mode. Other ExtraIOOptions
+					// Only the bits under ModeMask form the mode. Other ExtraIOOptions
 					// bits are ignored when reading.
 					return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask);
 				},
 				delegate(DeviceItemModel item, object value, IList underlyingValues)
 				{
 					// The order of these steps matters. This line clears the whole
-					// ValveControl_MASK field before OR-ing in the new mode, so no bits from the
-					// previous mode survive. It also always sets InputOutputMode. The cast from
+					// ModeMask field before OR-ing in the new mode, so no bits from the
+					// previous mode survive. It also always sets UpdateMode. The cast from
 					// Twin3ExtraIOMode to Twin3ExtraIOOptions assumes every mode value fits inside
-					// ValveControl_MASK.
+					// ModeMask.
 					underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask) | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(Twin3ExtraIOMode)value;
 					// This step runs on the result of the previous line. It always clears
-					// OutputNegativeLogic and sets IOMapping, whatever mode was chosen.
+					// EnablePullUp and sets DisablePullUp, whatever mode was chosen.
 					underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.EnablePullUp) | Twin3ExtraIOOptions.DisablePullUp;
-					// Only NotUsed, Torronix, WelvaliaB and WelvaliaN switch the mapping to output
-					// 2. Every other mode keeps whatever MapOutput1Only/MapOutput2Only bits were
+					// Only NotUsed, Torronix, LiebherrB and LiebherrN set Normal. Every
+					// other mode keeps whatever Inverted/Normal bits were
 					// already there.
 					if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB || (Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN)
 					{
-						// MapOutput1Only is cleared before MapOutput2Only is set, so the two flags
+						// Inverted is cleared before Normal is set, so the two flags
 						// are never both set after this step.
 						underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.Inverted) | Twin3ExtraIOOptions.Normal;
 					}
-					// Choosing WelvaliaB also rewrites other device items, not just ExtraIOOptions.
+					// Choosing LiebherrB also rewrites other device items, not just ExtraIOOptions.
 					// Indices 1 to 4 follow the registered array order: heavy, medium and light
 					// duty time, then Options.
 					if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
@@ -154,9 +154,9 @@ namespace Zalrelio.RALVEREL.Models
 						underlyingValues[1] = (ushort)0;
 						underlyingValues[2] = (ushort)0;
 						underlyingValues[3] = (ushort)0;
-						// For WelvaliaB, DebugMode and IntervalTimerStartsWithRpm are cleared, and
-						// PwmOutput and IntervalRunningHoursMode are set. This forces the
-						// running-hours interval type as well.
+						// For LiebherrB, EnableDutyModeSelect and EnableIntervalTimerCommandInput are cleared, and
+						// DisableDutyModeSelect and DisableIntervalTimerCommandInput are set. This forces the
+						// Time interval type as well.
 						underlyingValues[4] = ((Twin3Options)underlyingValues[4] & ~(Twin3Options.EnableDutyModeSelect | Twin3Options.EnableIntervalTimerCommandInput) | Twin3Options.DisableDutyModeSelect | Twin3Options.DisableIntervalTimerCommandInput);
 					}
 				},
@@ -180,19 +180,19 @@ namespace Zalrelio.RALVEREL.Models
 				},
 				isEnabledCallback: delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					// The limit can be edited only while IntervalMeteringMode is set in Options.
+					// The limit can be edited only while EnablePumpLowLevelStop is set in Options.
 					return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
 				},
 				canConvertCallback: null, validateCallback: null, isVisibleCallback: null, minValue: 1, maxValue: 10, displayIndex: 6
 			);
 
-			// Many items below are hidden when this mode is Disabled, so changing it changes which
+			// Many items below are hidden when this mode is NotUsed, so changing it changes which
 			// parameters are visible.
 			CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_86CanMode), typeof(Twin3V10_86DeviceModel), 
 				Twin3V10_86Device.CanModeParameter, displayIndex: 19);
 
 			// Stored as a byte on the device and limited to 0..31 here. It is shown only while CAN
-			// mode is not Disabled.
+			// mode is not NotUsed.
 			CanJ1939FunctionInstanceParameter = RegisterParameter("CanJ1939FunctionInstance", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3V10_86DeviceModel),
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939FunctionInstanceParameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
@@ -242,8 +242,6 @@ namespace Zalrelio.RALVEREL.Models
 				new DeviceItem[] { Twin3V10_86Device.CanJ1939StatusParameter, Twin3V10_86Device.CanModeParameter }, 
 				delegate(DeviceItemModel item, IList underlyingValues)
 				{
-					// The boxed status is a ulong. Casting to uint keeps only the low 32 bits
-					// before masking.
 					return ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState;
 				},
 				delegate(DeviceItemModel item, IList underlyingValues)

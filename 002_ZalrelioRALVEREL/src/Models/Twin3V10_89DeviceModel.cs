@@ -82,14 +82,14 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.OptionsParameter, Twin3Device.ExtraIOOptionsParameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Only the TimeCommand flag is tested, so any options word without it reads as
-                    // RunHoursCommand.
+                    // Only the EnableIntervalTimerCommandInput flag is tested, so any options word without it reads as
+                    // Time.
                     return (((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
                     // Writing one interval flag always clears the other, so after a write exactly
-                    // one of TimeCommand and RunHoursCommand is set.
+                    // one of EnableIntervalTimerCommandInput and DisableIntervalTimerCommandInput is set.
                     underlyingValues[0] = (Twin3Options)((Twin3IntervalType)value == Twin3IntervalType.TimeCommand ?
                     (Twin3Options)underlyingValues[0] & ~Twin3Options.DisableIntervalTimerCommandInput | Twin3Options.EnableIntervalTimerCommandInput :
                     (Twin3Options)underlyingValues[0] & ~Twin3Options.EnableIntervalTimerCommandInput | Twin3Options.DisableIntervalTimerCommandInput);
@@ -98,8 +98,8 @@ namespace Zalrelio.RALVEREL.Models
                 null,
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Shown only when the extra I/O mode is not Torronix, and either the J1939
-                    // interval timer is off or CAN is disabled. Index 2 is the CAN mode from the
+                    // Editable only when the extra I/O mode is not Torronix, and either the J1939
+                    // interval timer is off or CAN mode is NotUsed. Index 2 is the CAN mode from the
                     // dependency list.
                     return ((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != (Twin3ExtraIOOptions)Twin3ExtraIOMode.Torronix && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.NotUsed);
                 },
@@ -193,36 +193,36 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.ExtraIOOptionsParameter, Twin3Device.HeavyDutyTimeParameter, Twin3Device.MediumDutyTimeParameter, Twin3Device.LightDutyTimeParameter, Twin3Device.OptionsParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // The mode is the options byte masked with ExtraIOModeMask. Other option bits
+                    // The mode is the options byte masked with ModeMask. Other option bits
                     // never affect the shown value.
                     return (Twin3ExtraIOMode)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask);
                 },
                 delegate (DeviceItemModel item, object value, IList underlyingValues)
                 {
-                    // Only the masked mode bits are replaced, and ExtraIOModeValid is always set
+                    // Only the masked mode bits are replaced, and UpdateMode is always set
                     // with them. The mode is cast through byte, so its value must fit in the low
-                    // byte covered by ExtraIOModeMask.
+                    // bits covered by ModeMask.
                     underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0] & ~Twin3ExtraIOOptions.ModeMask | Twin3ExtraIOOptions.UpdateMode | (Twin3ExtraIOOptions)(byte)(Twin3ExtraIOMode)value);
 
-                    // Every mode write clears Combine2Exhausters and sets Combine3Extractors. The
+                    // Every mode write clears EnablePullUp and sets DisablePullUp. The
                     // mode bits written just above are kept.
                     underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0]
                         & ~Twin3ExtraIOOptions.EnablePullUp | Twin3ExtraIOOptions.DisablePullUp);
 
-                    // If neither of the modes that support the combination of 2 blower then force the bit off
+                    // For these modes force the Inverted bit off
                     if (((Twin3ExtraIOMode)value == Twin3ExtraIOMode.NotUsed)
                         || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.Torronix)
                         || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
                         || ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrN))
                     {
-                        // For NotUsed, Torronix, WelvaliaB and WelvaliaN, the pump status bit is set
-                        // and its inverter bit is cleared. Other modes keep both bits as they
+                        // For NotUsed, Torronix, LiebherrB and LiebherrN, Normal is set
+                        // and Inverted is cleared. Other modes keep both bits as they
                         // were.
                         underlyingValues[0] = ((Twin3ExtraIOOptions)underlyingValues[0]
                                                & ~Twin3ExtraIOOptions.Inverted | Twin3ExtraIOOptions.Normal);
                     }
 
-                    // Welvalia B specific default presets
+                    // LiebherrB specific default presets
                     if ((Twin3ExtraIOMode)value == Twin3ExtraIOMode.LiebherrB)
                     {
                         // Indices 1 to 3 are the heavy, medium and light duty times from the
@@ -231,12 +231,12 @@ namespace Zalrelio.RALVEREL.Models
                         underlyingValues[1] = (ushort)0;  // Pre-purge
                         underlyingValues[2] = (ushort)0;  // Post-purge
                         underlyingValues[3] = (ushort)0;  // Interval
-                        // WelvaliaB forces the horn relay on and the buzzer off, and moves the
-                        // interval to run hours. This also changes IntervalTypeParameter, which
+                        // LiebherrB swaps EnableDutyModeSelect and EnableIntervalTimerCommandInput for their
+                        // Disable flags, so the interval reads as Time. This also changes IntervalTypeParameter, which
                         // reads these same options.
                         underlyingValues[4] = (Twin3Options)((Twin3Options)underlyingValues[4]
                                                              & ~(Twin3Options.EnableDutyModeSelect | Twin3Options.EnableIntervalTimerCommandInput)
-                                                             | (Twin3Options.DisableDutyModeSelect | Twin3Options.DisableIntervalTimerCommandInput)); // Horn/buzzer on Welvalia-B is an horn relay output, not a buzzer! 
+                                                             | (Twin3Options.DisableDutyModeSelect | Twin3Options.DisableIntervalTimerCommandInput));
                     }
                 },
                 null,
@@ -274,7 +274,7 @@ namespace Zalrelio.RALVEREL.Models
                 null,
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Shown only while the EnableLowLevel option is set. Index 1 is the options
+                    // Editable only while the EnablePumpLowLevelStop option is set. Index 1 is the options
                     // word.
                     return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
                 },
@@ -820,7 +820,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, IList underlyingValues)
             {
-                // These counters are hidden when the CAN mode equals Disabled, rather than tested
+                // These counters are hidden when the CAN mode equals NotUsed, rather than tested
                 // with > 0 as the status items above are.
                 return (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed;
             },
@@ -888,8 +888,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // Second byte of Counters1. Example: 0x0305 gives 3 here and 5 for DTC
-                    // 5531_04.
+                    // Second byte of Counters1.
                     return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
@@ -1092,8 +1091,7 @@ namespace Zalrelio.RALVEREL.Models
                 new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_89Device.CanModeParameter },
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    // High byte of the lower 16 bits of Counters2. Example: 0x0402 gives 4 here
-                    // and 2 for 5528_05.
+                    // Second byte of Counters2.
                     return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
                 },
                 delegate (DeviceItemModel item, IList underlyingValues)
