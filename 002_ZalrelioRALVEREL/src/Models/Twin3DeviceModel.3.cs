@@ -2366,7 +2366,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             Zalrelio.RALVEREL.Core.Session.Twin3Device.LampStatusParameter,
             ConvertLampActionParameter,
             displayIndex: 8);
-        // The lamp timer is converted by the device helper and then taken as seconds.
+        // The lamp status carries the lamp timer in seconds.
         LampTimerParameter = DeviceItemModel.RegisterParameterReadOnly(
             "LampTimer",
             DiagnosisGeneralGroup,
