@@ -16,7 +16,6 @@ namespace Zalrelio.RALVEREL.Tests
 	/// DeviceFactory opens a session with the licence's login, and the Device reads and writes the
 	/// device. The devices are the simulated GILP and GDAP devices of stubs/SimulatedDevices.
 	/// </summary>
-	[Collection("Licence")]
 	public class ConnectTests : IDisposable
 	{
 		private static int _lastPort;

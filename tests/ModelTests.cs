@@ -16,7 +16,6 @@ namespace Zalrelio.RALVEREL.Tests
 	/// The device models over simulated serial devices, connected as the program connects them (scanner, factory,
 	/// <see cref="DeviceModel.Create"/>).
 	/// </summary>
-	[Collection("Licence")]
 	public class ModelTests : IDisposable
 	{
 		private static int _ports;

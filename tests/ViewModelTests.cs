@@ -8,8 +8,7 @@ using SecuritySettings = Zalrelio.RALVEREL.Security.Properties.Settings;
 namespace Zalrelio.RALVEREL.Tests
 {
 	// The view-model tests that run without WPF: the licence import wizard and the file pages of the
-	// wizards. They change the licence setting; a test class that reads it joins the collection.
-	[Collection("Settings")]
+	// wizards. They change the licence setting; xunit.runner.json runs one test class at a time.
 	public class ViewModelTests : IDisposable
 	{
 		private const String LicenceXml =

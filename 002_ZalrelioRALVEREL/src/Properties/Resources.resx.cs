@@ -443,8 +443,7 @@ namespace Zalrelio.RALVEREL.Properties {
         /// </summary>
         public static string DeviceItemItem_InclinoCurrentRejectedFillCommandErrors_DisplayName {
             get {
-                // The trailing "1" is part of the resource key. Both the key and the property name
-                // must keep it for the lookup to find the entry.
+                // The key carries no trailing "1": DeviceItemItemViewModel looks the display name up by it.
                 return ResourceManager.GetString("DeviceItemItem_InclinoCurrentRejectedFillCommandErrors_DisplayName", resourceCulture);
             }
         }
