@@ -51,6 +51,10 @@ namespace Zalrelio.RALVEREL.Tests
 					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device),
 						Set(TriPlus3Device.ApplicationModeParameter, (byte)TriPlus3ApplicationMode.Trailer), Set(TriPlus3Device.Period1Parameter, (ushort)30)),
 						typeof(TriPlus3DeviceModel), TriPlus3DeviceModel.PeriodBrakePulsesParameter, TriPlus3DeviceModel.Period1Parameter, 30 },
+					// In its data krone CAN mode the TriPlus3 J1939 500 kbps truck shows the data krone index; the trailer's brake pulses are hidden.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3J1939500kbps, new Version(2, 4), new Version(1, 0)), typeof(TriPlus3J1939500kbpsV2_04Device),
+						Set(TriPlus3J1939500kbpsV2_04Device.CanModeParameter, (byte)TriPlus3J1939500kbpsV2_04CanMode.J1939Krone), Set(TriPlus3J1939500kbpsV2_04Device.J1939DataKroneIndexParameter, (byte)7)),
+						typeof(TriPlus3J1939500kbpsV2_04DeviceModel), TriPlus3J1939500kbpsV2_04DeviceModel.J1939DataKroneIndexParameter, TriPlus3DeviceModel.PeriodBrakePulsesParameter, 7 },
 					// With its extra IO in an output mode (2) the electric pump shows the state of the extra output; the extra input is hidden.
 					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.CANBusElectricPump, new Version(1, 0), new Version(1, 0)), typeof(CANBusElectricPumpV01_00Device),
 						Set(CANBusElectricPumpDevice.ExtraIOOptionsParameter, (byte)2), Set(CANBusElectricPumpDevice.ExtraOutputStateParameter, (byte)Twin3ExtraOutput.On)),
@@ -67,6 +71,10 @@ namespace Zalrelio.RALVEREL.Tests
 					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
 						Set(Twin3V10_78Device.CanModeParameter, (byte)Twin3CanMode.J1939), Set(Twin3V10_78Device.CanJ1939FunctionInstanceParameter, (byte)5)),
 						typeof(Twin3DeviceModel), Twin3V10_78DeviceModel.CanJ1939FunctionInstanceParameter, Twin3DeviceModel.ExtraInputStateParameter, 5 },
+					// The Twin3 lamp status carries the lamp timer in seconds, and the model shows it.
+					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
+						device => device.SetParameter(Twin3Device.LampStatusParameter.Index, Twin3Device.LampStatusParameter.SubIndex, new byte[] { 0, 0, 0, 90, 0 })),
+						typeof(Twin3DeviceModel), Twin3DeviceModel.LampTimerParameter, Twin3DeviceModel.ExtraInputStateParameter, TimeSpan.FromSeconds(90) },
 					// With CAN on J1939 each Twin3 variant shows its J1939 items (their values read through the core's
 					// structs), among them the J1939 interval timer that Options switches on; with the extra IO not used
 					// the extra input is hidden. One process loads every variant, as the program does for several devices.
@@ -241,22 +249,6 @@ namespace Zalrelio.RALVEREL.Tests
 				device.SetParameter(table, 0, slots[selected]);
 			});
 			return slot => slot == selected ? device.GetParameter(table, 0) : slots[slot];
-		}
-
-		/// <summary>
-		/// The Twin3 lamp status carries the lamp timer in seconds, and the model shows it.
-		/// </summary>
-		[Fact]
-		public void Twin3_ShowsItsLampTimer()
-		{
-			var lamp = Twin3Device.LampStatusParameter;
-			var simulated = NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
-				device => device.SetParameter(lamp.Index, lamp.SubIndex, new byte[] { 0, 0, 0, 90, 0 }));
-			using (var model = CreateReady(simulated))
-			{
-				Assert.True(model.IsVisible(Twin3DeviceModel.LampTimerParameter));
-				Assert.Equal(TimeSpan.FromSeconds(90), model.GetParameter(Twin3DeviceModel.LampTimerParameter));
-			}
 		}
 	}
 }

@@ -404,7 +404,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, value, underlyingValues) =>
 				{
 					// Any mode other than J1939Krone also zeroes all three per-outlet CAN status bits.
-					// Those bits are shown only in J1939Torvovan, and the outlet interval types and their
+					// Those bits are shown only in J1939Krone, and the outlet interval types and their
 					// timer status items depend on them. Leaving them set after leaving J1939Krone
 					// would keep the interval types locked by a setting the user cannot
 					// see.
@@ -425,7 +425,7 @@ namespace Zalrelio.RALVEREL.Models
 				displayIndex: 13);
 
 			// Stored as a byte. Writing stores 1 or 0, and any nonzero byte reads as true. The bit
-			// is visible only when the CAN mode is J1939Torvovan and the application mode is Truck.
+			// is visible only when the CAN mode is J1939Krone and the application mode is Truck.
 			// Setting it forces the outlet 1 interval type and makes that setting read-only.
 			CanStatus1Parameter = RegisterParameter(
 				"CanStatus1",
@@ -440,7 +440,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus1Parameter.AccessLevelWrite,
 				displayIndex: 3);
@@ -459,7 +459,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus2Parameter.AccessLevelWrite,
 				displayIndex: 3);
@@ -478,7 +478,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte)underlyingValues[0] != 0,
 				(item, value, underlyingValues) => underlyingValues[0] = (bool)value ? (byte)1 : (byte)0,
 				canConvertCallback: null, validateCallback: null, isEnabledCallback: null, minValue: null, maxValue: null,
-				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+				isVisibleCallback: (item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelRead,
 				accessLevelWrite: TriPlus3J1939500kbpsV2_04Device.CanStatus3Parameter.AccessLevelWrite,
 				displayIndex: 3);
@@ -716,7 +716,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] != TriPlus3CanMode.Disabled && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				accessLevelRead: TriPlus3J1939500kbpsV2_04Device.J1939EngineConnectionStatusParameter.AccessLevelRead);
 
-			// The index is a single byte, giving 0 to 255. It is shown only in J1939Torvovan with
+			// The index is a single byte, giving 0 to 255. It is shown only in J1939Krone with
 			// Truck mode.
 			J1939DataKroneIndexParameter = RegisterParameterReadOnly(
 				"J1939DataKroneIndex",
@@ -729,11 +729,11 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (int)(byte)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				displayIndex: 2);
 
 			// The checksum is read as an unsigned 16-bit value, giving 0 to 65535, and widened to
-			// int. It is shown only in J1939Torvovan with Truck mode.
+			// int. It is shown only in J1939Krone with Truck mode.
 			J1939DataKroneChecksumParameter = RegisterParameterReadOnly(
 				"J1939DataKroneChecksum",
 				DiagnosisJ1939Group,
@@ -745,7 +745,7 @@ namespace Zalrelio.RALVEREL.Models
 					TriPlus3J1939500kbpsV2_04Device.ApplicationModeParameter,
 				},
 				(item, underlyingValues) => (int)(ushort)underlyingValues[0],
-				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Torvovan && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
+				(item, underlyingValues) => (TriPlus3CanMode)underlyingValues[1] == TriPlus3CanMode.J1939Krone && (TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.Truck,
 				displayIndex: 3);
 		}
 

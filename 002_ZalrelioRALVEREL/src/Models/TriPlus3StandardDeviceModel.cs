@@ -827,7 +827,7 @@
 		/// <value>The test cycle state parameter.</value>
 		public static readonly DeviceParameterModel TestCycleStateParameter = RegisterParameterReadOnly("TestCycleState", TriPlus3DeviceModel.DiagnosisOperatingModeTestCycleGroup, typeof(bool), typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => ((((TriPlus3GlobalFlags)underlyingValues[0]).HasFlag(unchecked((TriPlus3GlobalFlags)0x80000000))) && ((TriPlus3TestCycle)((byte)((uint)((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.TestCycleRequestedMask) >> 21)) == TriPlus3TestCycle.StartOutlet1)),
-			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer) || ((TriPlus3ApplicationMode)underlyingValues[2] == TriPlus3ApplicationMode.BreakAlube)), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
+			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer) || ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube)), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
 
 		/// <summary>
 		/// Gets the test cycle 2 state parameter.
