@@ -55,13 +55,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 
         private bool TryGetValue(out DateTimeOffset value)
         {
-            value = DateTimeOffset.MinValue;
-            int year = Bcd.ToInt32(_year), month = Bcd.ToInt32(_month), day = Bcd.ToInt32(_day);
-            int hour = Bcd.ToInt32(_hour), minute = Bcd.ToInt32(_minute), second = Bcd.ToInt32(_second);
-            if (year < 0 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(2000 + year, month)) return false;
-            if (hour < 0 || hour > 23 || minute < 0 || minute > 59 || second < 0 || second > 59) return false;
-            value = new DateTimeOffset(2000 + year, month, day, hour, minute, second, TimeSpan.Zero);
-            return true;
+            return Bcd.TryToDateTime(_year, _month, _day, _hour, _minute, _second, out value);
         }
 
         public bool Equals(BcdDateTime other)

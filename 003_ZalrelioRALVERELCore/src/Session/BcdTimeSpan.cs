@@ -23,7 +23,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public static explicit operator TimeSpan(BcdTimeSpan value)
         {
-            return new TimeSpan(Math.Max(0, Bcd.ToInt32(value._hours)), Math.Max(0, Bcd.ToInt32(value._minutes)), Math.Max(0, Bcd.ToInt32(value._seconds)));
+            return Bcd.ToTimeSpan(value._hours, value._minutes, value._seconds);
         }
     }
 }

@@ -44,11 +44,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 
         private bool TryGetValue(out DateTimeOffset value)
         {
-            value = DateTimeOffset.MinValue;
-            int year = Bcd.ToInt32(_year), month = Bcd.ToInt32(_month), day = Bcd.ToInt32(_day);
-            if (year < 0 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(2000 + year, month)) return false;
-            value = new DateTimeOffset(2000 + year, month, day, 0, 0, 0, TimeSpan.Zero);
-            return true;
+            return Bcd.TryToDateTime(_year, _month, _day, 0, 0, 0, out value);
         }
 
         /// <summary>

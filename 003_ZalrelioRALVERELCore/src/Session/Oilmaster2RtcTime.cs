@@ -34,7 +34,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public static implicit operator TimeSpan(Oilmaster2RtcTime value)
         {
-            return new TimeSpan(Math.Max(0, Bcd.ToInt32(value._hour)), Math.Max(0, Bcd.ToInt32(value._minute)), Math.Max(0, Bcd.ToInt32(value._second)));
+            return Bcd.ToTimeSpan(value._hour, value._minute, value._second);
         }
     }
 }

@@ -60,13 +60,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 
         private bool TryGetDateTime(out DateTimeOffset value)
         {
-            value = DateTimeOffset.MinValue;
-            int year = Bcd.ToInt32(_year), month = Bcd.ToInt32((byte)(_month & 0x1F)), day = Bcd.ToInt32(_day);
-            int hour = Bcd.ToInt32((byte)(_hour & 0x3F)), minute = Bcd.ToInt32(_minute), second = Bcd.ToInt32((byte)(_second & 0x7F));
-            if (year < 0 || month < 1 || month > 12 || day < 1 || day > System.DateTime.DaysInMonth(2000 + year, month)) return false;
-            if (hour < 0 || hour > 23 || minute < 0 || minute > 59 || second < 0 || second > 59) return false;
-            value = new DateTimeOffset(2000 + year, month, day, hour, minute, second, TimeSpan.Zero);
-            return true;
+            return Bcd.TryToDateTime(_year, (byte)(_month & 0x1F), _day, (byte)(_hour & 0x3F), _minute, (byte)(_second & 0x7F), out value);
         }
     }
 }
