@@ -68,27 +68,12 @@ namespace Zalrelio.RALVEREL.Core.Session
 
         /// <summary>
         /// GDAP sends the sub-index as two bytes: the low byte carries the event or error id, the
-        /// high byte the record number. Records 0 to MaxRecords - 1 are read, newest first; empty
-        /// records are skipped and the scan ends after DefaultMaxSuccessiveEmptyRecords empty or
-        /// failed records in a row.
+        /// high byte the record number; <see cref="Device.ReadHistory"/> decides which records are
+        /// read and kept.
         /// </summary>
         private void ReadRecords(DeviceItem item, int maxRecords, IList value, CancellationToken cancellationToken)
         {
-            int recordIndex = 0, emptyRecords = 0;
-            while (recordIndex < maxRecords && emptyRecords < DefaultMaxSuccessiveEmptyRecords)
-            {
-                try
-                {
-                    var record = (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex | (recordIndex << 8), item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + item.ExecutionTime, cancellationToken);
-                    if (record.IsEmpty) emptyRecords++; else { value.Add(record); emptyRecords = 0; }
-                }
-                catch (Exception ex)
-                {
-                    if (ex is ObjectDisposedException || ex is OperationCanceledException || ex is TimeoutException) throw;
-                    emptyRecords++;
-                }
-                recordIndex++;
-            }
+            ReadHistory(maxRecords, value, recordIndex => (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex | (recordIndex << 8), item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + item.ExecutionTime, cancellationToken));
         }
 
         /// <summary>

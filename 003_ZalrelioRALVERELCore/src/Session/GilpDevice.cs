@@ -64,27 +64,15 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// Reads the history of one event or error (EventRecord 0x0B or ErrorRecord 0x09, with the
         /// id as sub-index). The record number is first written as a byte to the selector one index
         /// lower (EventIndex 0x0A or ErrorIndex 0x08) at the same sub-index, then the record is
-        /// read. Records 0 to MaxRecords - 1 are read, newest first; empty records are skipped and
-        /// the scan ends after DefaultMaxSuccessiveEmptyRecords empty or failed records in a row.
+        /// read; <see cref="Device.ReadHistory"/> decides which records are read and kept.
         /// </summary>
         private void ReadRecords(DeviceItem item, int maxRecords, IList value, CancellationToken cancellationToken)
         {
-            int recordIndex = 0, emptyRecords = 0;
-            while (recordIndex < maxRecords && emptyRecords < DefaultMaxSuccessiveEmptyRecords)
+            ReadHistory(maxRecords, value, recordIndex =>
             {
-                try
-                {
-                    Communicator.WriteParameter<byte>(item.Index - 1, item.SubIndex, (byte)recordIndex, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout, cancellationToken);
-                    var record = (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex, item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + item.ExecutionTime, cancellationToken);
-                    if (record.IsEmpty) emptyRecords++; else { value.Add(record); emptyRecords = 0; }
-                }
-                catch (Exception ex)
-                {
-                    if (ex is ObjectDisposedException || ex is OperationCanceledException || ex is TimeoutException) throw;
-                    emptyRecords++;
-                }
-                recordIndex++;
-            }
+                Communicator.WriteParameter<byte>(item.Index - 1, item.SubIndex, (byte)recordIndex, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout, cancellationToken);
+                return (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex, item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + item.ExecutionTime, cancellationToken);
+            });
         }
 
         /// <summary>
