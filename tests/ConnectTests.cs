@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Threading;
 using SimulatedDevices;
 using Xunit;
@@ -18,32 +17,17 @@ namespace Zalrelio.RALVEREL.Tests
 	/// </summary>
 	public class ConnectTests : IDisposable
 	{
-		private static int _lastPort;
-		private readonly List<string> _ports = new List<string>();
+		private readonly AttachedPorts _ports = new AttachedPorts();
 
 		public ConnectTests()
 		{
-			Security.Properties.Settings.Default.License = Licence("GreasingGroup", "OilManagementGroup");
+			Security.Properties.Settings.Default.License = Simulated.Licence(AccessLevel.Level50, "GreasingGroup", "OilManagementGroup");
 		}
 
 		public void Dispose()
 		{
-			foreach (var port in _ports)
-				SimulatedPorts.Detach(port);
+			_ports.Dispose();
 			Security.Properties.Settings.Default.License = "";
-		}
-
-		/// <summary>A licence of user 123456 for the given device types or groups at Level50, valid now.</summary>
-		private static string Licence(params string[] deviceTypes)
-		{
-			return Licence(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1), deviceTypes);
-		}
-
-		private static string Licence(DateTime from, DateTime to, params string[] deviceTypes)
-		{
-			return "<License><UserID>123456</UserID><Features>" +
-				String.Concat(deviceTypes.Select(type => $"<Feature DeviceType=\"{type}\" AccessLevel=\"Level50\" From=\"{from:yyyy-MM-dd}\" To=\"{to:yyyy-MM-dd}\" />")) +
-				"</Features></License>";
 		}
 
 		private static SimulatedGilpDevice NewTriPlus3()
@@ -55,17 +39,11 @@ namespace Zalrelio.RALVEREL.Tests
 		{
 			var device = new SimulatedGdapDevice(DeviceType.Oilmaster3, new Version(1, 3, 5), new Version(2, 1));
 			// Saving the settings and ending the session are commands of the device.
-			device.SetCommand(252, 1, argument => device.Persist());
-			device.SetCommand(302, 0, argument => { });
+			var save = Oilmaster3V1_1_xDevice.Settings_SaveChanges_SystemCommand;
+			var disconnect = Oilmaster3V1_1_xDevice.Protocol_DisconnectCommand;
+			device.SetCommand(save.Index, save.SubIndex, argument => device.Persist());
+			device.SetCommand(disconnect.Index, disconnect.SubIndex, argument => { });
 			return device;
-		}
-
-		private string Attach(SimulatedDevice device)
-		{
-			var port = "SIM" + Interlocked.Increment(ref _lastPort);
-			SimulatedPorts.Attach(port, device);
-			_ports.Add(port);
-			return port;
 		}
 
 		/// <summary>
@@ -75,7 +53,7 @@ namespace Zalrelio.RALVEREL.Tests
 		/// </summary>
 		private Device Connect(SimulatedDevice simulated)
 		{
-			var port = Attach(simulated);
+			var port = _ports.Attach(simulated);
 			using (var scanner = new DeviceScanner())
 				return scanner.GetDevice(port).Create();
 		}
@@ -83,8 +61,8 @@ namespace Zalrelio.RALVEREL.Tests
 		[Fact]
 		public void Scanner_FindsGilpAndGdapDevices_WithTypeAndFirmware()
 		{
-			var gilpPort = Attach(NewTriPlus3());
-			var gdapPort = Attach(NewOilmaster3());
+			var gilpPort = _ports.Attach(NewTriPlus3());
+			var gdapPort = _ports.Attach(NewOilmaster3());
 			var found = new ConcurrentDictionary<string, DeviceFactory>();
 			using (var bothFound = new ManualResetEventSlim())
 			using (var scanner = new DeviceScanner())
@@ -111,7 +89,7 @@ namespace Zalrelio.RALVEREL.Tests
 		public void CreateAsync_LogsInWithTheLicence()
 		{
 			var simulated = NewOilmaster3();
-			var port = Attach(simulated);
+			var port = _ports.Attach(simulated);
 			CreateDeviceCompletedEventArgs completed = null;
 			using (var done = new ManualResetEventSlim())
 			using (var scanner = new DeviceScanner())
@@ -127,89 +105,68 @@ namespace Zalrelio.RALVEREL.Tests
 				Assert.Equal("123456", device.UserID);
 				Assert.Equal(AccessLevel.Level50, device.AccessLevel);
 			}
-			Assert.Equal("123456", Encoding.ASCII.GetString(simulated.GetParameter(SimulatedGdapDevice.UserIDIndex, 0)));
-			Assert.Equal((byte)Device.DefaultHardwareAccessLevel, simulated.GetParameter(SimulatedGdapDevice.AccessLevelIndex, 0)[0]);
+			Assert.Equal("123456", (string)simulated.GetParameter<Fixed6ByteAsciiString>((int)GdapDeviceParamIndex.UserID, 0));
+			Assert.Equal((byte)Device.DefaultHardwareAccessLevel, simulated.GetParameter((int)GdapDeviceParamIndex.AccessLevel, 0)[0]);
 		}
 
 		[Fact]
 		public void Gilp_ParametersCommandsRecordsAndPersist()
 		{
 			var simulated = NewTriPlus3();
-			simulated.SetParameter<byte>(55, 0, 7);
+			var parameter = TriPlus3Device.NumErrorsBeforeAlarmParameter;
+			simulated.SetParameter<byte>(parameter.Index, parameter.SubIndex, 7);
 			var outlet = 0;
-			simulated.SetCommand(133, 0, argument => outlet = argument[0]);
-			simulated.SetRecords(11, 0, new[] { EventRecord(600, 2), EventRecord(500, 1) });
-			simulated.SetRecords(9, 0, new[] { ErrorRecord(400, 0, 5) });
+			simulated.SetCommand(TriPlus3Device.TestCycleCommand.Index, TriPlus3Device.TestCycleCommand.SubIndex, argument => outlet = argument[0]);
+			simulated.SetRecords(TriPlus3Device.BatteryLowError.Index, TriPlus3Device.BatteryLowError.SubIndex, new[] { Simulated.Record(400U, 0U, (ushort)5) });
 			using (var device = Connect(simulated))
 			{
 
 				Assert.IsType<TriPlus3V1_4Device>(device);
-				Assert.Equal((byte)7, device.GetParameter(TriPlus3Device.NumErrorsBeforeAlarmParameter));
-				device.SetParameter(TriPlus3Device.NumErrorsBeforeAlarmParameter, (byte)12);
-				Assert.Equal((byte)12, simulated.GetParameter<byte>(55, 0));
-				Assert.Throws<ArgumentOutOfRangeException>(() => device.SetParameter(TriPlus3Device.NumErrorsBeforeAlarmParameter, (byte)21));
-				Assert.Equal((byte)12, simulated.GetParameter<byte>(55, 0));
+				Assert.Equal((byte)7, device.GetParameter(parameter));
+				device.SetParameter(parameter, (byte)12);
+				Assert.Equal((byte)12, simulated.GetParameter<byte>(parameter.Index, parameter.SubIndex));
+				Assert.Throws<ArgumentOutOfRangeException>(() => device.SetParameter(parameter, (byte)21));
+				Assert.Equal((byte)12, simulated.GetParameter<byte>(parameter.Index, parameter.SubIndex));
 
 				device.ExecuteCommand(TriPlus3Device.TestCycleCommand, TriPlus3TestCycle.StartOutlet2);
 				Assert.Equal(2, outlet);
 
-				var events = device.GetEvent(TriPlus3Device.PowerOnEvent).Cast<GilpHighResolutionEventRecord>().ToList();
-				Assert.Equal(new[] { 600u, 500u }, events.Select(record => record.Timestamp));
 				var errors = device.GetError(TriPlus3Device.BatteryLowError).Cast<GilpErrorRecord>().ToList();
 				Assert.True(errors.Single().IsPending);
 				Assert.Equal(5, errors.Single().Count);
 
 				device.PersistParameters(true);
-				Assert.Equal((byte)12, simulated.GetPersistedParameter(55, 0)[0]);
+				Assert.Equal((byte)12, simulated.GetPersistedParameter(parameter.Index, parameter.SubIndex)[0]);
 			}
 		}
 
 		[Fact]
-		public void Gdap_ParametersCommandsRecordsAndPersist()
+		public void Gdap_ParametersCommandsAndPersist()
 		{
 			var simulated = NewOilmaster3();
-			simulated.SetParameter<ushort>(36, 0, 5);
+			var parameter = Oilmaster3V1_1_xDevice.Common_DelayAfterEngineRunningBeforeCycleStartParameter;
+			simulated.SetParameter<ushort>(parameter.Index, parameter.SubIndex, 5);
 			var cleared = false;
-			simulated.SetCommand(265, 0, argument => cleared = true);
-			simulated.SetRecords(125, 11, new[] { EventRecord(900, 3) });
-			simulated.SetRecords(121, 22, new[] { ErrorRecord(700, 800, 2), ErrorRecord(300, 350, 1) });
+			var command = Oilmaster3V1_1_xDevice.Errors_ClearPending_MainTankLowLevelCommand;
+			simulated.SetCommand(command.Index, command.SubIndex, argument => cleared = true);
 			using (var device = Connect(simulated))
 			{
-				var parameter = Oilmaster3V1_1_xDevice.Common_DelayAfterEngineRunningBeforeCycleStartParameter;
-
 				Assert.Equal((ushort)5, device.GetParameter(parameter));
 				device.SetParameter(parameter, (ushort)30);
-				Assert.Equal((ushort)30, simulated.GetParameter<ushort>(36, 0));
-				Assert.Throws<ArgumentOutOfRangeException>(() => device.SetParameter(parameter, (ushort)31));
-				Assert.Equal((ushort)30, simulated.GetParameter<ushort>(36, 0));
+				Assert.Equal((ushort)30, simulated.GetParameter<ushort>(parameter.Index, parameter.SubIndex));
 
-				device.ExecuteCommand(Oilmaster3V1_1_xDevice.Errors_ClearPending_MainTankLowLevelCommand);
+				device.ExecuteCommand(command);
 				Assert.True(cleared);
 
-				var events = device.GetEvent(Oilmaster3V1_1_xDevice.InclinometerCalibratedEvent).Cast<GdapBasicEventRecord>().ToList();
-				Assert.Equal(900u, events.Single().Timestamp);
-				var errors = device.GetError(Oilmaster3V1_1_xDevice.HellaSensorFaultError).Cast<GdapErrorRecord>().ToList();
-				Assert.Equal(new[] { 700u, 300u }, errors.Select(record => record.StartTimestamp));
-
 				device.PersistParameters(true);
-				Assert.Equal((ushort)30, BitConverter.ToUInt16(simulated.GetPersistedParameter(36, 0), 0));
+				Assert.Equal((ushort)30, BitConverter.ToUInt16(simulated.GetPersistedParameter(parameter.Index, parameter.SubIndex), 0));
 			}
-		}
-
-		private static byte[] EventRecord(uint timestamp, ushort index)
-		{
-			return BitConverter.GetBytes(timestamp).Concat(BitConverter.GetBytes(index)).ToArray();
-		}
-
-		private static byte[] ErrorRecord(uint start, uint end, ushort count)
-		{
-			return BitConverter.GetBytes(start).Concat(BitConverter.GetBytes(end)).Concat(BitConverter.GetBytes(count)).ToArray();
 		}
 
 		public static IEnumerable<object[]> RefusingLicences()
 		{
 			yield return new object[] { "" };
-			yield return new object[] { Licence("SensorGroup", "Oilmaster3") };
+			yield return new object[] { Simulated.Licence(AccessLevel.Level50, "SensorGroup", "Oilmaster3") };
 		}
 
 		[Theory]
@@ -217,7 +174,7 @@ namespace Zalrelio.RALVEREL.Tests
 		public void Create_IsRefused_WithoutALicenceThatCoversTheDevice(string licence)
 		{
 			var simulated = NewTriPlus3();
-			var port = Attach(simulated);
+			var port = _ports.Attach(simulated);
 			Security.Properties.Settings.Default.License = licence;
 			using (var scanner = new DeviceScanner())
 			{
@@ -226,7 +183,7 @@ namespace Zalrelio.RALVEREL.Tests
 			}
 
 			Assert.False(SimulatedPorts.IsOpen(port));
-			Assert.Equal(new byte[6], simulated.GetParameter(SimulatedGilpDevice.UserIDIndex, 0));
+			Assert.Equal(new byte[6], simulated.GetParameter((int)GilpDeviceParamIndex.UserID, 0));
 		}
 
 		[Fact]

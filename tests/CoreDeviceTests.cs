@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
-using System.Threading;
 using SimulatedDevices;
 using Xunit;
 using Zalrelio.RALVEREL.Core.Physical;
@@ -22,38 +21,22 @@ namespace Zalrelio.RALVEREL.Tests
 	/// </summary>
 	public class CoreDeviceTests : IDisposable
 	{
-		private static int _lastPort;
-		private readonly List<string> _ports = new List<string>();
+		private readonly AttachedPorts _ports = new AttachedPorts();
 
 		public void Dispose()
 		{
-			foreach (var port in _ports)
-				SimulatedPorts.Detach(port);
+			_ports.Dispose();
 		}
 
-		private Communicator Open(SimulatedDevice simulated, Type communicatorType)
+		/// <summary>
+		/// Puts the device on a new port and opens a session of the device class on it through the communicator,
+		/// as user 123456 at the default hardware level.
+		/// </summary>
+		private TDevice Open<TDevice>(SimulatedDevice simulated, Type communicatorType) where TDevice : Device
 		{
-			var port = "ITEMS" + Interlocked.Increment(ref _lastPort);
-			SimulatedPorts.Attach(port, simulated);
-			_ports.Add(port);
-			return Communicator.OpenNew(communicatorType, SerialStream.OpenNew(port));
-		}
-
-		private TriPlus3V2_0Device NewTriPlus3(SimulatedGilpDevice simulated)
-		{
-			return new TriPlus3V2_0Device(Open(simulated, typeof(GilpCommunicator)), simulated.CommProtocolVersion, simulated.DeviceType, simulated.FirmwareVersion,
-				"123456", Device.DefaultHardwareAccessLevel, Device.DefaultHardwareAccessLevel, DateTimeOffset.UtcNow);
-		}
-
-		private GreenCanV1_1_0Device NewGreenCan(SimulatedGdapDevice simulated)
-		{
-			return new GreenCanV1_1_0Device(Open(simulated, typeof(GdapCommunicator)), simulated.CommProtocolVersion, simulated.DeviceType, simulated.FirmwareVersion,
-				"123456", Device.DefaultHardwareAccessLevel, Device.DefaultHardwareAccessLevel, DateTimeOffset.UtcNow);
-		}
-
-		private static byte[] Join(params object[] fields)
-		{
-			return fields.SelectMany(field => field is byte[] ? (byte[])field : Zalrelio.Bytes.GetBytes(field)).ToArray();
+			var communicator = Communicator.OpenNew(communicatorType, SerialStream.OpenNew(_ports.Attach(simulated)));
+			return (TDevice)Activator.CreateInstance(typeof(TDevice), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { communicator, simulated.CommProtocolVersion,
+				simulated.DeviceType, simulated.FirmwareVersion, "123456", Device.DefaultHardwareAccessLevel, Device.DefaultHardwareAccessLevel, DateTimeOffset.UtcNow }, null);
 		}
 
 		/// <summary>
@@ -92,9 +75,9 @@ namespace Zalrelio.RALVEREL.Tests
 		public void ReadsAFixedSizeAsciiString(byte[] stored, string expected)
 		{
 			var simulated = new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0));
-			simulated.SetParameter(0x07, 0, stored);
+			simulated.SetParameter(GdapDevice.SerialNumberParameter.Index, GdapDevice.SerialNumberParameter.SubIndex, stored);
 			Fixed10ByteAsciiString serialNumber;
-			using (var device = NewGreenCan(simulated))
+			using (var device = Open<GreenCanV1_1_0Device>(simulated, typeof(GdapCommunicator)))
 				serialNumber = (Fixed10ByteAsciiString)device.GetParameter(GdapDevice.SerialNumberParameter);
 
 			Assert.Equal(expected, (string)serialNumber);
@@ -108,15 +91,15 @@ namespace Zalrelio.RALVEREL.Tests
 		public void ReadsAGilpEventHistory()
 		{
 			var simulated = new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(2, 0), new Version(1, 0));
-			simulated.SetRecords(11, 0, new[]
+			simulated.SetRecords(TriPlus3Device.PowerOnEvent.Index, TriPlus3Device.PowerOnEvent.SubIndex, new[]
 			{
-				Join(1000U, (ushort)3),
-				Join(0U, (ushort)0),
-				Join(2000U, (ushort)299),
-				Join(3000U, (ushort)0),
+				Simulated.Record(1000U, (ushort)3),
+				Simulated.Record(0U, (ushort)0),
+				Simulated.Record(2000U, (ushort)299),
+				Simulated.Record(3000U, (ushort)0),
 			});
 			List<GilpHighResolutionEventRecord> records;
-			using (var device = NewTriPlus3(simulated))
+			using (var device = Open<TriPlus3V2_0Device>(simulated, typeof(GilpCommunicator)))
 				records = device.GetEvent(TriPlus3Device.PowerOnEvent).Cast<GilpHighResolutionEventRecord>().ToList();
 
 			Assert.Equal(new[] { 1000U, 2000U, 3000U }, records.Select(record => record.Timestamp));
@@ -131,15 +114,15 @@ namespace Zalrelio.RALVEREL.Tests
 		public void ReadsTheGilpUserInfo()
 		{
 			var simulated = new SimulatedGilpDevice(DeviceType.Oilmaster2, new Version(1, 20), new Version(1, 0));
-			simulated.SetParameter(SimulatedGilpDevice.UserInfoIndex, SimulatedGilpDevice.UserInfoSubIndex, new byte[]
+			var lastUserInfo = Oilmaster2Device.LastUserInfoParameter;
+			simulated.SetParameter(lastUserInfo.Index, lastUserInfo.SubIndex, new byte[]
 			{
 				1, 2, 3, 4, 5, 6, 0x24, 0x06, 0x15, 0x13, 0x45, 0x30,
 				0, 0, 0, 4, 2, 7, 0, 0, 0, 0, 0, 0
 			});
 			GilpUserInfo userInfo;
-			using (var device = new Oilmaster2V1_20Device(Open(simulated, typeof(GilpCommunicator)), simulated.CommProtocolVersion, simulated.DeviceType, simulated.FirmwareVersion,
-				"123456", Device.DefaultHardwareAccessLevel, Device.DefaultHardwareAccessLevel, DateTimeOffset.UtcNow))
-				userInfo = (GilpUserInfo)device.GetParameter(Oilmaster2Device.LastUserInfoParameter);
+			using (var device = Open<Oilmaster2V1_20Device>(simulated, typeof(GilpCommunicator)))
+				userInfo = (GilpUserInfo)device.GetParameter(lastUserInfo);
 
 			Assert.Equal("123456", (string)userInfo.LastAccessUserID);
 			Assert.Equal(new DateTimeOffset(2024, 6, 15, 13, 45, 30, TimeSpan.Zero), (DateTimeOffset)userInfo.LastAccessTimestamp);

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
@@ -233,34 +231,6 @@ namespace Zalrelio.RALVEREL.Tests
 			}
 		}
 
-		/// <summary>Finds the serial device on the port as the wizard's reconnect does (port and device type),
-		/// with a licence for the oil management devices at Level100, and creates its model.</summary>
-		private static DeviceModel ConnectModel(string portName, DeviceType deviceType)
-		{
-			Security.Properties.Settings.Default.License = String.Format("<License><UserID>123456</UserID><Features>" +
-				"<Feature DeviceType=\"OilManagementGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-				"</Features></License>", DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
-			var found = new TaskCompletionSource<DeviceFactory>();
-			using (var scanner = new DeviceScanner())
-			{
-				scanner.Found += (sender, e) => { if (e.Device.PortName == portName && e.Device.DeviceType == deviceType) found.TrySetResult(e.Device); };
-				scanner.Start();
-				return DeviceModel.Create(Wait(found.Task, "serial device not found").Create());
-			}
-		}
-
-		private static T WaitFor<T>(Func<T> value, string what) where T : class
-		{
-			var watch = Stopwatch.StartNew();
-			T result;
-			while ((result = value()) == null)
-			{
-				Assert.True(watch.Elapsed < Timeout, what);
-				Thread.Sleep(20);
-			}
-			return result;
-		}
-
 		/// <summary>
 		/// The model's side of the firmware update as UpdateFirmwareWizardModel chains it (the wizard model itself
 		/// builds a WPF collection view and takes a DeviceViewModel, which Mono cannot set up): a connected GreenCAN
@@ -270,33 +240,30 @@ namespace Zalrelio.RALVEREL.Tests
 		[Fact]
 		public void DeviceModelEntersDfuModeAndTheDeviceConnectsAgainAfterLeavingIt()
 		{
-			var simulated = new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0));
-			RuntimeHelpers.RunClassConstructor(typeof(GreenCanDevice).TypeHandle);
-			foreach (var parameter in DeviceItem.GetRegisteredParameters(typeof(GreenCanV1_1_0Device)))
-				simulated.SetParameter(parameter.Index, parameter.SubIndex, new byte[parameter.GetSize()]);
+			var simulated = Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device));
 			var serial = NewSerial();
 			var usbSerial = GreenCanDevice.System_GetUsbSerialNumberParameter;
 			simulated.SetParameter(usbSerial.Index, usbSerial.SubIndex, Convert.ToUInt64(serial, 16));
 			var command = GreenCanDevice.Misc_StartFirmwareUpdateCommand;
 			simulated.SetCommand(command.Index, command.SubIndex, argument => simulated.StartFirmwareUpdate());
-			var portName = "DFU" + serial;
-			SimulatedPorts.Attach(portName, simulated);
+			var ports = new AttachedPorts();
+			var portName = ports.Attach(simulated);
 			try
 			{
 				using (var dfuScanner = new DfuDeviceScanner())
 				{
 					dfuScanner.Start();
 					var id = new TaskCompletionSource<string>();
-					using (var model = ConnectModel(portName, DeviceType.GreenCan))
+					using (var model = Simulated.CreateReady(portName))
 					{
-						WaitFor(() => model.IsReady ? model : null, "model not ready");
 						model.Dfu += (sender, e) => id.TrySetResult(e.ID);
 						model.EnterDfuMode();
 						Assert.Equal(serial, Wait(id.Task, "no DFU event"));
-						WaitFor(() => model.IsClosed ? model : null, "model not closed");
+						Simulated.WaitFor(() => model.IsClosed);
 					}
 
-					var factory = WaitFor(() => dfuScanner.Devices.FirstOrDefault(device => String.Equals(device.SerialNumber, id.Task.Result, StringComparison.OrdinalIgnoreCase)), "DFU device not found");
+					DfuDeviceFactory factory = null;
+					Simulated.WaitFor(() => (factory = dfuScanner.Devices.FirstOrDefault(device => String.Equals(device.SerialNumber, id.Task.Result, StringComparison.OrdinalIgnoreCase))) != null);
 					var completed = new TaskCompletionSource<AsyncCompletedEventArgs>();
 					using (var device = factory.Create())
 					{
@@ -306,12 +273,13 @@ namespace Zalrelio.RALVEREL.Tests
 					}
 				}
 
-				using (var model = ConnectModel(portName, DeviceType.GreenCan))
-					WaitFor(() => model.IsReady ? model : null, "model not ready after DFU mode");
+				// The wizard's reconnect takes the device that the scanner finds on the port with the device type it had.
+				using (var model = Simulated.CreateReady(portName))
+					Assert.Equal(DeviceType.GreenCan, model.DeviceType);
 			}
 			finally
 			{
-				SimulatedPorts.Detach(portName);
+				ports.Dispose();
 				Security.Properties.Settings.Default.License = "";
 			}
 		}

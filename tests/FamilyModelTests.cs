@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Diagnostics;
 using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using SimulatedDevices;
 using Xunit;
 using Zalrelio.RALVEREL.Core.Session;
@@ -17,21 +14,14 @@ namespace Zalrelio.RALVEREL.Tests
 	/// The models of the device families whose registrations were written for issue 7, each over a simulated
 	/// device of its family, connected as the program connects it.
 	/// </summary>
-	public class FamilyModelTests
+	public class FamilyModelTests : IDisposable
 	{
-		private static int _ports;
+		private readonly AttachedPorts _ports = new AttachedPorts();
 
-		/// <summary>
-		/// A licence whose user may work on every device type at level 100 today.
-		/// </summary>
-		private static readonly String LicenceXml =
-			"<License><UserID>123456</UserID><UserReference>T-1</UserReference><Gender>Male</Gender>" +
-			"<FirstName>Tom</FirstName><LastName>Test</LastName><Company>Test</Company><Address>Street 1</Address>" +
-			"<Phone>0</Phone><Email>tom@example.org</Email><Country>DE</Country><Features>" +
-			"<Feature DeviceType=\"GreasingGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-			"<Feature DeviceType=\"OilManagementGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-			"<Feature DeviceType=\"SensorGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-			"</Features></License>";
+		public void Dispose()
+		{
+			_ports.Dispose();
+		}
 
 		/// <summary>
 		/// Per family: the simulated device (an entry, zero, for every parameter of its device class, and one value
@@ -44,56 +34,56 @@ namespace Zalrelio.RALVEREL.Tests
 				return new TheoryData<Func<SimulatedDevice>, Type, DeviceParameterModel, DeviceParameterModel, object>
 				{
 					// The standard application of GreenCAN shows the settings of its inputs; Greensight's are hidden.
-					{ () => NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device),
+					{ () => Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device),
 						Set(GreenCanDevice.Common_ApplicationTypeParameter, (byte)GreenCanApplicationType.Standard), Set(GreenCanDevice.StdVer_DebounceTime1Parameter, (ushort)250)),
 						typeof(GreenCanDeviceModel), GreenCanDeviceModel.StdVer_DebounceTime1Parameter, GreenCanDeviceModel.Greensight_DivisionFactorPulseDividerParameter, 250 },
 					// In the trailer mode of the TriPlus3 the first period counts brake pulses; the truck's outlet 1 is hidden.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device),
 						Set(TriPlus3Device.ApplicationModeParameter, (byte)TriPlus3ApplicationMode.Trailer), Set(TriPlus3Device.Period1Parameter, (ushort)30)),
 						typeof(TriPlus3DeviceModel), TriPlus3DeviceModel.PeriodBrakePulsesParameter, TriPlus3DeviceModel.Period1Parameter, 30 },
 					// In its data krone CAN mode the TriPlus3 J1939 500 kbps truck shows the data krone index; the trailer's brake pulses are hidden.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3J1939500kbps, new Version(2, 4), new Version(1, 0)), typeof(TriPlus3J1939500kbpsV2_04Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3J1939500kbps, new Version(2, 4), new Version(1, 0)), typeof(TriPlus3J1939500kbpsV2_04Device),
 						Set(TriPlus3J1939500kbpsV2_04Device.CanModeParameter, (byte)TriPlus3J1939500kbpsV2_04CanMode.J1939Krone), Set(TriPlus3J1939500kbpsV2_04Device.J1939DataKroneIndexParameter, (byte)7)),
 						typeof(TriPlus3J1939500kbpsV2_04DeviceModel), TriPlus3J1939500kbpsV2_04DeviceModel.J1939DataKroneIndexParameter, TriPlus3DeviceModel.PeriodBrakePulsesParameter, 7 },
 					// With its extra IO in an output mode (2) the electric pump shows the state of the extra output; the extra input is hidden.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.CANBusElectricPump, new Version(1, 0), new Version(1, 0)), typeof(CANBusElectricPumpV01_00Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.CANBusElectricPump, new Version(1, 0), new Version(1, 0)), typeof(CANBusElectricPumpV01_00Device),
 						Set(CANBusElectricPumpDevice.ExtraIOOptionsParameter, (byte)2), Set(CANBusElectricPumpDevice.ExtraOutputStateParameter, (byte)Twin3ExtraOutput.On)),
 						typeof(CANBusElectricPumpDeviceModel), CANBusElectricPumpDeviceModel.ExtraOutputStateParameter, CANBusElectricPumpDeviceModel.ExtraInputStateParameter, true },
 					// With the pulse duration switch at 0 the SingleLine 2.0 counts its interval in cycles: the counter shows, the timer is hidden.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.UDI, new Version(2, 0), new Version(1, 0)), typeof(SingleLineV2_0Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.UDI, new Version(2, 0), new Version(1, 0)), typeof(SingleLineV2_0Device),
 						Set(SingleLineV2_0Device.IntervalTimerCounterParameter, (ushort)7)),
 						typeof(SingleLineV2_0DeviceModel), SingleLineV2_0DeviceModel.IntervalCounterParameter, SingleLineV2_0DeviceModel.IntervalTimerParameter, 7 },
 					// The interval application of the Oilmaster3 1.1.x shows its interval between sump level checks; the ignition application's state is hidden.
-					{ () => NewDevice(new SimulatedGdapDevice(DeviceType.Oilmaster3V1_1_0, new Version(1, 1, 0), new Version(1, 0)), typeof(Oilmaster3V1_1_0Device),
+					{ () => Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.Oilmaster3V1_1_0, new Version(1, 1, 0), new Version(1, 0)), typeof(Oilmaster3V1_1_0Device),
 						Set(Oilmaster3Device.Common_ApplicationTypeParameter, (byte)Oilmaster3ApplicationType.Interval), Set(Oilmaster3V1_1_xDevice.AppInterval_IntervalBetweenSumpLevelChecksParameter, (ushort)30)),
 						typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDeviceModel.AppInterval_IntervalBetweenSumpLevelChecksParameter, Oilmaster3V1_1_xDeviceModel.AppIgnition_StateParameter, 30 },
 					// A Twin3 10.78 running CAN J1939 shows its J1939 function instance; with no extra I/O mode the extra input is hidden.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
 						Set(Twin3V10_78Device.CanModeParameter, (byte)Twin3CanMode.J1939), Set(Twin3V10_78Device.CanJ1939FunctionInstanceParameter, (byte)5)),
 						typeof(Twin3DeviceModel), Twin3V10_78DeviceModel.CanJ1939FunctionInstanceParameter, Twin3DeviceModel.ExtraInputStateParameter, 5 },
 					// The Twin3 lamp status carries the lamp timer in seconds, and the model shows it.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
 						device => device.SetParameter(Twin3Device.LampStatusParameter.Index, Twin3Device.LampStatusParameter.SubIndex, new byte[] { 0, 0, 0, 90, 0 })),
 						typeof(Twin3DeviceModel), Twin3DeviceModel.LampTimerParameter, Twin3DeviceModel.ExtraInputStateParameter, TimeSpan.FromSeconds(90) },
 					// With CAN on J1939 each Twin3 variant shows its J1939 items (their values read through the core's
 					// structs), among them the J1939 interval timer that Options switches on; with the extra IO not used
 					// the extra input is hidden. One process loads every variant, as the program does for several devices.
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 86), new Version(1, 0)), typeof(Twin3V10_86Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 86), new Version(1, 0)), typeof(Twin3V10_86Device),
 						Set(Twin3V10_86Device.CanModeParameter, (byte)Twin3V10_86CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
 						typeof(Twin3V10_86DeviceModel), Twin3V10_86DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 88), new Version(1, 0)), typeof(Twin3V10_88Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 88), new Version(1, 0)), typeof(Twin3V10_88Device),
 						Set(Twin3V10_88Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
 						typeof(Twin3V10_88DeviceModel), Twin3V10_88DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 89), new Version(1, 0)), typeof(Twin3V10_89Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 89), new Version(1, 0)), typeof(Twin3V10_89Device),
 						Set(Twin3V10_89Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
 						typeof(Twin3V10_89DeviceModel), Twin3V10_89DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3JDADT, new Version(1, 1), new Version(1, 0)), typeof(Twin3JDADTV01_01Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3JDADT, new Version(1, 1), new Version(1, 0)), typeof(Twin3JDADTV01_01Device),
 						Set(Twin3JDADTV01_01Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
 						typeof(Twin3JDADTV01_01DeviceModel), Twin3JDADTV01_01DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3Renvevio, new Version(1, 1), new Version(1, 0)), typeof(Twin3RenvevioV01_01Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3Renvevio, new Version(1, 1), new Version(1, 0)), typeof(Twin3RenvevioV01_01Device),
 						Set(Twin3RenvevioV01_01Device.CanModeParameter, (byte)Twin3V10_88CanMode.J1939_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
 						typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
-					{ () => NewDevice(new SimulatedGilpDevice(DeviceType.Twin3CANopen, new Version(1, 0), new Version(1, 0)), typeof(Twin3CANopenV01_00Device),
+					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3CANopen, new Version(1, 0), new Version(1, 0)), typeof(Twin3CANopenV01_00Device),
 						Set(Twin3CANopenV01_00Device.CanModeParameter, (byte)Twin3CANopenV01_00CanMode.CANopen_250), Set(Twin3Device.OptionsParameter, (uint)Twin3Options.EnableIntervalTimerJ1939)),
 						typeof(Twin3CANopenV01_00DeviceModel), Twin3CANopenV01_00DeviceModel.EnableIntervalTimerJ1939Parameter, Twin3DeviceModel.ExtraInputStateParameter, true },
 				};
@@ -105,57 +95,6 @@ namespace Zalrelio.RALVEREL.Tests
 			return device => device.SetParameter(parameter.Index, parameter.SubIndex, value);
 		}
 
-		private static SimulatedDevice NewDevice(SimulatedDevice device, Type deviceClass, params Action<SimulatedDevice>[] values)
-		{
-			// A device class registers its own items when it is first used; so do its base classes.
-			for (var type = deviceClass; type != null; type = type.BaseType)
-				RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
-			{
-				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
-					device.SetParameter(parameter.Index, parameter.SubIndex, new byte[parameter.GetSize()]);
-			}
-			foreach (var value in values)
-				value(device);
-			return device;
-		}
-
-		/// <summary>
-		/// Puts the device on a new port, finds it with a scanner, opens a session with the licence and creates
-		/// its model; waits until the model has read the device.
-		/// </summary>
-		private static DeviceModel CreateReady(SimulatedDevice simulated)
-		{
-			var portName = "FAMILY" + Interlocked.Increment(ref _ports);
-			SimulatedPorts.Attach(portName, simulated);
-			Security.Properties.Settings.Default.License = String.Format(LicenceXml, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
-
-			DeviceFactory factory = null;
-			using (var found = new ManualResetEventSlim())
-			using (var scanner = new DeviceScanner())
-			{
-				scanner.Found += (sender, e) =>
-				{
-					if (e.Device.PortName == portName)
-					{
-						factory = e.Device;
-						found.Set();
-					}
-				};
-				scanner.Start();
-				Assert.True(found.Wait(30000), "The scanner did not find the device.");
-			}
-
-			var model = DeviceModel.Create(factory.Create());
-			var watch = Stopwatch.StartNew();
-			while (!model.IsReady)
-			{
-				Assert.True(watch.ElapsedMilliseconds < 30000, "Timed out.");
-				Thread.Sleep(20);
-			}
-			return model;
-		}
-
 		/// <summary>
 		/// Every registration of the family ran (its static constructor did not throw), every item shown has been
 		/// read and converts, the shown items fill the tabs, and the items of the other application type are hidden.
@@ -164,7 +103,7 @@ namespace Zalrelio.RALVEREL.Tests
 		[MemberData(nameof(Families))]
 		public void FamilyModel_ShowsItsGroupsAndValues(Func<SimulatedDevice> newDevice, Type family, DeviceParameterModel shown, DeviceParameterModel hidden, object value)
 		{
-			using (var model = CreateReady(newDevice()))
+			using (var model = Simulated.CreateReady(_ports.Attach(newDevice())))
 			{
 				Assert.IsAssignableFrom(family, model);
 
@@ -193,8 +132,8 @@ namespace Zalrelio.RALVEREL.Tests
 		public void Gpa_ConnectsAndItsDeviceLogReopens()
 		{
 			var log = new MemoryStream();
-			using (var model = CreateReady(NewDevice(new SimulatedGdapDevice(DeviceType.Gpa, new Version(2, 14, 0), new Version(1, 0)), typeof(GpaV02_14Device),
-				Set(GpaV02_14Device.Common_ApplicationTypeParameter, (byte)GpaV02_14DeviceApplicationTypeType.Truck))))
+			using (var model = Simulated.CreateReady(_ports.Attach(Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.Gpa, new Version(2, 14, 0), new Version(1, 0)), typeof(GpaV02_14Device),
+				Set(GpaV02_14Device.Common_ApplicationTypeParameter, (byte)GpaV02_14DeviceApplicationTypeType.Truck)))))
 			{
 				Assert.IsType<GpaV02_14DeviceModel>(model);
 				model.Save(log, true);
@@ -212,23 +151,16 @@ namespace Zalrelio.RALVEREL.Tests
 		[Fact]
 		public void OnePlusBankedTables_AreReadAndWrittenThroughTheSelector()
 		{
-			var simulated = NewDevice(new SimulatedGilpDevice(DeviceType.OnePlus2, new Version(1, 4), new Version(1, 0)), typeof(OnePlus2V1_4Device));
+			var simulated = Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.OnePlus2, new Version(1, 4), new Version(1, 0)), typeof(OnePlus2V1_4Device));
 			var cycleTimes = Bank(simulated, 31, slot => (ushort)(4318 + slot));
 			Bank(simulated, 33, slot => slot * 1.5f);
-			using (var model = CreateReady(simulated))
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
 			{
 				Assert.Equal(4321, model.GetParameter(OnePlusDeviceModel.CycleTime3Parameter));
 				Assert.Equal(3.0, model.GetParameter(OnePlusDeviceModel.AmountOfDelivery2Parameter));
 
 				model.SetParameter(OnePlusDeviceModel.CycleTime3Parameter, 1800);
-				model.CommitParameters();
-				var watch = Stopwatch.StartNew();
-				while (model.IsCommitBusy)
-				{
-					Assert.True(watch.ElapsedMilliseconds < 30000, "Timed out.");
-					Thread.Sleep(20);
-				}
-				Assert.False(model.HasLastCommitFailed);
+				Simulated.Commit(model);
 				Assert.Equal(1800, model.GetParameter(OnePlusDeviceModel.CycleTime3Parameter));
 			}
 			Assert.Equal((ushort)1800, BitConverter.ToUInt16(cycleTimes(3), 0));

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using SimulatedDevices;
 using Xunit;
 using Zalrelio.RALVEREL.Core.Session;
@@ -18,110 +16,23 @@ namespace Zalrelio.RALVEREL.Tests
 	/// </summary>
 	public class ModelTests : IDisposable
 	{
-		private static int _ports;
-		private readonly List<string> _portNames = new List<string>();
+		private readonly AttachedPorts _ports = new AttachedPorts();
 
 		public void Dispose()
 		{
-			foreach (var portName in _portNames)
-				SimulatedPorts.Detach(portName);
-		}
-
-		/// <summary>
-		/// A licence whose user may work on every device type at level 100 today.
-		/// </summary>
-		private static readonly String LicenceXml =
-			"<License><UserID>123456</UserID><UserReference>T-1</UserReference><Gender>Male</Gender>" +
-			"<FirstName>Tom</FirstName><LastName>Test</LastName><Company>Test</Company><Address>Street 1</Address>" +
-			"<Phone>0</Phone><Email>tom@example.org</Email><Country>DE</Country><Features>" +
-			"<Feature DeviceType=\"GreasingGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-			"<Feature DeviceType=\"OilManagementGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-			"<Feature DeviceType=\"SensorGroup\" AccessLevel=\"Level100\" From=\"{0:yyyy-MM-dd}\" To=\"{1:yyyy-MM-dd}\" />" +
-			"</Features></License>";
-
-		/// <summary>
-		/// A simulated device that holds an entry, zero, for every parameter of its device class.
-		/// </summary>
-		private static T NewDevice<T>(T device, Type deviceClass) where T : SimulatedDevice
-		{
-			foreach (var parameter in DeviceItem.GetRegisteredParameters(deviceClass))
-			{
-				if (!device.HasParameter(parameter.Index, parameter.SubIndex))
-					device.SetParameter(parameter.Index, parameter.SubIndex, new byte[parameter.GetSize()]);
-			}
-			return device;
+			_ports.Dispose();
 		}
 
 		private static SimulatedGilpDevice NewDisplay(byte alarmFilter)
 		{
-			var device = NewDevice(new SimulatedGilpDevice(DeviceType.AFS_SingleLineDisplay, new Version(1, 0), new Version(1, 0)), typeof(SingleLineDisplayV1_0Device));
+			var device = Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.AFS_SingleLineDisplay, new Version(1, 0), new Version(1, 0)), typeof(SingleLineDisplayV1_0Device));
 			device.SetParameter(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex, alarmFilter);
 			return device;
-		}
-
-		/// <summary>
-		/// The bytes of a record, its fields one after the other.
-		/// </summary>
-		private static byte[] Record(params object[] fields)
-		{
-			return fields.SelectMany(field => Zalrelio.Bytes.GetBytes(field)).ToArray();
 		}
 
 		private static byte GetAlarmFilter(SimulatedDevice device)
 		{
 			return device.GetParameter<byte>(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex);
-		}
-
-		/// <summary>
-		/// Puts the device on a new port, finds it with a scanner and opens a session with the licence.
-		/// </summary>
-		private Device Connect(SimulatedDevice simulated)
-		{
-			var portName = "MODELS" + Interlocked.Increment(ref _ports);
-			SimulatedPorts.Attach(portName, simulated);
-			_portNames.Add(portName);
-			Security.Properties.Settings.Default.License = String.Format(LicenceXml, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
-
-			DeviceFactory factory = null;
-			using (var found = new ManualResetEventSlim())
-			using (var scanner = new DeviceScanner())
-			{
-				scanner.Found += (sender, e) =>
-				{
-					if (e.Device.PortName == portName)
-					{
-						factory = e.Device;
-						found.Set();
-					}
-				};
-				scanner.Start();
-				Assert.True(found.Wait(30000), "The scanner did not find the device.");
-			}
-			return factory.Create();
-		}
-
-		private DeviceModel CreateReady(SimulatedDevice simulated)
-		{
-			var model = DeviceModel.Create(Connect(simulated));
-			WaitFor(() => model.IsReady);
-			return model;
-		}
-
-		private static void WaitFor(Func<bool> condition)
-		{
-			var watch = Stopwatch.StartNew();
-			while (!condition())
-			{
-				Assert.True(watch.ElapsedMilliseconds < 30000, "Timed out.");
-				Thread.Sleep(20);
-			}
-		}
-
-		private static void Commit(DeviceModel model)
-		{
-			model.CommitParameters();
-			WaitFor(() => !model.IsCommitBusy);
-			Assert.False(model.HasLastCommitFailed);
 		}
 
 		[Fact]
@@ -131,7 +42,7 @@ namespace Zalrelio.RALVEREL.Tests
 			var lastAccess = SingleLineDisplayDevice.LastAccessUserIDParameter;
 			simulated.SetParameter(lastAccess.Index, lastAccess.SubIndex, (Fixed6ByteAsciiString)"OLDUSR");
 
-			using (var model = CreateReady(simulated))
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
 			{
 				Assert.IsType<SingleLineDisplayV1_0DeviceModel>(model);
 				Assert.False(model.IsOffline);
@@ -149,12 +60,12 @@ namespace Zalrelio.RALVEREL.Tests
 		{
 			var simulated = NewDisplay(2);
 			var alarmFilter = SingleLineDisplayDeviceModel.AlarmFilterParameter;
-			using (var model = CreateReady(simulated))
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
 			{
 				model.SetParameter(alarmFilter, 4);
 				Assert.True(model.IsDirty);
 				Assert.Equal(2, GetAlarmFilter(simulated));
-				Commit(model);
+				Simulated.Commit(model);
 				Assert.False(model.IsDirty);
 				Assert.Equal(4, GetAlarmFilter(simulated));
 
@@ -166,7 +77,7 @@ namespace Zalrelio.RALVEREL.Tests
 				Assert.True(model.IsModified);
 				model.Revert();
 				Assert.Equal(2, model.GetParameter(alarmFilter));
-				Commit(model);
+				Simulated.Commit(model);
 				Assert.Equal(2, GetAlarmFilter(simulated));
 				Assert.False(model.IsModified);
 			}
@@ -176,7 +87,7 @@ namespace Zalrelio.RALVEREL.Tests
 		public void ValueOutOfRange_IsShownWithItsErrorAndNotCommitted()
 		{
 			var alarmFilter = SingleLineDisplayDeviceModel.AlarmFilterParameter;
-			using (var model = CreateReady(NewDisplay(2)))
+			using (var model = Simulated.CreateReady(_ports.Attach(NewDisplay(2))))
 			{
 				model.SetParameter(alarmFilter, 6);
 
@@ -198,10 +109,10 @@ namespace Zalrelio.RALVEREL.Tests
 			var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ralverel-log");
 			try
 			{
-				using (var model = CreateReady(simulated))
+				using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
 				{
 					model.SetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter, 5);
-					Commit(model);
+					Simulated.Commit(model);
 					using (var stream = File.Create(path))
 						model.Save(stream, true);
 				}
@@ -235,11 +146,11 @@ namespace Zalrelio.RALVEREL.Tests
 			var target = NewDisplay(1);
 			try
 			{
-				using (var source = CreateReady(NewDisplay(5)))
+				using (var source = Simulated.CreateReady(_ports.Attach(NewDisplay(5))))
 				using (var stream = File.Create(path))
 					source.Save(stream, false);
 
-				using (var model = CreateReady(target))
+				using (var model = Simulated.CreateReady(_ports.Attach(target)))
 				using (var stream = File.OpenRead(path))
 				using (var set = DeviceModel.FromStream(stream))
 				{
@@ -248,7 +159,7 @@ namespace Zalrelio.RALVEREL.Tests
 					Assert.True(model.CopyFrom(set, true, "set"));
 					Assert.True(model.IsDirty);
 					Assert.Equal(5, model.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
-					Commit(model);
+					Simulated.Commit(model);
 					Assert.Equal(5, GetAlarmFilter(target));
 				}
 			}
@@ -265,10 +176,10 @@ namespace Zalrelio.RALVEREL.Tests
 			var command = SingleLineDisplayDevice.RestoreFactoryParametersCommand;
 			// The device's factory defaults set the alarm filter back to 1.
 			simulated.SetCommand(command.Index, command.SubIndex, argument => simulated.SetParameter(SingleLineDisplayDevice.AlarmFilterParameter.Index, SingleLineDisplayDevice.AlarmFilterParameter.SubIndex, (byte)1));
-			using (var model = CreateReady(simulated))
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
 			{
 				model.ExecuteCommand(SingleLineDisplayDeviceModel.RestoreFlashParametersCommand);
-				WaitFor(() => !model.IsReInitBusy);
+				Simulated.WaitFor(() => !model.IsReInitBusy);
 
 				Assert.Equal(1, GetAlarmFilter(simulated));
 				Assert.Equal(1, model.GetParameter(SingleLineDisplayDeviceModel.AlarmFilterParameter));
@@ -278,13 +189,13 @@ namespace Zalrelio.RALVEREL.Tests
 		[Fact]
 		public void ErrorsAndEventsOfTheDevice_AppearInTheModel()
 		{
-			var simulated = NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device));
+			var simulated = Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.GreenCan, new Version(1, 1, 0), new Version(1, 0)), typeof(GreenCanV1_1_0Device));
 			var error = GreenCanDevice.Output1OpenLoadError;
 			var @event = GreenCanDevice.PowerOffEvent;
 			// Records newest first: an open-load error still pending, one solved before; one power-off.
-			simulated.SetRecords(error.Index, error.SubIndex, new[] { Record(500U, 0U, (ushort)3), Record(100U, 200U, (ushort)1) });
-			simulated.SetRecords(@event.Index, @event.SubIndex, new[] { Record(600U, (ushort)2) });
-			using (var model = CreateReady(simulated))
+			simulated.SetRecords(error.Index, error.SubIndex, new[] { Simulated.Record(500U, 0U, (ushort)3), Simulated.Record(100U, 200U, (ushort)1) });
+			simulated.SetRecords(@event.Index, @event.SubIndex, new[] { Simulated.Record(600U, (ushort)2) });
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
 			{
 				var errors = ((IEnumerable<DeviceAbsoluteErrorRecord>)model.GetError(GreenCanDeviceModel.Output1OpenLoadError)).ToList();
 				Assert.Equal(2, errors.Count);
