@@ -820,6 +820,14 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
+        /// A manual output toggle: slot 1 is the output state, slot 2 gets the set command for the opposite level.
+        /// </summary>
+        protected static void ConvertToggleOutputCommandValue(DeviceItemModel item, object value, IList underlyingValues)
+        {
+            underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn;
+        }
+
+        /// <summary>
         /// A version kept as text such as "1.2"; text that is no version (an empty entry) gives null.
         /// </summary>
         private static object ConvertVersionParameter(DeviceItemModel item, IList underlyingValues)

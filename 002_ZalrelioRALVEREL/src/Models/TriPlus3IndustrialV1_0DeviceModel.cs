@@ -418,7 +418,7 @@
 			{
 				// The toggles are enabled only while the pump is controlled manually, i.e. in manual
 				// mode. Outside manual mode the outputs cannot be driven from here.
-				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
+				ConvertToggleOutputCommandValue(item, value, underlyingValues);
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				// The same PumpControlledManually condition as ManualState, so the toggle buttons follow
@@ -430,7 +430,7 @@
 			{
 				// The lamp state is a TriPlus3Output rather than a bool, so its High flag is
 				// tested.
-				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
+				ConvertToggleOutputCommandValue(item, value, underlyingValues);
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
@@ -440,7 +440,7 @@
 			// of the request. Only slot 2 is written.
 			ToggleValveOutput1Command = RegisterCommand("ToggleValveOutput1", DiagnosisOutputControlValve1Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
+				ConvertToggleOutputCommandValue(item, value, underlyingValues);
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
@@ -455,7 +455,7 @@
 			{
 				// The hammer toggle drives the same ValveOutput1 items as ToggleValveOutput1. The
 				// two are told apart only by their visibility (BreakAlube vs Truck).
-				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
+				ConvertToggleOutputCommandValue(item, value, underlyingValues);
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;
@@ -470,7 +470,7 @@
 			// list.
 			ToggleValveOutput2Command = RegisterCommand("ToggleValveOutput2", DiagnosisOutputControlValve2Group, typeof(TriPlus3IndustrialV1_0DeviceModel), new DeviceItem[] { TriPlus3IndustrialV1_0Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter }, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				underlyingValues[2] = !((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOn : TriPlus3OutputControl.SetManualOff;
+				ConvertToggleOutputCommandValue(item, value, underlyingValues);
 			}, delegate (DeviceItemModel item, IList underlyingValues)
 			{
 				return ((TriPlus3IndustrialGlobalFlags)underlyingValues[0] & TriPlus3IndustrialGlobalFlags.PumpControlledManually) != 0;

@@ -749,14 +749,6 @@ namespace Zalrelio.RALVEREL.Models
 				displayIndex: 3);
 		}
 
-		/// <summary>
-		/// Writes the chosen truck interval type back as the device's interval type; both enums use the same byte values.
-		/// </summary>
-		private static void ConvertIntervalTypeBack(DeviceItemModel item, object value, System.Collections.IList underlyingValues)
-		{
-			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
-		}
-
 		#endregion Design constructor
 
 		#region Runtime constructor

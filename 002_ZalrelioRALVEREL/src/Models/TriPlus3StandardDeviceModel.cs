@@ -167,7 +167,7 @@
 		/// <value>The toggle pump output command.</value>
 		public static readonly DeviceCommandModel TogglePumpOutputCommand = RegisterCommand("TogglePumpOutput", TriPlus3DeviceModel.DiagnosisOutputControlPumpGroup, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.PumpOutputStateParameter, TriPlus3Device.SetPumpOutputCommand },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			ConvertToggleOutputCommandValue,
 			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0));
 
 		/// <summary>
@@ -176,7 +176,7 @@
 		/// <value>The toggle lamp output command.</value>
 		public static readonly DeviceCommandModel ToggleLampOutputCommand = RegisterCommand("ToggleLampOutput", TriPlus3DeviceModel.DiagnosisOutputControlLampGroup, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.LampOutputStateParameter, TriPlus3Device.SetLampOutputCommand },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			ConvertToggleOutputCommandValue,
 			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0));
 
 		/// <summary>
@@ -185,7 +185,7 @@
 		/// <value>The toggle valve output 1 command.</value>
 		public static readonly DeviceCommandModel ToggleValveOutput1Command = RegisterCommand("ToggleValveOutput1", TriPlus3DeviceModel.DiagnosisOutputControlValve1Group, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			ConvertToggleOutputCommandValue,
 			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4]) == TriPlus3ApplicationMode.Truck);
 
 		/// <summary>
@@ -194,7 +194,7 @@
 		/// <value>The toggle hammer output command.</value>
 		public static readonly DeviceCommandModel ToggleHammerOutputCommand = RegisterCommand("ToggleHammerOutput", TriPlus3DeviceModel.DiagnosisOutputControlHammerGroup, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput1StateParameter, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			ConvertToggleOutputCommandValue,
 			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[3]) == TriPlus3ApplicationMode.BreakAlube);
 
 		/// <summary>
@@ -203,7 +203,7 @@
 		/// <value>The toggle valve output 2 command.</value>
 		public static readonly DeviceCommandModel ToggleValveOutput2Command = RegisterCommand("ToggleValveOutput2", TriPlus3DeviceModel.DiagnosisOutputControlValve2Group, typeof(TriPlus3StandardDeviceModel),
 			new DeviceItem[] { TriPlus3V1_4Device.GlobalFlagsParameter, TriPlus3Device.ValveOutput2StateParameter, TriPlus3Device.SetValveOutput2Command, TriPlus3Device.SetValveOutput1Command, TriPlus3Device.ApplicationModeParameter },
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[2] = ((TriPlus3Output)underlyingValues[1]).Flags.HasFlag(TriPlus3OutputFlags.High) ? TriPlus3OutputControl.SetManualOff : TriPlus3OutputControl.SetManualOn,
+			ConvertToggleOutputCommandValue,
 			(DeviceItemModel item, IList underlyingValues) => (((TriPlus3GlobalFlags)underlyingValues[0] & TriPlus3GlobalFlags.PumpControlledManually) != 0), (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[4]) == TriPlus3ApplicationMode.Truck);
 
 		/// <summary>
@@ -846,6 +846,14 @@
 			(DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck), TriPlus3Device.TestCycleCommand.AccessLevelWrite, 1);
 
 		#endregion
+
+		/// <summary>
+		/// Writes the chosen truck interval type back as the device's interval type; both enums use the same byte values.
+		/// </summary>
+		protected static void ConvertIntervalTypeBack(DeviceItemModel item, object value, IList underlyingValues)
+		{
+			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the device model.

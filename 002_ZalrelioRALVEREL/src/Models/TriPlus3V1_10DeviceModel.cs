@@ -152,7 +152,7 @@ namespace Zalrelio.RALVEREL.Models
 		//detach truck interval from interval settings
 		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
-			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+			ConvertIntervalTypeBack(item, value, underlyingValues);
 		}
 		//if delivery 1 value == 0, truck interval is deactivated
 		, canConvertCallback: null, validateCallback: null
@@ -181,7 +181,7 @@ namespace Zalrelio.RALVEREL.Models
 		//detach truck interval from interval settings
 		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
-			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+			ConvertIntervalTypeBack(item, value, underlyingValues);
 		}
 		//if delivery 2 value == 0, truck interval is deactivated
 		, canConvertCallback: null, validateCallback: null
@@ -209,7 +209,7 @@ namespace Zalrelio.RALVEREL.Models
 		//detach truck interval from interval settings
 		, convertBackCallback: delegate (DeviceItemModel item, object value, IList underlyingValues)
 		{
-			underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+			ConvertIntervalTypeBack(item, value, underlyingValues);
 		}
 		//if delivery 3 value == 0, truck interval is deactivated
 		, canConvertCallback: null, validateCallback: null

@@ -264,11 +264,11 @@ namespace Zalrelio.RALVEREL.Models
         /// The interval type of an outlet is shown as the truck interval type; both enums use the same byte values.
         /// </summary>
         private static object ConvertIntervalType1(DeviceItemModel item, IList underlyingValues) => (TriPlus3IntervalTypeTruck)(TriPlus3IntervalType)underlyingValues[0];
-        private static object ConvertIntervalType2(DeviceItemModel item, IList underlyingValues) => (TriPlus3IntervalTypeTruck)(TriPlus3IntervalType)underlyingValues[0];
-        private static object ConvertIntervalType3(DeviceItemModel item, IList underlyingValues) => (TriPlus3IntervalTypeTruck)(TriPlus3IntervalType)underlyingValues[0];
-        private static void ConvertBackIntervalType1(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
-        private static void ConvertBackIntervalType2(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
-        private static void ConvertBackIntervalType3(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+        private static object ConvertIntervalType2(DeviceItemModel item, IList underlyingValues) => ConvertIntervalType1(item, underlyingValues);
+        private static object ConvertIntervalType3(DeviceItemModel item, IList underlyingValues) => ConvertIntervalType1(item, underlyingValues);
+        private static void ConvertBackIntervalType1(DeviceItemModel item, object value, IList underlyingValues) => ConvertIntervalTypeBack(item, value, underlyingValues);
+        private static void ConvertBackIntervalType2(DeviceItemModel item, object value, IList underlyingValues) => ConvertIntervalTypeBack(item, value, underlyingValues);
+        private static void ConvertBackIntervalType3(DeviceItemModel item, object value, IList underlyingValues) => ConvertIntervalTypeBack(item, value, underlyingValues);
 
         internal TriPlus3V1_4DeviceModel(
             IDictionary<DeviceItem, object> itemConnectCache, 

@@ -416,7 +416,7 @@ namespace Zalrelio.RALVEREL.Models
                 // The value is written back as the device enum of the same number, so both enums must
                 // keep the same underlying values. The getter casts through the device enum in the
                 // other direction.
-                underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+                ConvertIntervalTypeBack(item, value, underlyingValues);
             },
             null,
             null,
@@ -441,7 +441,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
-                underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+                ConvertIntervalTypeBack(item, value, underlyingValues);
             },
             null,
             null,
@@ -462,7 +462,7 @@ namespace Zalrelio.RALVEREL.Models
             },
             delegate (DeviceItemModel item, Object value, IList underlyingValues)
             {
-                underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTruck)value;
+                ConvertIntervalTypeBack(item, value, underlyingValues);
             },
             null,
             null,
