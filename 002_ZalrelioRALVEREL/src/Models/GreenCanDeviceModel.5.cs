@@ -542,7 +542,7 @@ namespace Zalrelio.RALVEREL.Models
             Greensight_AutomaticStateParameter = RegisterParameterReadOnly("Greensight_AutomaticState", DiagnosisOperatingModeAutomaticGroup, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Greensight_IsInManualModeParameter, GreenCanDevice.Common_ApplicationTypeParameter }, (item, underlyingValues) => (byte)underlyingValues[0] == 0, IsGreensightApplication, 1);
             Greensight_ManualStateParameter = RegisterParameterReadOnly("Greensight_ManualState", DiagnosisOperatingModeManualGroup, typeof(bool), typeof(GreenCanDeviceModel),
-                new DeviceItem[] { GreenCanDevice.Greensight_IsInManualModeParameter, GreenCanDevice.Common_ApplicationTypeParameter }, (item, underlyingValues) => (byte)underlyingValues[0] != 0, IsGreensightApplication, 1);
+                new DeviceItem[] { GreenCanDevice.Greensight_IsInManualModeParameter, GreenCanDevice.Common_ApplicationTypeParameter }, ConvertStateParameter, IsGreensightApplication, 1);
             Greensight_Output1ControlStateParameter = RegisterParameterReadOnly("Greensight_Output1ControlState", DiagnosisOutputControlOutput1Group, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Io_StatusDigitalOutputs_Output1Parameter, GreenCanDevice.Common_ApplicationTypeParameter }, ConvertStateParameter, IsGreensightApplication, 1);
             Greensight_Output2ControlStateParameter = RegisterParameterReadOnly("Greensight_Output2ControlState", DiagnosisOutputControlOutput2Group, typeof(bool), typeof(GreenCanDeviceModel),
@@ -696,11 +696,11 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
-        /// A digital state byte: any value but zero is on.
+        /// A digital state byte: any value but zero is on, the same rule as a pending error byte.
         /// </summary>
         private static object ConvertStateParameter(DeviceItemModel item, IList underlyingValues)
         {
-            return (byte)underlyingValues[0] != 0;
+            return ConvertErrors_PendingState_XParameter(item, underlyingValues);
         }
 
         /// <summary>
