@@ -429,6 +429,25 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
+        /// <summary>
+        /// The supply input that the power supply selection names reads High; the automatic
+        /// selection accepts either input.
+        /// </summary>
+        protected static bool IsPowerSupplyPresent(object selection, object input12V, object input24V)
+        {
+            switch ((Oilmaster3PowerSupply)selection)
+            {
+                case Oilmaster3PowerSupply.Automatic:
+                    return (Oilmaster3DebouncedInputState)input12V == Oilmaster3DebouncedInputState.High || (Oilmaster3DebouncedInputState)input24V == Oilmaster3DebouncedInputState.High;
+                case Oilmaster3PowerSupply.Manual12V:
+                    return (Oilmaster3DebouncedInputState)input12V == Oilmaster3DebouncedInputState.High;
+                case Oilmaster3PowerSupply.Manual24V:
+                    return (Oilmaster3DebouncedInputState)input24V == Oilmaster3DebouncedInputState.High;
+                default:
+                    return false;
+            }
+        }
+
         #endregion
 
         /// <summary>
@@ -800,7 +819,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrorError,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
                 5);
             FillCommandsInSuccessionExceededError = DeviceItemModel.RegisterError(
                 "FillCommandsInSuccessionExceeded",
@@ -1475,7 +1494,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertErrors_PendingState_XParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
                 5,
                 false);
             Errors_PendingState_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1914,7 +1933,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertCurrentXErrorsParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
                 2,
                 false);
             Errors_LargestCounter_LowLevelMeasurementsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1928,7 +1947,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXErrorsParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
                 3,
                 false);
             Errors_LargestTimestamp_LowLevelMeasurementsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -1942,7 +1961,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 ConvertLargestXTimestampParameter,
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
                 4,
                 false);
             Errors_CurrentCounter_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2623,7 +2642,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval) && ((Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] != Oilmaster3ApplicationType.Interval,
                 0,
                 false);
             Errors_TotalCounter_FillCommandsInSuccessionExceededParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -2896,14 +2915,10 @@ namespace Zalrelio.RALVEREL.Models
                     // Index 0 is the supply selection, 1 the 12 V input and 2 the 24 V input. The
                     // order must match the item array above.
                     var supply = (Oilmaster3PowerSupply)underlyingValues[0];
-                    var hasVoltage12V = (Oilmaster3DebouncedInputState)underlyingValues[1] == Oilmaster3DebouncedInputState.High;
-                    var hasVoltage24V = (Oilmaster3DebouncedInputState)underlyingValues[2] == Oilmaster3DebouncedInputState.High;
                     // Automatic counts as powered when either input is High. A fixed 12 V or 24 V
                     // selection needs its own input, so a 24 V input with a 12 V selection reads
                     // false.
-                    return ((supply == Oilmaster3PowerSupply.Automatic) && (hasVoltage12V || hasVoltage24V)) ||
-                           ((supply == Oilmaster3PowerSupply.Manual12V) && hasVoltage12V) ||
-                           ((supply == Oilmaster3PowerSupply.Manual24V) && hasVoltage24V);
+                    return IsPowerSupplyPresent(supply, underlyingValues[1], underlyingValues[2]);
                 },
                 null,
                 0,
@@ -3152,7 +3167,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval),
                 8,
                 false);
             System_Counter_IgnoredOemFillCommandsParameter = DeviceItemModel.RegisterParameterReadOnly(
@@ -3166,7 +3181,7 @@ namespace Zalrelio.RALVEREL.Models
                     Oilmaster3Device.Common_ApplicationTypeParameter
                 },
                 (item, underlyingValues) => (long)(uint)underlyingValues[0],
-                (item, underlyingValues) => ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval) || ((Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval),
+                (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval,
                 9,
                 false);
             System_Counter_PumpQuantityParameter = DeviceItemModel.RegisterParameterReadOnly(

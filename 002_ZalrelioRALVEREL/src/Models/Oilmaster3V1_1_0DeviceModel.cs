@@ -69,7 +69,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceEventModel SumpSensorCommandReceivedEvent = DeviceItemModel.RegisterEvent(
 			"SumpSensorCommandReceived", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.FillCommandReceivedEvent, Oilmaster3Device.Common_ApplicationTypeParameter },
-			Oilmaster3DeviceModel.ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 61);
+			Oilmaster3DeviceModel.ConvertOilLevelEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 61);
 
 		public static readonly DeviceEventModel PumpCycleAbortedByPowerdownEvent = DeviceItemModel.RegisterEvent(
 			"PumpCycleAbortedByPowerdown", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -78,7 +78,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceEventModel SumpMeasurementPerformedEvent = DeviceItemModel.RegisterEvent(
 			"SumpMeasurementPerformed", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
 			new DeviceItem[] { Oilmaster3V1_1_0Device.SumpMeasurementPerformedEvent, Oilmaster3Device.Common_ApplicationTypeParameter },
-			ConvertSumpStateEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 57);
+			ConvertSumpStateEvent, (item, underlyingValues) => (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Ignition, 57);
 
 		public static readonly DeviceEventModel OilDeliveredEvent = DeviceItemModel.RegisterEvent(
 			"OilDelivered", DeviceModel.HistoryDataGroup, typeof(DeviceAbsoluteEventRecord), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -167,7 +167,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => underlyingValues[0] = ((bool)value) ? (byte)1 : (byte)0,
 			null, null,
 			(item, underlyingValues) => (byte)underlyingValues[1] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && ((Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition),
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && (Oilmaster3ApplicationType)underlyingValues[3] == Oilmaster3ApplicationType.Ignition,
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter).AccessLevelWrite,
 			null, null, 2);
@@ -265,7 +265,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, underlyingValues) => (Oilmaster3SumpSensorType)underlyingValues[0],
 			(item, value, underlyingValues) => underlyingValues[0] = (Oilmaster3SumpSensorType)value,
 			null, null, null,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && ((Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition || (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition),
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[1] == Oilmaster3V1_1_0HardwareVersion.OemWithInclino && (Oilmaster3ApplicationType)underlyingValues[2] == Oilmaster3ApplicationType.Ignition,
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_SumpSensor_SensorTypeParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_xDevice.Common_SumpSensor_SensorTypeParameter).AccessLevelWrite,
 			Oilmaster3SumpSensorType.SumpSwitch, Oilmaster3SumpSensorType.Hella, 13);

@@ -1292,23 +1292,6 @@ namespace Zalrelio.RALVEREL.Models {
             return (Oilmaster3V1_1_0HardwareVersion)hardwareVersion != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino;
         }
 
-        /// <summary>
-        /// The supply input that the power supply selection names reads High; the automatic
-        /// selection accepts either input.
-        /// </summary>
-        private static bool IsPowerSupplyPresent(object selection, object input12V, object input24V) {
-            switch ((Oilmaster3PowerSupply)selection) {
-                case Oilmaster3PowerSupply.Automatic:
-                    return (Oilmaster3DebouncedInputState)input12V == Oilmaster3DebouncedInputState.High || (Oilmaster3DebouncedInputState)input24V == Oilmaster3DebouncedInputState.High;
-                case Oilmaster3PowerSupply.Manual12V:
-                    return (Oilmaster3DebouncedInputState)input12V == Oilmaster3DebouncedInputState.High;
-                case Oilmaster3PowerSupply.Manual24V:
-                    return (Oilmaster3DebouncedInputState)input24V == Oilmaster3DebouncedInputState.High;
-                default:
-                    return false;
-            }
-        }
-
         private static object ConvertFlag(DeviceItemModel item, IList underlyingValues) {
             return (byte)underlyingValues[0] != 0;
         }

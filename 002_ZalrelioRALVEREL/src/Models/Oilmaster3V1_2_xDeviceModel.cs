@@ -237,9 +237,7 @@ namespace Zalrelio.RALVEREL.Models
 				(item, underlyingValues) => (byte) underlyingValues[1] != 0,
 				(item, underlyingValues) =>
 					(Oilmaster3V1_1_0HardwareVersion) underlyingValues[2] == Oilmaster3V1_1_0HardwareVersion.Standard &&
-					((Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition ||
-						(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition ||
-						(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition),
+					(Oilmaster3ApplicationType) underlyingValues[3] == Oilmaster3ApplicationType.Ignition,
 				Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelRead,
 				Oilmaster3V1_1_xDevice.Common_Lamp_ShowAutomaticCycleParameter.AccessLevelWrite,
 				null, null, 2

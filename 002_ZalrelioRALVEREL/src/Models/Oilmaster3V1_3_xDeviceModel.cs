@@ -560,7 +560,7 @@ namespace Zalrelio.RALVEREL.Models
                                                          null,
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
-                                                             return (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.Interval && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.ProprietaryCan && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.ProprietaryCan;
+                                                             return (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.Interval && (Oilmaster3ApplicationType)underlyingValues[5] != Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          Oilmaster3V1_3_xDevice.Common_Can_ModeParameter.AccessLevelRead,
                                                          Oilmaster3V1_3_xDevice.Common_Can_ModeParameter.AccessLevelWrite,
@@ -579,7 +579,6 @@ namespace Zalrelio.RALVEREL.Models
                                                          delegate (DeviceItemModel item, IList underlyingValues)
                                                          {
                                                              return (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.Interval ||
-                                                                    (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan ||
                                                                     (Oilmaster3ApplicationType)underlyingValues[1] == Oilmaster3ApplicationType.ProprietaryCan;
                                                          },
                                                          38, false);
