@@ -1,4 +1,4 @@
-﻿namespace Zalrelio.RALVEREL.Models
+namespace Zalrelio.RALVEREL.Models
 {
 	using System;
 	using System.Collections;
