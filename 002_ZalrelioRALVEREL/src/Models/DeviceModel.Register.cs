@@ -6,34 +6,14 @@ using Zalrelio.RALVEREL.Security;
 namespace Zalrelio.RALVEREL.Models
 {
 	/// <summary>
-	/// The registration methods of the high level device items, for the derived models that register their items
-	/// without naming <see cref="DeviceItemModel"/> or <see cref="DeviceItemGroupModel"/>. Each forwards unchanged.
+	/// The registration methods of the high level device items that the derived models call without naming
+	/// <see cref="DeviceItemModel"/> or <see cref="DeviceItemGroupModel"/>. Each forwards unchanged.
 	/// </summary>
 	public abstract partial class DeviceModel
 	{
 		internal static DeviceItemGroupModel RegisterGroup(string name, Type ownerType, DeviceItemGroupModel parent, int displayIndex = Int32.MaxValue, bool excludeReport = false)
 		{
 			return DeviceItemGroupModel.RegisterGroup(name, ownerType, parent, displayIndex, excludeReport);
-		}
-
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type ownerType, DeviceParameter underlyingItem, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, ownerType, underlyingItem, displayIndex);
-		}
-
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type ownerType, DeviceParameter underlyingItem, AccessLevel accessLevelRead, AccessLevel accessLevelWrite, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, ownerType, underlyingItem, accessLevelRead, accessLevelWrite, displayIndex);
-		}
-
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type ownerType, DeviceParameter underlyingItem, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, ownerType, underlyingItem, minValue, maxValue, displayIndex);
-		}
-
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type ownerType, DeviceParameter underlyingItem, AccessLevel accessLevelRead, AccessLevel accessLevelWrite, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, ownerType, underlyingItem, accessLevelRead, accessLevelWrite, minValue, maxValue, displayIndex);
 		}
 
 		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, int displayIndex = Int32.MaxValue)
@@ -44,16 +24,6 @@ namespace Zalrelio.RALVEREL.Models
 		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, AccessLevel accessLevelRead, AccessLevel accessLevelWrite, int displayIndex = Int32.MaxValue)
 		{
 			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItem, accessLevelRead, accessLevelWrite, displayIndex);
-		}
-
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItem, minValue, maxValue, displayIndex);
-		}
-
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, AccessLevel accessLevelRead, AccessLevel accessLevelWrite, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItem, accessLevelRead, accessLevelWrite, minValue, maxValue, displayIndex);
 		}
 
 		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, ConvertValueCallback convertCallback, ConvertValueBackCallback convertBackCallback, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
@@ -71,11 +41,6 @@ namespace Zalrelio.RALVEREL.Models
 			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItem, convertCallback, convertBackCallback, canConvertCallback, validateCallback, minValue, maxValue, displayIndex);
 		}
 
-		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, ConvertValueCallback convertCallback, ConvertValueBackCallback convertBackCallback, CanConvertValueBackCallback canConvertCallback, ValidateValueCallback validateCallback, AccessLevel accessLevelRead, AccessLevel accessLevelWrite, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItem, convertCallback, convertBackCallback, canConvertCallback, validateCallback, accessLevelRead, accessLevelWrite, minValue, maxValue, displayIndex);
-		}
-
 		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueCallback convertCallback, ConvertValueBackCallback convertBackCallback, CanConvertValueBackCallback canConvertCallback, ValidateValueCallback validateCallback, IsItemEnabledCallback isEnabledCallback, IsItemVisibleCallback isVisibleCallback, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
 		{
 			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItems, convertCallback, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, minValue, maxValue, displayIndex);
@@ -84,16 +49,6 @@ namespace Zalrelio.RALVEREL.Models
 		internal static DeviceParameterModel RegisterParameter(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueCallback convertCallback, ConvertValueBackCallback convertBackCallback, CanConvertValueBackCallback canConvertCallback, ValidateValueCallback validateCallback, IsItemEnabledCallback isEnabledCallback, IsItemVisibleCallback isVisibleCallback, AccessLevel accessLevelRead, AccessLevel accessLevelWrite, object minValue, object maxValue, int displayIndex = Int32.MaxValue)
 		{
 			return DeviceItemModel.RegisterParameter(name, group, itemType, ownerType, underlyingItems, convertCallback, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, accessLevelRead, accessLevelWrite, minValue, maxValue, displayIndex);
-		}
-
-		internal static DeviceParameterModel RegisterParameterReadOnly(string name, DeviceItemGroupModel group, Type ownerType, DeviceParameter underlyingItem, int displayIndex = Int32.MaxValue, bool applicationType = false)
-		{
-			return DeviceItemModel.RegisterParameterReadOnly(name, group, ownerType, underlyingItem, displayIndex, applicationType);
-		}
-
-		internal static DeviceParameterModel RegisterParameterReadOnly(string name, DeviceItemGroupModel group, Type ownerType, DeviceParameter underlyingItem, AccessLevel accessLevelRead, int displayIndex = Int32.MaxValue, bool applicationType = false)
-		{
-			return DeviceItemModel.RegisterParameterReadOnly(name, group, ownerType, underlyingItem, accessLevelRead, displayIndex, applicationType);
 		}
 
 		internal static DeviceParameterModel RegisterParameterReadOnly(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, int displayIndex = Int32.MaxValue, bool applicationType = false)
@@ -116,11 +71,6 @@ namespace Zalrelio.RALVEREL.Models
 			return DeviceItemModel.RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItem, convertCallback, accessLevelRead, displayIndex, applicationType);
 		}
 
-		internal static DeviceParameterModel RegisterParameterReadOnly(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceParameter underlyingItem, ConvertValueCallback convertCallback, IsItemVisibleCallback isVisibleCallback, int displayIndex = Int32.MaxValue, bool applicationType = false)
-		{
-			return DeviceItemModel.RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItem, convertCallback, isVisibleCallback, displayIndex, applicationType);
-		}
-
 		internal static DeviceParameterModel RegisterParameterReadOnly(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueCallback convertCallback, IsItemVisibleCallback isVisibleCallback, int displayIndex = Int32.MaxValue, bool applicationType = false)
 		{
 			return DeviceItemModel.RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, displayIndex, applicationType);
@@ -136,24 +86,9 @@ namespace Zalrelio.RALVEREL.Models
 			return DeviceItemModel.RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, accessLevelRead, displayIndex, applicationType);
 		}
 
-		internal static DeviceParameterModel RegisterParameterReadOnly(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueCallback convertCallback, IsItemVisibleCallback isVisibleCallback, AccessLevel accessLevelRead, object minValue, object maxValue, int displayIndex = Int32.MaxValue, bool applicationType = false)
-		{
-			return DeviceItemModel.RegisterParameterReadOnly(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, accessLevelRead, minValue, maxValue, displayIndex, applicationType);
-		}
-
-		internal static DeviceParameterModel RegisterVirtualParameterReadOnly(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, AccessLevel accessLevelRead, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterVirtualParameterReadOnly(name, group, itemType, ownerType, accessLevelRead, displayIndex);
-		}
-
 		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type ownerType, DeviceCommand underlyingItem, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
 		{
 			return DeviceItemModel.RegisterCommand(name, group, ownerType, underlyingItem, displayIndex, confirm, applicationType);
-		}
-
-		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type ownerType, DeviceCommand underlyingItem, AccessLevel accessLevelWrite, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
-		{
-			return DeviceItemModel.RegisterCommand(name, group, ownerType, underlyingItem, accessLevelWrite, displayIndex, confirm, applicationType);
 		}
 
 		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type ownerType, DeviceItem underlyingItem, ConvertValueBackCallback convertBackCallback, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
@@ -176,24 +111,9 @@ namespace Zalrelio.RALVEREL.Models
 			return DeviceItemModel.RegisterCommand(name, group, itemType, ownerType, underlyingItem, convertBackCallback, displayIndex, confirm, applicationType);
 		}
 
-		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueBackCallback convertBackCallback, CanConvertValueBackCallback canConvertCallback, ValidateValueCallback validateCallback, IsItemEnabledCallback isEnabledCallback, IsItemVisibleCallback isVisibleCallback, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
-		{
-			return DeviceItemModel.RegisterCommand(name, group, itemType, ownerType, underlyingItems, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, displayIndex, confirm, applicationType);
-		}
-
 		internal static DeviceCommandModel RegisterCommand(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueBackCallback convertBackCallback, CanConvertValueBackCallback canConvertCallback, ValidateValueCallback validateCallback, IsItemEnabledCallback isEnabledCallback, IsItemVisibleCallback isVisibleCallback, AccessLevel accessLevelWrite, int displayIndex = Int32.MaxValue, bool confirm = false, bool applicationType = false)
 		{
 			return DeviceItemModel.RegisterCommand(name, group, itemType, ownerType, underlyingItems, convertBackCallback, canConvertCallback, validateCallback, isEnabledCallback, isVisibleCallback, accessLevelWrite, displayIndex, confirm, applicationType);
-		}
-
-		internal static DeviceErrorModel RegisterError(string name, DeviceItemGroupModel group, Type ownerType, DeviceError underlyingItem, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterError(name, group, ownerType, underlyingItem, displayIndex);
-		}
-
-		internal static DeviceErrorModel RegisterError(string name, DeviceItemGroupModel group, Type ownerType, DeviceError underlyingItem, AccessLevel accessLevelRead, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterError(name, group, ownerType, underlyingItem, accessLevelRead, displayIndex);
 		}
 
 		internal static DeviceErrorModel RegisterError(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceError underlyingItem, ConvertValueCallback convertCallback, int displayIndex = Int32.MaxValue)
@@ -204,21 +124,6 @@ namespace Zalrelio.RALVEREL.Models
 		internal static DeviceErrorModel RegisterError(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueCallback convertCallback, IsItemVisibleCallback isVisibleCallback, int displayIndex = Int32.MaxValue)
 		{
 			return DeviceItemModel.RegisterError(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, displayIndex);
-		}
-
-		internal static DeviceErrorModel RegisterError(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceItem[] underlyingItems, ConvertValueCallback convertCallback, IsItemVisibleCallback isVisibleCallback, AccessLevel accessLevelRead, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterError(name, group, itemType, ownerType, underlyingItems, convertCallback, isVisibleCallback, accessLevelRead, displayIndex);
-		}
-
-		internal static DeviceEventModel RegisterEvent(string name, DeviceItemGroupModel group, Type ownerType, DeviceEvent underlyingItem, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterEvent(name, group, ownerType, underlyingItem, displayIndex);
-		}
-
-		internal static DeviceEventModel RegisterEvent(string name, DeviceItemGroupModel group, Type ownerType, DeviceEvent underlyingItem, AccessLevel accessLevelRead, int displayIndex = Int32.MaxValue)
-		{
-			return DeviceItemModel.RegisterEvent(name, group, ownerType, underlyingItem, accessLevelRead, displayIndex);
 		}
 
 		internal static DeviceEventModel RegisterEvent(string name, DeviceItemGroupModel group, Type itemType, Type ownerType, DeviceEvent underlyingItem, ConvertValueCallback convertCallback, int displayIndex = Int32.MaxValue)

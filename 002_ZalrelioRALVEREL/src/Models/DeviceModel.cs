@@ -194,13 +194,10 @@ namespace Zalrelio.RALVEREL.Models
 		/// <exception cref="NotImplementedException">No device class supports the device type and firmware version.</exception>
 		private static Type GetDeviceClass(DeviceType deviceType, Version firmwareVersion)
 		{
-			foreach (var type in GetLoadableTypes(typeof(Device).Assembly).Where(t => !t.IsAbstract && typeof(Device).IsAssignableFrom(t)))
+			foreach (var deviceClass in DeviceFactory.DeviceClasses)
 			{
-				foreach (SupportedDeviceTypeAttribute attribute in type.GetCustomAttributes(typeof(SupportedDeviceTypeAttribute), false))
-				{
-					if (attribute.DeviceType == deviceType && attribute.FirmwareVersion == firmwareVersion)
-						return type;
-				}
+				if (deviceClass.Key.DeviceType == deviceType && deviceClass.Key.FirmwareVersion == firmwareVersion)
+					return deviceClass.Value;
 			}
 
 			throw new NotImplementedException();

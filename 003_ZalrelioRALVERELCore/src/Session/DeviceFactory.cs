@@ -49,6 +49,14 @@ namespace Zalrelio.RALVEREL.Core.Session
             get { return _supportedCommunicatorTypes; }
         }
 
+        /// <summary>
+        /// The concrete device classes paired with their [SupportedDeviceType] attributes, one pair per attribute, in the order of the assembly's types.
+        /// </summary>
+        internal static IList<KeyValuePair<SupportedDeviceTypeAttribute, Type>> DeviceClasses
+        {
+            get { return _deviceClasses; }
+        }
+
         internal static DeviceFactory New(Type deviceFactoryType, string portName, int baudRate, Type communicatorType)
         {
             if (deviceFactoryType == null) throw new ArgumentNullException("deviceFactoryType");
