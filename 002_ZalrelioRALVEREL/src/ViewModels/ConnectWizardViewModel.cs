@@ -24,12 +24,6 @@ namespace Zalrelio.RALVEREL.ViewModels
         private ConnectWizardModel _model;
         private bool _disposed;
 
-        /// <summary>Gets the first page.</summary>
-        public ConnectWizardSelectPageViewModel SelectPage
-        {
-            get { return this._selectPage; }
-        }
-
         protected override bool IsFinish(WizardPageViewModel page)
         {
             return page == this._finishPage;

@@ -17,7 +17,7 @@ namespace Zalrelio.RALVEREL.ViewModels
     {
         private static IList<RegionInfo> _countries;
         private readonly DeviceServiceInfoModel _model;
-        private DateTimeOffset _date;
+        private readonly DateTimeOffset _date;
         private string _machineMileage;
         private string _machineRunningHours;
 
@@ -83,18 +83,7 @@ namespace Zalrelio.RALVEREL.ViewModels
         /// <summary>Gets the date of the service: when the device was connected.</summary>
         public DateTimeOffset Date
         {
-            get
-            {
-                return this._date;
-            }
-            internal set
-            {
-                if (this._date != value)
-                {
-                    this._date = value;
-                    this.OnPropertyChanged("Date");
-                }
-            }
+            get { return this._date; }
         }
 
         public string Customer

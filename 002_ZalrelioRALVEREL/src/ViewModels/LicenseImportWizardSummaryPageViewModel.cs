@@ -12,12 +12,6 @@ namespace Zalrelio.RALVEREL.ViewModels
     {
         private License _license;
 
-        /// <summary>Gets the licence read from the file.</summary>
-        public License License
-        {
-            get { return this._license; }
-        }
-
         /// <summary>Gets the XML of the licence, as it is installed.</summary>
         internal string Xml { get; private set; }
 
@@ -76,7 +70,7 @@ namespace Zalrelio.RALVEREL.ViewModels
         {
             this._license = license;
             this.Xml = xml;
-            foreach (var property in new[] { "License", "Name", "Company", "Address", "Email", "Phone", "UserID", "UserReference", "Features" })
+            foreach (var property in new[] { "Name", "Company", "Address", "Email", "Phone", "UserID", "UserReference", "Features" })
                 this.OnPropertyChanged(property);
         }
 

@@ -45,12 +45,6 @@ namespace Zalrelio.RALVEREL.ViewModels
         private CommandViewModel _printCommand;
         private CommandViewModel _saveCommand;
 
-        /// <summary>Gets the device whose report is shown.</summary>
-        public DeviceViewModel Device
-        {
-            get { return this._device; }
-        }
-
         /// <summary>Gets the report as a fixed document for a document viewer.</summary>
         public IDocumentPaginatorSource Document
         {

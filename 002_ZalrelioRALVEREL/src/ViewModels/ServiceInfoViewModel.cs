@@ -15,12 +15,6 @@ namespace Zalrelio.RALVEREL.ViewModels
         private CommandViewModel _okCommand;
         private CommandViewModel _cancelCommand;
 
-        /// <summary>Gets the device.</summary>
-        public DeviceViewModel Device
-        {
-            get { return this._device; }
-        }
-
         /// <summary>Gets the edited service information.</summary>
         public DeviceServiceInfoViewModel ServiceInfo
         {

@@ -32,12 +32,6 @@ namespace Zalrelio.RALVEREL.ViewModels
         private readonly WizardPageViewModel _finishWithoutRestorePage;
         private readonly WizardErrorPageViewModel _errorPage;
 
-        /// <summary>Gets the device to update, or <see langword="null"/>.</summary>
-        public DeviceViewModel Device
-        {
-            get { return this._device; }
-        }
-
         protected override bool IsFinish(WizardPageViewModel page)
         {
             return page == this._finishPage || page == this._finishWithoutRestorePage;

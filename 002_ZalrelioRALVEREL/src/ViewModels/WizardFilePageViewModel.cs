@@ -34,7 +34,6 @@ namespace Zalrelio.RALVEREL.ViewModels
                 if (this._fileName != value)
                 {
                     this._fileName = value;
-                    this.OnFileNameChanged();
                     this.OnPropertyChanged("FileName");
                     this.OnPropertyChanged("FileNameError");
                 }
@@ -76,12 +75,6 @@ namespace Zalrelio.RALVEREL.ViewModels
         {
             return this.FileNameError == null;
         }
-
-        /// <summary>
-        /// Called when the file name changed, before the change is announced.
-        /// </summary>
-        protected virtual void OnFileNameChanged()
-        { }
 
         /// <summary>
         /// Checks a file name: given when required, a valid path to a file, in an existing directory,
