@@ -6,6 +6,7 @@
 // SimulatedGdapDevice). It is reached through SimulatedPorts, a provider of SerialStream.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using Zalrelio;
 using Zalrelio.RALVEREL.Security;
@@ -18,6 +19,11 @@ namespace SimulatedDevices
         private readonly SortedDictionary<long, byte[]> _persisted = new SortedDictionary<long, byte[]>();
         private readonly Dictionary<long, Action<byte[]>> _commands = new Dictionary<long, Action<byte[]>>();
         private readonly Dictionary<int, byte[]> _memory = new Dictionary<int, byte[]>();
+
+        /// <summary>After this many milliseconds of silence the device forgets an unfinished exchange.</summary>
+        private const int _resyncTime = 100;
+
+        private readonly Stopwatch _sinceLastByte = Stopwatch.StartNew();
 
         protected SimulatedDevice(DeviceType deviceType, Version firmwareVersion, Version commProtocolVersion)
         {
@@ -44,12 +50,12 @@ namespace SimulatedDevices
         /// <summary>
         /// The time in milliseconds after a request at which the device's answer arrives.
         /// </summary>
-        public int ResponseTime { get; set; } = 5;
+        public int ResponseTime { get; } = 5;
 
         /// <summary>
         /// The size of each memory bank in bytes.
         /// </summary>
-        public virtual int MemoryBankSize { get { return 0x10000; } }
+        public int MemoryBankSize { get { return 0x10000; } }
 
         protected static long Key(int index, int subIndex)
         {
@@ -198,6 +204,17 @@ namespace SimulatedDevices
         #endregion
 
         #region Line
+
+        /// <summary>
+        /// True if the line was silent for longer than the resync time since the last write, so that
+        /// the device forgets an unfinished exchange. Called at the start of each Receive.
+        /// </summary>
+        protected bool Resync()
+        {
+            var resync = _sinceLastByte.ElapsedMilliseconds > _resyncTime;
+            _sinceLastByte.Restart();
+            return resync;
+        }
 
         /// <summary>
         /// Takes the bytes the host wrote and returns the bytes the device puts on the line in

@@ -18,36 +18,22 @@
 // digits, and the device answers nothing on the line until the DFU device has left DFU mode.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Globalization;
 using System.Runtime.InteropServices;
+using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Core.Transport;
 using Zalrelio.RALVEREL.Security;
 
 namespace SimulatedDevices
 {
     public sealed class SimulatedGdapDevice : SimulatedDevice
     {
-        public const int DeviceTypeIndex = 0x00;
-        public const int AccessLevelIndex = 0x02;
-        public const int UserIDIndex = 0x03;
-        public const int FirmwareVersionIndex = 0x06;
-        public const int CommProtocolVersionIndex = 0x0D;
         public const int UsbSerialNumberIndex = 0xB0;
 
         private const byte _hostStart = 0xAA;
         private const byte _deviceStart = 0x55;
         private const int _maxPayload = 251;
-        private const int _resyncTime = 100;
 
-        // GdapError codes the device answers with.
-        private const byte _invalidCommand = 3;
-        private const byte _invalidSubIndex0 = 6;
-        private const byte _indexNoParameter = 8;
-        private const byte _indexNoCommand = 9;
-        private const byte _valueInvalid = 14;
-        private const byte _executeFailed = 18;
-
-        private readonly Stopwatch _sinceLastByte = Stopwatch.StartNew();
         private readonly List<byte> _frame = new List<byte>();
         private bool _inDfuMode;
 
@@ -60,11 +46,11 @@ namespace SimulatedDevices
         public SimulatedGdapDevice(DeviceType deviceType, Version firmwareVersion, Version commProtocolVersion)
             : base(deviceType, firmwareVersion, commProtocolVersion)
         {
-            SetParameter(DeviceTypeIndex, 0, (ushort)deviceType);
-            SetParameter(FirmwareVersionIndex, 0, new[] { (byte)firmwareVersion.Major, (byte)firmwareVersion.Minor, (byte)Math.Max(0, firmwareVersion.Build) });
-            SetParameter(CommProtocolVersionIndex, 0, new[] { (byte)commProtocolVersion.Major, (byte)commProtocolVersion.Minor });
-            SetParameter(AccessLevelIndex, 0, new byte[1]);
-            SetParameter(UserIDIndex, 0, new byte[6]);
+            SetParameter((int)GdapDeviceParamIndex.DeviceType, 0, (ushort)deviceType);
+            SetParameter((int)GdapDeviceParamIndex.FirmwareVersion, 0, new[] { (byte)firmwareVersion.Major, (byte)firmwareVersion.Minor, (byte)Math.Max(0, firmwareVersion.Build) });
+            SetParameter((int)GdapDeviceParamIndex.CommProtocolVersion, 0, new[] { (byte)commProtocolVersion.Major, (byte)commProtocolVersion.Minor });
+            SetParameter((int)GdapDeviceParamIndex.AccessLevel, 0, new byte[1]);
+            SetParameter((int)GdapDeviceParamIndex.UserID, 0, new byte[6]);
         }
 
         /// <summary>
@@ -95,9 +81,8 @@ namespace SimulatedDevices
             if (_inDfuMode && SIM_IsInDfuMode() == 0)
                 _inDfuMode = false;
 
-            if (_sinceLastByte.ElapsedMilliseconds > _resyncTime)
+            if (Resync())
                 _frame.Clear();
-            _sinceLastByte.Restart();
 
             for (var i = offset; i < offset + count; i++)
             {
@@ -165,18 +150,9 @@ namespace SimulatedDevices
             return payload;
         }
 
-        private static byte[] Error(byte command, int index, int subIndex, byte error)
+        private static byte[] Error(byte command, int index, int subIndex, GdapError error)
         {
-            return Header((byte)(command | 0x80), index, subIndex, new[] { error });
-        }
-
-        /// <summary>
-        /// The error for an address that holds no value: no entry at all for the index, or none for
-        /// the sub-index.
-        /// </summary>
-        private byte NoValue(int index)
-        {
-            return GetSubIndices(index).Count == 0 ? _indexNoParameter : _invalidSubIndex0;
+            return Header((byte)(command | (byte)GdapCommand.ErrorFlag), index, subIndex, new[] { (byte)error });
         }
 
         private IEnumerable<byte[]> Answer(byte[] payload)
@@ -189,20 +165,20 @@ namespace SimulatedDevices
 
             switch (command)
             {
-                case 0x00:
+                case (byte)GdapCommand.Read:
                 {
                     var value = GetParameter(index, subIndex);
-                    yield return value == null ? Error(command, index, subIndex, NoValue(index)) : Header(command, index, subIndex, value);
+                    yield return value == null ? Error(command, index, subIndex, GdapError.IndexNoParameter) : Header(command, index, subIndex, value);
                     break;
                 }
 
-                case 0x01:
+                case (byte)GdapCommand.Write:
                 {
                     var value = GetParameter(index, subIndex);
                     if (value == null)
-                        yield return Error(command, index, subIndex, NoValue(index));
+                        yield return Error(command, index, subIndex, GdapError.IndexNoParameter);
                     else if (value.Length != data.Length)
-                        yield return Error(command, index, subIndex, _valueInvalid);
+                        yield return Error(command, index, subIndex, GdapError.ValueInvalid);
                     else
                     {
                         SetParameter(index, subIndex, data);
@@ -211,12 +187,12 @@ namespace SimulatedDevices
                     break;
                 }
 
-                case 0x02:
+                case (byte)GdapCommand.Execute:
                 {
                     var action = GetCommand(index, subIndex);
-                    byte error = 0;
+                    GdapError error = 0;
                     if (action == null)
-                        error = _indexNoCommand;
+                        error = GdapError.IndexNoCommand;
                     else
                     {
                         try
@@ -225,24 +201,19 @@ namespace SimulatedDevices
                         }
                         catch
                         {
-                            error = _executeFailed;
+                            error = GdapError.ExecuteFailed;
                         }
                     }
                     yield return error != 0 ? Error(command, index, subIndex, error) : Header(command, index, subIndex, null);
                     break;
                 }
 
-                case 0x03:
+                case (byte)GdapCommand.LinkTest:
                     yield return Header(command, index, subIndex, null);
                     break;
 
-                case 0x04:
+                case (byte)GdapCommand.ReadMultiple:
                 {
-                    if (data.Length != 2)
-                    {
-                        yield return Error(command, index, subIndex, _invalidCommand);
-                        break;
-                    }
                     var last = data[0] | (data[1] << 8);
                     for (var i = index; i <= last; i++)
                     {
@@ -252,13 +223,13 @@ namespace SimulatedDevices
                             if (value != null && value.Length <= _maxPayload - 5)
                                 yield return Header(command, i, sub, value);
                         }
-                        yield return Error(command, i, 0, _indexNoParameter);
+                        yield return Error(command, i, 0, GdapError.IndexNoParameter);
                     }
                     break;
                 }
 
                 default:
-                    yield return Error(command, index, subIndex, _invalidCommand);
+                    yield return Error(command, index, subIndex, GdapError.InvalidCommand);
                     break;
             }
         }

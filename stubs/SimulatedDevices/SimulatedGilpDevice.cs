@@ -15,43 +15,35 @@
 //   major, firmware minor; login entries (0x02, 0) user ID (6 bytes), (0x04, 0) access level (1 byte).
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Zalrelio.RALVEREL.Core.Session;
+using Zalrelio.RALVEREL.Core.Transport;
 using Zalrelio.RALVEREL.Security;
 
 namespace SimulatedDevices
 {
     public sealed class SimulatedGilpDevice : SimulatedDevice
     {
-        public const int CommProtocolVersionIndex = 0x01;
-        public const int UserIDIndex = 0x02;
-        public const int AccessLevelIndex = 0x04;
-        public const int DeviceInfoIndex = 0x0C;
         /// <summary>The address at which the communicator reads and writes the user info.</summary>
         public const int UserInfoIndex = 0xFFFF;
         public const int UserInfoSubIndex = 0xFF;
 
-        /// <summary>After this many milliseconds of silence the device forgets an unfinished exchange.</summary>
-        private const int _resyncTime = 100;
-
-        private readonly Stopwatch _sinceLastByte = Stopwatch.StartNew();
         private State _state;
         private readonly List<byte> _frame = new List<byte>();
         private int _frameLength;
         private int _index, _subIndex, _size;
-        private bool _memory, _info;
+        private bool _memory;
 
         private readonly Dictionary<long, IList<byte[]>> _records = new Dictionary<long, IList<byte[]>>();
 
         public SimulatedGilpDevice(DeviceType deviceType, Version firmwareVersion, Version commProtocolVersion)
             : base(deviceType, firmwareVersion, commProtocolVersion)
         {
-            SetParameter(CommProtocolVersionIndex, 0, new[] { (byte)commProtocolVersion.Major, (byte)commProtocolVersion.Minor });
+            SetParameter((int)GilpDeviceParamIndex.CommProtocolVersion, 0, new[] { (byte)commProtocolVersion.Major, (byte)commProtocolVersion.Minor });
             var type = (ushort)deviceType;
-            SetParameter(DeviceInfoIndex, 0, new[] { (byte)type, (byte)(type >> 8), (byte)firmwareVersion.Major, (byte)firmwareVersion.Minor });
-            SetParameter(UserIDIndex, 0, new byte[6]);
-            SetParameter(AccessLevelIndex, 0, new byte[1]);
+            SetParameter((int)GilpDeviceParamIndex.DeviceInfo, 0, new[] { (byte)type, (byte)(type >> 8), (byte)firmwareVersion.Major, (byte)firmwareVersion.Minor });
+            SetParameter((int)GilpDeviceParamIndex.UserID, 0, new byte[6]);
+            SetParameter((int)GilpDeviceParamIndex.AccessLevel, 0, new byte[1]);
             SetParameter(UserInfoIndex, UserInfoSubIndex, new byte[Marshal.SizeOf(typeof(GilpUserInfo))]);
         }
 
@@ -95,9 +87,8 @@ namespace SimulatedDevices
         {
             var line = new List<byte>(count + 8);
 
-            if (_sinceLastByte.ElapsedMilliseconds > _resyncTime)
+            if (Resync())
                 _state = State.Idle;
-            _sinceLastByte.Restart();
 
             for (var i = offset; i < offset + count; i++)
             {
@@ -113,10 +104,10 @@ namespace SimulatedDevices
             return line.ToArray();
         }
 
-        private static byte Checksum(IList<byte> data, int start, int count)
+        private static byte Checksum(IList<byte> data, int count)
         {
             byte checksum = 1;
-            for (var i = start; i < start + count; i++)
+            for (var i = 0; i < count; i++)
                 checksum += data[i];
             return checksum;
         }
@@ -128,29 +119,28 @@ namespace SimulatedDevices
                 case State.Idle:
                     switch (value)
                     {
-                        case 0xF5:
-                            return new byte[] { 0xF6 };
-                        case 0xE1:
+                        case (byte)GilpCommand.LinkTest:
+                            return new byte[] { (byte)GilpCommand.AckLinkTest };
+                        case (byte)GilpCommand.Program:
                             Persist();
-                            return new byte[] { 0xE3 };
-                        case 0x0F:
+                            return new byte[] { (byte)GilpCommand.AckProgram };
+                        case (byte)GilpCommand.SendAddress:
                             _state = State.AddressStart;
-                            return new byte[] { 0x10 };
-                        case 0x08:
+                            return new byte[] { (byte)GilpCommand.Ack };
+                        case (byte)GilpCommand.RequestInfo:
                             return DataAnswer(GetParameter(UserInfoIndex, UserInfoSubIndex));
-                        case 0x03:
-                            _info = true;
+                        case (byte)GilpCommand.SendInfo:
                             _memory = false;
                             _index = UserInfoIndex;
                             _subIndex = UserInfoSubIndex;
                             _size = GetParameter(UserInfoIndex, UserInfoSubIndex).Length;
                             _state = State.DataStart;
-                            return new byte[] { 0x10 };
+                            return new byte[] { (byte)GilpCommand.Ack };
                     }
                     return null;
 
                 case State.AddressStart:
-                    if (value != 0x11)
+                    if (value != (byte)GilpCommand.SendDataStart)
                         return Restart(value);
                     _frame.Clear();
                     _frameLength = 6;
@@ -164,39 +154,36 @@ namespace SimulatedDevices
                         return null;
                     }
                     _state = State.Idle;
-                    if (value != Checksum(_frame, 0, _frameLength))
+                    if (value != Checksum(_frame, _frameLength))
                         return null;
                     _index = _frame[0] | (_frame[1] << 8);
                     _size = _frame[2] | (_frame[3] << 8);
                     _memory = _frame[4] == 0x02;
                     _subIndex = _frame[5];
-                    _info = false;
                     if (_frame[4] != 0x01 && _frame[4] != 0x02)
-                        return new byte[] { 0x21 };
+                        return new byte[] { (byte)GilpCommand.NackIndexInvalid };
                     if (_memory ? _index + _size > MemoryBankSize : !Accepts(_index, _subIndex, _size))
-                        return new byte[] { 0x21 };
+                        return new byte[] { (byte)GilpCommand.NackIndexInvalid };
                     _state = State.ReadOrWrite;
-                    return new byte[] { 0x12 };
+                    return new byte[] { (byte)GilpCommand.AckData };
 
                 case State.ReadOrWrite:
-                    if (value == 0x19)
+                    if (value == (byte)GilpCommand.RequestData)
                     {
                         _state = State.Idle;
                         if (_memory)
                             return DataAnswer(ReadMemory(_index, _subIndex, _size));
-                        if (GetCommand(_index, _subIndex) != null && !HasParameter(_index, _subIndex))
-                            return new byte[] { 0x20 };
                         return DataAnswer(Read(_index, _subIndex));
                     }
-                    if (value == 0x1A)
+                    if (value == (byte)GilpCommand.SendData)
                     {
                         _state = State.DataStart;
-                        return new byte[] { 0x10 };
+                        return new byte[] { (byte)GilpCommand.Ack };
                     }
                     return Restart(value);
 
                 case State.DataStart:
-                    if (value != 0x11)
+                    if (value != (byte)GilpCommand.SendDataStart)
                         return Restart(value);
                     _frame.Clear();
                     _frameLength = _size;
@@ -210,10 +197,10 @@ namespace SimulatedDevices
                         return null;
                     }
                     _state = State.Idle;
-                    if (value != Checksum(_frame, 0, _frameLength))
-                        return new byte[] { 0xFF };
+                    if (value != Checksum(_frame, _frameLength))
+                        return new byte[] { (byte)GilpCommand.NackTransferError };
                     Store(_frame.ToArray());
-                    return new byte[] { 0x12 };
+                    return new byte[] { (byte)GilpCommand.AckData };
             }
 
             return null;
@@ -244,7 +231,7 @@ namespace SimulatedDevices
                 return;
             }
 
-            var command = _info ? null : GetCommand(_index, _subIndex);
+            var command = GetCommand(_index, _subIndex);
             if (command != null)
                 command(data);
             else
@@ -254,10 +241,10 @@ namespace SimulatedDevices
         private static byte[] DataAnswer(byte[] data)
         {
             var answer = new byte[data.Length + 3];
-            answer[0] = 0x13;
+            answer[0] = (byte)GilpCommand.AckDataStart;
             Buffer.BlockCopy(data, 0, answer, 1, data.Length);
-            answer[data.Length + 1] = Checksum(data, 0, data.Length);
-            answer[data.Length + 2] = 0x15;
+            answer[data.Length + 1] = Checksum(data, data.Length);
+            answer[data.Length + 2] = (byte)GilpCommand.AckDataEnd;
             return answer;
         }
     }

@@ -75,7 +75,7 @@ namespace SimulatedDevices
 
                     try
                     {
-                        return new SimulatedSerialStream(portName, device, baudRate, parity, dataBits, stopBits, readTimeout, writeTimeout);
+                        return new SimulatedSerialStream(portName, device, baudRate, parity, dataBits, stopBits, readTimeout);
                     }
                     catch
                     {

@@ -1,8 +1,6 @@
 // Stand-in for an open serial port (LocalSerialStream on a COM port): what the host writes goes to
 // the SimulatedDevice on the port, and what the device answers arrives in the input buffer after
-// the device's response time, in the order sent. The
-// device understands only its line settings (19200 baud, 8 data bits, even parity, one stop bit);
-// at other settings it receives garbage and answers nothing.
+// the device's response time, in the order sent.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -27,17 +25,8 @@ namespace SimulatedDevices
         private StopBits _stopBits;
         private readonly int _readTimeout;
 
-        internal SimulatedSerialStream(string portName, SimulatedDevice device, int baudRate, Parity parity, int dataBits, StopBits stopBits, int readTimeout, int writeTimeout)
+        internal SimulatedSerialStream(string portName, SimulatedDevice device, int baudRate, Parity parity, int dataBits, StopBits stopBits, int readTimeout)
         {
-            if (baudRate <= 0)
-                throw new ArgumentOutOfRangeException("baudRate");
-            if (dataBits < 5 || dataBits > 16)
-                throw new ArgumentOutOfRangeException("dataBits");
-            if (readTimeout < 0 && readTimeout != Timeout.Infinite)
-                throw new ArgumentOutOfRangeException("readTimeout");
-            if (writeTimeout < 0 && writeTimeout != Timeout.Infinite)
-                throw new ArgumentOutOfRangeException("writeTimeout");
-
             _portName = portName;
             _device = device;
             _baudRate = baudRate;
@@ -68,11 +57,6 @@ namespace SimulatedDevices
                     _inputAvailable.Set();
                 }
             }
-        }
-
-        private bool LineMatches
-        {
-            get { return _baudRate == 19200 && _parity == Parity.Even && _dataBits == 8 && _stopBits == StopBits.One; }
         }
 
         protected override bool IsClosed { get { return _closed.IsCancellationRequested; } }
@@ -141,9 +125,6 @@ namespace SimulatedDevices
         protected override void InternalWrite(byte[] buffer, int offset, int count, CancellationToken cancellationToken)
         {
             cancellationToken.ThrowIfCancellationRequested();
-
-            if (!LineMatches)
-                return;
 
             byte[] answer;
             lock (_device)

@@ -126,7 +126,7 @@ static uint8_t *memory_at(const struct alternate *alt, uint32_t address, uint32_
 /* ---- test and simulator hooks ---------------------------------------------------------- */
 
 /* The device switches to DFU mode (its application was asked to) and appears on the bus with
- * the given USB serial number (NULL keeps the last one). */
+ * the given USB serial number. */
 EXPORT void SIM_EnterDfuMode(const char *usb_serial)
 {
 	char old_path[160], new_path[160];
@@ -135,14 +135,8 @@ EXPORT void SIM_EnterDfuMode(const char *usb_serial)
 	pthread_mutex_lock(&lock);
 	was_present = in_dfu;
 	format_path(old_path, sizeof(old_path));
-	if (usb_serial != NULL) {
-		snprintf(serial, sizeof(serial), "%s", usb_serial);
-	}
+	snprintf(serial, sizeof(serial), "%s", usb_serial);
 	format_path(new_path, sizeof(new_path));
-	if (was_present && strcmp(old_path, new_path) == 0) {
-		pthread_mutex_unlock(&lock);
-		return;
-	}
 	in_dfu = 1;
 	generation++;
 	pthread_mutex_unlock(&lock);
@@ -388,13 +382,6 @@ static int alive_locked(const struct operation *op)
 	return in_dfu && op->generation == generation;
 }
 
-static void fail_locked(struct operation *op, uint32_t error, uint8_t status)
-{
-	op->ctx.ErrorCode = error;
-	op->ctx.LastDFUStatus.bStatus = status;
-	op->ctx.LastDFUStatus.bState = STATE_DFU_ERROR;
-}
-
 static void *operation_thread(void *arg)
 {
 	struct operation *op = arg;
@@ -403,7 +390,6 @@ static void *operation_thread(void *arg)
 	uint32_t transfer = op->ctx.wTransferSize ? op->ctx.wTransferSize : SIM_TRANSFER_SIZE;
 	uint64_t total = 0, done = 0;
 	char path[160];
-	int left = 0;
 
 	if (op->ctx.Operation == OPERATION_ERASE) {
 		total = img->nsectors;
@@ -411,16 +397,12 @@ static void *operation_thread(void *arg)
 			pthread_mutex_lock(&lock);
 			const MAPPINGSECTOR *sec = &img->sectors[s];
 			uint8_t *m = memory_at(alt, sec->dwStartAddress, sec->dwSectorSize);
-			op->ctx.CurrentRequest = REQUEST_DNLOAD;
-			op->ctx.CurrentAddress = sec->dwStartAddress;
-			op->ctx.CurrentLength = sec->dwSectorSize;
 			if (!alive_locked(op))
-				fail_locked(op, STDFU_OPENDRIVERERROR, STATUS_OK);
+				op->ctx.ErrorCode = STDFU_OPENDRIVERERROR;
 			else if (m == NULL || !(alt->type & BIT_ERASABLE))
-				fail_locked(op, STDFUPRT_UNEXPECTEDERROR, STATUS_ERR_ADDRESS);
+				op->ctx.ErrorCode = STDFUPRT_UNEXPECTEDERROR;
 			else {
 				memset(m, 0xFF, sec->dwSectorSize);
-				op->ctx.LastDFUStatus.bState = STATE_DFU_DOWNLOAD_IDLE;
 				set_progress_locked(op, ++done, total);
 			}
 			int failed = op->ctx.ErrorCode != STDFU_NOERROR;
@@ -439,15 +421,10 @@ static void *operation_thread(void *arg)
 				uint32_t n = el->dwDataLength - off < transfer ? el->dwDataLength - off : transfer;
 				pthread_mutex_lock(&lock);
 				uint8_t *m = memory_at(alt, el->dwAddress + off, n);
-				op->ctx.CurrentRequest = upgrade ? REQUEST_DNLOAD : REQUEST_UPLOAD;
-				op->ctx.CurrentImageElement = e;
-				op->ctx.CurrentAddress = el->dwAddress + off;
-				op->ctx.CurrentLength = n;
-				op->ctx.CurrentNBlock = off / transfer + 2;
 				if (!alive_locked(op))
-					fail_locked(op, STDFU_OPENDRIVERERROR, STATUS_OK);
+					op->ctx.ErrorCode = STDFU_OPENDRIVERERROR;
 				else if (m == NULL)
-					fail_locked(op, STDFUPRT_UNEXPECTEDERROR, STATUS_ERR_ADDRESS);
+					op->ctx.ErrorCode = STDFUPRT_UNEXPECTEDERROR;
 				else if (upgrade) {
 					int all_ff = 1;
 					for (uint32_t i = 0; i < n && all_ff; i++)
@@ -457,11 +434,8 @@ static void *operation_thread(void *arg)
 						for (uint32_t i = 0; i < n; i++)
 							m[i] = (alt->type & BIT_ERASABLE) ? (uint8_t)(m[i] & el->Data[off + i]) : el->Data[off + i];
 					}
-					op->ctx.LastDFUStatus.bState = STATE_DFU_DOWNLOAD_IDLE;
-				} else {
+				} else
 					memcpy(el->Data + off, m, n);
-					op->ctx.LastDFUStatus.bState = STATE_DFU_UPLOAD_IDLE;
-				}
 				if (op->ctx.ErrorCode == STDFU_NOERROR)
 					set_progress_locked(op, done += n, total);
 				int failed = op->ctx.ErrorCode != STDFU_NOERROR;
@@ -475,17 +449,13 @@ static void *operation_thread(void *arg)
 		/* Leave DFU mode: the device starts its application at the image's first address and
 		 * drops off the bus as a DFU device. */
 		pthread_mutex_lock(&lock);
-		op->ctx.CurrentRequest = REQUEST_DETACH;
 		if (!alive_locked(op))
-			fail_locked(op, STDFU_OPENDRIVERERROR, STATUS_OK);
+			op->ctx.ErrorCode = STDFU_OPENDRIVERERROR;
 		else if (img->nelements == 0 || memory_at(alt, img->elements[0].dwAddress, 1) == NULL)
-			fail_locked(op, STDFUPRT_UNEXPECTEDERROR, STATUS_ERR_ADDRESS);
+			op->ctx.ErrorCode = STDFUPRT_UNEXPECTEDERROR;
 		else {
-			op->ctx.CurrentAddress = img->elements[0].dwAddress;
-			op->ctx.LastDFUStatus.bState = STATE_DFU_MANIFEST;
 			format_path(path, sizeof(path));
 			in_dfu = 0;
-			left = 1;
 		}
 		int failed = op->ctx.ErrorCode != STDFU_NOERROR;
 		pthread_mutex_unlock(&lock);
@@ -495,12 +465,8 @@ static void *operation_thread(void *arg)
 	}
 
 	pthread_mutex_lock(&lock);
-	if (!op->stop) {
+	if (!op->stop)
 		op->ctx.Percent = 100;
-		op->ctx.LastDFUStatus.bStatus = STATUS_OK;
-		if (!left)
-			op->ctx.LastDFUStatus.bState = STATE_DFU_IDLE;
-	}
 	pthread_mutex_unlock(&lock);
 	return NULL;
 }
@@ -533,8 +499,6 @@ EXPORT uint32_t STDFUPRT_LaunchOperation(DFUThreadContext *pContext, uint32_t *p
 	op->ctx = *pContext;
 	op->ctx.Percent = 0;
 	op->ctx.ErrorCode = STDFU_NOERROR;
-	op->ctx.LastDFUStatus.bStatus = STATUS_OK;
-	op->ctx.LastDFUStatus.bState = STATE_DFU_IDLE;
 	op->ctx.hDevice = op;
 	op->generation = generation;
 	op->code = next_code++;

@@ -39,13 +39,6 @@ enum { OPERATION_DETACH = 0, OPERATION_RETURN = 1, OPERATION_UPLOAD = 2, OPERATI
 /* StDfuSectorTypes */
 enum { BIT_READABLE = 1, BIT_ERASABLE = 2, BIT_WRITEABLE = 4 };
 
-/* DfuState / DfuStatus values the simulated device reports */
-enum { STATE_DFU_IDLE = 2, STATE_DFU_DOWNLOAD_IDLE = 5, STATE_DFU_MANIFEST = 7, STATE_DFU_UPLOAD_IDLE = 9, STATE_DFU_ERROR = 10 };
-enum { STATUS_OK = 0, STATUS_ERR_ADDRESS = 8 };
-
-/* StDfuRequest values reported in CurrentRequest */
-enum { REQUEST_DETACH = 0x0C000000, REQUEST_DNLOAD = 0x0D000000, REQUEST_UPLOAD = 0x0E000000 };
-
 #pragma pack(push, 1)
 typedef struct {
 	uint32_t Data1;

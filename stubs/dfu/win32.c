@@ -35,8 +35,6 @@
 
 /* ---- setupapi.dll ---------------------------------------------------------------------- */
 
-#define DIGCF_PRESENT 0x02
-#define DIGCF_ALLCLASSES 0x04
 #define DIGCF_DEVICEINTERFACE 0x10
 #define SPINT_ACTIVE 0x01
 #define INVALID_HANDLE_VALUE ((void *)(intptr_t)-1)
@@ -69,7 +67,6 @@ static const SIMGUID guid_usb_class = { 0x36fc9e60, 0xc465, 0x11cf, { 0x80, 0x56
 
 struct device_info_set {
 	uint32_t magic;
-	SIMGUID interface_guid;
 	uint32_t count;
 	char paths[1][160];  /* the simulated device is the only one */
 };
@@ -91,21 +88,15 @@ EXPORT void *SetupDiGetClassDevs(const SIMGUID *ClassGuid, const char *Enumerato
 {
 	(void)Enumerator;
 	(void)hwndParent;
-	if (ClassGuid == NULL && !(Flags & DIGCF_ALLCLASSES)) {
-		errno = ERROR_INVALID_PARAMETER;
-		return INVALID_HANDLE_VALUE;
-	}
 	struct device_info_set *set = calloc(1, sizeof(*set));
 	if (set == NULL) {
 		errno = ENOMEM;
 		return INVALID_HANDLE_VALUE;
 	}
 	set->magic = INFOSET_MAGIC;
-	if (ClassGuid != NULL)
-		set->interface_guid = *ClassGuid;
-	/* Only an interface query for the DFU interface (or all classes) lists the device, and only
-	 * while it is on the bus. */
-	if ((Flags & DIGCF_DEVICEINTERFACE) && ((Flags & DIGCF_ALLCLASSES) || guid_equal(ClassGuid, &sim_guid_dfu))
+	/* Only an interface query for the DFU interface lists the device, and only while it is on the
+	 * bus. */
+	if ((Flags & DIGCF_DEVICEINTERFACE) && guid_equal(ClassGuid, &sim_guid_dfu)
 		&& sim_device_path(set->paths[0], sizeof(set->paths[0])))
 		set->count = 1;
 	return set;
@@ -230,19 +221,15 @@ static int wequal_ascii_nocase(const WCHAR *a, const char *b)
 	return *a == 0 && *b == 0;
 }
 
-/* NULL is the program; the names of the DLLs this library stands in for give this library. */
+/* NULL is the program; "user32.dll", which this library stands in for, gives this library. */
 EXPORT void *GetModuleHandle(const WCHAR *lpModuleName)
 {
-	static const char *const names[] = { "user32.dll", "kernel32.dll", "setupapi.dll", "STDFU.dll", "STDFUPRT.dll", "STDFUFiles.dll",
-		"user32", "kernel32", "setupapi", "STDFU", "STDFUPRT", "STDFUFiles" };
 	void *h = NULL;
 	Dl_info self;
 	if (lpModuleName == NULL)
 		h = dlopen(NULL, RTLD_LAZY);
-	else
-		for (size_t i = 0; i < sizeof(names) / sizeof(names[0]); i++)
-			if (wequal_ascii_nocase(lpModuleName, names[i]) && dladdr((void *)GetModuleHandle, &self))
-				h = dlopen(self.dli_fname, RTLD_LAZY | RTLD_NOLOAD);
+	else if (wequal_ascii_nocase(lpModuleName, "user32.dll") && dladdr((void *)GetModuleHandle, &self))
+		h = dlopen(self.dli_fname, RTLD_LAZY | RTLD_NOLOAD);
 	if (h == NULL)
 		errno = ERROR_MOD_NOT_FOUND;
 	return h;
@@ -262,8 +249,6 @@ EXPORT void *GetProcAddress(void *hModule, const char *lpProcName)
 #define DBT_DEVICEARRIVAL 0x8000
 #define DBT_DEVICEREMOVECOMPLETE 0x8004
 #define DBT_DEVTYP_DEVICEINTERFACE 5
-#define DEVICE_NOTIFY_SERVICE_HANDLE 1
-#define DEVICE_NOTIFY_ALL_INTERFACE_CLASSES 4
 #define PM_REMOVE 1
 #define GWLP_WNDPROC (-4)
 #define GCLP_WNDPROC (-24)
@@ -327,8 +312,6 @@ struct message {
 struct registration {
 	uintptr_t handle;
 	uintptr_t hwnd;
-	int all_classes;
-	SIMGUID guid;
 	struct registration *next;
 };
 
@@ -677,7 +660,8 @@ EXPORT uint32_t MsgWaitForMultipleObjectsEx(uint32_t nCount, const void *pHandle
 EXPORT void *RegisterDeviceNotification(void *hRecipient, const void *NotificationFilter, uint32_t Flags)
 {
 	const DEV_BROADCAST_DEVICEINTERFACE *filter = NotificationFilter;
-	if ((Flags & DEVICE_NOTIFY_SERVICE_HANDLE) || filter == NULL || filter->dbcc_devicetype != DBT_DEVTYP_DEVICEINTERFACE) {
+	(void)Flags;
+	if (filter == NULL || filter->dbcc_devicetype != DBT_DEVTYP_DEVICEINTERFACE) {
 		errno = ERROR_INVALID_PARAMETER;
 		return NULL;
 	}
@@ -695,8 +679,6 @@ EXPORT void *RegisterDeviceNotification(void *hRecipient, const void *Notificati
 	}
 	r->handle = next_handle += 4;
 	r->hwnd = (uintptr_t)hRecipient;
-	r->all_classes = (Flags & DEVICE_NOTIFY_ALL_INTERFACE_CLASSES) != 0;
-	r->guid = filter->dbcc_classguid;
 	r->next = registrations;
 	registrations = r;
 	pthread_mutex_unlock(&wlock);
@@ -725,7 +707,7 @@ void sim_notify_device_change(int arrival, const char *path)
 	pthread_mutex_lock(&wlock);
 	for (struct registration *r = registrations; r != NULL; r = r->next) {
 		struct window *w = find_window_locked((void *)r->hwnd);
-		if (w == NULL || !(r->all_classes || guid_equal(&r->guid, &sim_guid_dfu)))
+		if (w == NULL)
 			continue;
 		DEV_BROADCAST_DEVICEINTERFACE *b = calloc(1, size);
 		if (b == NULL)
