@@ -1,6 +1,8 @@
 // Stand-in for an open serial port (LocalSerialStream on a COM port): what the host writes goes to
 // the SimulatedDevice on the port, and what the device answers arrives in the input buffer after
-// the device's response time, in the order sent.
+// the device's response time, in the order sent. The
+// device understands only its line settings (19200 baud, 8 data bits, even parity, one stop bit);
+// at other settings it receives garbage and answers nothing.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -57,6 +59,11 @@ namespace SimulatedDevices
                     _inputAvailable.Set();
                 }
             }
+        }
+
+        private bool LineMatches
+        {
+            get { return _baudRate == 19200 && _parity == Parity.Even && _dataBits == 8 && _stopBits == StopBits.One; }
         }
 
         protected override bool IsClosed { get { return _closed.IsCancellationRequested; } }
@@ -125,6 +132,9 @@ namespace SimulatedDevices
         protected override void InternalWrite(byte[] buffer, int offset, int count, CancellationToken cancellationToken)
         {
             cancellationToken.ThrowIfCancellationRequested();
+
+            if (!LineMatches)
+                return;
 
             byte[] answer;
             lock (_device)
