@@ -1,6 +1,7 @@
 using System;
 using Zalrelio.RALVEREL.Core.Session;
 using Zalrelio.RALVEREL.Security;
+using static Zalrelio.RALVEREL.Models.Twin3DeviceModel.SharedCallbacks;
 
 namespace Zalrelio.RALVEREL.Models
 {

@@ -314,7 +314,7 @@ namespace Zalrelio.RALVEREL.Models
                    typeof(bool),
                    typeof(Twin3V10_78DeviceModel),
                    new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-                   ConvertPendingDtc5531_04Error,
+                   ConvertPendingDtcError(0),
                    IsCanJ1939Used,
                    0);
 
@@ -324,7 +324,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc0629_12Error,
+               ConvertPendingDtcError(1),
                IsCanJ1939Used,
                0);
 
@@ -334,7 +334,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc0628_12Error,
+               ConvertPendingDtcError(2),
                IsCanJ1939Used,
                0);
 
@@ -344,7 +344,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5524_07Error,
+               ConvertPendingDtcError(3),
                IsCanJ1939Used,
                0);
 
@@ -354,7 +354,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5522_07Error,
+               ConvertPendingDtcError(4),
                IsCanJ1939Used,
                0);
 
@@ -365,7 +365,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5523_07Error,
+               ConvertPendingDtcError(5),
                IsCanJ1939Used,
                0);
 
@@ -375,7 +375,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5527_05Error,
+               ConvertPendingDtcError(6),
                IsCanJ1939Used,
                0);
 
@@ -386,7 +386,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5527_06Error,
+               ConvertPendingDtcError(7),
                IsCanJ1939Used,
                0);
 
@@ -396,7 +396,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc3597_04Error,
+               ConvertPendingDtcError(8),
                IsCanJ1939Used,
                0);
 
@@ -407,7 +407,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5528_05Error,
+               ConvertPendingDtcError(9),
                IsCanJ1939Used,
                0);
 
@@ -417,7 +417,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5528_06Error,
+               ConvertPendingDtcError(10),
                IsCanJ1939Used,
                0);
 
@@ -427,7 +427,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5529_05Error,
+               ConvertPendingDtcError(11),
                IsCanJ1939Used,
                0);
 
@@ -437,7 +437,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5529_06Error,
+               ConvertPendingDtcError(12),
                IsCanJ1939Used,
                0);
 
@@ -447,7 +447,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5519_18Error,
+               ConvertPendingDtcError(13),
                IsCanJ1939Used,
                0);
 
@@ -458,7 +458,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5526_11Error,
+               ConvertPendingDtcError(14),
                IsCanJ1939Used,
                0);
 
@@ -468,7 +468,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5525_07Error,
+               ConvertPendingDtcError(15),
                IsCanJ1939Used,
                0);
 
@@ -478,7 +478,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(bool),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3V10_78Device.CanJ1939StatusParameter, Twin3V10_78Device.CanModeParameter },
-               ConvertPendingDtc5521_11Error,
+               ConvertPendingDtcError(16),
                IsCanJ1939Used,
                0);
 
@@ -515,7 +515,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5531_04Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte1),
                IsCanJ1939Used,
                1);
 
@@ -525,7 +525,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc0629_12Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte2),
                IsCanJ1939Used,
                1);
 
@@ -535,7 +535,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc0628_12Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte3),
                IsCanJ1939Used,
                1);
 
@@ -545,7 +545,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5524_07Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte4),
                IsCanJ1939Used,
                1);
 
@@ -555,7 +555,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5522_07Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte5),
                IsCanJ1939Used,
                1);
 
@@ -565,7 +565,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5523_07Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte6),
                IsCanJ1939Used,
                1);
 
@@ -575,7 +575,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5527_05Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte7),
                IsCanJ1939Used,
                1);
 
@@ -585,7 +585,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters1Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5527_06Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters1>(counters => counters.Byte8),
                IsCanJ1939Used,
                1);
 
@@ -595,7 +595,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc3597_04Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte8),
                IsCanJ1939Used,
                1);
 
@@ -605,7 +605,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5528_05Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte1),
                IsCanJ1939Used,
                1);
 
@@ -615,7 +615,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5528_06Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte2),
                IsCanJ1939Used,
                1);
 
@@ -625,7 +625,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5529_05Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte3),
                IsCanJ1939Used,
                1);
 
@@ -635,7 +635,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5529_06Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte4),
                IsCanJ1939Used,
                1);
 
@@ -645,7 +645,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5519_18Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte5),
                IsCanJ1939Used,
                1);
 
@@ -655,7 +655,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5526_11Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte6),
                IsCanJ1939Used,
                1);
 
@@ -665,7 +665,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters2Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5525_07Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters2>(counters => counters.Byte7),
                IsCanJ1939Used,
                1);
 
@@ -676,7 +676,7 @@ namespace Zalrelio.RALVEREL.Models
                typeof(int),
                typeof(Twin3V10_78DeviceModel),
                new DeviceItem[] { Twin3Device.CanJ1939DtcCounters3Parameter, Twin3V10_78Device.CanModeParameter },
-               ConvertDtc5521_11Errors,
+               ConvertDtcErrors<Twin3CanJ1939StcCounters3>(counters => counters.Byte1),
                IsCanJ1939Used,
                1);
         }
@@ -710,14 +710,6 @@ namespace Zalrelio.RALVEREL.Models
                 // in local time.
                 yield return new DeviceAbsoluteEventRecord(value.Timestamp == 0 ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((uint)underlyingValues[1] + value.Timestamp + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(value.Index * 200)).ToLocalTime(), $"{value.State}");
             }
-        }
-
-        /// <summary>
-        /// The pressure input is an analog input; it reads as on in its High state.
-        /// </summary>
-        private static object ConvertPressureInputState(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
         }
 
         /// <summary>
@@ -846,89 +838,12 @@ namespace Zalrelio.RALVEREL.Models
             return (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << bit)) != 0;
         }
 
-        private static object ConvertPendingDtc5531_04Error(DeviceItemModel item, IList underlyingValues)
+        /// <summary>
+        /// The converter of one pending DTC flag: the given bit of the pending fault word.
+        /// </summary>
+        private static ConvertValueCallback ConvertPendingDtcError(int bit)
         {
-            return IsDtcPending(underlyingValues, 0);
-        }
-
-        private static object ConvertPendingDtc0629_12Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 1);
-        }
-
-        private static object ConvertPendingDtc0628_12Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 2);
-        }
-
-        private static object ConvertPendingDtc5524_07Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 3);
-        }
-
-        private static object ConvertPendingDtc5522_07Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 4);
-        }
-
-        private static object ConvertPendingDtc5523_07Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 5);
-        }
-
-        private static object ConvertPendingDtc5527_05Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 6);
-        }
-
-        private static object ConvertPendingDtc5527_06Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 7);
-        }
-
-        private static object ConvertPendingDtc3597_04Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 8);
-        }
-
-        private static object ConvertPendingDtc5528_05Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 9);
-        }
-
-        private static object ConvertPendingDtc5528_06Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 10);
-        }
-
-        private static object ConvertPendingDtc5529_05Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 11);
-        }
-
-        private static object ConvertPendingDtc5529_06Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 12);
-        }
-
-        private static object ConvertPendingDtc5519_18Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 13);
-        }
-
-        private static object ConvertPendingDtc5526_11Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 14);
-        }
-
-        private static object ConvertPendingDtc5525_07Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 15);
-        }
-
-        private static object ConvertPendingDtc5521_11Error(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsDtcPending(underlyingValues, 16);
+            return (item, underlyingValues) => IsDtcPending(underlyingValues, bit);
         }
 
         private static object ConvertCanJ1939Vls1RequestsReceived(DeviceItemModel item, IList underlyingValues)
@@ -945,92 +860,12 @@ namespace Zalrelio.RALVEREL.Models
         /// The DTC counters hold one count byte per trouble code: CanJ1939DtcCounters1 5531.04,
         /// 0629.12, 0628.12, 5524.07, 5522.07, 5523.07, 5527.05 and 5527.06, CanJ1939DtcCounters2
         /// 5528.05, 5528.06, 5529.05, 5529.06, 5519.18, 5526.11, 5525.07 and 3597.04, and
-        /// CanJ1939DtcCounters3 5521.11 in its first byte.
+        /// CanJ1939DtcCounters3 5521.11 in its first byte. The converter of one counter reads the
+        /// given count byte of index 0 as an int.
         /// </summary>
-
-        private static object ConvertDtc5531_04Errors(DeviceItemModel item, IList underlyingValues)
+        private static ConvertValueCallback ConvertDtcErrors<TCounters>(Func<TCounters, byte> countByte)
         {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1;
-        }
-
-        private static object ConvertDtc0629_12Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2;
-        }
-
-        private static object ConvertDtc0628_12Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3;
-        }
-
-        private static object ConvertDtc5524_07Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4;
-        }
-
-        private static object ConvertDtc5522_07Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5;
-        }
-
-        private static object ConvertDtc5523_07Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6;
-        }
-
-        private static object ConvertDtc5527_05Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7;
-        }
-
-        private static object ConvertDtc5527_06Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8;
-        }
-
-        private static object ConvertDtc3597_04Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8;
-        }
-
-        private static object ConvertDtc5528_05Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1;
-        }
-
-        private static object ConvertDtc5528_06Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2;
-        }
-
-        private static object ConvertDtc5529_05Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3;
-        }
-
-        private static object ConvertDtc5529_06Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4;
-        }
-
-        private static object ConvertDtc5519_18Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5;
-        }
-
-        private static object ConvertDtc5526_11Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6;
-        }
-
-        private static object ConvertDtc5525_07Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7;
-        }
-
-        private static object ConvertDtc5521_11Errors(DeviceItemModel item, IList underlyingValues)
-        {
-            return (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1;
+            return (item, underlyingValues) => (int)countByte((TCounters)underlyingValues[0]);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Zalrelio.RALVEREL.Security;
+using static Zalrelio.RALVEREL.Models.Twin3DeviceModel.SharedCallbacks;
 
 namespace Zalrelio.RALVEREL.Models;
 

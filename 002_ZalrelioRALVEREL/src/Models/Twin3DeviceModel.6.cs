@@ -19,115 +19,132 @@ namespace Zalrelio.RALVEREL.Models
         }
 
         /// <summary>
-        /// Index 0 is the SetOutputs command, index 1 the pump output. A pump that is on is switched
-        /// off, any other pump is switched on.
+        /// The pressure input is an analog input; it reads as on in its High state.
         /// </summary>
-        private static void ConvertPumpToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
+        protected static object ConvertPressureInputState(DeviceItemModel item, IList underlyingValues)
         {
-            underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.PumpOff : Twin3SetOutputs.PumpOn;
-        }
-
-        private static void ConvertValve1ToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
-        {
-            underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.Valve1Off : Twin3SetOutputs.Valve1On;
-        }
-
-        private static void ConvertValve2ToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
-        {
-            underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.Valve2Off : Twin3SetOutputs.Valve2On;
-        }
-
-        private static void ConvertLampToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
-        {
-            underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.LampOff : Twin3SetOutputs.LampOn;
+            return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
         }
 
         /// <summary>
-        /// The measured level of an output: its pin is high.
+        /// The callbacks that only read the Twin3 output, input, lamp and parameter set structs.
+        /// The CANBus electric pump model reads the same structs and registers these callbacks
+        /// too. A class of their own, so that calling them does not run this model's static
+        /// constructor.
         /// </summary>
-        private static bool IsOutputOn(object output)
+        internal static class SharedCallbacks
         {
-            return ((Twin3Output)output).Flags.HasFlag(Twin3OutputFlags.High);
-        }
+            /// <summary>
+            /// Index 0 is the SetOutputs command, index 1 the pump output. A pump that is on is switched
+            /// off, any other pump is switched on.
+            /// </summary>
+            internal static void ConvertPumpToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.PumpOff : Twin3SetOutputs.PumpOn;
+            }
 
-        private static object ConvertOutputStateParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return IsOutputOn(underlyingValues[0]);
-        }
+            internal static void ConvertValve1ToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.Valve1Off : Twin3SetOutputs.Valve1On;
+            }
 
-        /// <summary>
-        /// The level the firmware wants on an output, which the toggle commands change.
-        /// </summary>
-        private static object ConvertOutputControlStateParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3Output)underlyingValues[0]).Flags.HasFlag(Twin3OutputFlags.DesiredHigh);
-        }
+            internal static void ConvertValve2ToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.Valve2Off : Twin3SetOutputs.Valve2On;
+            }
 
-        /// <summary>
-        /// 1 while the pump output reports an overcurrent, 0 otherwise.
-        /// </summary>
-        private static object ConvertPumpOCCountParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3Output)underlyingValues[0]).Flags.HasFlag(Twin3OutputFlags.OverCurrent) ? 1 : 0;
-        }
+            internal static void ConvertLampToggleCommandValue(DeviceItemModel item, object value, IList underlyingValues)
+            {
+                underlyingValues[0] = IsOutputOn(underlyingValues[1]) ? Twin3SetOutputs.LampOff : Twin3SetOutputs.LampOn;
+            }
 
-        /// <summary>
-        /// A digital input is active while its debounced level is high.
-        /// </summary>
-        private static object ConvertInputStateParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3DigitalInput)underlyingValues[0]).Flags.HasFlag(Twin3DigInpFlags.DebouncedHigh);
-        }
+            /// <summary>
+            /// The measured level of an output: its pin is high.
+            /// </summary>
+            internal static bool IsOutputOn(object output)
+            {
+                return ((Twin3Output)output).Flags.HasFlag(Twin3OutputFlags.High);
+            }
 
-        /// <summary>
-        /// The command input is an analog input read as high or not. Index 1 holds the options: an
-        /// inverted command input is active while the level is not high.
-        /// </summary>
-        private static object ConvertCommandInputStateParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            bool high = ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
-            return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.CommandInputInverted) ? !high : high;
-        }
+            internal static object ConvertOutputStateParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return IsOutputOn(underlyingValues[0]);
+            }
 
-        private static object ConvertLampStateParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3Lamp)underlyingValues[0]).State;
-        }
+            /// <summary>
+            /// The level the firmware wants on an output, which the toggle commands change.
+            /// </summary>
+            internal static object ConvertOutputControlStateParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Output)underlyingValues[0]).Flags.HasFlag(Twin3OutputFlags.DesiredHigh);
+            }
 
-        private static object ConvertLampActionParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3Lamp)underlyingValues[0]).Action;
-        }
+            /// <summary>
+            /// 1 while the pump output reports an overcurrent, 0 otherwise.
+            /// </summary>
+            internal static object ConvertPumpOCCountParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Output)underlyingValues[0]).Flags.HasFlag(Twin3OutputFlags.OverCurrent) ? 1 : 0;
+            }
 
-        /// <summary>
-        /// The lamp timer counts whole seconds.
-        /// </summary>
-        private static object ConvertLampTimerParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return System.TimeSpan.FromSeconds(((Twin3Lamp)underlyingValues[0]).Timer);
-        }
+            /// <summary>
+            /// A digital input is active while its debounced level is high.
+            /// </summary>
+            internal static object ConvertInputStateParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3DigitalInput)underlyingValues[0]).Flags.HasFlag(Twin3DigInpFlags.DebouncedHigh);
+            }
 
-        /// <summary>
-        /// Which parameter set the device runs on: edited by hand, or loaded from the customer, the
-        /// factory or the flash set.
-        /// </summary>
-        private static object ConvertParameterStateParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3ParameterInfo)underlyingValues[0]).State;
-        }
+            /// <summary>
+            /// The command input is an analog input read as high or not. Index 1 holds the options: an
+            /// inverted command input is active while the level is not high.
+            /// </summary>
+            internal static object ConvertCommandInputStateParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                bool high = ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
+                return ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.CommandInputInverted) ? !high : high;
+            }
 
-        private static object ConvertParameterNameParameter(DeviceItemModel item, IList underlyingValues)
-        {
-            return (string)((Twin3ParameterInfo)underlyingValues[0]).Name;
-        }
+            internal static object ConvertLampStateParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Lamp)underlyingValues[0]).State;
+            }
 
-        /// <summary>
-        /// A name belongs to a stored parameter set only, so it is shown unless the parameters were
-        /// edited by hand.
-        /// </summary>
-        private static bool IsParameterNameVisible(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3ParameterInfo)underlyingValues[0]).State != Twin3ParameterSet.Manual;
+            internal static object ConvertLampActionParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3Lamp)underlyingValues[0]).Action;
+            }
+
+            /// <summary>
+            /// The lamp timer counts whole seconds.
+            /// </summary>
+            internal static object ConvertLampTimerParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return System.TimeSpan.FromSeconds(((Twin3Lamp)underlyingValues[0]).Timer);
+            }
+
+            /// <summary>
+            /// Which parameter set the device runs on: edited by hand, or loaded from the customer, the
+            /// factory or the flash set.
+            /// </summary>
+            internal static object ConvertParameterStateParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3ParameterInfo)underlyingValues[0]).State;
+            }
+
+            internal static object ConvertParameterNameParameter(DeviceItemModel item, IList underlyingValues)
+            {
+                return (string)((Twin3ParameterInfo)underlyingValues[0]).Name;
+            }
+
+            /// <summary>
+            /// A name belongs to a stored parameter set only, so it is shown unless the parameters were
+            /// edited by hand.
+            /// </summary>
+            internal static bool IsParameterNameVisible(DeviceItemModel item, IList underlyingValues)
+            {
+                return ((Twin3ParameterInfo)underlyingValues[0]).State != Twin3ParameterSet.Manual;
+            }
         }
     }
 }

@@ -122,7 +122,7 @@ namespace Zalrelio.RALVEREL.Models
             }, ConvertAnalogInputEvent, null, 70);
             // The input counts as active only when the analog input state's numeric value is 4.
             // Every other state reads as false.
-            PressureInputStateParameter = RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), Twin3Device.PressureInputStateParameter, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3AnalogInput)underlyingValues[0]).State == 4, 9);
+            PressureInputStateParameter = RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), Twin3Device.PressureInputStateParameter, ConvertPressureInputState, 9);
             IntervalTypeParameter = RegisterParameter("IntervalType", ParametersIntervalGeneralGroup, typeof(Twin3IntervalType), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[3]
             {
                 Twin3Device.OptionsParameter,

@@ -29,7 +29,7 @@ namespace Zalrelio.RALVEREL.Models
 
 			// The pressure input is an analog input; it reads as on in its High state.
 			PressureInputStateParameter = DeviceItemModel.RegisterParameterReadOnly("PressureInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(Twin3V10_86DeviceModel),
-				Twin3Device.PressureInputStateParameter, delegate(DeviceItemModel item, IList underlyingValues) { return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High; }, displayIndex: 9);
+				Twin3Device.PressureInputStateParameter, ConvertPressureInputState, displayIndex: 9);
 
 			// This parameter is stored in Options bits, not in a dedicated device item.
 			// ExtraIOOptions and CanMode are listed only so the enabled check can read them.

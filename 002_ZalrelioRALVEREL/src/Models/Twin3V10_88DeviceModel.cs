@@ -253,14 +253,6 @@ namespace Zalrelio.RALVEREL.Models
         public static readonly DeviceParameterModel Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3V10_88DeviceModel), new[] { Twin3Device.CanJ1939DtcCounters3Parameter, Twin3V10_88Device.CanModeParameter }, (item, underlyingValues) => ((int) ((Twin3CanJ1939StcCounters3) underlyingValues[0]).Byte1), isVisibleCallback: (item, underlyingValues) => (((Twin3V10_88CanMode) underlyingValues[1]) != Twin3V10_88CanMode.NotUsed), displayIndex: 1);
 
         /// <summary>
-        /// The pressure input is an analog input; it reads as on in its High state.
-        /// </summary>
-        private static object ConvertPressureInputState(DeviceItemModel item, IList underlyingValues)
-        {
-            return ((Twin3AnalogInput) underlyingValues[0]).State == Twin3AnInpState.High;
-        }
-
-        /// <summary>
         /// Turns the raw analog-input event records into absolute, time-stamped records for the
         /// history view. The list order matches the item array given when
         /// PressureSwitchChangedEvent is registered. Index 0 holds the pressure switch event

@@ -67,7 +67,7 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3Device.PressureInputStateParameter,
                 delegate (DeviceItemModel item, IList underlyingValues)
                 {
-                    return ((Twin3AnalogInput)underlyingValues[0]).State == Twin3AnInpState.High;
+                    return ConvertPressureInputState(item, underlyingValues);
                 },
                 9);
 
