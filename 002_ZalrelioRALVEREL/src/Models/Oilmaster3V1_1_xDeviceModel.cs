@@ -142,30 +142,36 @@ namespace Zalrelio.RALVEREL.Models {
                 (item, underlyingValues) => (Oilmaster3V1_1_0PumpCycleState)underlyingValues[1] > Oilmaster3V1_1_0PumpCycleState.SuctionStage1,
                 null, Oilmaster3Device.PumpCycle_PumpTimeParameter.AccessLevelWrite, 3);
 
+        /// <summary>
+        /// The shutdown time and the task execution times: ClearMaxLatency clears them, GetMaxLatency shows
+        /// the shutdown time plus the longest task.
+        /// </summary>
+        private static readonly DeviceItem[] LatencyItems =
+        {
+            Oilmaster3Device.GetMaxShutDownTimeParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SumpSensor_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Temperature_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerOutput_RunAllParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpMotor_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpCycle_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Rtc_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SerialProtocol_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Errors_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Events_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Application_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_CANTorronix_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Inclino_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_TestButton_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_LampControl_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PulseInputs_RunParameter,
+            Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_InitParameter
+        };
+
         public static readonly DeviceCommandModel ClearMaxLatencyCommand =
             RegisterCommand("ClearMaxLatency", DebugLatencyGroup, typeof(Oilmaster3V1_1_xDeviceModel),
-                new DeviceItem[]
-                {
-                    Oilmaster3Device.GetMaxShutDownTimeParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SumpSensor_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Temperature_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerOutput_RunAllParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpMotor_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpCycle_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Rtc_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SerialProtocol_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Errors_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Events_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Application_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_CANTorronix_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Inclino_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_TestButton_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_LampControl_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PulseInputs_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_InitParameter
-                },
+                LatencyItems,
                 (item, value, underlyingValues) =>
                 {
                     for (int i = 0; i < underlyingValues.Count; i++)
@@ -1167,28 +1173,7 @@ namespace Zalrelio.RALVEREL.Models {
 
         public static readonly DeviceParameterModel GetMaxLatencyParameter =
             RegisterParameterReadOnly("GetMaxLatency", DebugLatencyGroup, typeof(long), typeof(Oilmaster3V1_1_xDeviceModel),
-                new DeviceItem[]
-                {
-                    Oilmaster3Device.GetMaxShutDownTimeParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SumpSensor_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Temperature_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_DebouncedInput_RunAllParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerOutput_RunAllParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpMotor_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PumpCycle_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Rtc_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_SerialProtocol_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Errors_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Events_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Application_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_CANTorronix_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PowerSupplyMonitor_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_Inclino_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_TestButton_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_LampControl_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_PulseInputs_RunParameter,
-                    Oilmaster3V1_1_xDevice.GetMaxTaskExecutionTime_InitParameter
-                },
+                LatencyItems,
                 (item, underlyingValues) =>
                 {
                     // The shutdown time (index 0) plus the longest task execution time.
