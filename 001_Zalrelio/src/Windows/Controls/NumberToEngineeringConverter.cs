@@ -89,12 +89,12 @@ namespace Zalrelio.Windows.Controls
             sValue = sValue.Trim();
             Boolean binary = Binary;
 
-            // A trailing "i" must be present exactly when Binary is set, otherwise the text is
-            // rejected.
-            if(binary ^ sValue.EndsWith("i", StringComparison.Ordinal))
+            // A trailing "i" is rejected unless Binary is set; with Binary it is optional, since
+            // values below 1000 are shown without it.
+            if(!binary && sValue.EndsWith("i", StringComparison.Ordinal))
                 return DependencyProperty.UnsetValue;
 
-            if(binary)
+            if(binary && sValue.EndsWith("i", StringComparison.Ordinal))
                 sValue = sValue.Substring(0, sValue.Length - 1);
 
             // Binary mode skips the small-prefix search by starting at index 0.
