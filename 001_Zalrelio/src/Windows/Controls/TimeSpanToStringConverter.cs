@@ -108,9 +108,10 @@ namespace Zalrelio.Windows.Controls
                         if(!match.Groups["minutes"].Success || !match.Groups["seconds"].Success)
                             return DependencyProperty.UnsetValue;
 
-                        // A leading minus applies to the minutes only; seconds are added with a
-                        // positive sign.
-                        timeSpan = new TimeSpan(0, Int32.Parse(match.Groups["minutes"].Value, culture), Int32.Parse(match.Groups["seconds"].Value, culture));
+                        // A leading minus applies to the whole value, seconds included.
+                        timeSpan = new TimeSpan(0, Math.Abs(Int32.Parse(match.Groups["minutes"].Value, culture)), Int32.Parse(match.Groups["seconds"].Value, culture));
+                        if(match.Groups["minutes"].Value.StartsWith("-", StringComparison.Ordinal))
+                            timeSpan = timeSpan.Negate();
                     }
                     else if(format == "hhh':'mm':'ss")
                     {
@@ -119,7 +120,9 @@ namespace Zalrelio.Windows.Controls
                         if(!match.Groups["hours"].Success || !match.Groups["minutes"].Success || !match.Groups["seconds"].Success)
                             return DependencyProperty.UnsetValue;
 
-                        timeSpan = new TimeSpan(Int32.Parse(match.Groups["hours"].Value, culture), Int32.Parse(match.Groups["minutes"].Value, culture), Int32.Parse(match.Groups["seconds"].Value, culture));
+                        timeSpan = new TimeSpan(Math.Abs(Int32.Parse(match.Groups["hours"].Value, culture)), Int32.Parse(match.Groups["minutes"].Value, culture), Int32.Parse(match.Groups["seconds"].Value, culture));
+                        if(match.Groups["hours"].Value.StartsWith("-", StringComparison.Ordinal))
+                            timeSpan = timeSpan.Negate();
                     }
                     else
                     {
