@@ -21,7 +21,8 @@ namespace Zalrelio.Windows.Controls
 		/// </summary>
 		public static readonly DependencyProperty LeftSlantProperty =
 			DependencyProperty.Register("LeftSlant", typeof(double), typeof(TrapezoidBorder),
-				new FrameworkPropertyMetadata(30d, FrameworkPropertyMetadataOptions.AffectsMeasure),
+				new FrameworkPropertyMetadata(30d,
+					FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender),
 				IsSlantValid);
 
 		public double LeftSlant {
@@ -31,7 +32,8 @@ namespace Zalrelio.Windows.Controls
 
 		public static readonly DependencyProperty RightSlantProperty =
 			DependencyProperty.Register("RightSlant", typeof(double), typeof(TrapezoidBorder),
-				new FrameworkPropertyMetadata(0d, FrameworkPropertyMetadataOptions.AffectsMeasure),
+				new FrameworkPropertyMetadata(0d,
+					FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender),
 				IsSlantValid);
 
 		public double RightSlant {
