@@ -320,12 +320,24 @@ namespace Zalrelio.Windows
                                 // The copy length comes from the stream's reported size, read in
                                 // blocks of at most 4096 bytes.
                                 long remaining = statstg.cbSize;
-                                while (remaining > 0)
+                                IntPtr pcbRead = Marshal.AllocHGlobal(sizeof(int));
+                                try
                                 {
-                                    int count2 = (int)Math.Min(buffer.Length, remaining);
-                                    stream.Read(buffer, count2, IntPtr.Zero);
-                                    fs.Write(buffer, 0, count2);
-                                    remaining -= count2;
+                                    while (remaining > 0)
+                                    {
+                                        int count2 = (int)Math.Min(buffer.Length, remaining);
+                                        Marshal.WriteInt32(pcbRead, 0);
+                                        stream.Read(buffer, count2, pcbRead);
+                                        int read = Marshal.ReadInt32(pcbRead);
+                                        if (read <= 0)
+                                            break;
+                                        fs.Write(buffer, 0, read);
+                                        remaining -= read;
+                                    }
+                                }
+                                finally
+                                {
+                                    Marshal.FreeHGlobal(pcbRead);
                                 }
                             }
                             finally
