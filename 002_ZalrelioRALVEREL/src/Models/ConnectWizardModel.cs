@@ -217,6 +217,10 @@ namespace Zalrelio.RALVEREL.Models {
 
     private void Dispose(bool disposing) {
       if (disposing) {
+        lock (this) {
+          // A connect still in flight becomes stale, so its completion releases the device it created.
+          _pendingConnect = null;
+        }
         _scanner.Found -= Scanner_Found;
         _scanner.Lost -= Scanner_Lost;
         _scanner.Stopped -= Scanner_Stopped;
