@@ -160,7 +160,21 @@ namespace Zalrelio.RALVEREL.Models
         /// <see cref="Object.GetHashCode()" />
         public override Int32 GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                var hash = 17;
+                hash = hash * 31 + (this.country != null ? this.country.GetHashCode() : 0);
+                hash = hash * 31 + this.MechanicGender.GetHashCode();
+                hash = hash * 31 + (this.MechanicFirstName != null ? this.MechanicFirstName.GetHashCode() : 0);
+                hash = hash * 31 + (this.MechanicLastName != null ? this.MechanicLastName.GetHashCode() : 0);
+                hash = hash * 31 + (this.Customer != null ? this.Customer.GetHashCode() : 0);
+                hash = hash * 31 + (this.MachineKind != null ? this.MachineKind.GetHashCode() : 0);
+                hash = hash * 31 + (this.MachineRegistrationNumber != null ? this.MachineRegistrationNumber.GetHashCode() : 0);
+                hash = hash * 31 + this.MachineMileage;
+                hash = hash * 31 + this.MachineRunningHours;
+                hash = hash * 31 + (this.MechanicRemarks != null ? this.MechanicRemarks.GetHashCode() : 0);
+                return hash;
+            }
         }
 
         /// <see cref="Object.Equals(Object)" />
