@@ -144,6 +144,21 @@ namespace Zalrelio.RALVEREL.Tests
 		}
 
 		/// <summary>
+		/// The Oilmaster2 keeps its remaining interval as hours and minutes: two whole hours show as two hours, and
+		/// the clear command is enabled while they remain.
+		/// </summary>
+		[Fact]
+		public void Oilmaster2RemainingInterval_IsShownInHoursAndCanBeCleared()
+		{
+			using (var model = Simulated.CreateReady(_ports.Attach(Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Oilmaster2, new Version(1, 20), new Version(1, 0)), typeof(Oilmaster2V1_20Device),
+				Set(Oilmaster2Device.ApplicationModeParameter, (byte)Oilmaster2ApplicationMode.Interval), Set(Oilmaster2Device.RemainingIntervalHoursParameter, (byte)2)))))
+			{
+				Assert.Equal(TimeSpan.FromHours(2), model.GetParameter(Oilmaster2DeviceModel.RemainingIntervalParameter));
+				Assert.True(model.IsEnabled(Oilmaster2DeviceModel.ClearRemainingIntervalCommand));
+			}
+		}
+
+		/// <summary>
 		/// The OnePlus cycle times (31) and delivery amounts (33) are banked tables: the slot number written to the
 		/// selector one index below chooses the slot that sub-index 0 reads and writes; (31, n) holds no slot. The
 		/// model reads and writes every slot through the selector.

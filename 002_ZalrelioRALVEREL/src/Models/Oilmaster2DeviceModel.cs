@@ -253,7 +253,7 @@ namespace Zalrelio.RALVEREL.Models
 				underlyingValues[1] = (byte)0;
 			}),
 			((item, underlyingValues) =>
-				((byte)underlyingValues[0] > 0) && ((byte)underlyingValues[1] != 0)),
+				((byte)underlyingValues[0] > 0) || ((byte)underlyingValues[1] != 0)),
 			((item, underlyingValues) =>
 				((Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval)),
 			AccessLevel.Operator, 7);
@@ -843,7 +843,7 @@ namespace Zalrelio.RALVEREL.Models
 		public static readonly DeviceParameterModel RemainingIntervalParameter = DeviceItemModel.RegisterParameterReadOnly(
 			"RemainingInterval", DeviceModel.DiagnosisGeneralGroup, typeof(TimeSpan), typeof(Oilmaster2DeviceModel),
 			new DeviceItem[] { Oilmaster2Device.RemainingIntervalHoursParameter, Oilmaster2Device.RemainingIntervalMinutesParameter, Oilmaster2Device.ApplicationModeParameter },
-			((item, underlyingValues) => TimeSpan.FromSeconds((byte)underlyingValues[0] * 60 + (byte)underlyingValues[1])),
+			((item, underlyingValues) => TimeSpan.FromMinutes((byte)underlyingValues[0] * 60 + (byte)underlyingValues[1])),
 			isVisibleCallback: (item, underlyingValues) => (Oilmaster2ApplicationMode)underlyingValues[2] == Oilmaster2ApplicationMode.Interval,
 			displayIndex: 3);
 		public static readonly DeviceParameterModel NeutralTimeParameter = DeviceItemModel.RegisterParameterReadOnly(
