@@ -58,6 +58,10 @@ namespace Zalrelio.RALVEREL
 		private static void OnTimeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			TimelineDateTimeOffsetItem timelineItem = (TimelineDateTimeOffsetItem)d;
+			if (e.Property == TimelineDateTimeOffsetItem.StartProperty)
+			{
+				timelineItem.CoerceValue(TimelineDateTimeOffsetItem.EndProperty);
+			}
 			timelineItem.TimeChanged?.Invoke(timelineItem, EventArgs.Empty);
 		}
 

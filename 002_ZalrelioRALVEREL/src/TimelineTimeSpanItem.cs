@@ -52,6 +52,10 @@ namespace Zalrelio.RALVEREL
 		private static void OnTimeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			TimelineTimeSpanItem timelineItem = (TimelineTimeSpanItem)d;
+			if (e.Property == TimelineTimeSpanItem.StartProperty)
+			{
+				timelineItem.CoerceValue(TimelineTimeSpanItem.EndProperty);
+			}
 			timelineItem.TimeChanged?.Invoke(timelineItem, EventArgs.Empty);
 		}
 
