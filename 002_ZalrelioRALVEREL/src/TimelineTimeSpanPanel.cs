@@ -94,7 +94,7 @@ namespace Zalrelio.RALVEREL
 			}
 			// Pixels per tick. For example, 500 wide over 10 minutes gives a 2-minute item a width
 			// of 100. An empty range gives infinity or NaN, which is replaced by zero.
-			double widthPerTick = size.Width / (Maximum - Minimum).Ticks;
+			double widthPerTick = size.Width / ((double)Maximum.Ticks - Minimum.Ticks);
 			if (double.IsInfinity(widthPerTick) || double.IsNaN(widthPerTick))
 			{
 				widthPerTick = 0;
@@ -118,11 +118,11 @@ namespace Zalrelio.RALVEREL
 						}
 						else if (start.HasValue && start.Value < Maximum)
 						{
-							width = (Maximum - start.Value).Ticks * widthPerTick;
+							width = ((double)Maximum.Ticks - start.Value.Ticks) * widthPerTick;
 						}
 						else if (end.HasValue && end.Value > Minimum)
 						{
-							width = (end.Value - Minimum).Ticks * widthPerTick;
+							width = ((double)end.Value.Ticks - Minimum.Ticks) * widthPerTick;
 						}
 					}
 					// Only caps the width here; the offset is adjusted during arrange.
@@ -146,7 +146,7 @@ namespace Zalrelio.RALVEREL
 				double width = finalSize.Width / unplottedChildren.Length;
 				child.Arrange(new Rect(i * width, 0, width, finalSize.Height));
 			}
-			double widthPerTick = finalSize.Width / (Maximum - Minimum).Ticks;
+			double widthPerTick = finalSize.Width / ((double)Maximum.Ticks - Minimum.Ticks);
 			if (double.IsInfinity(widthPerTick) || double.IsNaN(widthPerTick))
 			{
 				widthPerTick = 0;
@@ -163,7 +163,7 @@ namespace Zalrelio.RALVEREL
 					double width = child.DesiredSize.Width;
 					if (start.HasValue)
 					{
-						offset = (start.Value - Minimum).Ticks * widthPerTick;
+						offset = ((double)start.Value.Ticks - Minimum.Ticks) * widthPerTick;
 					}
 					else if (end.Value <= Minimum)
 					{
@@ -179,11 +179,11 @@ namespace Zalrelio.RALVEREL
 						}
 						else if (start.HasValue && start.Value < Maximum)
 						{
-							width = ((Maximum - start.Value).Ticks) * widthPerTick;
+							width = ((double)Maximum.Ticks - start.Value.Ticks) * widthPerTick;
 						}
 						else if (end.HasValue && end.Value > Minimum)
 						{
-							width = (end.Value - Minimum).Ticks * widthPerTick;
+							width = ((double)end.Value.Ticks - Minimum.Ticks) * widthPerTick;
 						}
 					}
 					// Example: width 400, limit 100. A bar at -1000, 1200 wide, becomes -300 with
