@@ -1773,7 +1773,7 @@ namespace Zalrelio.RALVEREL
 
             public TimeSpan Duration
             {
-                get { return end - start; }
+                get { return this.partialStart || this.partialEnd ? TimeSpanFromTicks((double)end.Ticks - start.Ticks) : end - start; }
             }
 
             public int AlternationIndex
