@@ -196,6 +196,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
                     catch (Exception exc)
                     {
                         TraceSources.Session.TraceEvent(TraceEventType.Warning, 446, Resources.Session_Trace_DfuIdentifyFailed, devicePath, exc.Message);
+                        device = null;
                     }
 
                     if (device != null)
