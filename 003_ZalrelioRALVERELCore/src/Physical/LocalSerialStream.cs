@@ -331,9 +331,10 @@ namespace Zalrelio.RALVEREL.Core.Physical
                 // as they are.
                 NativeMethods.CommTimeouts _newCommTimeouts = _commTimeouts;
                 _newCommTimeouts.WriteTotalTimeoutMultiplier = 0;
-                // Infinite (-1) is cast to 0xFFFFFFFF as the write constant; other values are
-                // milliseconds with no per-byte part.
-                _newCommTimeouts.WriteTotalTimeoutConstant = (UInt32)(value >= 0 ? value : -1);
+                // Infinite (-1) is cast to 0xFFFFFFFF as the write constant; zero becomes 1 ms,
+                // since a zero constant with a zero multiplier disables the timeout; other values
+                // are milliseconds with no per-byte part.
+                _newCommTimeouts.WriteTotalTimeoutConstant = (UInt32)(value > 0 ? value : (value == 0 ? 1 : -1));
 
                 if (!NativeMethods.SetCommTimeouts(_handle, ref _newCommTimeouts))
                 {
@@ -903,7 +904,7 @@ namespace Zalrelio.RALVEREL.Core.Physical
                     ReadTotalTimeoutMultiplier = (UInt32)(_readTimeout == 0 ? 0 : -1),
                     ReadIntervalTimeout = UInt32.MaxValue,
                     WriteTotalTimeoutMultiplier = 0,
-                    WriteTotalTimeoutConstant = (UInt32)(_writeTimeout >= 0 ? _writeTimeout : -1)
+                    WriteTotalTimeoutConstant = (UInt32)(_writeTimeout > 0 ? _writeTimeout : (_writeTimeout == 0 ? 1 : -1))
                 };
 
                 if (!NativeMethods.SetCommTimeouts(_handle, ref _commTimeouts))
