@@ -1606,7 +1606,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 				value,
 				Communicator.MaxRetries,
 				Communicator.RetryIdleTime,
-				ResponseTimeout + parameter.ExecutionTime,
+				GetResponseTimeout(parameter),
 				cancellationToken);
 			// Non-volatile parameters are read back and compared with the value written, and a
 			// mismatch throws IOException. The comparison is object.Equals on boxed values, so
@@ -1643,7 +1643,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 				argument,
 				Communicator.MaxRetries,
 				Communicator.RetryIdleTime,
-				ResponseTimeout + command.ExecutionTime,
+				GetResponseTimeout(command),
 				cancellationToken);
 			// This method always returns true. A failed command surfaces only as an exception
 			// thrown from ExecuteCommand, never as a false result.

@@ -116,7 +116,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             if (Assembly.GetCallingAssembly() != Assembly.GetExecutingAssembly()) throw new UnauthorizedAccessException(); //Should never happen!
             // The timeout is per command. For example, a ResponseTimeout of 2000 plus an
             // ExecutionTime of 500 gives 2500.
-            return _communicator.ExecuteCommand(command.Index, command.SubIndex, argument, _communicator.MaxRetries, _communicator.RetryIdleTime, _responseTimeout + command.ExecutionTime, cancellationToken);
+            return _communicator.ExecuteCommand(command.Index, command.SubIndex, argument, _communicator.MaxRetries, _communicator.RetryIdleTime, GetResponseTimeout(command), cancellationToken);
         }
 
     }

@@ -20,7 +20,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         protected virtual object InternalGetParameter(DeviceParameter parameter, CancellationToken cancellationToken)
         {
             if (Assembly.GetCallingAssembly() != Assembly.GetExecutingAssembly()) throw new UnauthorizedAccessException(); //Should never happen!
-            return _communicator.ReadParameter(parameter.Index, parameter.SubIndex, parameter.ItemType, _communicator.MaxRetries, _communicator.RetryIdleTime, _responseTimeout + parameter.ExecutionTime, cancellationToken);
+            return _communicator.ReadParameter(parameter.Index, parameter.SubIndex, parameter.ItemType, _communicator.MaxRetries, _communicator.RetryIdleTime, GetResponseTimeout(parameter), cancellationToken);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual bool[] InternalGetMultipleParameters(DeviceParameter[] parameters, out object[] values, out Exception[] exceptions, CancellationToken cancellationToken)
@@ -40,7 +40,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                 subIndices[i] = parameters[i].SubIndex;
                 // Each parameter gets its own timeout. For example, a ResponseTimeout of 2000 plus
                 // an ExecutionTime of 300 gives 2300.
-                timeouts[i] = _responseTimeout + parameters[i].ExecutionTime;
+                timeouts[i] = GetResponseTimeout(parameters[i]);
             }
 
             // values and exceptions come back with the same length and order as parameters.
@@ -50,7 +50,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         protected virtual void InternalSetParameter(DeviceParameter parameter, object value, CancellationToken cancellationToken)
         {
             if (Assembly.GetCallingAssembly() != Assembly.GetExecutingAssembly()) throw new UnauthorizedAccessException(); //Should never happen!
-            _communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, _communicator.MaxRetries, _communicator.RetryIdleTime, _responseTimeout + parameter.ExecutionTime, cancellationToken);
+            _communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, _communicator.MaxRetries, _communicator.RetryIdleTime, GetResponseTimeout(parameter), cancellationToken);
         }
     }
 }

@@ -172,6 +172,10 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public int ResponseTimeout { get { return _responseTimeout; } set { if (value < 0 && value != Timeout.Infinite) throw new ArgumentOutOfRangeException("ResponseTimeout"); _responseTimeout = value; } }
         /// <summary>
+        /// The timeout of one request for the item: ResponseTimeout plus its ExecutionTime, or Timeout.Infinite.
+        /// </summary>
+        protected int GetResponseTimeout(DeviceItem item) { return _responseTimeout == Timeout.Infinite ? Timeout.Infinite : _responseTimeout + item.ExecutionTime; }
+        /// <summary>
         /// Becomes true as soon as a close starts, before the communicator is disposed.
         /// </summary>
         public bool IsClosed { get { return _disconnectCancellation.IsCancellationRequested; } }

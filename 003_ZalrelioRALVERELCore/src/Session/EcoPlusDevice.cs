@@ -835,7 +835,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 					// ResponseTimeout plus the event's ExecutionTime, which gives slow event reads
 					// extra time on top of the normal response window.
 					var record = Communicator.ReadMemory(@event.GetSize() * recordIndex,
-						@event.SubIndex, @event.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + @event.ExecutionTime, cancellationToken) as HistoryRecord;
+						@event.SubIndex, @event.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(@event), cancellationToken) as HistoryRecord;
 					// Only a non-empty record is added to the list, and doing so resets the
 					// counter, so a single empty slot between filled ones is skipped rather than
 					// ending the scan. If the result is not a HistoryRecord, the "as" cast yields

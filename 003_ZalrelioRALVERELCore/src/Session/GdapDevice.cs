@@ -73,7 +73,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         private void ReadRecords(DeviceItem item, int maxRecords, IList value, CancellationToken cancellationToken)
         {
-            ReadHistory(maxRecords, value, recordIndex => (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex | (recordIndex << 8), item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + item.ExecutionTime, cancellationToken));
+            ReadHistory(maxRecords, value, recordIndex => (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex | (recordIndex << 8), item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(item), cancellationToken));
         }
 
         /// <summary>

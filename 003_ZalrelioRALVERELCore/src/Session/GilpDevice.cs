@@ -71,7 +71,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             ReadHistory(maxRecords, value, recordIndex =>
             {
                 Communicator.WriteParameter<byte>(item.Index - 1, item.SubIndex, (byte)recordIndex, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout, cancellationToken);
-                return (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex, item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + item.ExecutionTime, cancellationToken);
+                return (HistoryRecord)Communicator.ReadParameter(item.Index, item.SubIndex, item.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(item), cancellationToken);
             });
         }
 

@@ -952,7 +952,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             // Parameters that take the device longer to apply therefore do not time out early. For
             // example, a ResponseTimeout of 500 plus an ExecutionTime of 200 allows 700 for the
             // write. Retries and the idle time between them come from the communicator.
-            Communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + parameter.ExecutionTime, cancellationToken);
+            Communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(parameter), cancellationToken);
             // Non-volatile parameters are read back after writing, and the read value must compare
             // equal to the value supplied. This check confirms the device actually stored the
             // value rather than only acknowledging the write. The read uses only ResponseTimeout,
@@ -989,7 +989,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             // The command timeout is the base response timeout extended by the command's
             // ExecutionTime. No read-back follows, so success means only that the exchange
             // completed without an exception.
-            Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + command.ExecutionTime, cancellationToken);
+            Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(command), cancellationToken);
             // The method always returns true once ExecuteCommand returns. Any failure surfaces as
             // an exception from the communicator rather than a false result.
             return true;

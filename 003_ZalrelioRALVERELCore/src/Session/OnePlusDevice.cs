@@ -208,7 +208,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             }
             // The timeout is extended by the parameter's ExecutionTime, so items that take the
             // controller longer to answer are not reported as failures early.
-            return Communicator.ReadParameter(parameter.Index, index, parameter.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + parameter.ExecutionTime, cancellationToken);
+            return Communicator.ReadParameter(parameter.Index, index, parameter.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(parameter), cancellationToken);
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             }
             // The write is sent with retries and the extended timeout. It does not by itself prove
             // the controller kept the value.
-            Communicator.WriteParameter(parameter.Index, index, value, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + parameter.ExecutionTime, cancellationToken);
+            Communicator.WriteParameter(parameter.Index, index, value, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(parameter), cancellationToken);
             // Non-volatile values are read back and compared with what was written. Volatile items
             // are skipped, because their value can change on its own between the write and the
             // read, and the comparison would then fail spuriously. The read-back uses the same
@@ -316,7 +316,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             // The command is sent with its Index and SubIndex unchanged, since commands have no
             // banked selector. The timeout grows by the command's ExecutionTime, so slow commands
             // such as restores are allowed longer to complete.
-            Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + command.ExecutionTime, cancellationToken);
+            Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(command), cancellationToken);
             // The method always returns true. Every failure path is reported by an exception from
             // the check above or from the Communicator call.
             return true;

@@ -247,7 +247,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                     // fourth record (i = 3) is read at offset 24. The timeout is ResponseTimeout
                     // plus the error's own ExecutionTime, so slow error types get a longer wait
                     // per record.
-                    var temp = (HistoryRecord) Communicator.ReadMemory(error.GetSize()*i, error.SubIndex, error.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + error.ExecutionTime, cancellationToken);
+                    var temp = (HistoryRecord) Communicator.ReadMemory(error.GetSize()*i, error.SubIndex, error.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(error), cancellationToken);
 
                     // Empty records are never added to value. They only move the scan closer to
                     // its stop condition.

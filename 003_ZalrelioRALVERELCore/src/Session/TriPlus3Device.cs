@@ -1180,7 +1180,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 
             // Write parameter
             Communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, Communicator.MaxRetries, Communicator.RetryIdleTime,
-                                        ResponseTimeout + parameter.ExecutionTime, cancellationToken);
+                                        GetResponseTimeout(parameter), cancellationToken);
 
             // Only check non-volatile parameters for success
             if (!parameter.IsVolatile)
@@ -1222,7 +1222,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 
             // Execute command
             Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime,
-                                        ResponseTimeout + command.ExecutionTime, cancellationToken);
+                                        GetResponseTimeout(command), cancellationToken);
             
             // Return
             return true;

@@ -192,7 +192,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 			// settings that take the unit longer to apply are given extra time. The retry count
 			// and the idle time between retries come from the communicator. A failure or
 			// cancellation inside WriteParameter leaves this method before the read-back.
-			Communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + parameter.ExecutionTime, cancellationToken);
+			Communicator.WriteParameter(parameter.Index, parameter.SubIndex, value, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(parameter), cancellationToken);
 			// If parameter is not volatile (i.e. it retains its value after a power off), check it was really written.
 			if (!parameter.IsVolatile && !Communicator.ReadParameter(parameter.Index, parameter.SubIndex, parameter.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout, cancellationToken).Equals(value))
 				throw new IOException();
@@ -211,7 +211,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 			// As with writes, ResponseTimeout is extended by the command's ExecutionTime, so that
 			// slow commands such as resets or memory operations are not cut off early. Errors and
 			// cancellation propagate out of ExecuteCommand.
-			Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime, ResponseTimeout + command.ExecutionTime, cancellationToken);
+			Communicator.ExecuteCommand(command.Index, command.SubIndex, argument, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(command), cancellationToken);
 
 			// Once ExecuteCommand returns without throwing, the result is always true. A failure
 			// shows up only as an exception, never as false.
