@@ -202,8 +202,17 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public bool IsValidValue(object value)
         {
-            return IsValidType(value)
-                && (_minValue == null || (_minValue as IComparable).CompareTo(value) <= 0)
+            if (!IsValidType(value)) { return false; }
+            if (value != null && !_itemType.IsInstanceOfType(value))
+            {
+                return ((System.Collections.IEnumerable)value).Cast<object>().All(IsWithinLimits);
+            }
+            return IsWithinLimits(value);
+        }
+
+        private bool IsWithinLimits(object value)
+        {
+            return (_minValue == null || (_minValue as IComparable).CompareTo(value) <= 0)
                 && (_maxValue == null || (_maxValue as IComparable).CompareTo(value) >= 0);
         }
 
