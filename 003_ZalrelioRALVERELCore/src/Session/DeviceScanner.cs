@@ -754,6 +754,15 @@ namespace Zalrelio.RALVEREL.Core.Session
                             }
                             catch (Exception ex)
                             {
+                                // Unlisted so that a later pass probes and queues the port again.
+                                lock (_keepAlivePorts)
+                                {
+                                    PortInfo listed;
+                                    if (_keepAlivePorts.TryGetValue(portInfo.PortName, out listed) && listed == portInfo)
+                                    {
+                                        _keepAlivePorts.Remove(portInfo.PortName);
+                                    }
+                                }
                                 TraceSources.Session.TraceEvent(
                                     TraceEventType.Warning,
                                     (int)SessionTraceId.ScanIdentifyFailed,
