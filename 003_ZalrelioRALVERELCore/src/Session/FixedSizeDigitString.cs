@@ -33,7 +33,7 @@ namespace Zalrelio.RALVEREL.Core.Session
 			// check for string that is too long
 			if (r.Size < s.Length) throw new OverflowException();
 			// check for invalid digits (literals count as invalid digits)
-			if (string.Compare(s, r, StringComparison.CurrentCulture) != 0) throw new FormatException();
+			if (string.Compare(s.PadLeft(r.Size, '0'), r, StringComparison.CurrentCulture) != 0 || !IsDigits(s)) throw new FormatException();
 			return r;
 		}
 		/// <summary>
@@ -53,8 +53,13 @@ namespace Zalrelio.RALVEREL.Core.Session
 			// check for string that is too long
 			if (r.Size < s.Length) return false;
 			// check for invalid digits (literals count as invalid digits)
-			if (string.Compare(s, r, StringComparison.CurrentCulture) != 0) return false;
+			if (string.Compare(s.PadLeft(r.Size, '0'), r, StringComparison.CurrentCulture) != 0 || !IsDigits(s)) return false;
 			result = r;
+			return true;
+		}
+		static bool IsDigits(string s)
+		{
+			foreach (var c in s) if (c < '0' || c > '9') return false;
 			return true;
 		}
 		#endregion
