@@ -98,10 +98,10 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public static readonly DeviceParameter AdcLampCurrentParameter = RegisterParameterReadOnly(108, 0x05, "AdcLampCurrent", typeof(ushort), typeof(SingleLineV1_3Device), AccessLevel.MEDIUM, 0, true, false);
         /// <summary>
-        /// This entry is registered with SingleLineDevice as its owner type, while every other
-        /// entry in this file names SingleLineV1_3Device.
+        /// This entry is registered with SingleLineV1_3Device as its owner type, like every other
+        /// entry in this file.
         /// </summary>
-        public static readonly DeviceParameter LampCurrentParameter = RegisterParameterReadOnly(114, 0x05, "LampCurrent", typeof(uint), typeof(SingleLineDevice), AccessLevel.NORMAL, 0, true, false);
+        public static readonly DeviceParameter LampCurrentParameter = RegisterParameterReadOnly(114, 0x05, "LampCurrent", typeof(uint), typeof(SingleLineV1_3Device), AccessLevel.NORMAL, 0, true, false);
         #endregion
 
         #region Constructor
