@@ -67,7 +67,7 @@ namespace Zalrelio.Diagnostics {
     }
 
     public override void Write(string message) {
-      int messageLength = message.Length;
+      int messageLength = message == null ? 0 : message.Length;
 
       lock (_queue) {
         if (NeedIndent) {
@@ -102,7 +102,7 @@ namespace Zalrelio.Diagnostics {
     }
 
     public override void WriteLine(string message) {
-      int messageLength = message.Length + Environment.NewLine.Length;
+      int messageLength = (message == null ? 0 : message.Length) + Environment.NewLine.Length;
       bool messageOverflow = false;
 
       lock (_queue) {
