@@ -69,6 +69,7 @@ namespace Zalrelio.Threading {
     /// </summary>
     private static void Run() {
       LinkedList<ThreadTask> workItemQueue = null;
+      bool claimed = false;
       try {
         lock (_threadQueue) {
           workItemQueue = _threadQueue[Thread.CurrentThread];
@@ -76,7 +77,7 @@ namespace Zalrelio.Threading {
         for(;;) {
           ThreadTask asyncResult = null;
           lock (workItemQueue) {
-            if (workItemQueue.Count == 0) {
+            if (workItemQueue.Count == 0 && !claimed) {
               lock (_availableThreads) {
                 _availableThreads.AddLast(Thread.CurrentThread);
               }
@@ -86,6 +87,7 @@ namespace Zalrelio.Threading {
             do {
             } while ((workItemQueue.Count == 0) && Monitor.Wait(workItemQueue, _threadAging));
             if (workItemQueue.Count != 0) {
+              claimed = false;
               asyncResult = workItemQueue.First.Value;
               workItemQueue.RemoveFirst();
             }
@@ -113,6 +115,7 @@ namespace Zalrelio.Threading {
             if (_availableThreads.Remove(Thread.CurrentThread)) {
               break;
             }
+            claimed = true;
           }
         }
       }
