@@ -398,7 +398,7 @@ namespace Zalrelio.Win32 {
     internal const int ErrorOperationAborted = 0x3E3;
     internal const int ErrorIoPending = 0x3E5;
     internal const int ErrorNotFound = 0x490;
-    internal const int ErrorClassAlreadyExists = 0x592;
+    internal const int ErrorClassAlreadyExists = 0x582;
 
     // The Win32 names the serial stream uses for the same codes.
     internal const int NO_ERROR = 0x0;
