@@ -17,9 +17,9 @@ namespace Zalrelio.RALVEREL.Core.Physical
         /// </summary>
         private static void AsyncIOCallback(uint errorCode, uint numBytes, NativeOverlapped* pOVERLAP)
         {
-            LocalSerialStreamAsyncResult _miar
+            LocalSerialStreamAsyncResult _asyncResult
                 = (LocalSerialStreamAsyncResult)Overlapped.Unpack(pOVERLAP).AsyncResult;
-            _miar.SetResult((int)errorCode, (int)numBytes);
+            _asyncResult.SetResult((int)errorCode, (int)numBytes);
         }
 
         /// <summary>
@@ -871,7 +871,7 @@ namespace Zalrelio.RALVEREL.Core.Physical
                 if (!NativeMethods.GetCommProperties(_handle, out _commProp))
                 {
                     Int32 _errorCode = Marshal.GetLastWin32Error();
-                    if (_errorCode == NativeMethods.ERROR_INVALID_HANDLE || _errorCode == 87)
+                    if (_errorCode == NativeMethods.ERROR_INVALID_HANDLE || _errorCode == NativeMethods.ErrorInvalidParameter)
                         throw new ArgumentException();
                     else 
                         throw new IOException(NativeMethods.GetMessage(_errorCode), NativeMethods.MakeHRFromErrorCode(_errorCode));
