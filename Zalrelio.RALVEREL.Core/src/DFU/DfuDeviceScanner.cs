@@ -50,12 +50,6 @@ namespace Zalrelio.RALVEREL.Core.DFU
         }
 
         /// <summary>
-        /// Win32 error code that the size-only SetupDiGetDeviceInterfaceDetail call sets when it
-        /// reports the needed buffer length.
-        /// </summary>
-        private const int _errorInsufficientBuffer = 122;
-
-        /// <summary>
         /// Per-scanner view of the devices already reported through Found. The key is the device
         /// path, compared case-insensitively.
         /// </summary>
@@ -151,7 +145,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
                             {
                                 uint requiredSize = 0; // length in bytes
                                 // the below call normally fails but it gives the required buffer size
-                                if (NativeMethods.SetupDiGetDeviceInterfaceDetail(deviceInfoSet, ref deviceInterfaceData, IntPtr.Zero, 0, out requiredSize, IntPtr.Zero) || Marshal.GetLastWin32Error() == _errorInsufficientBuffer)
+                                if (NativeMethods.SetupDiGetDeviceInterfaceDetail(deviceInfoSet, ref deviceInterfaceData, IntPtr.Zero, 0, out requiredSize, IntPtr.Zero) || Marshal.GetLastWin32Error() == NativeMethods.ErrorInsufficientBuffer)
                                 {
                                     string devicePath = null;
                                     var ptrInfo = Marshal.AllocHGlobal((int)requiredSize);
