@@ -82,7 +82,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
             var sendAddr = Bytes.ToObject<AddressCommand>(sendBuffer, 0);
             var receiveAddr = Bytes.ToObject<AddressCommand>(receiveBuffer, 0);
 
-            return (((byte)sendAddr.Command & 0x7F) == ((byte)receiveAddr.Command & 0x7F) &&
+            return ((sendAddr.Command & GdapCommand.Mask) == (receiveAddr.Command & GdapCommand.Mask) &&
                 sendAddr.Index == receiveAddr.Index &&
                 sendAddr.SubIndex0 == receiveAddr.SubIndex0 &&
                 sendAddr.SubIndex1 == receiveAddr.SubIndex1);
@@ -186,7 +186,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
 
                 try {
 
-                    var lastTimeout = responseTimeout.Max();
+                    var largestTimeout = responseTimeout.Max();
 
                     var sendAddr = new AddressCommand {
                         Command = GdapCommand.ReadMultiple,
@@ -223,8 +223,8 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                                     return false;
                                 }
                                 var receiveAddr = Bytes.ToObject<AddressCommand>(receiveBuffer, 0);
-                                return (((byte)sendAddr.Command & 0x7F) == ((byte)receiveAddr.Command & 0x7F));
-                            }, lastTimeout, cancellationToken);
+                                return ((sendAddr.Command & GdapCommand.Mask) == (receiveAddr.Command & GdapCommand.Mask));
+                            }, largestTimeout, cancellationToken);
 
                         var receiveAddr = Bytes.ToObject<AddressCommand>(respBuffer, 0);
 
