@@ -1214,7 +1214,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
               for (alt = 0; alt < _numberOfAlternates; alt++)
               {
                 //get mapping
-                var mapping = (StDfuMapping)Marshal.PtrToStructure(_deviceMappings + (alt * (int)Marshal.SizeOf(typeof(StDfuMapping))), typeof(StDfuMapping));
+                var mapping = (StDfuMapping)Marshal.PtrToStructure(_deviceMappings + (alt * Marshal.SizeOf(typeof(StDfuMapping))), typeof(StDfuMapping));
                 if (mapping.nAlternate == imageAlternate)
                 {
                   matchingAlternateName = mapping.Name;
@@ -1240,7 +1240,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
 
                   // Filtering is applied to a duplicate, so the file image stays unfiltered for
                   // the Upgrade and verify steps that follow.
-                  if ((error = STDFUFILES_FilterImageForOperation(selectedImage, _deviceMappings + (alt * (int)Marshal.SizeOf(typeof(StDfuMapping))), StDfuOperation.Erase, false)) != StDfuError.NoError)
+                  if ((error = STDFUFILES_FilterImageForOperation(selectedImage, _deviceMappings + (alt * Marshal.SizeOf(typeof(StDfuMapping))), StDfuOperation.Erase, false)) != StDfuError.NoError)
                   {
                     throw new ArgumentOutOfRangeException("fileName");
                   }
@@ -1258,14 +1258,14 @@ namespace Zalrelio.RALVEREL.Core.DFU
                   asyncOp.SynchronizationContext.Send(
                     unused =>
                     {
-                      StDfuError laucnhError;
+                      StDfuError launchError;
                       // Send blocks this worker until the launch has run on the captured context.
                       // The lambda writes the captured downloadContext and operationCode, so both
                       // are set before polling starts. A launch failure is stored in ErrorCode,
                       // which skips the loop and throws below.
-                      if ((laucnhError = STDFUPRT_LaunchOperation(ref downloadContext, out operationCode)) != StDfuError.NoError)
+                      if ((launchError = STDFUPRT_LaunchOperation(ref downloadContext, out operationCode)) != StDfuError.NoError)
                       {
-                        downloadContext.ErrorCode = laucnhError;
+                        downloadContext.ErrorCode = launchError;
                       }
                     },
                     null);
@@ -1291,7 +1291,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
                       // context, not when it is posted. The image index i and the file's image
                       // count fill the alternate and total arguments.
                       asyncOp.Post(
-                        unused => OnUpdateFirmwareProgress((int)downloadContext.Percent, i, matchingAlternateName, fileImageHandles.Length, downloadContext.Operation, asyncOp.UserSuppliedState),
+                        unused => OnUpdateFirmwareProgress(downloadContext.Percent, i, matchingAlternateName, fileImageHandles.Length, downloadContext.Operation, asyncOp.UserSuppliedState),
                         null);
                     }
                   }
@@ -1320,7 +1320,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
 
                 // The Upgrade filter passes true for bTruncateLeadFFForUpgrade, and the context
                 // below sets bDontSendFFTransfersForUpgrade. Both apply only to this operation.
-                if ((error = STDFUFILES_FilterImageForOperation(selectedImage, _deviceMappings + (alt * (int)Marshal.SizeOf(typeof(StDfuMapping))), StDfuOperation.Upgrade, true)) != StDfuError.NoError)
+                if ((error = STDFUFILES_FilterImageForOperation(selectedImage, _deviceMappings + (alt * Marshal.SizeOf(typeof(StDfuMapping))), StDfuOperation.Upgrade, true)) != StDfuError.NoError)
                 {
                   throw new ArgumentOutOfRangeException("fileName");
                 }
@@ -1333,10 +1333,10 @@ namespace Zalrelio.RALVEREL.Core.DFU
                 asyncOp.SynchronizationContext.Send(
                   unused =>
                   {
-                    StDfuError laucnhError;
-                    if ((laucnhError = STDFUPRT_LaunchOperation(ref downloadContext, out operationCode)) != StDfuError.NoError)
+                    StDfuError launchError;
+                    if ((launchError = STDFUPRT_LaunchOperation(ref downloadContext, out operationCode)) != StDfuError.NoError)
                     {
-                      downloadContext.ErrorCode = laucnhError;
+                      downloadContext.ErrorCode = launchError;
                     }
                   },
                   null);
@@ -1352,7 +1352,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
                   else
                   {
                     asyncOp.Post(
-                      unused => OnUpdateFirmwareProgress((int)downloadContext.Percent, i, matchingAlternateName, fileImageHandles.Length, downloadContext.Operation, asyncOp.UserSuppliedState),
+                      unused => OnUpdateFirmwareProgress(downloadContext.Percent, i, matchingAlternateName, fileImageHandles.Length, downloadContext.Operation, asyncOp.UserSuppliedState),
                       null);
                   }
                 }
@@ -1377,7 +1377,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
                 }
 
                 //Verify
-                if ((error = STDFUFILES_FilterImageForOperation(fileImageHandles[i], _deviceMappings + (alt * (int)Marshal.SizeOf(typeof(StDfuMapping))), StDfuOperation.Upload, false)) != StDfuError.NoError)
+                if ((error = STDFUFILES_FilterImageForOperation(fileImageHandles[i], _deviceMappings + (alt * Marshal.SizeOf(typeof(StDfuMapping))), StDfuOperation.Upload, false)) != StDfuError.NoError)
                 {
                   throw new ArgumentOutOfRangeException("fileName");
                 }
@@ -1400,10 +1400,10 @@ namespace Zalrelio.RALVEREL.Core.DFU
                 asyncOp.SynchronizationContext.Send(
                   unused =>
                   {
-                    StDfuError laucnhError;
-                    if ((laucnhError = STDFUPRT_LaunchOperation(ref downloadContext, out operationCode)) != StDfuError.NoError)
+                    StDfuError launchError;
+                    if ((launchError = STDFUPRT_LaunchOperation(ref downloadContext, out operationCode)) != StDfuError.NoError)
                     {
-                      downloadContext.ErrorCode = laucnhError;
+                      downloadContext.ErrorCode = launchError;
                     }
                   },
                   null);
@@ -1419,7 +1419,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
                   else
                   {
                     asyncOp.Post(
-                      unused => OnUpdateFirmwareProgress((int)downloadContext.Percent, i, matchingAlternateName, fileImageHandles.Length, downloadContext.Operation, asyncOp.UserSuppliedState),
+                      unused => OnUpdateFirmwareProgress(downloadContext.Percent, i, matchingAlternateName, fileImageHandles.Length, downloadContext.Operation, asyncOp.UserSuppliedState),
                       null);
                   }
                 }
@@ -1651,7 +1651,7 @@ namespace Zalrelio.RALVEREL.Core.DFU
               else
               {
                 asyncOp.Post(
-                  unused => OnLeaveDfuModeProgress((int)downloadContext.Percent, asyncOp.UserSuppliedState),
+                  unused => OnLeaveDfuModeProgress(downloadContext.Percent, asyncOp.UserSuppliedState),
                   null);
               }
             }
