@@ -75,7 +75,7 @@ namespace Zalrelio.Threading {
           workItemQueue = _threadQueue[Thread.CurrentThread];
         }
         for(;;) {
-          ThreadTask asyncResult = null;
+          ThreadTask workItem = null;
           lock (workItemQueue) {
             if (workItemQueue.Count == 0 && !claimed) {
               lock (_availableThreads) {
@@ -88,17 +88,17 @@ namespace Zalrelio.Threading {
             } while ((workItemQueue.Count == 0) && Monitor.Wait(workItemQueue, _threadAging));
             if (workItemQueue.Count != 0) {
               claimed = false;
-              asyncResult = workItemQueue.First.Value;
+              workItem = workItemQueue.First.Value;
               workItemQueue.RemoveFirst();
             }
           }
 
-          if (asyncResult != null) {
+          if (workItem != null) {
             // Priority is set for each task and put back to Normal afterwards, so one task's
             // priority does not carry into the next.
-            Thread.CurrentThread.Priority = asyncResult.Priority;
+            Thread.CurrentThread.Priority = workItem.Priority;
             try {
-              asyncResult.CallBack(asyncResult.State);
+              workItem.CallBack(workItem.State);
             }
             catch (Exception) {
               // ignore all exceptions that (re)occur here
