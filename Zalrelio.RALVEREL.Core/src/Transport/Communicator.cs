@@ -579,7 +579,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
 
                     // Counts failed attempts. With maxRetries = 2, the device is tried up to 3
                     // times and the third failure is rethrown.
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             return InternalReadParameter(index, subIndex, size, responseTimeout,
@@ -590,7 +590,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                             // cancellation and ObjectDisposedException end the operation
                             // immediately.
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 // Rethrowing inside the outer try lets the outer catch trace the
                                 // failure before it reaches the caller.
                                 throw;
@@ -602,7 +602,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 301, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
@@ -890,7 +890,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                     Exception[] retryException;
                     byte[][] retryValue;
                     bool[] retryResult;
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         retryResult = InternalReadMultipleParameters(retryIndex.ToArray(), retrySubIndex.ToArray(),
                             retrySize.ToArray(), retryResponseTimeout.ToArray(), out retryValue, out retryException,
@@ -942,7 +942,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         // When retries run out, the loop returns normally. Entries that still
                         // failed keep their last exception in the out array.
-                        if(execptionCount++ >= maxRetries) {
+                        if(exceptionCount++ >= maxRetries) {
                             break;
                         }
 
@@ -951,7 +951,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                         TraceSources.Transport.TraceEvent(TraceEventType.Warning, 304, Resources.Transport_Trace_Retry,
-                            execptionCount, _packetizer.SerialStream.PortName, "[N/A]");
+                            exceptionCount, _packetizer.SerialStream.PortName, "[N/A]");
                     }
                     return result;
                 }
@@ -1243,7 +1243,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         throw new ObjectDisposedException(null);
                     }
 
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             // The same value array is sent again on every attempt, so the subclass
@@ -1254,14 +1254,14 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         catch(Exception exception) {
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 throw;
                             }
 
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 307, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
@@ -1496,7 +1496,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         throw new ObjectDisposedException(null);
                     }
 
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             return InternalReadMemory(address, bank, size, responseTimeout,
@@ -1504,14 +1504,14 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         catch(Exception exception) {
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 throw;
                             }
 
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 310, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
@@ -1742,7 +1742,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         throw new ObjectDisposedException(null);
                     }
 
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             InternalWriteMemory(address, bank, value, responseTimeout, cancellationTokenSource.Token
@@ -1751,14 +1751,14 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         catch(Exception exception) {
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 throw;
                             }
 
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 313, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
@@ -2091,7 +2091,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         throw new ObjectDisposedException(null);
                     }
 
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             return InternalExecuteCommand(index, subIndex, value, responseTimeout,
@@ -2099,14 +2099,14 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         catch(Exception exception) {
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 throw;
                             }
 
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 316, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
@@ -2187,7 +2187,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         throw new ObjectDisposedException(null);
                     }
 
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             InternalPing(responseTimeout, cancellationTokenSource.Token);
@@ -2195,14 +2195,14 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         catch(Exception exception) {
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 throw;
                             }
 
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 319, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
@@ -2279,7 +2279,7 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         throw new ObjectDisposedException(null);
                     }
 
-                    var execptionCount = 0;
+                    var exceptionCount = 0;
                     while(true) {
                         try {
                             InternalCommit(responseTimeout, cancellationTokenSource.Token);
@@ -2287,14 +2287,14 @@ namespace Zalrelio.RALVEREL.Core.Transport {
                         }
                         catch(Exception exception) {
                             if((!(exception is IOException) && !(exception is InvalidDataException) &&
-                                !(exception is TimeoutException)) || execptionCount++ >= maxRetries) {
+                                !(exception is TimeoutException)) || exceptionCount++ >= maxRetries) {
                                 throw;
                             }
 
                             _sleeperEvent.Wait(retryIdleTime, cancellationTokenSource.Token);
 
                             TraceSources.Transport.TraceEvent(TraceEventType.Warning, 322, Resources.Transport_Trace_Retry,
-                                execptionCount, _packetizer.SerialStream.PortName, exception.Message);
+                                exceptionCount, _packetizer.SerialStream.PortName, exception.Message);
                         }
                     }
                 }
