@@ -83,7 +83,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
                         // An unexpected byte that starts a new command is left unread (i is not
                         // advanced) so the idle state can handle it next. Any other byte is passed
                         // up as a one-byte packet so the layer above sees the answer.
-                        if (buffer[i] == 0x10)
+                        if (buffer[i] == (byte)GilpCommand.Ack)
                         {
                             packets.Add(new Packet(buffer[i++]));
 
@@ -108,7 +108,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                         // The address header byte is not consumed on a mismatch, so the idle state
                         // reads that byte again as a possible command.
-                        if (buffer[i] == 0x11)
+                        if (buffer[i] == (byte)GilpCommand.SendDataStart)
                         {
                             _rxLength = _rxAddressBuffer.Length;
                             _rxRead = 0;
@@ -178,7 +178,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                     case ReceiveState.SendAddressDataAck:
 
-                        if (buffer[i] == 0x12)
+                        if (buffer[i] == (byte)GilpCommand.AckData)
                         {
                             packets.Add(new Packet(buffer[i++]));
 
@@ -224,7 +224,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                     case ReceiveState.RequestDataAck:
 
-                        if (buffer[i] == 0x13)
+                        if (buffer[i] == (byte)GilpCommand.AckDataStart)
                         {
                             // Slot 0 of the receive buffer keeps the 0x13 ack byte, so the packet
                             // passed up holds the ack, then the payload, with _rxLength + 1 bytes
@@ -295,7 +295,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                         // The packet is passed up only when the 0x15 footer follows; otherwise the
                         // whole payload is dropped and the byte is not consumed.
-                        if (buffer[i] == 0x15)
+                        if (buffer[i] == (byte)GilpCommand.AckDataEnd)
                         {
                             packets.Add(new Packet(_rxBuffer));
                             i++;
@@ -312,7 +312,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                     case ReceiveState.SendDataAck:
 
-                        if (buffer[i] == 0x10)
+                        if (buffer[i] == (byte)GilpCommand.Ack)
                         {
                             packets.Add(new Packet(buffer[i++]));
 
@@ -335,7 +335,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                     case ReceiveState.SendDataStart:
 
-                        if (buffer[i] == 0x11)
+                        if (buffer[i] == (byte)GilpCommand.SendDataStart)
                         {
                             _rxRead = 0;
 
@@ -400,7 +400,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                     case ReceiveState.SendDataStartAck:
 
-                        if (buffer[i] == 0x12)
+                        if (buffer[i] == (byte)GilpCommand.AckData)
                         {
                             packets.Add(new Packet(buffer[i++]));
 
@@ -425,7 +425,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                         // Program and LinkTest each expect one fixed reply byte. Any other byte
                         // that is not a command is still passed up as a one-byte packet.
-                        if (buffer[i] == 0xE3)
+                        if (buffer[i] == (byte)GilpCommand.AckProgram)
                         {
                             packets.Add(new Packet(buffer[i++]));
 
@@ -447,7 +447,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
 
                     case ReceiveState.LinkTestAck:
 
-                        if (buffer[i] == 0xF6)
+                        if (buffer[i] == (byte)GilpCommand.AckLinkTest)
                         {
                             packets.Add(new Packet(buffer[i++]));
 
@@ -528,7 +528,7 @@ namespace Zalrelio.RALVEREL.Core.DataLink
             // Only frames that begin with 0x11 get a checksum byte appended. The sum starts at 1
             // and skips the leading 0x11, which matches how the decoder checks received data. For
             // example, 11 02 03 becomes 11 02 03 06.
-            if (buffer[0] == 0x11)
+            if (buffer[0] == (byte)GilpCommand.SendDataStart)
             {
                 data    = new byte[length + sizeof(byte) /* checksum */ ];
                 
