@@ -23,13 +23,13 @@ namespace Zalrelio.Windows
     /// </summary>
     public class FilesDropTarget : IDropTarget
     {
-        private static readonly FORMATETC FormatchDrop;
+        private static readonly FORMATETC FormatcHDrop;
         private static readonly FORMATETC FormatcFileGroupDescriptorW;
         private static readonly FORMATETC FormatcFileContents;
 
         private uint effect;
 
-        private bool hashDrop;
+        private bool hasHDrop;
         private bool hasFileGroupDescriptorW;
         private bool hasFileContents;
 
@@ -39,7 +39,7 @@ namespace Zalrelio.Windows
         /// </summary>
         static FilesDropTarget()
         {
-            FormatchDrop = new FORMATETC
+            FormatcHDrop = new FORMATETC
             {
                 cfFormat = (short)ClipboardFormat.CF_HDROP,
                 dwAspect = DVASPECT.DVASPECT_CONTENT,
@@ -112,14 +112,14 @@ namespace Zalrelio.Windows
             effect = (uint)DragDropEffects.None;
             // The state from any earlier drag is cleared first, so an early return on null data
             // leaves the target refusing the drop.
-            hashDrop = hasFileGroupDescriptorW = hasFileContents = false;
+            hasHDrop = hasFileGroupDescriptorW = hasFileContents = false;
 
             pdwEffect = effect;
             if (pDataObject == null)
                 return;
 
-            FORMATETC format = FormatchDrop;
-            hashDrop = pDataObject.QueryGetData(ref format) >= 0;
+            FORMATETC format = FormatcHDrop;
+            hasHDrop = pDataObject.QueryGetData(ref format) >= 0;
 
             format = FormatcFileGroupDescriptorW;
             hasFileGroupDescriptorW = pDataObject.QueryGetData(ref format) >= 0;
@@ -129,7 +129,7 @@ namespace Zalrelio.Windows
 
             // A file group descriptor alone is not enough, because the bytes of each virtual file
             // come from the FileContents stream. Both formats must be offered together.
-            if (hashDrop || (hasFileGroupDescriptorW && hasFileContents))
+            if (hasHDrop || (hasFileGroupDescriptorW && hasFileContents))
                 effect = (uint)DragDropEffects.Copy;
 
             pdwEffect = effect;
@@ -145,7 +145,7 @@ namespace Zalrelio.Windows
         void IDropTarget.DragLeave()
         {
             effect = (uint)DragDropEffects.None;
-            hashDrop = hasFileGroupDescriptorW = hasFileContents = false;
+            hasHDrop = hasFileGroupDescriptorW = hasFileContents = false;
         }
 
         void IDropTarget.Drop(IDataObject pDataObject, uint grfKeyState, Point pt, ref uint pdwEffect)
@@ -154,7 +154,7 @@ namespace Zalrelio.Windows
 
             // This repeats the format check from DragEnter, so a Drop that arrives without an
             // accepting enter does nothing.
-            if (pDataObject == null || !(hashDrop || (hasFileGroupDescriptorW && hasFileContents)))
+            if (pDataObject == null || !(hasHDrop || (hasFileGroupDescriptorW && hasFileContents)))
                 return;
 
             try
@@ -162,9 +162,9 @@ namespace Zalrelio.Windows
                 var fileNames = new List<string>();
 
                 // A real file list takes precedence when the source offers both representations.
-                if (hashDrop)
+                if (hasHDrop)
                 {
-                    FORMATETC format = FormatchDrop;
+                    FORMATETC format = FormatcHDrop;
                     pDataObject.GetData(ref format, out STGMEDIUM medium);
                     IntPtr hGlobal = medium.unionmember;
                     try
