@@ -260,8 +260,7 @@ namespace Zalrelio.Windows
                         format.lindex = i;
 
                         pDataObject.GetData(ref format, out medium);
-                        object istreamObject = Marshal.GetObjectForIUnknown(medium.unionmember);
-                        var stream = istreamObject as IStream;
+                        var stream = Marshal.GetObjectForIUnknown(medium.unionmember) as IStream;
                         try
                         {
                             // Skipping inside the try still releases the medium in the finally.
@@ -325,9 +324,9 @@ namespace Zalrelio.Windows
                                 {
                                     while (remaining > 0)
                                     {
-                                        int count2 = (int)Math.Min(buffer.Length, remaining);
+                                        int blockSize = (int)Math.Min(buffer.Length, remaining);
                                         Marshal.WriteInt32(pcbRead, 0);
-                                        stream.Read(buffer, count2, pcbRead);
+                                        stream.Read(buffer, blockSize, pcbRead);
                                         int read = Marshal.ReadInt32(pcbRead);
                                         if (read <= 0)
                                             break;
