@@ -37,20 +37,20 @@ namespace Zalrelio.Win32
 		{
 			// ES_CONTINUOUS is always included, so each call replaces the previous request. With
 			// both flags false, only ES_CONTINUOUS is sent, which clears it.
-			const EXECUTION_STATE threadAndContinues = EXECUTION_STATE.ES_CONTINUOUS;
-			const EXECUTION_STATE displayAndContinues = EXECUTION_STATE.ES_DISPLAY_REQUIRED | threadAndContinues;
+			const EXECUTION_STATE continuous = EXECUTION_STATE.ES_CONTINUOUS;
+			const EXECUTION_STATE displayAndContinuous = EXECUTION_STATE.ES_DISPLAY_REQUIRED | continuous;
 
 			uint flags;
 			if (keepDisplayOn.Value) {
-				flags = (uint)displayAndContinues;
+				flags = (uint)displayAndContinuous;
 				if (keepSystemAwake.Value) {
 					flags |= (uint)EXECUTION_STATE.ES_SYSTEM_REQUIRED;
 				}
 			} else {
 				if (keepSystemAwake.Value) {
-					flags = (uint)(EXECUTION_STATE.ES_SYSTEM_REQUIRED | threadAndContinues);
+					flags = (uint)(EXECUTION_STATE.ES_SYSTEM_REQUIRED | continuous);
 				} else {
-					flags = (uint)threadAndContinues;
+					flags = (uint)continuous;
 				}
 			}
 
