@@ -509,8 +509,7 @@ namespace Zalrelio.RALVEREL.ViewModels
             // One-shot handler: removed first so a repeated Dfu event from the model is not
             // forwarded again. Dispose also removes it in case DFU never completes.
             this._deviceModel.Dfu -= this.DeviceModel_Dfu;
-            EventHandler<DeviceModelDfuEventArgs> dfu = this.Dfu;
-            dfu?.Invoke(this, e);
+            this.Dfu?.Invoke(this, e);
         }
 
         /// <summary>
@@ -570,10 +569,10 @@ namespace Zalrelio.RALVEREL.ViewModels
                         }
                         else
                         {
-                            var e = deviceModel.GetApplicationType();
+                            var applicationType = deviceModel.GetApplicationType();
                             // A file without an application type is accepted; only a differing,
                             // non-null application type is rejected.
-                            if (e != null && !object.Equals(e, this._deviceModel.GetApplicationType()))
+                            if (applicationType != null && !object.Equals(applicationType, this._deviceModel.GetApplicationType()))
                             {
                                 requestMessageDialogEventArgs = new RequestMessageDialogEventArgs(Resources.Device_ImportError_IncompatibleApplicationType_Description, string.Format(Resources.Device_ImportError, Path.GetFileName(fileName)), App.ApplicationTitle, RequestMessageDialogImage.Error);
                             }
@@ -611,10 +610,10 @@ namespace Zalrelio.RALVEREL.ViewModels
             }
             // After any import attempt, successful or not, the view switches to the group named
             // "Parameters" if such a root group exists.
-            var deviceItemGroupRootViewModel = this._items.FirstOrDefault(g => g.Group.Name == "Parameters");
-            if (deviceItemGroupRootViewModel != null)
+            var parametersGroup = this._items.FirstOrDefault(g => g.Group.Name == "Parameters");
+            if (parametersGroup != null)
             {
-                this._itemsView.MoveCurrentTo(deviceItemGroupRootViewModel);
+                this._itemsView.MoveCurrentTo(parametersGroup);
             }
             if (requestMessageDialogEventArgs != null)
             {
@@ -711,12 +710,12 @@ namespace Zalrelio.RALVEREL.ViewModels
                 return false;
             }
             var e = new RequestFileDialogEventArgs();
-            var requestExportFileDialog = this.RequestSaveCopyFileDialog;
-            if (requestExportFileDialog == null)
+            var requestSaveCopyFileDialog = this.RequestSaveCopyFileDialog;
+            if (requestSaveCopyFileDialog == null)
             {
                 return false;
             }
-            requestExportFileDialog(this, e);
+            requestSaveCopyFileDialog(this, e);
             if (e.Cancel)
             {
                 return false;
@@ -808,26 +807,26 @@ namespace Zalrelio.RALVEREL.ViewModels
 		{
 			if (group.Parent != null)
 			{
-				DeviceItemGroupViewModel deviceItemGroupViewModel = this.FindOrCreateGroupViewModel(group.Parent);
-				DeviceItemGroupViewModel deviceItemGroupViewModel2 = deviceItemGroupViewModel.Items.FirstOrDefault(delegate (DeviceItemViewModel o)
+				DeviceItemGroupViewModel parentViewModel = this.FindOrCreateGroupViewModel(group.Parent);
+				DeviceItemGroupViewModel groupViewModel = parentViewModel.Items.FirstOrDefault(delegate (DeviceItemViewModel o)
 				{
-					DeviceItemGroupViewModel deviceItemGroupViewModel3 = o as DeviceItemGroupViewModel;
-					return deviceItemGroupViewModel3 != null && deviceItemGroupViewModel3.Group == group;
+					DeviceItemGroupViewModel candidate = o as DeviceItemGroupViewModel;
+					return candidate != null && candidate.Group == group;
 				}) as DeviceItemGroupViewModel;
-				if (deviceItemGroupViewModel2 == null)
+				if (groupViewModel == null)
 				{
-					deviceItemGroupViewModel2 = new DeviceItemGroupViewModel(this._deviceModel, group);
-					deviceItemGroupViewModel.Items.Add(deviceItemGroupViewModel2);
+					groupViewModel = new DeviceItemGroupViewModel(this._deviceModel, group);
+					parentViewModel.Items.Add(groupViewModel);
 				}
-				return deviceItemGroupViewModel2;
+				return groupViewModel;
 			}
-			DeviceItemGroupRootViewModel deviceItemGroupRootViewModel = this._items.FirstOrDefault((DeviceItemGroupRootViewModel gvm) => gvm.Group == group);
-			if (deviceItemGroupRootViewModel == null)
+			DeviceItemGroupRootViewModel rootViewModel = this._items.FirstOrDefault((DeviceItemGroupRootViewModel gvm) => gvm.Group == group);
+			if (rootViewModel == null)
 			{
-				deviceItemGroupRootViewModel = new DeviceItemGroupRootViewModel(this, this._deviceModel, group);
-				this._items.Add(deviceItemGroupRootViewModel);
+				rootViewModel = new DeviceItemGroupRootViewModel(this, this._deviceModel, group);
+				this._items.Add(rootViewModel);
 			}
-			return deviceItemGroupRootViewModel;
+			return rootViewModel;
 		}
 
 		/// <summary>
@@ -842,15 +841,14 @@ namespace Zalrelio.RALVEREL.ViewModels
 			}
 			if (group.Parent != null)
 			{
-				DeviceItemGroupViewModel deviceItemGroupViewModel = this.FindGroupViewModel(group.Parent);
-				if (deviceItemGroupViewModel != null)
+				DeviceItemGroupViewModel parentViewModel = this.FindGroupViewModel(group.Parent);
+				if (parentViewModel != null)
 				{
-					DeviceItemGroupViewModel result = deviceItemGroupViewModel.Items.FirstOrDefault(delegate (DeviceItemViewModel o)
+					return parentViewModel.Items.FirstOrDefault(delegate (DeviceItemViewModel o)
 					{
-						DeviceItemGroupViewModel deviceItemGroupViewModel2 = o as DeviceItemGroupViewModel;
-						return deviceItemGroupViewModel2 != null && deviceItemGroupViewModel2.Group == group;
+						DeviceItemGroupViewModel candidate = o as DeviceItemGroupViewModel;
+						return candidate != null && candidate.Group == group;
 					}) as DeviceItemGroupViewModel;
-					return result;
 				}
 				return null;
 			}
@@ -864,13 +862,13 @@ namespace Zalrelio.RALVEREL.ViewModels
 		/// </summary>
 		private void DisposeGroupViewModel(DeviceItemGroupViewModel groupViewModel)
 		{
-			DeviceItemGroupViewModel deviceItemGroupViewModel = this.FindGroupViewModel(groupViewModel.Group.Parent);
-			if (deviceItemGroupViewModel != null && deviceItemGroupViewModel.Items.Count == 1)
+			DeviceItemGroupViewModel parentViewModel = this.FindGroupViewModel(groupViewModel.Group.Parent);
+			if (parentViewModel != null && parentViewModel.Items.Count == 1)
 			{
-				this.DisposeGroupViewModel(deviceItemGroupViewModel);
+				this.DisposeGroupViewModel(parentViewModel);
 				return;
 			}
-			if (deviceItemGroupViewModel == null)
+			if (parentViewModel == null)
 			{
 				// With no parent view model the group is a root, so it is removed from the
 				// top-level collection.
@@ -878,7 +876,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 			}
 			else
 			{
-				deviceItemGroupViewModel.Items.Remove(groupViewModel);
+				parentViewModel.Items.Remove(groupViewModel);
 			}
 			groupViewModel.Dispose();
 		}
@@ -905,30 +903,30 @@ namespace Zalrelio.RALVEREL.ViewModels
 
 		private void DeviceModel_ViewLevelChanged(object sender, EventArgs e)
 		{
-			foreach (DeviceItemModel deviceItemModel in this._deviceModel.RegisteredParameters)
+			foreach (DeviceItemModel item in this._deviceModel.RegisteredParameters)
 			{
-				this.UpdateItemVisibility(deviceItemModel);
+				this.UpdateItemVisibility(item);
 			}
-			foreach (DeviceItemModel deviceItemModel2 in this._deviceModel.RegisteredEvents)
+			foreach (DeviceItemModel item in this._deviceModel.RegisteredEvents)
 			{
-				this.UpdateItemVisibility(deviceItemModel2);
+				this.UpdateItemVisibility(item);
 			}
-			foreach (DeviceItemModel deviceItemModel3 in this._deviceModel.RegisteredErrors)
+			foreach (DeviceItemModel item in this._deviceModel.RegisteredErrors)
 			{
-				this.UpdateItemVisibility(deviceItemModel3);
+				this.UpdateItemVisibility(item);
 			}
 			if (!this.IsConfiguration)
 			{
-				foreach (DeviceItemModel deviceItemModel4 in this._deviceModel.RegisteredCommands)
+				foreach (DeviceItemModel item in this._deviceModel.RegisteredCommands)
 				{
-					this.UpdateItemVisibility(deviceItemModel4);
+					this.UpdateItemVisibility(item);
 				}
 			}
-			foreach (DeviceItemGroupRootViewModel deviceItemGroupRootViewModel in this._items)
+			foreach (DeviceItemGroupRootViewModel rootViewModel in this._items)
 			{
 				// After a level change the selection in a group can disappear; the first item is
 				// selected so each group still has a current item.
-				ICollectionView defaultView = CollectionViewSource.GetDefaultView(deviceItemGroupRootViewModel.Items);
+				ICollectionView defaultView = CollectionViewSource.GetDefaultView(rootViewModel.Items);
 				if (defaultView.CurrentItem == null)
 				{
 					defaultView.MoveCurrentToFirst();
@@ -963,12 +961,12 @@ namespace Zalrelio.RALVEREL.ViewModels
                     }
                     else if (item is DeviceCommandModel)
                     {
-                        var dc = new DeviceCommandViewModel(this._deviceModel, item as DeviceCommandModel);
+                        var commandViewModel = new DeviceCommandViewModel(this._deviceModel, item as DeviceCommandModel);
                         // The command view model's dialog requests are forwarded through this
                         // view's RequestMessageDialog; the subscription is removed when the item
                         // is hidden.
-                        dc.RequestMessageDialog += this.OnRequestMessageDialog;
-                        deviceItemItemViewModel = dc;
+                        commandViewModel.RequestMessageDialog += this.OnRequestMessageDialog;
+                        deviceItemItemViewModel = commandViewModel;
                     }
                     else if (item is DeviceErrorModel)
                     {
@@ -984,12 +982,12 @@ namespace Zalrelio.RALVEREL.ViewModels
                         // Inserts after every item with an equal or lower DisplayIndex, keeping
                         // the list sorted and equal indices in arrival order. Example: indices
                         // 1,3,3,5 and a new 3 gives position 3.
-                        int num = 0;
-                        while (num < deviceItemGroupViewModel.Items.Count && deviceItemItemViewModel.DisplayIndex >= deviceItemGroupViewModel.Items[num].DisplayIndex)
+                        int index = 0;
+                        while (index < deviceItemGroupViewModel.Items.Count && deviceItemItemViewModel.DisplayIndex >= deviceItemGroupViewModel.Items[index].DisplayIndex)
                         {
-                            num++;
+                            index++;
                         }
-                        deviceItemGroupViewModel.Items.Insert(num, deviceItemItemViewModel);
+                        deviceItemGroupViewModel.Items.Insert(index, deviceItemItemViewModel);
                         return;
                     }
                 }
@@ -1056,8 +1054,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 
         private void OnRequestMessageDialog(object sender, RequestMessageDialogEventArgs e)
         {
-            var requestMessageDialog = this.RequestMessageDialog;
-            requestMessageDialog?.Invoke(this, e);
+            this.RequestMessageDialog?.Invoke(this, e);
         }
 
         /// <summary>
