@@ -463,9 +463,9 @@ namespace Zalrelio.RALVEREL.ViewModels
 					AddHeader(item.DisplayName, level, body);
 
 					var itemTable = AddHistoryItemTable(false, body);
-					if (item is DeviceErrorViewModel<DeviceAbsoluteErrorRecord> err)
+					if (item is DeviceErrorViewModel<DeviceAbsoluteErrorRecord> absoluteErrors)
 					{
-						foreach (var model in err.Items)
+						foreach (var model in absoluteErrors.Items)
 						{
 							AddHistoryItemTableRow(
 								absoluteConverter.Convert(model.StartTime, typeof(string), null, CultureInfo.CurrentCulture) as string ?? "-",
@@ -477,15 +477,15 @@ namespace Zalrelio.RALVEREL.ViewModels
 								itemTable
 							);
 						}
-						if (err.Items.Count == 0)
+						if (absoluteErrors.Items.Count == 0)
 						{
 							// An empty history still gets one "-" row so the table is never empty.
 							AddHistoryItemTableRow("-", null, null, false, item.IsInitialized, false, itemTable);
 						}
 					}
-					else if (item is DeviceErrorViewModel<DeviceRelativeErrorRecord> err2)
+					else if (item is DeviceErrorViewModel<DeviceRelativeErrorRecord> relativeErrors)
 					{
-						foreach (var model in err2.Items)
+						foreach (var model in relativeErrors.Items)
 						{
 							AddHistoryItemTableRow(
 								relativeConverter.Convert(model.StartTime, typeof(string), null, CultureInfo.CurrentCulture) as string ?? "-",
@@ -497,14 +497,14 @@ namespace Zalrelio.RALVEREL.ViewModels
 								itemTable
 							);
 						}
-						if (err2.Items.Count == 0)
+						if (relativeErrors.Items.Count == 0)
 						{
 							AddHistoryItemTableRow("-", null, null, false, item.IsInitialized, false, itemTable);
 						}
 					}
-					else if (item is DeviceEventViewModel<DeviceAbsoluteEventRecord> evt)
+					else if (item is DeviceEventViewModel<DeviceAbsoluteEventRecord> absoluteEvents)
 					{
-						foreach (var model in evt.Items)
+						foreach (var model in absoluteEvents.Items)
 						{
 							AddHistoryItemTableRow(
 								absoluteConverter.Convert(model.Time, typeof(string), null, CultureInfo.CurrentCulture) as string ?? "-",
@@ -516,14 +516,14 @@ namespace Zalrelio.RALVEREL.ViewModels
 								itemTable
 							);
 						}
-						if (evt.Items.Count == 0)
+						if (absoluteEvents.Items.Count == 0)
 						{
 							AddHistoryItemTableRow("-", null, null, false, item.IsInitialized, false, itemTable);
 						}
 					}
-					else if (item is DeviceEventViewModel<DeviceRelativeEventRecord> evt2)
+					else if (item is DeviceEventViewModel<DeviceRelativeEventRecord> relativeEvents)
 					{
-						foreach (var model in evt2.Items)
+						foreach (var model in relativeEvents.Items)
 						{
 							AddHistoryItemTableRow(
 								relativeConverter.Convert(model.Time, typeof(string), null, CultureInfo.CurrentCulture) as string ?? "-",
@@ -535,7 +535,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 								itemTable
 							);
 						}
-						if (evt2.Items.Count == 0)
+						if (relativeEvents.Items.Count == 0)
 						{
 							AddHistoryItemTableRow("-", null, null, false, item.IsInitialized, false, itemTable);
 						}
@@ -628,8 +628,8 @@ namespace Zalrelio.RALVEREL.ViewModels
 				AddHeader(gvm.DisplayName, level, body);
 
 #pragma warning disable IDE0034 // Simplify 'default' expression
-				TTable propsHeaders = default(TTable);
-				TTable propsOutputs = default(TTable);
+				TTable countersTable = default(TTable);
+				TTable itemTable = default(TTable);
 #pragma warning restore IDE0034 // Simplify 'default' expression
 				foreach (var item in
 					from vm in CollectionViewSource.GetDefaultView(gvm.Items).Cast<DeviceItemViewModel>()
@@ -641,14 +641,14 @@ namespace Zalrelio.RALVEREL.ViewModels
 						// A subgroup ends any running item table, and an item ends any running
 						// counters table, so consecutive runs of the same kind share one table and
 						// a change of kind starts a new one.
-						if (propsOutputs != null)
-							propsOutputs = default(TTable);
-						if (propsHeaders == null)
+						if (itemTable != null)
+							itemTable = default(TTable);
+						if (countersTable == null)
 						{
 							// The header row uses the column names of the first subgroup, keyed by
 							// DisplayIndex; later subgroups are assumed to use the same indexes.
 							// Duplicate display indexes within a group make ToDictionary throw.
-							propsHeaders = AddTotalCountersItemTable(true, body);
+							countersTable = AddTotalCountersItemTable(true, body);
 							AddTotalCountersItemTableRow(
 								null,
 								CollectionViewSource.GetDefaultView(group.Items)
@@ -656,7 +656,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 									.ToDictionary(k => k.DisplayIndex, v => v.DisplayName),
 								true,
 								true,
-								propsHeaders
+								countersTable
 							);
 						}
 						// Commands are excluded; each remaining parameter fills the column
@@ -710,16 +710,16 @@ namespace Zalrelio.RALVEREL.ViewModels
 								),
 							group.IsInitialized,
 							true,
-							propsHeaders
+							countersTable
 						);
 					}
 					else if (item is DeviceItemItemViewModel ivm)
 					{
-						if (propsHeaders != null)
-							propsHeaders = default(TTable);
-						if (propsOutputs == null)
-							propsOutputs = AddItemTable(true, body);
-						ProcessItem(gvm, ivm, true, propsOutputs);
+						if (countersTable != null)
+							countersTable = default(TTable);
+						if (itemTable == null)
+							itemTable = AddItemTable(true, body);
+						ProcessItem(gvm, ivm, true, itemTable);
 					}
 				}
 			}
