@@ -139,9 +139,9 @@ namespace Zalrelio.RALVEREL.ViewModels
                                 Top = (int)(PageMargin.Top * 15),
                                 Right = (uint)(PageMargin.Right * 15),
                                 Bottom = (int)(PageMargin.Bottom * 15),
-                                Header = (uint)708,
-                                Footer = (uint)708,
-                                Gutter = (uint)0
+                                Header = 708,
+                                Footer = 708,
+                                Gutter = 0
                             }
                         ));
                     // Set the compatibility mode of the document.

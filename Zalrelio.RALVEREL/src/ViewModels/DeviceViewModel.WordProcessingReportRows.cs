@@ -25,7 +25,7 @@ namespace Zalrelio.RALVEREL.ViewModels
             {
                 // After F0 rounding the widths are 1512, 698, 930, 465, 465 and 930, which add up
                 // to exactly 5000.
-                var cp = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties[]
+                var cellProperties = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties[]
                 {
                     new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
                     {
@@ -78,11 +78,11 @@ namespace Zalrelio.RALVEREL.ViewModels
                 };
                 // Stays null for enabled rows, so their runs carry no run properties and take the
                 // table's default formatting.
-                var rp = default(DocumentFormat.OpenXml.Wordprocessing.RunProperties);
+                var disabledRunProperties = default(DocumentFormat.OpenXml.Wordprocessing.RunProperties);
                 if (!(isEnabled))
                 {
                     // Disabled rows are drawn in grey (hex 808080).
-                    rp = new DocumentFormat.OpenXml.Wordprocessing.RunProperties()
+                    disabledRunProperties = new DocumentFormat.OpenXml.Wordprocessing.RunProperties()
                     {
                         Color = new DocumentFormat.OpenXml.Wordprocessing.Color()
                         {
@@ -92,26 +92,26 @@ namespace Zalrelio.RALVEREL.ViewModels
                 }
                 // The runs are kept here so that text can be added to them after the cells are
                 // built.
-                var rs = new DocumentFormat.OpenXml.Wordprocessing.Run[cp.Length];
-                var r_0 = table.AppendChild(new DocumentFormat.OpenXml.Wordprocessing.TableRow());
+                var runs = new DocumentFormat.OpenXml.Wordprocessing.Run[cellProperties.Length];
+                var row = table.AppendChild(new DocumentFormat.OpenXml.Wordprocessing.TableRow());
                 {
                     var i = default(int);
-                    for (i = 0; (i < cp.Length); i = (i + 1))
+                    for (i = 0; (i < cellProperties.Length); i = (i + 1))
                     {
                         // Each run gets its own clone because an Open XML element can have only
                         // one parent. Giving the same RunProperties to several runs would fail.
-                        rs[i] = new DocumentFormat.OpenXml.Wordprocessing.Run()
+                        runs[i] = new DocumentFormat.OpenXml.Wordprocessing.Run()
                         {
-                            RunProperties = ((DocumentFormat.OpenXml.Wordprocessing.RunProperties)(rp?.Clone())),
+                            RunProperties = ((DocumentFormat.OpenXml.Wordprocessing.RunProperties)(disabledRunProperties?.Clone())),
                         };
-                        r_0.Append(new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(rs[i]))
+                        row.Append(new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(runs[i]))
                         {
-                            TableCellProperties = cp[i],
+                            TableCellProperties = cellProperties[i],
                         });
                     }
                 }
                 // The title always goes in cell 0.
-                rs[0].Append(new DocumentFormat.OpenXml.Wordprocessing.Text(title));
+                runs[0].Append(new DocumentFormat.OpenXml.Wordprocessing.Text(title));
                 // An empty dictionary leaves the five total cells blank.
                 foreach (var kv in values)
                 {
@@ -119,7 +119,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                     // to cell 1, key 4 to cell 5, and key 9 also to cell 5. Negative keys land in
                     // cell 1. When several keys land in the same cell, their texts are appended
                     // one after another in that cell's single run.
-                    rs[Math.Max(1, Math.Min((kv.Key + 1), (rs.Length - 1)))].Append(new DocumentFormat.OpenXml.Wordprocessing.Text(kv.Value));
+                    runs[Math.Max(1, Math.Min((kv.Key + 1), (runs.Length - 1)))].Append(new DocumentFormat.OpenXml.Wordprocessing.Text(kv.Value));
                 }
             }
             /// <summary>
@@ -129,7 +129,7 @@ namespace Zalrelio.RALVEREL.ViewModels
             {
                 // 2500 + 1666 + 834 = 5000, so the label takes half the width, the value about a
                 // third and the unit about a sixth.
-                var p = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
+                var titleCellProperties = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
                 {
                     TableCellWidth = new DocumentFormat.OpenXml.Wordprocessing.TableCellWidth()
                     {
@@ -137,7 +137,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         Type = DocumentFormat.OpenXml.Wordprocessing.TableWidthUnitValues.Pct,
                     },
                 };
-                var p_0 = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
+                var valueCellProperties = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
                 {
                     TableCellWidth = new DocumentFormat.OpenXml.Wordprocessing.TableCellWidth()
                     {
@@ -145,7 +145,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         Type = DocumentFormat.OpenXml.Wordprocessing.TableWidthUnitValues.Pct,
                     },
                 };
-                var p_1 = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
+                var suffixCellProperties = new DocumentFormat.OpenXml.Wordprocessing.TableCellProperties()
                 {
                     TableCellWidth = new DocumentFormat.OpenXml.Wordprocessing.TableCellWidth()
                     {
@@ -153,10 +153,10 @@ namespace Zalrelio.RALVEREL.ViewModels
                         Type = DocumentFormat.OpenXml.Wordprocessing.TableWidthUnitValues.Pct,
                     },
                 };
-                var rp = default(DocumentFormat.OpenXml.Wordprocessing.RunProperties);
+                var disabledRunProperties = default(DocumentFormat.OpenXml.Wordprocessing.RunProperties);
                 if (!(isEnabled))
                 {
-                    rp = new DocumentFormat.OpenXml.Wordprocessing.RunProperties()
+                    disabledRunProperties = new DocumentFormat.OpenXml.Wordprocessing.RunProperties()
                     {
                         Color = new DocumentFormat.OpenXml.Wordprocessing.Color()
                         {
@@ -164,32 +164,33 @@ namespace Zalrelio.RALVEREL.ViewModels
                         },
                     };
                 }
-                // For a disabled row, this is the same instance as rp, not a copy. The NoProof set
-                // on the next line is then also on rp when the title and value runs clone it
-                // below, because those clones are taken after that line runs.
-                var rp_0 = (rp ?? new DocumentFormat.OpenXml.Wordprocessing.RunProperties());
+                // For a disabled row, this is the same instance as disabledRunProperties, not a
+                // copy. The NoProof set on the next line is then also on disabledRunProperties
+                // when the title and value runs clone it below, because those clones are taken
+                // after that line runs.
+                var suffixRunProperties = (disabledRunProperties ?? new DocumentFormat.OpenXml.Wordprocessing.RunProperties());
                 // Marks the unit text as excluded from spell and grammar checking.
-                rp_0.NoProof = new DocumentFormat.OpenXml.Wordprocessing.NoProof();
-                // Title and value runs get clones of rp, since one RunProperties element can't
-                // belong to two runs.
+                suffixRunProperties.NoProof = new DocumentFormat.OpenXml.Wordprocessing.NoProof();
+                // Title and value runs get clones of disabledRunProperties, since one RunProperties
+                // element can't belong to two runs.
                 table.Append(new DocumentFormat.OpenXml.Wordprocessing.TableRow(new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.Wordprocessing.Run(new DocumentFormat.OpenXml.Wordprocessing.Text(title))
                 {
-                    RunProperties = ((DocumentFormat.OpenXml.Wordprocessing.RunProperties)(rp?.Clone())),
+                    RunProperties = ((DocumentFormat.OpenXml.Wordprocessing.RunProperties)(disabledRunProperties?.Clone())),
                 }))
                 {
-                    TableCellProperties = p,
+                    TableCellProperties = titleCellProperties,
                 }, new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.Wordprocessing.Run(new DocumentFormat.OpenXml.Wordprocessing.Text(value))
                 {
-                    RunProperties = ((DocumentFormat.OpenXml.Wordprocessing.RunProperties)(rp?.Clone())),
+                    RunProperties = ((DocumentFormat.OpenXml.Wordprocessing.RunProperties)(disabledRunProperties?.Clone())),
                 }))
                 {
-                    TableCellProperties = p_0,
+                    TableCellProperties = valueCellProperties,
                 }, new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.Wordprocessing.Run(new DocumentFormat.OpenXml.Wordprocessing.Text(suffix))
                 {
-                    RunProperties = rp_0,
+                    RunProperties = suffixRunProperties,
                 }))
                 {
-                    TableCellProperties = p_1,
+                    TableCellProperties = suffixCellProperties,
                 }));
             }
         }

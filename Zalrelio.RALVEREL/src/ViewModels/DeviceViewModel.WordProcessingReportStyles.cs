@@ -187,9 +187,9 @@ namespace Zalrelio.RALVEREL.ViewModels
 						TableCellMarginDefault = new TableCellMarginDefault
 						{
 							TopMargin = new TopMargin { Width = "0", Type = TableWidthUnitValues.Dxa },
-							TableCellLeftMargin = new TableCellLeftMargin { Width = (Int16)28, Type = TableWidthValues.Dxa },
+							TableCellLeftMargin = new TableCellLeftMargin { Width = 28, Type = TableWidthValues.Dxa },
 							BottomMargin = new BottomMargin { Width = "0", Type = TableWidthUnitValues.Dxa },
-							TableCellRightMargin = new TableCellRightMargin { Width = (Int16)28, Type = TableWidthValues.Dxa },
+							TableCellRightMargin = new TableCellRightMargin { Width = 28, Type = TableWidthValues.Dxa },
 						}
 					}
 				};

@@ -152,21 +152,21 @@ namespace Zalrelio.RALVEREL.ViewModels
                 // is 60%. Together the three cells make 5000, which matches the table width. Each
                 // properties object is created per call because an element can have only one
                 // parent.
-                TableCellProperties bandedTableCellProperties = new TableCellProperties(
+                TableCellProperties startCellProperties = new TableCellProperties(
                     new TableCellWidth()
                     {
                         Type = TableWidthUnitValues.Pct,
                         Width = new StringValue((20 * 50).ToString())
                     });
 
-                TableCellProperties startTableCellProperties = new TableCellProperties(
+                TableCellProperties endCellProperties = new TableCellProperties(
                     new TableCellWidth()
                     {
                         Type = TableWidthUnitValues.Pct,
                         Width = new StringValue((20 * 50).ToString())
                     });
 
-                TableCellProperties endTableCellProperties = new TableCellProperties(
+                TableCellProperties descriptionCellProperties = new TableCellProperties(
                     new TableCellWidth()
                     {
                         Type = TableWidthUnitValues.Pct,
@@ -227,7 +227,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                             { ParagraphProperties = (ParagraphProperties)paragraphProperties.Clone() }
                         )
                         {
-                            TableCellProperties = bandedTableCellProperties
+                            TableCellProperties = startCellProperties
                         },
                         new TableCell(
                             new Paragraph(
@@ -239,7 +239,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                             { ParagraphProperties = (ParagraphProperties)paragraphProperties.Clone() }
                         )
                         {
-                            TableCellProperties = startTableCellProperties
+                            TableCellProperties = endCellProperties
                         },
                         new TableCell(
                             new Paragraph(
@@ -251,7 +251,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                             { ParagraphProperties = (ParagraphProperties)paragraphProperties.Clone() }
                         )
                         {
-                            TableCellProperties = endTableCellProperties
+                            TableCellProperties = descriptionCellProperties
                         })
                     );
                 }
