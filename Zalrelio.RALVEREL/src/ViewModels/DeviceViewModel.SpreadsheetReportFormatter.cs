@@ -28,7 +28,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                 {
                     CellReference = $"A{rowNumber}",
                     DataType = CellValues.InlineString,
-                    StyleIndex = (UInt32Value)(uint)(level > 1 ? 6 : 5),
+                    StyleIndex = (uint)(level > 1 ? 6 : 5),
                     InlineString = new InlineString
                     {
                         Text = new DocumentFormat.OpenXml.Spreadsheet.Text(gvm.DisplayName)
@@ -38,7 +38,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                     // The RowIndex must match the row number in the CellReference. rowNumber is
                     // shared by reference across all writers, so rows stay in ascending order and
                     // never collide.
-                    RowIndex = (UInt32Value)rowNumber,
+                    RowIndex = rowNumber,
                 });
                 mergedCells.Append(new MergeCell
                 {
@@ -52,15 +52,15 @@ namespace Zalrelio.RALVEREL.ViewModels
                     .Where(ivm => ivm.IsVisible);
                 foreach (var itemViewModel in itemViewModels)
                 {
-                    DeviceItemGroupViewModel chiGVM = itemViewModel as DeviceItemGroupViewModel;
-                    if (chiGVM != null)
+                    DeviceItemGroupViewModel childGroup = itemViewModel as DeviceItemGroupViewModel;
+                    if (childGroup != null)
                     {
-                        DeviceParameterViewModel<bool> paramVM = chiGVM.Items.OfType<DeviceParameterViewModel<bool>>().FirstOrDefault();
+                        DeviceParameterViewModel<bool> paramVM = childGroup.Items.OfType<DeviceParameterViewModel<bool>>().FirstOrDefault();
                         // A child group with no boolean parameter produces no row at all, but the
                         // loop still moves on to the next child.
                         if (paramVM != null)
                         {
-                            var paramName = chiGVM.DisplayName;
+                            var paramName = childGroup.DisplayName;
                             if (!string.IsNullOrEmpty(paramName))
                             {
                                 // A trailing colon is removed from the label, for example "Mode:"
@@ -82,7 +82,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                                 {
                                     CellReference = $"A{rowNumber}",
                                     DataType = CellValues.InlineString,
-                                    StyleIndex = (UInt32Value) (uint) 9,
+                                    StyleIndex = 9,
                                     InlineString = new InlineString
                                     {
                                         Text = new DocumentFormat.OpenXml.Spreadsheet.Text(paramName)
@@ -92,21 +92,21 @@ namespace Zalrelio.RALVEREL.ViewModels
                                 {
                                     CellReference = $"B{rowNumber}",
                                     DataType = type,
-                                    StyleIndex = (UInt32Value)(uint)3,
+                                    StyleIndex = 3,
                                     CellValue = new CellValue(value)
                                 },
                                 new Cell  // [2] (null)
                                 {
                                     CellReference = $"C{rowNumber}",
                                     DataType = CellValues.InlineString,
-                                    StyleIndex = (UInt32Value)(uint)7,
+                                    StyleIndex = 7,
                                     InlineString = new InlineString
                                     {
                                         Text = new DocumentFormat.OpenXml.Spreadsheet.Text()
                                     }
                                 })
                             {
-                                RowIndex = (UInt32Value)rowNumber
+                                RowIndex = rowNumber
                             });
 
                             rowNumber++;
@@ -136,14 +136,14 @@ namespace Zalrelio.RALVEREL.ViewModels
                 {
                     CellReference = $"A{rowNumber}",
                     DataType = CellValues.InlineString,
-                    StyleIndex = (UInt32Value) (uint) (level > 1 ? 6 : 5),
+                    StyleIndex = (uint) (level > 1 ? 6 : 5),
                     InlineString = new InlineString
                     {
                         Text = new DocumentFormat.OpenXml.Spreadsheet.Text(gvm.DisplayName)
                     }
                 })
                 {
-                    RowIndex = (UInt32Value)rowNumber,
+                    RowIndex = rowNumber,
                 });
                 mergedCells.Append(new MergeCell
                 {
@@ -155,10 +155,10 @@ namespace Zalrelio.RALVEREL.ViewModels
                     .Where(ivm => ivm.IsVisible);
                 foreach (var itemViewModel in itemViewModels)
                 {
-                    DeviceItemGroupViewModel chiGVM = itemViewModel as DeviceItemGroupViewModel;
-                    if (chiGVM != null)
+                    DeviceItemGroupViewModel childGroup = itemViewModel as DeviceItemGroupViewModel;
+                    if (childGroup != null)
                     {
-                        ProcessGroup(chiGVM, ref rowNumber, level+1, mergedCells, sheetData);
+                        ProcessGroup(childGroup, ref rowNumber, level+1, mergedCells, sheetData);
                         continue;
                     }
 
@@ -184,7 +184,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                 sheets.Append( new Sheet
                 {
                     Id = workbookPart.GetIdOfPart(worksheetPart),
-                    SheetId = (UInt32Value)(uint) (sheets.Descendants<Sheet>().Count() + 1),
+                    SheetId = (uint) (sheets.Descendants<Sheet>().Count() + 1),
                     Name = grvm.DisplayName
                 }
                 );
@@ -198,51 +198,51 @@ namespace Zalrelio.RALVEREL.ViewModels
                     {
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 1,
-                            Max = (UInt32Value) (uint) 1,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 1,
+                            Max = 1,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 36d,
-                            Style = (UInt32Value) (uint) 8
+                            Style = 8
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 2,
-                            Max = (UInt32Value) (uint) 2,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 2,
+                            Max = 2,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 16d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 3,
-                            Max = (UInt32Value) (uint) 3,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 3,
+                            Max = 3,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 22d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 4,
-                            Max = (UInt32Value) (uint)  4,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 4,
+                            Max = 4,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 11d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 5,
-                            Max = (UInt32Value) (uint) 5,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 5,
+                            Max = 5,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 11d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 6,
-                            Max = (UInt32Value) (uint) 6,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 6,
+                            Max = 6,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 22d
                         }
                     }));
@@ -253,26 +253,26 @@ namespace Zalrelio.RALVEREL.ViewModels
                     {
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 1,
-                            Max = (UInt32Value) (uint) 1,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 1,
+                            Max = 1,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 22d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 2,
-                            Max = (UInt32Value) (uint) 2,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 2,
+                            Max = 2,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 22d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 3,
-                            Max = (UInt32Value) (uint) 3,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 3,
+                            Max = 3,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 50d
                         }
                     }));
@@ -283,29 +283,29 @@ namespace Zalrelio.RALVEREL.ViewModels
                     {
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 1,
-                            Max = (UInt32Value) (uint) 1,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 1,
+                            Max = 1,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 50d,
-                            Style = (UInt32Value) (uint) 8
+                            Style = 8
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 2,
-                            Max = (UInt32Value) (uint) 2,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 2,
+                            Max = 2,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 30d
                         },
                         new Column()
                         {
-                            Min = (UInt32Value) (uint) 3,
-                            Max = (UInt32Value) (uint) 3,
-                            BestFit = (BooleanValue) true,
-                            CustomWidth = (BooleanValue) true,
+                            Min = 3,
+                            Max = 3,
+                            BestFit = true,
+                            CustomWidth = true,
                             Width = 15d,
-                            Style = (UInt32Value) (uint) 4
+                            Style = 4
                         }
                     }));
                 }
@@ -329,30 +329,30 @@ namespace Zalrelio.RALVEREL.ViewModels
                     .Where(ivm => ivm.IsVisible);
                 foreach (var itemViewModel in itemViewModels)
                 {
-                    DeviceItemGroupViewModel chiGVM = itemViewModel as DeviceItemGroupViewModel;
-                    if (chiGVM != null)
+                    DeviceItemGroupViewModel childGroup = itemViewModel as DeviceItemGroupViewModel;
+                    if (childGroup != null)
                     {
                         // Operating-mode and output-control groups are shown as on/off rows rather
                         // than as nested headings. The level starts at 1 for direct children of
                         // the root.
-                        if ((chiGVM.Group.Name == "DiagnosisOperatingMode") || (chiGVM.Group.Name == "DiagnosisOutputControl"))
+                        if ((childGroup.Group.Name == "DiagnosisOperatingMode") || (childGroup.Group.Name == "DiagnosisOutputControl"))
                         {
-                            ProcessOperatingModeGroup(chiGVM, ref rowNumber, 1, mergedCells, sheetData);
+                            ProcessOperatingModeGroup(childGroup, ref rowNumber, 1, mergedCells, sheetData);
                         }
-                        else if ((chiGVM.Group.Name == "HistoryData") || (chiGVM.Group.Name == "HistoryDataRelative"))
+                        else if ((childGroup.Group.Name == "HistoryData") || (childGroup.Group.Name == "HistoryDataRelative"))
                         {
-                            ProcessHistoryGroup(chiGVM, ref rowNumber, 1, mergedCells, sheetData);
+                            ProcessHistoryGroup(childGroup, ref rowNumber, 1, mergedCells, sheetData);
                         }
                         else if ((grvm.Group.Name == "TotalCounters"))
                         {
                             // Here the handler is chosen by the root group's name, not the
                             // child's. Under TotalCounters, any child group that is not an
                             // operating-mode or history group goes to the total counters handler.
-                            ProcessTotalCountersGroup(chiGVM, ref rowNumber, 1, mergedCells, sheetData);
+                            ProcessTotalCountersGroup(childGroup, ref rowNumber, 1, mergedCells, sheetData);
                         }
                         else
                         {
-                            ProcessGroup(chiGVM, ref rowNumber, 1, mergedCells, sheetData);
+                            ProcessGroup(childGroup, ref rowNumber, 1, mergedCells, sheetData);
                         }
                         continue;
                     }

@@ -32,9 +32,9 @@ namespace Zalrelio.RALVEREL.ViewModels
                 // Items are read through the default collection view, so the order and filtering
                 // of that view decide which rows appear and in what order. Nested groups are
                 // skipped here and produce no rows from this loop.
-                foreach (var d in CollectionViewSource.GetDefaultView(gvm.Items)
+                foreach (var item in CollectionViewSource.GetDefaultView(gvm.Items)
                     .Cast<DeviceItemViewModel>()
-                    .Where(d => !(d is DeviceItemGroupViewModel)))
+                    .Where(item => !(item is DeviceItemGroupViewModel)))
                 {
                     // Device items...
                     //
@@ -42,7 +42,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         CellReference = string.Format("A{0}", rowNumber),
                         DataType = CellValues.InlineString,
                         StyleIndex = level > 1 ? (uint)6 : (uint)5,
-                        InlineString = new InlineString { Text = new Text(d.DisplayName?.TrimEnd(':')) }
+                        InlineString = new InlineString { Text = new Text(item.DisplayName?.TrimEnd(':')) }
                     }) { RowIndex = rowNumber });
                     // The heading text spans columns A to C so it is not clipped by the narrower
                     // data columns below it.
@@ -51,11 +51,11 @@ namespace Zalrelio.RALVEREL.ViewModels
 
                     // Event and error history items:
                     //
-                    if (d is DeviceErrorViewModel<DeviceAbsoluteErrorRecord>)
+                    if (item is DeviceErrorViewModel<DeviceAbsoluteErrorRecord>)
                     {
                         // Each error record fills one row: start in A, end in B, count in C. Every
                         // row advances rowNumber.
-                        foreach (var record in ((DeviceErrorViewModel<DeviceAbsoluteErrorRecord>) d).Items)
+                        foreach (var record in ((DeviceErrorViewModel<DeviceAbsoluteErrorRecord>) item).Items)
                         {
                             // DateTimeOffset.MinValue marks a missing time. Such a cell is written
                             // as an error-typed "#N/A". Otherwise DataType stays null, which makes
@@ -97,7 +97,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         }
                         // An empty list still gets one row: a "#N/A" error cell merged across A:C.
                         // This keeps the item's block visibly filled in the sheet.
-                        if (((DeviceErrorViewModel<DeviceAbsoluteErrorRecord>) d).Items.Count == 0) {
+                        if (((DeviceErrorViewModel<DeviceAbsoluteErrorRecord>) item).Items.Count == 0) {
                             sheetData.Append(new Row(new Cell {
                                                   CellReference = String.Format("A{0}", rowNumber),
                                                   DataType = CellValues.Error,
@@ -118,11 +118,11 @@ namespace Zalrelio.RALVEREL.ViewModels
                             rowNumber++;
                         }
                     }
-                    else if (d is DeviceErrorViewModel<DeviceRelativeErrorRecord>)
+                    else if (item is DeviceErrorViewModel<DeviceRelativeErrorRecord>)
                     {
                         // Same layout as absolute errors, with TimeSpan start and end values in
                         // place of DateTimeOffset values.
-                        foreach (var record in ((DeviceErrorViewModel<DeviceRelativeErrorRecord>) d).Items)
+                        foreach (var record in ((DeviceErrorViewModel<DeviceRelativeErrorRecord>) item).Items)
                         {
                             // Relative times are written as a day count in the same numeric form
                             // as the absolute times. For example, 36 hours becomes "1.5".
@@ -156,7 +156,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                             // Advances past the row just written for this relative error record.
                             rowNumber++;
                         }
-                        if (((DeviceErrorViewModel<DeviceRelativeErrorRecord>) d).Items.Count == 0) {
+                        if (((DeviceErrorViewModel<DeviceRelativeErrorRecord>) item).Items.Count == 0) {
                             sheetData.Append(new Row(new Cell {
                                                   CellReference = String.Format("A{0}", rowNumber),
                                                   DataType = CellValues.Error,
@@ -176,11 +176,11 @@ namespace Zalrelio.RALVEREL.ViewModels
                             rowNumber++;
                         }
                     }
-                    else if (d is DeviceEventViewModel<DeviceAbsoluteEventRecord>)
+                    else if (item is DeviceEventViewModel<DeviceAbsoluteEventRecord>)
                     {
                         // Each event fills one row: time in A, description in B. C is an empty
                         // styled cell so the B:C merge covers real cells.
-                        foreach (var record in ((DeviceEventViewModel<DeviceAbsoluteEventRecord>) d).Items)
+                        foreach (var record in ((DeviceEventViewModel<DeviceAbsoluteEventRecord>) item).Items)
                         {
                             sheetData.Append(new Row(new Cell { // Date:
                                                   CellReference = String.Format("A{0}", rowNumber),
@@ -208,7 +208,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         }
 
                         // Same empty-list placeholder as for errors. Here B and C use style 3.
-                        if (((DeviceEventViewModel<DeviceAbsoluteEventRecord>) d).Items.Count == 0) {
+                        if (((DeviceEventViewModel<DeviceAbsoluteEventRecord>) item).Items.Count == 0) {
                             sheetData.Append(new Row(new Cell {
                                                   CellReference = String.Format("A{0}", rowNumber),
                                                   DataType = CellValues.Error,
@@ -228,11 +228,11 @@ namespace Zalrelio.RALVEREL.ViewModels
                             rowNumber++;
                         }
                     }
-                    else if (d is DeviceEventViewModel<DeviceRelativeEventRecord>)
+                    else if (item is DeviceEventViewModel<DeviceRelativeEventRecord>)
                     {
                         // Relative events use the same layout as absolute events, with a TimeSpan
                         // time written as a day count.
-                        foreach (var ev in ((DeviceEventViewModel<DeviceRelativeEventRecord>) d).Items)
+                        foreach (var ev in ((DeviceEventViewModel<DeviceRelativeEventRecord>) item).Items)
                         {
                             // TimeSpan.MinValue marks a missing time and gives an error-typed
                             // "#N/A" cell. Otherwise the value is TotalDays, written with the
@@ -263,7 +263,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         }
 
                         // Placeholder row for an empty relative event list, merged across A:C.
-                        if (((DeviceEventViewModel<DeviceRelativeEventRecord>) d).Items.Count == 0) {
+                        if (((DeviceEventViewModel<DeviceRelativeEventRecord>) item).Items.Count == 0) {
                             sheetData.Append(new Row(new Cell {
                                                   CellReference = String.Format("A{0}", rowNumber),
                                                   DataType = CellValues.Error,
@@ -287,13 +287,13 @@ namespace Zalrelio.RALVEREL.ViewModels
                     {
                         // Fallback: Dynamic dispatch
                         //
-                        var type = typeof(DeviceErrorViewModel<>).IsAssignableFrom(d.GetType().GetGenericTypeDefinition())
-                            ? typeof(DeviceErrorViewModel<>).MakeGenericType(((DeviceItemItemViewModel) d).Item.ItemType)
-                            : typeof(DeviceEventViewModel<>).MakeGenericType(((DeviceItemItemViewModel) d).Item.ItemType);
+                        var type = typeof(DeviceErrorViewModel<>).IsAssignableFrom(item.GetType().GetGenericTypeDefinition())
+                            ? typeof(DeviceErrorViewModel<>).MakeGenericType(((DeviceItemItemViewModel) item).Item.ItemType)
+                            : typeof(DeviceEventViewModel<>).MakeGenericType(((DeviceItemItemViewModel) item).Item.ItemType);
                         // The Items property is looked up on the rebuilt closed type rather than a
                         // static type, so no cast to a specific record type is needed. Its value
                         // must be enumerable, or the cast throws.
-                        var items = (IEnumerable) type.GetProperty("Items").GetValue(d, null);
+                        var items = (IEnumerable) type.GetProperty("Items").GetValue(item, null);
 
                         // The items are only known as a plain IEnumerable, which has no Count. The
                         // flag records whether the loop ran at least once.

@@ -156,7 +156,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                         new DocumentFormat.OpenXml.Spreadsheet.Cell()
                         {
                             CellReference = string.Format("B{0}", rowNumber),
-                            DataType = (cellDataType == DocumentFormat.OpenXml.Spreadsheet.CellValues.Number ? (DocumentFormat.OpenXml.EnumValue<DocumentFormat.OpenXml.Spreadsheet.CellValues>)null : new DocumentFormat.OpenXml.EnumValue<DocumentFormat.OpenXml.Spreadsheet.CellValues>(cellDataType)),
+                            DataType = (cellDataType == DocumentFormat.OpenXml.Spreadsheet.CellValues.Number ? null : new DocumentFormat.OpenXml.EnumValue<DocumentFormat.OpenXml.Spreadsheet.CellValues>(cellDataType)),
                             StyleIndex = styleIndex,
                             InlineString = (cellDataType == DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString) ? new DocumentFormat.OpenXml.Spreadsheet.InlineString()
                             {

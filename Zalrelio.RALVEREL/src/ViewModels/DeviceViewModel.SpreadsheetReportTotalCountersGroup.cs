@@ -65,13 +65,13 @@ namespace Zalrelio.RALVEREL.ViewModels
 						continue;
 					}
 
-					Cell[] itemsv = null;
+					Cell[] cells = null;
 
 					// One header row serves a run of consecutive sub-groups; it is taken from the
 					// first sub-group's items.
 					if (headers)
 					{
-						itemsv = new[]
+						cells = new[]
 						{
 							new Cell { CellReference = string.Format("A{0}", rowNumber), DataType = CellValues.InlineString, StyleIndex = 10, InlineString = new InlineString { Text = new Text() } },
 							new Cell { CellReference = string.Format("B{0}", rowNumber), DataType = CellValues.InlineString, StyleIndex = 10, InlineString = new InlineString { Text = new Text() } },
@@ -86,9 +86,9 @@ namespace Zalrelio.RALVEREL.ViewModels
 						// negative index to column B, never column A. Two items with the same
 						// display index make ToDictionary throw.
 						foreach (var item in CollectionViewSource.GetDefaultView(groupvm.Items).Cast<DeviceItemViewModel>().ToDictionary(i => i.DisplayIndex, i => i.DisplayName))
-							itemsv[Math.Max(1, Math.Min(item.Key + 1, itemsv.Length - 1))].InlineString.Text.Text = item.Value;
+							cells[Math.Max(1, Math.Min(item.Key + 1, cells.Length - 1))].InlineString.Text.Text = item.Value;
 
-						sheetData.Append(new Row(itemsv)
+						sheetData.Append(new Row(cells)
 						{
 							RowIndex = rowNumber
 						});
@@ -96,7 +96,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 						headers = false;
 					}
 
-					itemsv = new[]
+					cells = new[]
 					{
 						new Cell { CellReference = string.Format("A{0}", rowNumber), DataType = CellValues.InlineString, StyleIndex = 9, InlineString = new InlineString { Text = new Text(groupvm.DisplayName?.TrimEnd(':')) } },
 						new Cell { CellReference = string.Format("B{0}", rowNumber), StyleIndex = 3 },
@@ -167,7 +167,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 
 						// Same clamp as the header row: index -1 maps to column B and any index
 						// past E lands in F, so column A keeps the group name.
-						Cell cell = itemsv[Math.Max(1, Math.Min(item.Key + 1, itemsv.Length - 1))];
+						Cell cell = cells[Math.Max(1, Math.Min(item.Key + 1, cells.Length - 1))];
 
 						// Number cells leave DataType unset, since a missing type means number in
 						// the sheet format.
@@ -179,7 +179,7 @@ namespace Zalrelio.RALVEREL.ViewModels
 						cell.CellValue = cellType == CellValues.InlineString ? null : new CellValue(value);
 					}
 
-					sheetData.Append(new Row(itemsv)
+					sheetData.Append(new Row(cells)
 					{
 						RowIndex = rowNumber
 					});
