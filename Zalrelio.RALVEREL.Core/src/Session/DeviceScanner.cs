@@ -60,7 +60,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             /// <summary>
             /// Resets the count, so only consecutive failures are counted against the limit.
             /// </summary>
-            internal void Sucess()
+            internal void Success()
             {
                 _failures = 0;
             }
@@ -114,8 +114,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             /// </summary>
             public override int GetHashCode()
             {
-                int hash = _portName.GetHashCode() ^ _communicatorType.GetHashCode() ^ _baudRate.GetHashCode();
-                return hash.GetHashCode();
+                return _portName.GetHashCode() ^ _communicatorType.GetHashCode() ^ _baudRate.GetHashCode();
             }
             #endregion
             internal PortInfo(string portName, int baudRate, Type communicatorType)
@@ -277,8 +276,8 @@ namespace Zalrelio.RALVEREL.Core.Session
                 {
                     // Read again when the posted call runs, so a handler removed in the meantime
                     // is not called.
-                    EventHandler<DeviceScannerEventArgs> tmp = Found;
-                    if (tmp != null) tmp(this, new DeviceScannerEventArgs((DeviceFactory)dev));
+                    EventHandler<DeviceScannerEventArgs> handler = Found;
+                    if (handler != null) handler(this, new DeviceScannerEventArgs((DeviceFactory)dev));
                 }, device);
             }
         }
@@ -298,8 +297,8 @@ namespace Zalrelio.RALVEREL.Core.Session
             {
                 _asyncOp.Post(delegate(object dev)
                 {
-                    EventHandler<DeviceScannerEventArgs> tmp = Lost;
-                    if (tmp != null) tmp(this, new DeviceScannerEventArgs((DeviceFactory)dev));
+                    EventHandler<DeviceScannerEventArgs> handler = Lost;
+                    if (handler != null) handler(this, new DeviceScannerEventArgs((DeviceFactory)dev));
                 }, device);
             }
         }
@@ -328,8 +327,8 @@ namespace Zalrelio.RALVEREL.Core.Session
                 {
                     _asyncOp.Post(delegate
                     {
-                        EventHandler tmp = Stopped;
-                        if (tmp != null) tmp(this, EventArgs.Empty);
+                        EventHandler handler = Stopped;
+                        if (handler != null) handler(this, EventArgs.Empty);
                     }, null);
                 }
             }
@@ -477,17 +476,17 @@ namespace Zalrelio.RALVEREL.Core.Session
 
             lock (deviceScanner)
             {
-                bool firstScannerEnd;
+                bool lastScannerStop;
                 lock (_activeScanners)
                 {
                     if (!_activeScanners.Remove(deviceScanner))
                     {
                         return false;
                     }
-                    firstScannerEnd = (_activeScanners.Count == 0);
+                    lastScannerStop = (_activeScanners.Count == 0);
                 }
 
-                if (firstScannerEnd)
+                if (lastScannerStop)
                 {
                     ManualResetEvent waiter = new ManualResetEvent(false);
                     // The waiter is signalled once queued timer callbacks have finished. Dispose
@@ -530,7 +529,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                             // Released last, so a waiting Start only proceeds once all shared
                             // state is empty.
                             _scanLock.Release();
-                        }, null, -1, true);
+                        }, null, Timeout.Infinite, true);
                     }
                     else
                     {
@@ -553,7 +552,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             Communicator communicator = null;
             try
             {
-                serialStream = SerialStream.OpenNew(portName, _baudRates[0], Parity.Even, 8, StopBits.One, -1, _defaultTimeout);
+                serialStream = SerialStream.OpenNew(portName, _baudRates[0], Parity.Even, 8, StopBits.One, Timeout.Infinite, _defaultTimeout);
                 for (int j = 0; j < _baudRates.Length; j++)
                 {
                     // Changes the rate on the open stream instead of reopening the port.
@@ -670,10 +669,10 @@ namespace Zalrelio.RALVEREL.Core.Session
             Communicator communicator = null;
             try
             {
-                serialStream = SerialStream.OpenNew(portInfo.PortName, portInfo.BaudRate, Parity.Even, 8, StopBits.One, -1, -1);
+                serialStream = SerialStream.OpenNew(portInfo.PortName, portInfo.BaudRate, Parity.Even, 8, StopBits.One, Timeout.Infinite, Timeout.Infinite);
                 communicator = Communicator.OpenNew(portInfo.CommunicatorType, serialStream, true);
                 communicator.Ping(_defaultMaxFailures, communicator.RetryIdleTime, communicator.ResponseTimeout, cancellationToken);
-                portInfo.Sucess();
+                portInfo.Success();
             }
             catch (System.UnauthorizedAccessException)
             {
@@ -910,22 +909,22 @@ namespace Zalrelio.RALVEREL.Core.Session
                                     Resources.Session_Trace_ScanLostInternal,
                                     portInfo.PortName
                                 );
-                                DeviceFactory lostDevicesInternal = null;
+                                DeviceFactory lostDevice = null;
                                 lock (_foundDevicesInternal)
                                 {
-                                    if (_foundDevicesInternal.TryGetValue(portInfo.PortName, out lostDevicesInternal))
+                                    if (_foundDevicesInternal.TryGetValue(portInfo.PortName, out lostDevice))
                                     {
                                         _foundDevicesInternal.Remove(portInfo.PortName);
                                     }
                                 }
-                                if (lostDevicesInternal != null)
+                                if (lostDevice != null)
                                 {
                                     TraceSources.Session.TraceEvent(
                                         TraceEventType.Information,
                                         (int)SessionTraceId.ScanLost,
                                         Resources.Session_Trace_ScanLost,
-                                        lostDevicesInternal.PortName, lostDevicesInternal.CommProtocolVersion, lostDevicesInternal.DeviceType, lostDevicesInternal.DeviceGroup,
-                                        lostDevicesInternal.FirmwareVersion
+                                        lostDevice.PortName, lostDevice.CommProtocolVersion, lostDevice.DeviceType, lostDevice.DeviceGroup,
+                                        lostDevice.FirmwareVersion
                                     );
 
                                     //notify users that device is lost
@@ -939,7 +938,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                                             {
                                                 try
                                                 {
-                                                    activeScanner.OnLost(lostDevicesInternal);
+                                                    activeScanner.OnLost(lostDevice);
                                                 }
                                                 finally
                                                 {
