@@ -816,11 +816,11 @@ namespace Zalrelio.RALVEREL.Core.Session
 			if (Assembly.GetCallingAssembly() != Assembly.GetExecutingAssembly())
 				throw new UnauthorizedAccessException();
 
-			// emptyFlags counts consecutive empty records and failed reads together, and the loop
+			// emptyRecords counts consecutive empty records and failed reads together, and the loop
 			// stops once it reaches 2. For example, if records 0 to 4 are filled and 5 and 6 are
 			// empty, the scan ends after index 6 with five records added. An empty or failed read
 			// followed by a good one does not stop the scan.
-			int recordIndex = 0; Int32 emptyFlags = 0;
+			int recordIndex = 0; Int32 emptyRecords = 0;
 			// The body always runs at least once, so record 0 is read even when MaxRecords is 0 or
 			// less.
 			do
@@ -841,20 +841,20 @@ namespace Zalrelio.RALVEREL.Core.Session
 					// ending the scan. If the result is not a HistoryRecord, the "as" cast yields
 					// null and the property access throws. That exception is caught below and
 					// counted like an empty record.
-					if (record.IsEmpty) emptyFlags++; else { value.Add(record); emptyFlags = 0; }
+					if (record.IsEmpty) emptyRecords++; else { value.Add(record); emptyRecords = 0; }
 				}
 				catch (Exception ex)
 				{
 					// Rethrow critical exceptions, regardless where they occurred.
 					if (ex is ObjectDisposedException || ex is OperationCanceledException || ex is TimeoutException) throw;
 					// Proceed to the next record and increment error count.
-					emptyFlags++;
+					emptyRecords++;
 				}
 				// The index advances after both successes and failures, so the scan never reads
 				// past MaxRecords records and cannot stall on one offset.
 				recordIndex++;
 			}
-			while (recordIndex < @event.MaxRecords && emptyFlags < 2);
+			while (recordIndex < @event.MaxRecords && emptyRecords < DefaultMaxSuccessiveEmptyRecords);
 		}
 
 		/// <summary>

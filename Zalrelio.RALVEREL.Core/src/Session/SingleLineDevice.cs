@@ -247,21 +247,21 @@ namespace Zalrelio.RALVEREL.Core.Session
                     // fourth record (i = 3) is read at offset 24. The timeout is ResponseTimeout
                     // plus the error's own ExecutionTime, so slow error types get a longer wait
                     // per record.
-                    var temp = (HistoryRecord) Communicator.ReadMemory(error.GetSize()*i, error.SubIndex, error.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(error), cancellationToken);
+                    var record = (HistoryRecord) Communicator.ReadMemory(error.GetSize()*i, error.SubIndex, error.ItemType, Communicator.MaxRetries, Communicator.RetryIdleTime, GetResponseTimeout(error), cancellationToken);
 
                     // Empty records are never added to value. They only move the scan closer to
                     // its stop condition.
-                    if (temp.IsEmpty) { numConsecutiveEmptyRecords++; }
+                    if (record.IsEmpty) { numConsecutiveEmptyRecords++; }
                     else
                     {
                         // Records are appended in read order, so value lists them by ascending
                         // index. Records already in value are left as they are and not cleared.
-                        value.Add(temp);
+                        value.Add(record);
                         numConsecutiveEmptyRecords = 0;
                     }
                 }
                 catch (Exception e) { if (e is ObjectDisposedException || e is OperationCanceledException || e is TimeoutException) { throw; } /* stop reading */ else { numConsecutiveEmptyRecords++; } }
-            } while (++i < error.MaxRecords && numConsecutiveEmptyRecords < 2); // Read all items without parameter subindex 
+            } while (++i < error.MaxRecords && numConsecutiveEmptyRecords < DefaultMaxSuccessiveEmptyRecords); // Read all items without parameter subindex 
 
             // This point is reached only when the loop ends normally. Rethrown exceptions skip it.
             Debug.WriteLine("GetError.End {0}", error.Name);
