@@ -66,7 +66,7 @@ namespace Zalrelio.RALVEREL.Core.Session
                 throw new OverflowException();
             // Round-trip check: chars outside ISO-8859-1 are stored as the replacement '?', so the
             // text read back differs from s.
-            if (string.Compare(s, (FixedSizeAsciiString)res, StringComparison.CurrentCulture) != 0)
+            if (string.Compare(s, res, StringComparison.CurrentCulture) != 0)
                 throw new FormatException();
             return res;
         }
@@ -80,7 +80,7 @@ namespace Zalrelio.RALVEREL.Core.Session
             }
             var res = new T();
             res.Parse(s);
-            if (res.Length < s.Length || string.Compare(s, (FixedSizeAsciiString)res, StringComparison.CurrentCulture) != 0)
+            if (res.Length < s.Length || string.Compare(s, res, StringComparison.CurrentCulture) != 0)
             {
                 return false;
             }
