@@ -189,7 +189,7 @@ namespace Zalrelio.RALVEREL.Core.Session
         /// </summary>
         public void Cancel()
         {
-            if (!IsClosed) //Since _cancellation is completely managed internally, it should never be disposed.
+            if (!IsClosed) //Since _executeCancellation is completely managed internally, it should never be disposed.
             {
                 _executeCancellation.Cancel();
                 _executeCancellation = new CancellationTokenSource();

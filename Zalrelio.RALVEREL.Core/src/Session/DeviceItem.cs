@@ -47,8 +47,8 @@ namespace Zalrelio.RALVEREL.Core.Session
             lock (_syncRoot)
             {
                 return _registeredItemsIndexed
-                    .Where(parameter => parameter is T && parameter.OwnerType.IsAssignableFrom(ownerType))
-                    .Select(parameter => parameter as T)
+                    .Where(item => item is T && item.OwnerType.IsAssignableFrom(ownerType))
+                    .Select(item => item as T)
                     .ToList()
                     .AsReadOnly();
             }
