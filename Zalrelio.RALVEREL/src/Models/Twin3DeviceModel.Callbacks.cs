@@ -14,7 +14,7 @@ namespace Zalrelio.RALVEREL.Models
         {
         }
 
-        private static void SetDeviceClock(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetProductionDateToNow(DeviceItemModel item, object value, IList underlyingValues)
         {
             // Stores the current UTC time as whole minutes since GilpDevice.ProductionDateBase,
             // truncated and cast to uint. The deviation slot is set to -1 together with the new
@@ -51,44 +51,44 @@ namespace Zalrelio.RALVEREL.Models
             return (uint)underlyingValues[0] != 0u;
         }
 
-        private static bool IsInTestMode(DeviceItemModel item, IList underlyingValues)
+        private static bool IsInManualMode(DeviceItemModel item, IList underlyingValues)
         {
             // Unlike CanSwitchToMode, which reads slot 1, this item keeps the operating mode in
             // slot 2.
             return (Twin3OperatingMode)underlyingValues[2] == Twin3OperatingMode.Manual;
         }
 
-        private static void SetNormalMode(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetAutomaticMode(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3SetOperatingMode.Automatic;
         }
 
-        private static void SetTestMode(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetManualMode(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3SetOperatingMode.Manual;
         }
 
-        private static void StartPriming(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetSingleTestCycleMode(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3SetOperatingMode.SingleCycle;
         }
 
-        private static bool CanStartPriming(DeviceItemModel item, IList underlyingValues)
+        private static bool CanSetSingleTestCycleMode(DeviceItemModel item, IList underlyingValues)
         {
             return CanSwitchToMode(underlyingValues, Twin3OperatingMode.SingleCycle, Twin3OperatingMode.MultipleCycles);
         }
 
-        private static void StartBleeding(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetMultipleTestCyclesMode(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3SetOperatingMode.MultipleCycles;
         }
 
-        private static bool CanStartBleeding(DeviceItemModel item, IList underlyingValues)
+        private static bool CanSetMultipleTestCyclesMode(DeviceItemModel item, IList underlyingValues)
         {
             return CanSwitchToMode(underlyingValues, Twin3OperatingMode.MultipleCycles, Twin3OperatingMode.SingleCycle);
         }
 
-        private static void StopMode(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetFastAutomaticMode(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3SetOperatingMode.AutomaticFast;
         }
@@ -147,12 +147,12 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static void SendExtraLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SendClearErrorsCommand(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3Command.ClearErrors;
         }
 
-        private static void SendResetErrorsCommand(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SendClearEventsCommand(DeviceItemModel item, object value, IList underlyingValues)
         {
             underlyingValues[0] = Twin3Command.ClearEvents;
         }
@@ -167,7 +167,7 @@ namespace Zalrelio.RALVEREL.Models
         {
             // Only the low three bits of the extra I/O options select the mode. For example, 0x0D
             // & 7 = 5 allows toggling, and 0x0C & 7 = 4 does not.
-            int extraIOMode = (int)(Twin3ExtraIOOptions)underlyingValues[2] & 7;
+            int extraIOMode = (int)((Twin3ExtraIOOptions)underlyingValues[2] & Twin3ExtraIOOptions.ModeMask);
             // The output can only be toggled in Manual mode, and only for extra I/O modes 2, 3 and
             // 5.
             return (Twin3OperatingMode)underlyingValues[1] == Twin3OperatingMode.Manual && (extraIOMode == 2 || extraIOMode == 3 || extraIOMode == 5);
@@ -288,12 +288,12 @@ namespace Zalrelio.RALVEREL.Models
             underlyingValues[0] = (Twin3Options)underlyingValues[0] & ~clearFlag | setFlag;
         }
 
-        private static object GetAlarmOutput(DeviceItemModel item, IList underlyingValues)
+        private static object GetEnableVentAfterPowerDown(DeviceItemModel item, IList underlyingValues)
         {
             return HasOption(underlyingValues, Twin3Options.EnableVentAfterPowerDown);
         }
 
-        private static void SetAlarmOutput(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetEnableVentAfterPowerDown(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
@@ -307,14 +307,14 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static object GetLowLevelCheck(DeviceItemModel item, IList underlyingValues)
+        private static object GetDualValve(DeviceItemModel item, IList underlyingValues)
         {
             // Reports true unless the SingleValve bit is present. An options word with neither bit
             // set therefore reads as true.
             return !HasOption(underlyingValues, Twin3Options.SingleValve);
         }
 
-        private static void SetLowLevelCheck(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetDualValve(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
@@ -326,12 +326,12 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static object GetInputReset(DeviceItemModel item, IList underlyingValues)
+        private static object GetLampInverted(DeviceItemModel item, IList underlyingValues)
         {
             return HasOption(underlyingValues, Twin3Options.LampOutputInverted);
         }
 
-        private static void SetInputReset(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetLampInverted(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
@@ -343,7 +343,7 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static bool IsInputEnabled(DeviceItemModel item, IList underlyingValues)
+        private static bool IsLampHandlingEnabled(DeviceItemModel item, IList underlyingValues)
         {
             return HasOption(underlyingValues, Twin3Options.EnableLampHandling);
         }
@@ -398,12 +398,12 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static object GetInputExtraLubrication(DeviceItemModel item, IList underlyingValues)
+        private static object GetLampShowLowLevelOnly(DeviceItemModel item, IList underlyingValues)
         {
             return HasOption(underlyingValues, Twin3Options.EnableLampShowLowLevelOnly);
         }
 
-        private static void SetInputExtraLubrication(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetLampShowLowLevelOnly(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
@@ -415,19 +415,19 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static bool IsInputEnabledForPressureCheck(DeviceItemModel item, IList underlyingValues)
+        private static bool IsLampHandlingEnabledForLowLevelOnly(DeviceItemModel item, IList underlyingValues)
         {
             return HasOption(underlyingValues, Twin3Options.EnableLampHandling);
         }
 
-        private static object GetPressureCheck(DeviceItemModel item, IList underlyingValues)
+        private static object GetPressureSwitchLegacy(DeviceItemModel item, IList underlyingValues)
         {
-            // Same inverted reading as GetLowLevelCheck: true unless the PressureSwitchNew bit is
+            // Same inverted reading as GetDualValve: true unless the PressureSwitchNew bit is
             // set.
             return !HasOption(underlyingValues, Twin3Options.PressureSwitchNew);
         }
 
-        private static void SetPressureCheck(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetPressureSwitchLegacy(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {
@@ -439,12 +439,12 @@ namespace Zalrelio.RALVEREL.Models
             }
         }
 
-        private static object GetInputEnabled(DeviceItemModel item, IList underlyingValues)
+        private static object GetLampHandling(DeviceItemModel item, IList underlyingValues)
         {
             return HasOption(underlyingValues, Twin3Options.EnableLampHandling);
         }
 
-        private static void SetInputEnabled(DeviceItemModel item, object value, IList underlyingValues)
+        private static void SetLampHandling(DeviceItemModel item, object value, IList underlyingValues)
         {
             if ((bool)value)
             {

@@ -628,7 +628,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ProductionDateParameter,
                 Zalrelio.RALVEREL.Core.Session.GilpDevice.ClockCorrectionParameter
             ],
-            SetDeviceClock, null, null,
+            SetProductionDateToNow, null, null,
             accessLevelWrite: AccessLevel.FactoryAgent,
             displayIndex: 21);
         // SyncRtc sets the clock correction so that the device date/time reads the current time.
@@ -673,7 +673,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
             ConvertPumpToggleCommandValue,
-            IsInTestMode, null,
+            IsInManualMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         ToggleValve1OutputCommand = DeviceItemModel.RegisterCommand(
             "ToggleValve1Output",
@@ -685,7 +685,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
             ConvertValve1ToggleCommandValue,
-            IsInTestMode, null,
+            IsInManualMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         ToggleValve2OutputCommand = DeviceItemModel.RegisterCommand(
             "ToggleValve2Output",
@@ -697,7 +697,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
             ConvertValve2ToggleCommandValue,
-            IsInTestMode, null,
+            IsInManualMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         ToggleLampOutputCommand = DeviceItemModel.RegisterCommand(
             "ToggleLampOutput",
@@ -709,7 +709,7 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.OperatingModeParameter
             ],
             ConvertLampToggleCommandValue,
-            IsInTestMode, null,
+            IsInManualMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOutputsCommand.AccessLevelWrite);
         // MasterReset sends ClearFram and is sorted last (100) in the device info group.
         MasterResetCommand = DeviceItemModel.RegisterCommand(
@@ -725,13 +725,13 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             DiagnosisOperatingModeAutomaticGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand,
-            SetNormalMode);
+            SetAutomaticMode);
         SetManualCommand = DeviceItemModel.RegisterCommand(
             "SetManual",
             DiagnosisOperatingModeManualGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand,
-            SetTestMode);
+            SetManualMode);
         SetSingleTestCycleCommand = DeviceItemModel.RegisterCommand(
             "SetSingleTestCycle",
             DiagnosisOperatingModeSingleTestCycleGroup,
@@ -742,8 +742,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter
             ],
-            StartPriming,
-            CanStartPriming, null,
+            SetSingleTestCycleMode,
+            CanSetSingleTestCycleMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand.AccessLevelWrite);
         SetMultipleTestCyclesCommand = DeviceItemModel.RegisterCommand(
             "SetMultipleTestCycles",
@@ -755,15 +755,15 @@ public abstract partial class Twin3DeviceModel : DeviceModel
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PumpStateParameter,
                 Zalrelio.RALVEREL.Core.Session.Twin3Device.PendingErrorsParameter
             ],
-            StartBleeding,
-            CanStartBleeding, null,
+            SetMultipleTestCyclesMode,
+            CanSetMultipleTestCyclesMode, null,
             accessLevelWrite: Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand.AccessLevelWrite);
         SetFastAutomaticCommand = DeviceItemModel.RegisterCommand(
             "SetFastAutomatic",
             DiagnosisOperatingModeFastAutomaticGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.SetOperatingModeCommand,
-            StopMode);
+            SetFastAutomaticMode);
         // The history-clearing commands go through the generic CommandCommand with Twin3Command
         // codes.
         ClearErrorHistoryCommand = DeviceItemModel.RegisterCommand(
@@ -771,13 +771,13 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             HistoryCommandsGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.CommandCommand,
-            SendExtraLubricationCommand);
+            SendClearErrorsCommand);
         ClearEventHistoryCommand = DeviceItemModel.RegisterCommand(
             "ClearEventHistory",
             HistoryCommandsGroup,
             typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.CommandCommand,
-            SendResetErrorsCommand,
+            SendClearEventsCommand,
             displayIndex: 1);
         SaveFactoryCommand = DeviceItemModel.RegisterCommand(
             "SaveFactory",
@@ -1643,8 +1643,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            GetAlarmOutput,
-            SetAlarmOutput,
+            GetEnableVentAfterPowerDown,
+            SetEnableVentAfterPowerDown,
             accessLevelRead: AccessLevel.FactoryAgent,
             accessLevelWrite: AccessLevel.FactoryAgent,
             minValue: null, maxValue: null,
@@ -1654,8 +1654,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersSystemGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            GetLowLevelCheck,
-            SetLowLevelCheck,
+            GetDualValve,
+            SetDualValve,
             null, null,
             displayIndex: 3);
         // Editable only when lamp handling is enabled.
@@ -1664,10 +1664,10 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter ],
-            GetInputReset,
-            SetInputReset,
+            GetLampInverted,
+            SetLampInverted,
             null, null,
-            IsInputEnabled, null,
+            IsLampHandlingEnabled, null,
             null, null,
             displayIndex: 1);
         CommandInputTypeParameter = DeviceItemModel.RegisterParameter(
@@ -1694,10 +1694,10 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             [ Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter ],
-            GetInputExtraLubrication,
-            SetInputExtraLubrication,
+            GetLampShowLowLevelOnly,
+            SetLampShowLowLevelOnly,
             null, null,
-            IsInputEnabledForPressureCheck, null,
+            IsLampHandlingEnabledForLowLevelOnly, null,
             null, null,
             displayIndex: 2);
         PressureSwitchLegacyParameter = DeviceItemModel.RegisterParameter(
@@ -1705,8 +1705,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersSystemGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            GetPressureCheck,
-            SetPressureCheck,
+            GetPressureSwitchLegacy,
+            SetPressureSwitchLegacy,
             null, null,
             displayIndex: 4);
         EnableLampHandlingParameter = DeviceItemModel.RegisterParameter(
@@ -1714,8 +1714,8 @@ public abstract partial class Twin3DeviceModel : DeviceModel
             ParametersGeneralGeneralGroup,
             typeof(bool), typeof(Twin3DeviceModel),
             Zalrelio.RALVEREL.Core.Session.Twin3Device.OptionsParameter,
-            GetInputEnabled,
-            SetInputEnabled,
+            GetLampHandling,
+            SetLampHandling,
             null, null,
             displayIndex: 0);
         EnableFastMultipleTestParameter = DeviceItemModel.RegisterParameter(
