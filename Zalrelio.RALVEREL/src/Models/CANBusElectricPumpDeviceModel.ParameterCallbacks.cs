@@ -26,7 +26,7 @@ namespace Zalrelio.RALVEREL.Models
 		{
 			// Only the low three bits of the extra IO options select the mode; the rest of the
 			// bits do not affect this check.
-			return ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) != 3;
+			return (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != 3;
 		}
 
 		private static object GetTimeSpanFromSeconds1(DeviceItemModel item, IList underlyingValues)
@@ -55,7 +55,7 @@ namespace Zalrelio.RALVEREL.Models
 		private static bool IsExtraIOModeOneOrFour1(DeviceItemModel item, IList underlyingValues)
 		{
 			// The mode is the low three bits, 0 to 7, so a value of 9 (binary 1001) gives mode 1.
-			int mode = (int)(Twin3ExtraIOOptions)underlyingValues[1] & 7;
+			int mode = (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask);
 			return mode == 1 || mode == 4;
 		}
 
@@ -203,7 +203,7 @@ namespace Zalrelio.RALVEREL.Models
 
 		private static bool IsExtraIOModeOneOrFour2(DeviceItemModel item, IList underlyingValues)
 		{
-			int mode = (int)(Twin3ExtraIOOptions)underlyingValues[1] & 7;
+			int mode = (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask);
 			return mode == 1 || mode == 4;
 		}
 
@@ -335,7 +335,7 @@ namespace Zalrelio.RALVEREL.Models
 		{
 			// Modes 2, 3 and 5 are exactly the low-three-bit values left over by the check for
 			// modes 1 and 4.
-			int mode = (int)(Twin3ExtraIOOptions)underlyingValues[1] & 7;
+			int mode = (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask);
 			return mode == 2 || mode == 3 || mode == 5;
 		}
 

@@ -67,7 +67,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal bool IsNotExtraIOMode3A(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) != 3;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != 3;
             }
 
             internal object GetOption12Enabled(DeviceItemModel item, IList underlyingValues)
@@ -128,7 +128,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal bool IsNotExtraIOMode3B(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[2] & 7) != 3;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[2] & Twin3ExtraIOOptions.ModeMask) != 3;
             }
 
             internal object GetUShortValueB(DeviceItemModel item, IList underlyingValues)
@@ -163,7 +163,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal bool IsNotExtraIOMode3C(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[3] & 7) != 3;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[3] & Twin3ExtraIOOptions.ModeMask) != 3;
             }
 
             internal object GetUShortValueC(DeviceItemModel item, IList underlyingValues)
@@ -191,7 +191,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal bool IsNotExtraIOMode3D(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[2] & 7) != 3;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[2] & Twin3ExtraIOOptions.ModeMask) != 3;
             }
 
             /// <summary>
@@ -241,7 +241,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal bool IsNotExtraIOMode3E(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) != 3;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != 3;
             }
 
             /// <summary>
@@ -311,7 +311,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal bool IsExtraIOMode1Or4A(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 1 || ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 4;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 1 || (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 4;
             }
 
             /// <summary>
@@ -488,7 +488,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal bool IsExtraIOMode2Or5(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[0] & 7) == 2 || ((int)(Twin3ExtraIOOptions)underlyingValues[0] & 7) == 5;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask) == 2 || (int)((Twin3ExtraIOOptions)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask) == 5;
             }
 
             /// <summary>
@@ -536,7 +536,7 @@ namespace Zalrelio.RALVEREL.Models
 
             internal bool IsExtraIOMode1Or4B(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 1 || ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 4;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 1 || (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 4;
             }
 
             internal object GetRoundedTenthD(DeviceItemModel item, IList underlyingValues)
@@ -701,7 +701,7 @@ namespace Zalrelio.RALVEREL.Models
             /// </summary>
             internal bool IsExtraIOMode2Or3Or5(DeviceItemModel item, IList underlyingValues)
             {
-                return ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 2 || ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 3 || ((int)(Twin3ExtraIOOptions)underlyingValues[1] & 7) == 5;
+                return (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 2 || (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 3 || (int)((Twin3ExtraIOOptions)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) == 5;
             }
 
             internal object IsExtraOutput1B(DeviceItemModel item, IList underlyingValues)

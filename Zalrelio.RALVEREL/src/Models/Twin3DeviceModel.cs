@@ -19,7 +19,7 @@ namespace Zalrelio.RALVEREL.Models
             // each converter must be paired with its own record type. Enumeration is deferred, so
             // the casts and unboxing only run once the caller iterates.
             foreach (GilpHighResolutionEventRecord record in (IEnumerable<GilpHighResolutionEventRecord>)underlyingValues[0])
-                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)(ulong)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), null);
+                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), null);
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Zalrelio.RALVEREL.Models
             // A zero Timestamp still yields MinValue, but the UserID is passed on as well, so
             // empty slots can carry a detail value.
             foreach (GilpHighResolutionUserIDEventRecord record in (IEnumerable<GilpHighResolutionUserIDEventRecord>)underlyingValues[0])
-                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)(ulong)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), record.UserID);
+                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), record.UserID);
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Zalrelio.RALVEREL.Models
             // The formula must stay identical to the other three converters, or entries of
             // different kinds from the same log would disagree on time.
             foreach (GilpHighResolutionUserIDAccessLevelEventRecord record in (IEnumerable<GilpHighResolutionUserIDAccessLevelEventRecord>)underlyingValues[0])
-                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)(ulong)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), string.Format("{0}, {1}", record.UserID, record.AccessLevel));
+                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), string.Format("{0}, {1}", record.UserID, record.AccessLevel));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Zalrelio.RALVEREL.Models
             // Only the event's own time uses slots 1 and 2. The ClockCorrection shown in the
             // detail is the record's own value and is not added to the timestamp.
             foreach (GilpHighResolutionUserIDClockCorrectionEventRecord record in (IEnumerable<GilpHighResolutionUserIDClockCorrectionEventRecord>)underlyingValues[0])
-                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)(ulong)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), string.Format("{0}, {1}", record.UserID, TimeSpan.FromMinutes(record.ClockCorrection)));
+                yield return new DeviceAbsoluteEventRecord((record.Timestamp == 0) ? DateTimeOffset.MinValue : (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes((long)((uint)underlyingValues[1] + record.Timestamp) + (int)underlyingValues[2]) + TimeSpan.FromMilliseconds(record.Index * 200)).ToLocalTime(), string.Format("{0}, {1}", record.UserID, TimeSpan.FromMinutes(record.ClockCorrection)));
         }
         #endregion
 
