@@ -92,7 +92,7 @@ namespace Zalrelio.RALVEREL.Models
                 underlyingValues[0] = Twin3SetOperatingMode.Manual;
             }
 
-            internal void SetStandbyMode(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetSingleTestCycleMode(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = Twin3SetOperatingMode.SingleCycle;
             }
@@ -101,7 +101,7 @@ namespace Zalrelio.RALVEREL.Models
             /// Index 1 is the current mode, 2 the pump state and 3 the error flags. A test cycle already
             /// requested may be requested again before the errors are checked. Manual never allows one.
             /// </summary>
-            internal bool CanChangeMode(DeviceItemModel item, IList underlyingValues)
+            internal bool CanSetSingleTestCycleMode(DeviceItemModel item, IList underlyingValues)
             {
                 Twin3OperatingMode mode = (Twin3OperatingMode)underlyingValues[1];
                 if (mode == Twin3OperatingMode.SingleCycle)
@@ -132,17 +132,17 @@ namespace Zalrelio.RALVEREL.Models
                 return true;
             }
 
-            internal void SetResetFaultMode(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetFastAutomaticMode(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = Twin3SetOperatingMode.AutomaticFast;
             }
 
-            internal void SetStartLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetClearErrorsCommand(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = Twin3Command.ClearErrors;
             }
 
-            internal void SetStopLubricationCommand(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetClearEventsCommand(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = Twin3Command.ClearEvents;
             }
@@ -272,17 +272,17 @@ namespace Zalrelio.RALVEREL.Models
                 return enabled ? (options & ~disabledFlag) | enabledFlag : (options & ~enabledFlag) | disabledFlag;
             }
 
-            internal object GetInputLock(DeviceItemModel item, IList underlyingValues)
+            internal object GetLampInverted(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.LampOutputInverted);
             }
 
-            internal void SetInputLock(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetLampInverted(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.LampOutputInverted, Twin3Options.LampOutputNormal);
             }
 
-            internal bool IsExternalInputEnabledFirst(DeviceItemModel item, IList underlyingValues)
+            internal bool IsLampHandlingEnabledFirst(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampHandling);
             }
@@ -321,27 +321,27 @@ namespace Zalrelio.RALVEREL.Models
                 underlyingValues[0] = SetOption(options, !((Twin3InputAction)value == Twin3InputAction.Start ^ options.HasFlag(Twin3Options.EnableCommandInputPullUp)), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
 
-            internal object GetLamp(DeviceItemModel item, IList underlyingValues)
+            internal object GetLampShowLowLevelOnly(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampShowLowLevelOnly);
             }
 
-            internal void SetLamp(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetLampShowLowLevelOnly(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableLampShowLowLevelOnly, Twin3Options.DisableLampShowLowLevelOnly);
             }
 
-            internal bool IsExternalInputEnabledSecond(DeviceItemModel item, IList underlyingValues)
+            internal bool IsLampHandlingEnabledSecond(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampHandling);
             }
 
-            internal object GetExternalInput(DeviceItemModel item, IList underlyingValues)
+            internal object GetLampHandling(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableLampHandling);
             }
 
-            internal void SetExternalInput(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetLampHandling(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableLampHandling, Twin3Options.DisableLampHandling);
                 if (!(bool)value)
@@ -352,22 +352,22 @@ namespace Zalrelio.RALVEREL.Models
                 }
             }
 
-            internal object GetLowLevelWarning(DeviceItemModel item, IList underlyingValues)
+            internal object GetPumpRelay(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.PumpRelay);
             }
 
-            internal void SetLowLevelWarning(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetPumpRelay(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.PumpRelay, Twin3Options.PumpDirect);
             }
 
-            internal object GetPressureSwitch(DeviceItemModel item, IList underlyingValues)
+            internal object GetDutyModeSelect(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableDutyModeSelect);
             }
 
-            internal void SetPressureSwitch(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetDutyModeSelect(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableDutyModeSelect, Twin3Options.DisableDutyModeSelect);
             }
@@ -385,27 +385,27 @@ namespace Zalrelio.RALVEREL.Models
             /// The item is disabled when the extra IO mode is 3. The min, middle
             /// and max values below use the same rule on their own slot.
             /// </summary>
-            internal bool IsExtraOutputVisible(DeviceItemModel item, IList underlyingValues)
+            internal bool IsDutyModeSelectVisible(DeviceItemModel item, IList underlyingValues)
             {
                 return IsNotPressureSensor(underlyingValues[1]);
             }
 
-            internal object GetExtraOutput(DeviceItemModel item, IList underlyingValues)
+            internal object GetPumpLowLevelStop(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnablePumpLowLevelStop);
             }
 
-            internal void SetExtraOutput(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetPumpLowLevelStop(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnablePumpLowLevelStop, Twin3Options.DisablePumpLowLevelStop);
             }
 
-            internal object GetAlarmOutput(DeviceItemModel item, IList underlyingValues)
+            internal object GetOperatingModeSelect(DeviceItemModel item, IList underlyingValues)
             {
                 return ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableOperatingModeSelect);
             }
 
-            internal void SetAlarmOutput(DeviceItemModel item, object value, IList underlyingValues)
+            internal void SetOperatingModeSelect(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (bool)value, Twin3Options.EnableOperatingModeSelect, Twin3Options.DisableOperatingModeSelect);
             }
