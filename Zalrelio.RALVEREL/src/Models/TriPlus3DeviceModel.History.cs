@@ -116,11 +116,11 @@ namespace Zalrelio.RALVEREL.Models
         {
             IList<GilpErrorRecord> errors = (IList<GilpErrorRecord>)underlyingValues[0];
             uint productionDateTimestamp = (uint)underlyingValues[1];
-            int utcOffset = (int)underlyingValues[2];
+            int clockCorrection = (int)underlyingValues[2];
             // Dates the largest error by its end, not its start. The timestamp-0 check used by the
             // other converters is absent here, so an EndTimestamp of 0 yields the production base
             // date plus the offset, not MinValue. An empty list or a pending head gives MinValue.
-            return errors.Any() && !errors[0].IsPending ? (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes(productionDateTimestamp + errors[0].EndTimestamp + utcOffset)).ToLocalTime() : DateTimeOffset.MinValue;
+            return errors.Any() && !errors[0].IsPending ? (GilpDevice.ProductionDateBase + TimeSpan.FromMinutes(productionDateTimestamp + errors[0].EndTimestamp + clockCorrection)).ToLocalTime() : DateTimeOffset.MinValue;
         }
 
         /// <summary>
