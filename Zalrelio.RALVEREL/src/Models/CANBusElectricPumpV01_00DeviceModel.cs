@@ -380,7 +380,7 @@ namespace Zalrelio.RALVEREL.Models
             // Index 1 is ExtraIOOptions. Only the bits under ModeMask are compared, so other
             // extra IO bits do not affect this check.
             if (((Twin3ExtraIOOptions) underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) ==
-                (Twin3ExtraIOOptions)3)
+                (Twin3ExtraIOOptions)Twin3ExtraIOMode.LiebherrB)
                 return false;
 
             // With the J1939 interval timer enabled and a CAN mode active, the interval type is fixed, because

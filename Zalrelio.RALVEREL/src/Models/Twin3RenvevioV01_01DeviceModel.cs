@@ -128,28 +128,28 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3Device.OptionsParameter,
                 Twin3Device.ExtraIOOptionsParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)16384) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time, delegate(DeviceItemModel item, object value, IList underlyingValues)
+            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerCommandInput) ? Twin3IntervalType.TimeCommand : Twin3IntervalType.Time, delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Choosing TimeCommand clears bit 15 (0x8000) and sets EnableIntervalTimerCommandInput. Choosing
                 // Time clears bit 14 (0x4000) and sets DisableIntervalTimerCommandInput. The getter reports
                 // TimeCommand only when bit 14 (16384) is set.
                 underlyingValues[0] = ((Twin3IntervalType)value == Twin3IntervalType.TimeCommand) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-32769))) | Twin3Options.EnableIntervalTimerCommandInput) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-16385))) | Twin3Options.DisableIntervalTimerCommandInput);
-            }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3ExtraIOOptions)(byte)underlyingValues[1] & (Twin3ExtraIOOptions)7) != (Twin3ExtraIOOptions)3 && (!((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)268435456) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.NotUsed), null, null, null, 4);
+            }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3ExtraIOOptions)(byte)underlyingValues[1] & Twin3ExtraIOOptions.ModeMask) != (Twin3ExtraIOOptions)Twin3ExtraIOMode.LiebherrB && (!((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939) || (Twin3V10_88CanMode)underlyingValues[2] == Twin3V10_88CanMode.NotUsed), null, null, null, 4);
             EnableArbitraryAddressJ1939Parameter = RegisterParameter("EnableArbitraryAddressJ1939", ParametersGeneralGeneralGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.OptionsParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)67108864), delegate(DeviceItemModel item, object value, IList underlyingValues)
+            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableArbitraryAddressJ1939), delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Enabling clears bit 27 and sets EnableArbitraryAddressJ1939. Disabling clears bit 26
                 // and sets DisableArbitraryAddressJ1939. The getter reads bit 26 (67108864).
                 underlyingValues[0] = ((bool)value) ? (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-134217729))) | Twin3Options.EnableArbitraryAddressJ1939) : (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-67108865))) | Twin3Options.DisableArbitraryAddressJ1939);
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 20);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 20);
             EnableIntervalTimerJ1939Parameter = RegisterParameter("EnableIntervalTimerJ1939", ParametersIntervalGeneralGroup, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.OptionsParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag((Twin3Options)268435456), delegate(DeviceItemModel item, object value, IList underlyingValues)
+            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[0]).HasFlag(Twin3Options.EnableIntervalTimerJ1939), delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Enabling clears bit 29 and sets EnableIntervalTimerJ1939. Disabling clears bit 28 and sets
                 // DisableIntervalTimerJ1939. The getter reads bit 28 (268435456).
@@ -161,7 +161,7 @@ namespace Zalrelio.RALVEREL.Models
                 {
                     underlyingValues[0] = (((Twin3Options)underlyingValues[0] & unchecked((Twin3Options)(-16385))) | Twin3Options.DisableIntervalTimerCommandInput);
                 }
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 5);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, Twin3Device.OptionsParameter.AccessLevelWrite, null, null, 5);
             ExtraIOModeParameter = RegisterParameter("ExtraIOMode", ParametersGeneralGeneralGroup, typeof(Twin3ExtraIOMode), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[5]
             {
                 Twin3Device.ExtraIOOptionsParameter,
@@ -169,7 +169,7 @@ namespace Zalrelio.RALVEREL.Models
                 Twin3Device.MediumDutyTimeParameter,
                 Twin3Device.LightDutyTimeParameter,
                 Twin3Device.OptionsParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (Twin3ExtraIOMode)((Twin3ExtraIOOptions)(byte)underlyingValues[0] & (Twin3ExtraIOOptions)7), delegate(DeviceItemModel item, object value, IList underlyingValues)
+            }, (DeviceItemModel item, IList underlyingValues) => (Twin3ExtraIOMode)((Twin3ExtraIOOptions)(byte)underlyingValues[0] & Twin3ExtraIOOptions.ModeMask), delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 // Mask 248 (0xF8) keeps the upper five bits, so the mode value replaces only the
                 // low three bits that the getter reads with mask 7.
@@ -201,7 +201,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The value is narrowed to a byte. The range limit above keeps it within 1 to 50.
                 underlyingValues[0] = (byte)(int)value;
-            }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[1]).HasFlag((Twin3Options)16777216), null, 1, 50, 6);
+            }, null, null, (DeviceItemModel item, IList underlyingValues) => ((Twin3Options)underlyingValues[1]).HasFlag(Twin3Options.EnablePumpLowLevelStop), null, 1, 50, 6);
             CanModeParameter = RegisterParameter("CanMode", ParametersGeneralGeneralGroup, typeof(Twin3V10_88CanMode), typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01Device.CanModeParameter, AccessLevel.Premium, Twin3RenvevioV01_01Device.CanModeParameter.AccessLevelWrite, 19);
             CanJ1939FunctionInstanceParameter = RegisterParameter("CanJ1939FunctionInstance", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
@@ -210,7 +210,7 @@ namespace Zalrelio.RALVEREL.Models
             }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)underlyingValues[0], delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = (byte)(int)value;
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3RenvevioV01_01Device.CanJ1939FunctionInstanceParameter.AccessLevelWrite, 0, 31, 22);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, Twin3RenvevioV01_01Device.CanJ1939FunctionInstanceParameter.AccessLevelWrite, 0, 31, 22);
             CanJ1939PreferredSourceAddressParameter = RegisterParameter("CanJ1939PreferredSourceAddress", ParametersGeneralGeneralGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939PreferredSourceAddressParameter,
@@ -218,7 +218,7 @@ namespace Zalrelio.RALVEREL.Models
             }, (DeviceItemModel item, IList underlyingValues) => (int)(byte)underlyingValues[0], delegate(DeviceItemModel item, object value, IList underlyingValues)
             {
                 underlyingValues[0] = (byte)(int)value;
-            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, Twin3Device.CanJ1939PreferredSourceAddressParameter.AccessLevelWrite, 128, 247, 21);
+            }, null, null, null, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, Twin3Device.CanJ1939PreferredSourceAddressParameter.AccessLevelWrite, 128, 247, 21);
             // TEC and REC are read from the same J1939 status item and are visible at Debug access
             // only.
             CanDebugTecParameter = RegisterParameterReadOnly("CanDebugTec", DebugCanControllerCountersGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), Twin3RenvevioV01_01Device.CanJ1939StatusParameter, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).Tec, AccessLevel.Debug, 0);
@@ -227,111 +227,111 @@ namespace Zalrelio.RALVEREL.Models
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => ((Twin3CanJ1939Status)underlyingValues[0]).ClaimState, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             CanJ1939SourceAddressParameter = RegisterParameterReadOnly("CanJ1939SourceAddress", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Status)underlyingValues[0]).SourceAddress, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, 1);
             // Every pending fault flag reads one bit of PendingFaults in the shared J1939 status
             // item. All of them are hidden when the CAN mode is zero.
             PendingDtc5531_04ErrorParameter = RegisterParameterReadOnly("PendingDtc5531_04Error", DiagnosisDtc5531_04Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 0)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 0)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc0629_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0629_12Error", DiagnosisDtc0629_12Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 1)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 1)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc0628_12ErrorParameter = RegisterParameterReadOnly("PendingDtc0628_12Error", DiagnosisDtc0628_12Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 2)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 2)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5524_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5524_07Error", DiagnosisDtc5524_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 3)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 3)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5522_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5522_07Error", DiagnosisDtc5522_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 4)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 4)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5523_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5523_07Error", DiagnosisDtc5523_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 5)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 5)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5527_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_05Error", DiagnosisDtc5527_05Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 6)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 6)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5527_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5527_06Error", DiagnosisDtc5527_06Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 7)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 7)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc3597_04ErrorParameter = RegisterParameterReadOnly("PendingDtc3597_04Error", DiagnosisDtc3597_04Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 8)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 8)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5528_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_05Error", DiagnosisDtc5528_05Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 9)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 9)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5528_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5528_06Error", DiagnosisDtc5528_06Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 10)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 10)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5529_05ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_05Error", DiagnosisDtc5529_05Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 11)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 11)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5529_06ErrorParameter = RegisterParameterReadOnly("PendingDtc5529_06Error", DiagnosisDtc5529_06Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 12)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 12)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5519_18ErrorParameter = RegisterParameterReadOnly("PendingDtc5519_18Error", DiagnosisDtc5519_18Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 13)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 13)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5526_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5526_11Error", DiagnosisDtc5526_11Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 14)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 14)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5525_07ErrorParameter = RegisterParameterReadOnly("PendingDtc5525_07Error", DiagnosisDtc5525_07Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 15)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 15)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             PendingDtc5521_11ErrorParameter = RegisterParameterReadOnly("PendingDtc5521_11Error", DiagnosisDtc5521_11Group, typeof(bool), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3RenvevioV01_01Device.CanJ1939StatusParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 16)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 0);
+            }, (DeviceItemModel item, IList underlyingValues) => (((Twin3CanJ1939Status)underlyingValues[0]).PendingFaults & (1u << 16)) != 0, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 0);
             // The request and transmit counts come from the J1939 counters item, not from the
             // status item.
             CanJ1939Vls1RequestsReceivedParameter = RegisterParameterReadOnly("CanJ1939Vls1RequestsReceived", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939CountersParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 2);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls1RequestsReceived, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, 2);
             CanJ1939Vls2TransmittedParameter = RegisterParameterReadOnly("CanJ1939Vls2Transmitted", DiagnosisJ1939StatusGroup, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939CountersParameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Premium, 3);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939Counters)underlyingValues[0]).Vls2Transmitted, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Premium, 3);
             // Fault counters are single bytes, so each one reads 0 to 255. They are spread over
             // three counter items of eight bytes: codes up to 5527_06 use counters 1, 5528 to 5525
             // and then 3597_04 use counters 2, and 5521_11 uses counters 3.
@@ -339,87 +339,87 @@ namespace Zalrelio.RALVEREL.Models
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc0629_12ErrorsParameter = RegisterParameterReadOnly("Dtc0629_12Errors", DiagnosisDtc0629_12Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc0628_12ErrorsParameter = RegisterParameterReadOnly("Dtc0628_12Errors", DiagnosisDtc0628_12Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5524_07ErrorsParameter = RegisterParameterReadOnly("Dtc5524_07Errors", DiagnosisDtc5524_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5522_07ErrorsParameter = RegisterParameterReadOnly("Dtc5522_07Errors", DiagnosisDtc5522_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5523_07ErrorsParameter = RegisterParameterReadOnly("Dtc5523_07Errors", DiagnosisDtc5523_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5527_05ErrorsParameter = RegisterParameterReadOnly("Dtc5527_05Errors", DiagnosisDtc5527_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5527_06ErrorsParameter = RegisterParameterReadOnly("Dtc5527_06Errors", DiagnosisDtc5527_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters1Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters1)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc3597_04ErrorsParameter = RegisterParameterReadOnly("Dtc3597_04Errors", DiagnosisDtc3597_04Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte8, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5528_05ErrorsParameter = RegisterParameterReadOnly("Dtc5528_05Errors", DiagnosisDtc5528_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5528_06ErrorsParameter = RegisterParameterReadOnly("Dtc5528_06Errors", DiagnosisDtc5528_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte2, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5529_05ErrorsParameter = RegisterParameterReadOnly("Dtc5529_05Errors", DiagnosisDtc5529_05Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte3, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5529_06ErrorsParameter = RegisterParameterReadOnly("Dtc5529_06Errors", DiagnosisDtc5529_06Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte4, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5519_18ErrorsParameter = RegisterParameterReadOnly("Dtc5519_18Errors", DiagnosisDtc5519_18Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte5, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5526_11ErrorsParameter = RegisterParameterReadOnly("Dtc5526_11Errors", DiagnosisDtc5526_11Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte6, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5525_07ErrorsParameter = RegisterParameterReadOnly("Dtc5525_07Errors", DiagnosisDtc5525_07Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters2Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters2)underlyingValues[0]).Byte7, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
             Dtc5521_11ErrorsParameter = RegisterParameterReadOnly("Dtc5521_11Errors", DiagnosisDtc5521_11Group, typeof(int), typeof(Twin3RenvevioV01_01DeviceModel), new DeviceItem[2]
             {
                 Twin3Device.CanJ1939DtcCounters3Parameter,
                 Twin3RenvevioV01_01Device.CanModeParameter
-            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != 0, AccessLevel.Debug, 1);
+            }, (DeviceItemModel item, IList underlyingValues) => (int)((Twin3CanJ1939StcCounters3)underlyingValues[0]).Byte1, (DeviceItemModel item, IList underlyingValues) => (Twin3V10_88CanMode)underlyingValues[1] != Twin3V10_88CanMode.NotUsed, AccessLevel.Debug, 1);
         }
 
         /// <summary>
