@@ -351,9 +351,9 @@ namespace Zalrelio.RALVEREL.Models
 		{
 			// The underlying value must already be a sequence of
 			// EcoPlusCountersClearedEventRecord.
-			var counterss = (IEnumerable<EcoPlusCountersClearedEventRecord>)underlyingValues[0];
+			var clearedRecords = (IEnumerable<EcoPlusCountersClearedEventRecord>)underlyingValues[0];
 
-			foreach (var counters in counterss)
+			foreach (var counters in clearedRecords)
 				yield return new DeviceRelativeEventRecord (
 					counters.Timestamp == 0 ? TimeSpan.MinValue : TimeSpan.FromSeconds (counters.Timestamp),
 					string.Format (

@@ -608,28 +608,28 @@ namespace Zalrelio.RALVEREL.Models
         public event EventHandler<AsyncCompletedEventArgs> RestoreCompleted;
         private void OnDfuModeEntered()
         {
-            EventHandler d = DfuModeEntered;
-            if (d != null) d(this, EventArgs.Empty);
+            EventHandler handler = DfuModeEntered;
+            if (handler != null) handler(this, EventArgs.Empty);
         }
         private void OnLeaveDfuModeCompleted(bool cancelled, Exception error)
         {
-            EventHandler<AsyncCompletedEventArgs> d = LeaveDfuModeCompleted;
-            if (d != null) d(this, new AsyncCompletedEventArgs(error, cancelled, null));
+            EventHandler<AsyncCompletedEventArgs> handler = LeaveDfuModeCompleted;
+            if (handler != null) handler(this, new AsyncCompletedEventArgs(error, cancelled, null));
         }
         private void OnUpdateFirmwareCompleted(bool cancelled, Exception error)
         {
-            EventHandler<AsyncCompletedEventArgs> d = UpdateFirmwareCompleted;
-            if (d != null) d(this, new AsyncCompletedEventArgs(error, cancelled, null));
+            EventHandler<AsyncCompletedEventArgs> handler = UpdateFirmwareCompleted;
+            if (handler != null) handler(this, new AsyncCompletedEventArgs(error, cancelled, null));
         }
         private void OnReconnectCompleted(DeviceModel result, bool cancelled, Exception error)
         {
-            EventHandler<UpdateFirmwaretWizardModelReconnectCompletedEventArgs> d = ReconnectCompleted;
-            if (d != null) d(this, new UpdateFirmwaretWizardModelReconnectCompletedEventArgs(result, error, cancelled, null));
+            EventHandler<UpdateFirmwaretWizardModelReconnectCompletedEventArgs> handler = ReconnectCompleted;
+            if (handler != null) handler(this, new UpdateFirmwaretWizardModelReconnectCompletedEventArgs(result, error, cancelled, null));
         }
         private void OnRestoreCompleted(bool cancelled, Exception error)
         {
-            EventHandler<AsyncCompletedEventArgs> d = RestoreCompleted;
-            if (d != null) d(this, new AsyncCompletedEventArgs(error, cancelled, null));
+            EventHandler<AsyncCompletedEventArgs> handler = RestoreCompleted;
+            if (handler != null) handler(this, new AsyncCompletedEventArgs(error, cancelled, null));
         }
         #endregion
 
@@ -637,8 +637,8 @@ namespace Zalrelio.RALVEREL.Models
         public event PropertyChangedEventHandler PropertyChanged;
         private void OnPropertyChanged(string propertyName)
         {
-            PropertyChangedEventHandler h = PropertyChanged;
-            if (h != null) h(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null) handler(this, new PropertyChangedEventArgs(propertyName));
         }
         #endregion
 
