@@ -62,7 +62,7 @@ namespace Zalrelio.RALVEREL.Models
                 // The system part is passed as zero, so only the AutoBleedExecuted process bit
                 // decides this error. The value 7 matches the displayIndex of the
                 // AutoBleedExecuted alarm and record mask parameters below.
-                return ConvertError(item, underlyingValues, (SingleLineV1_3SystemError)0, SingleLineV1_3ProcessError.AutoBleedExecuted);
+                return ConvertError(item, underlyingValues, SingleLineV1_3SystemError.None, SingleLineV1_3ProcessError.AutoBleedExecuted);
             }, displayIndex: 7);
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The system part is zero, so only the AutoBleedStatus process bit counts here.
                 // The value 6 matches the displayIndex of the AutoBleedStatus mask parameters.
-                return ConvertError(item, underlyingValues, (SingleLineV1_3SystemError)0, SingleLineV1_3ProcessError.AutoBleedStatus);
+                return ConvertError(item, underlyingValues, SingleLineV1_3SystemError.None, SingleLineV1_3ProcessError.AutoBleedStatus);
             }, displayIndex: 6);
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The process part is zero, so only the PumpConnection system bit counts here. The
                 // value 12 matches the displayIndex of the PumpConnection mask parameters.
-                return ConvertError(item, underlyingValues, SingleLineV1_3SystemError.PumpConnection, (SingleLineV1_3ProcessError)0);
+                return ConvertError(item, underlyingValues, SingleLineV1_3SystemError.PumpConnection, SingleLineV1_3ProcessError.None);
             }, displayIndex: 12);
 
         #endregion
