@@ -122,8 +122,7 @@ namespace Zalrelio.RALVEREL.Models
         {
             // DateTimeOffset hashes by UTC instant, so this XOR stays consistent with Equals for
             // the same moment in different offsets.
-            var p = this._startTime.GetHashCode() ^ this._endTime.GetHashCode() ^ this._count.GetHashCode();
-            return p.GetHashCode();
+            return this._startTime.GetHashCode() ^ this._endTime.GetHashCode() ^ this._count.GetHashCode();
         }
 
         /// <see cref="Object.ToString()" />

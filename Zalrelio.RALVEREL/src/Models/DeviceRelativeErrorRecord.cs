@@ -111,8 +111,7 @@ namespace Zalrelio.RALVEREL.Models
         public override Int32 GetHashCode()
         {
             // XOR of exactly the fields Equals compares, so equal records always hash alike.
-            var p = this._startTime.GetHashCode() ^ this._endTime.GetHashCode() ^ this._count.GetHashCode();
-            return p.GetHashCode();
+            return this._startTime.GetHashCode() ^ this._endTime.GetHashCode() ^ this._count.GetHashCode();
         }
 
         /// <see cref="Object.ToString()" />
