@@ -122,7 +122,7 @@ namespace Zalrelio.RALVEREL.Models {
       // Unsubscribe first, so the handler runs once per CreateAsync.
       selectedDevice.CreateCompleted -= SelectedDevice_CreateCompleted;
 
-      object pendingConnect = null;
+      object userState = null;
       lock (this) {
         // The token passed to CreateAsync marks the current connect. A completion carrying any
         // other token is stale, and the device it created has no owner, so it is disposed here
@@ -131,7 +131,7 @@ namespace Zalrelio.RALVEREL.Models {
           _pendingConnect = null;
           // ConnectCompleted handlers receive the selected factory as userState, not the internal
           // token.
-          pendingConnect = SelectedDevice;
+          userState = SelectedDevice;
         } else {
           if (!e.Cancelled&&null==e.Error) {
             e.Result.Dispose();
@@ -145,19 +145,19 @@ namespace Zalrelio.RALVEREL.Models {
       // Scanning stops once a connect finishes, whatever its outcome.
       _scanner.Stop();
       if (e.Cancelled) {
-        OnConnectCompleted(null, null, true, pendingConnect);
+        OnConnectCompleted(null, null, true, userState);
         return;
       } else if (null!=e.Error) {
-        OnConnectCompleted(null, e.Error, false, pendingConnect);
+        OnConnectCompleted(null, e.Error, false, userState);
         return;
       }
       try {
         ConnectedDevice = DeviceModel.Create(e.Result);
-        OnConnectCompleted(ConnectedDevice, null, false, pendingConnect);
+        OnConnectCompleted(ConnectedDevice, null, false, userState);
       } catch (Exception ex) {
         // No DeviceModel took ownership of the created device, so it is released here.
         e.Result.Dispose();
-        OnConnectCompleted(null, ex, false, pendingConnect);
+        OnConnectCompleted(null, ex, false, userState);
       }
     }
 
