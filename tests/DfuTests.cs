@@ -16,7 +16,7 @@ using Zalrelio.RALVEREL.Security;
 namespace Zalrelio.RALVEREL.Tests
 {
 	/// <summary>
-	/// Firmware update over USB DFU (issue 10), run against the simulated DFU device of stubs/dfu:
+	/// Firmware update over USB DFU, run against the simulated DFU device of stubs/dfu:
 	/// the Mono dllmaps beside the test assembly route STDFU, STDFUPRT, STDFUFiles, setupapi and the
 	/// user32/kernel32 calls of DeviceEvents to libdfusim.so. The simulated flash is 64 sectors of
 	/// 2 KB at 0x08000000 and holds an earlier firmware (not erased) until something is written.

@@ -11,7 +11,7 @@ using Zalrelio.RALVEREL.Security;
 namespace Zalrelio.RALVEREL.Tests
 {
 	/// <summary>
-	/// The models of the device families whose registrations were written for issue 7, each over a simulated
+	/// The models of several device families, each over a simulated
 	/// device of its family, connected as the program connects it.
 	/// </summary>
 	public class FamilyModelTests : IDisposable
