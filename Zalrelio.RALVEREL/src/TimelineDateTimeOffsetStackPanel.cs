@@ -454,9 +454,9 @@ namespace Zalrelio.RALVEREL
                 intervalProvider = IntervalPeriodProvider.Millennium;
                 foreach (var candidateProvider in IntervalPeriodProvider.GetDefaultProviders())
                 {
-                    var samplePeroid = candidateProvider.GetSamplePeriod();
-                    var intervalWidth = samplePeroid.Duration.Ticks / ticksPerPixel;
-                    var formattedText = new FormattedText(samplePeroid.ToString(culture), culture, flowDirection, typeface, emSize, Foreground) { MaxLineCount = 1 };
+                    var samplePeriod = candidateProvider.GetSamplePeriod();
+                    var intervalWidth = samplePeriod.Duration.Ticks / ticksPerPixel;
+                    var formattedText = new FormattedText(samplePeriod.ToString(culture), culture, flowDirection, typeface, emSize, Foreground) { MaxLineCount = 1 };
 
                     if (formattedText.Width * 1.1 <= intervalWidth)
                     {

@@ -711,20 +711,20 @@ namespace Zalrelio.RALVEREL
                 // interval wins. Example: at 100,000 ticks per pixel a one-second interval is
                 // 10,000,000 / 100,000 = 100 px wide, so the sample label may be at most about
                 // 90.9 px wide.
-                foreach (var ip in IntervalPeriodProvider.GetDefaultProviders())
+                foreach (var candidateProvider in IntervalPeriodProvider.GetDefaultProviders())
                 {
                     // Only the sample's duration and its formatted label are used, to measure a
                     // typical label for this scale.
-                    var sampleType = ip.GetSamplePeriod();
-                    var width = sampleType.Duration.Ticks / currentTicksPerPixel;
-                    var formattedText = new FormattedText(sampleType.ToString(culture), culture, flowDirection, typeface, fontSize, foreground)
+                    var samplePeriod = candidateProvider.GetSamplePeriod();
+                    var width = samplePeriod.Duration.Ticks / currentTicksPerPixel;
+                    var formattedText = new FormattedText(samplePeriod.ToString(culture), culture, flowDirection, typeface, fontSize, foreground)
                         { MaxLineCount = 1 };
 
                     // Some languages may use longer glyphs.
                     // Demand at most 110% use of the space.
                     if ((formattedText.Width * 1.1) <= width)
                     {
-                        newIntervalProvider = ip;
+                        newIntervalProvider = candidateProvider;
                         headerHeight = formattedText.Height + 2;
                         break;
                     }
@@ -1275,10 +1275,10 @@ namespace Zalrelio.RALVEREL
             var valueVisibleMinimum = (TimeSpan)baseValue;
 
             // Without horizontal scrolling the full range is visible.
-            var tspsp = d as TimelineTimeSpanStackPanel;
+            var panel = d as TimelineTimeSpanStackPanel;
             // With horizontal scrolling off, the visible range is forced to the full range. The
             // base value is kept, so re-enabling scrolling brings it back, clamped.
-            if (tspsp != null && !tspsp.allowHorizontalScroll)
+            if (panel != null && !panel.allowHorizontalScroll)
             {
                 return minimumMinimumVisible;
             }
@@ -1307,8 +1307,8 @@ namespace Zalrelio.RALVEREL
             var valueVisibleMaximum = (TimeSpan)baseValue;
 
             // Without horizontal scrolling the full range is visible.
-            var tspsp = d as TimelineTimeSpanStackPanel;
-            if (tspsp != null && !tspsp.allowHorizontalScroll)
+            var panel = d as TimelineTimeSpanStackPanel;
+            if (panel != null && !panel.allowHorizontalScroll)
             {
                 return maximumMaximumVisible;
             }

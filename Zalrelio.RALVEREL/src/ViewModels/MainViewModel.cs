@@ -263,13 +263,13 @@ namespace Zalrelio.RALVEREL.ViewModels
 						{
 							try
 							{
-								string fileName2 = Path.GetFileName(e.FileName);
-								fileDialog.FileName = fileName2;
+								string suggestedName = Path.GetFileName(e.FileName);
+								fileDialog.FileName = suggestedName;
 								// The folder is whatever precedes the file name in the suggested
 								// path. For example, "C:\logs\a.ralverel-log" gives "C:\logs\".
 								// Malformed paths are ignored and the dialog opens in its default
 								// folder.
-								fileDialog.InitialDirectory = e.FileName.Substring(0, e.FileName.Length - fileName2.Length);
+								fileDialog.InitialDirectory = e.FileName.Substring(0, e.FileName.Length - suggestedName.Length);
 							}
 							catch
 							{
