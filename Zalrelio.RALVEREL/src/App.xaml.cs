@@ -83,12 +83,12 @@ namespace Zalrelio.RALVEREL
 			{
 				if (_version == null)
 				{
-					var productAttribute = Assembly.GetEntryAssembly()?.
+					var versionAttribute = Assembly.GetEntryAssembly()?.
 						GetCustomAttributes(typeof(AssemblyInformationalVersionAttribute), false).Cast<AssemblyInformationalVersionAttribute>().FirstOrDefault();
 					// A missing attribute gives null; a text that does not parse as a Version
 					// leaves the cache null and is reparsed on every call.
-					if (String.IsNullOrEmpty(productAttribute?.InformationalVersion)) return null;
-					Version.TryParse(productAttribute.InformationalVersion, out _version);
+					if (String.IsNullOrEmpty(versionAttribute?.InformationalVersion)) return null;
+					Version.TryParse(versionAttribute.InformationalVersion, out _version);
 				}
 				return _version;
 			}
@@ -132,7 +132,7 @@ namespace Zalrelio.RALVEREL
 			// The second argument makes the culture follow the user's overrides from the control
 			// panel.
 			CultureInfo.DefaultThreadCurrentCulture = new CultureInfo(CultureInfo.CurrentCulture.LCID, true);
-			TextBoxBase.UndoLimitProperty.OverrideMetadata(typeof(TextBox), new FrameworkPropertyMetadata((Object) 10));
+			TextBoxBase.UndoLimitProperty.OverrideMetadata(typeof(TextBox), new FrameworkPropertyMetadata(10));
 			EventManager.RegisterClassHandler(typeof(TextBox), UIElement.GotKeyboardFocusEvent, new RoutedEventHandler(TextBox_GotKeyboardFocus));
 			FrameworkCompatibilityPreferences.KeepTextBoxDisplaySynchronizedWithTextProperty = false;
 			this._mainViewModel = new MainViewModel();
