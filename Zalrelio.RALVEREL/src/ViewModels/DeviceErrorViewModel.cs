@@ -35,9 +35,9 @@ namespace Zalrelio.RALVEREL.ViewModels
             Comparer<T> comparer = Comparer<T>.Default;
             // When the item is not initialized the target set is empty, so every current entry
             // gets removed below.
-            var error = this.IsInitialized ? (IEnumerable<T>)(object)this.Device.GetError((DeviceErrorModel)this.Item) : new T[0];
+            var records = this.IsInitialized ? (IEnumerable<T>)(object)this.Device.GetError((DeviceErrorModel)this.Item) : new T[0];
             // ToArray takes a snapshot before _items is changed inside the loop.
-            foreach (var e in error.Except(_items).ToArray())
+            foreach (var e in records.Except(_items).ToArray())
             {
                 int i = 0;
                 // Walks past entries that sort at or before the new one, so equal-ranked entries
@@ -49,7 +49,7 @@ namespace Zalrelio.RALVEREL.ViewModels
             }
             // Removal runs after insertion so that entries still present on the device are never
             // dropped and added back.
-            foreach (var e in _items.Except(error).ToArray())
+            foreach (var e in _items.Except(records).ToArray())
                 _items.Remove(e);
             // Keeps the newest entry current; the view exists only once Items has been read.
             if (_itemsView != null)

@@ -34,9 +34,9 @@ namespace Zalrelio.RALVEREL.ViewModels
             base.Device_ItemChanged();
             Comparer<T> comparer = Comparer<T>.Default;
             // An uninitialized item yields an empty target set, so the list is emptied.
-            var @event = this.IsInitialized ? (IEnumerable<T>)(object)this.Device.GetEvent((DeviceEventModel)this.Item) : new T[0];
+            var records = this.IsInitialized ? (IEnumerable<T>)(object)this.Device.GetEvent((DeviceEventModel)this.Item) : new T[0];
             // Snapshot with ToArray because _items is changed while the loop runs.
-            foreach (var e in @event.Except(_items).ToArray())
+            foreach (var e in records.Except(_items).ToArray())
             {
                 int i = 0;
                 // Stops at the first entry that sorts after the new one; ties land after existing
@@ -47,7 +47,7 @@ namespace Zalrelio.RALVEREL.ViewModels
                     _items.Insert(i, e);
             }
             // Stale entries are dropped only after new ones are in, so shared entries stay put.
-            foreach (var e in _items.Except(@event).ToArray())
+            foreach (var e in _items.Except(records).ToArray())
                 _items.Remove(e);
             // _itemsView is created lazily by Items; until then there is no current position to
             // move.
