@@ -54,10 +54,9 @@ namespace Zalrelio.Windows
 
         protected override void OnExit(object sender, ExitEventArgs e)
         {
-            int cookie = 0;
             // Exit and Dispose both swap the cookie to zero atomically, so whichever runs first
             // revokes the registration and the other does nothing.
-            cookie = Interlocked.Exchange(ref typeRegistrationCookie, cookie);
+            int cookie = Interlocked.Exchange(ref typeRegistrationCookie, 0);
             if (cookie != 0)
             {
                 var regServices = new System.Runtime.InteropServices.RegistrationServices();
@@ -71,8 +70,7 @@ namespace Zalrelio.Windows
         {
             base.Dispose(disposing);
 
-            int cookie = 0;
-            cookie = Interlocked.Exchange(ref typeRegistrationCookie, cookie);
+            int cookie = Interlocked.Exchange(ref typeRegistrationCookie, 0);
             if (cookie != 0)
             {
                 var regServices = new System.Runtime.InteropServices.RegistrationServices();

@@ -248,9 +248,9 @@ namespace Zalrelio.Windows
     {
       ProcessCommandLineArguments(e.Args, false);
 
-      // A timeout of -1 waits forever, and false keeps the registration repeating, so each Set of
-      // the auto-reset event delivers one callback.
-      var registeredWaitHandle = ThreadPool.RegisterWaitForSingleObject(waitHandle, ReceiveCommandLineArguments, null, -1, false);
+      // An infinite timeout waits forever, and false keeps the registration repeating, so each Set
+      // of the auto-reset event delivers one callback.
+      var registeredWaitHandle = ThreadPool.RegisterWaitForSingleObject(waitHandle, ReceiveCommandLineArguments, null, Timeout.Infinite, false);
       // Only one wait registration may exist. Any previous one is swapped out and unregistered,
       // and OnExit and Dispose use the same exchange, so each registration is unregistered exactly
       // once.
@@ -265,18 +265,14 @@ namespace Zalrelio.Windows
 
     protected virtual void OnExit(object sender, ExitEventArgs e)
     {
-      RegisteredWaitHandle registeredWaitHandle = null;
-
-      registeredWaitHandle = Interlocked.Exchange(ref registeredEvent, registeredWaitHandle);
+      RegisteredWaitHandle registeredWaitHandle = Interlocked.Exchange(ref registeredEvent, null);
       if (registeredWaitHandle != null)
         registeredWaitHandle.Unregister(null);
     }
 
     protected virtual void Dispose(bool disposing)
     {
-      RegisteredWaitHandle registeredWaitHandle = null;
-
-      registeredWaitHandle = Interlocked.Exchange(ref registeredEvent, registeredWaitHandle);
+      RegisteredWaitHandle registeredWaitHandle = Interlocked.Exchange(ref registeredEvent, null);
       if (registeredWaitHandle != null)
         registeredWaitHandle.Unregister(null);
 
