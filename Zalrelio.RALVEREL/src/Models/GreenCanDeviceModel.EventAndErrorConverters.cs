@@ -22,7 +22,7 @@ namespace Zalrelio.RALVEREL.Models
                 // A zero timestamp maps to DateTimeOffset.MinValue and is not shifted to local
                 // time. Otherwise Index adds 3 ms per step, so records sharing one second stay in
                 // order: timestamp 100 with Index 2 gives ProductionDateBase + 100 s + 6 ms.
-                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds((double)(record.Index * 3))).ToLocalTime(), null);
+                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds(record.Index * 3)).ToLocalTime(), null);
             }
         }
 
@@ -31,7 +31,7 @@ namespace Zalrelio.RALVEREL.Models
             var records = (IEnumerable<GdapUserIDEventRecord>)underlyingValues[0];
             foreach (var record in records)
             {
-                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds((double)(record.Index * 3))).ToLocalTime(), (string)record.UserID);
+                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds(record.Index * 3)).ToLocalTime(), (string)record.UserID);
             }
         }
 
@@ -42,7 +42,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // The address is shown as fixed eight-digit uppercase hex, for example 255 gives
                 // 0x000000FF.
-                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds((double)(record.Index * 3))).ToLocalTime(), string.Format("0x{0:X8}", record.Address));
+                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds(record.Index * 3)).ToLocalTime(), string.Format("0x{0:X8}", record.Address));
             }
         }
 
@@ -52,7 +52,7 @@ namespace Zalrelio.RALVEREL.Models
             foreach (var record in records)
             {
                 // A zero ResetSource gives null detail rather than the text "0".
-                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds((double)(record.Index * 3))).ToLocalTime(), record.ResetSource != 0 ? string.Format("{0}", record.ResetSource) : null);
+                yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds(record.Index * 3)).ToLocalTime(), record.ResetSource != 0 ? string.Format("{0}", record.ResetSource) : null);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Zalrelio.RALVEREL.Models
             {
                 if (record.EventType == eventType)
                 {
-                    yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds((double)(record.Index * 3))).ToLocalTime(), null);
+                    yield return new DeviceAbsoluteEventRecord(record.Timestamp == 0 ? DateTimeOffset.MinValue : (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp) + TimeSpan.FromMilliseconds(record.Index * 3)).ToLocalTime(), null);
                 }
             }
         }
@@ -101,17 +101,17 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         protected static object ConvertCurrentXErrorsParameter(DeviceItemModel item, IList underlyingValues)
         {
-            var value = (IEnumerable<GdapErrorRecord>)underlyingValues[0];
-            int num = 0;
-            foreach (var current in value)
+            var records = (IEnumerable<GdapErrorRecord>)underlyingValues[0];
+            int count = 0;
+            foreach (var record in records)
             {
-                if (current.IsPending)
+                if (record.IsPending)
                 {
-                    num = current.Count;
+                    count = record.Count;
                     break;
                 }
             }
-            return num;
+            return count;
         }
 
         /// <summary>
@@ -120,10 +120,10 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         protected static object ConvertLargestXErrorsParameter(DeviceItemModel item, IList underlyingValues)
         {
-            var value = (IList<GdapErrorRecord>)underlyingValues[0];
-            if (value.Count > 0 && !value[0].IsPending)
+            var records = (IList<GdapErrorRecord>)underlyingValues[0];
+            if (records.Count > 0 && !records[0].IsPending)
             {
-                return (int)value[0].Count;
+                return (int)records[0].Count;
             }
             return 0;
         }
@@ -134,12 +134,12 @@ namespace Zalrelio.RALVEREL.Models
         /// </summary>
         protected static object ConvertLargestXTimestampParameter(DeviceItemModel item, IList underlyingValues)
         {
-            var value = (IList<GdapErrorRecord>)underlyingValues[0];
-            if (value.Count > 0 && !value[0].IsPending)
+            var records = (IList<GdapErrorRecord>)underlyingValues[0];
+            if (records.Count > 0 && !records[0].IsPending)
             {
                 // EndTimestamp is not checked for zero here, so a zero value yields
                 // ProductionDateBase itself rather than MinValue.
-                return (Zalrelio.RALVEREL.Core.Session.GdapDevice.ProductionDateBase + TimeSpan.FromSeconds((double)value[0].EndTimestamp)).ToLocalTime();
+                return (GdapDevice.ProductionDateBase + TimeSpan.FromSeconds(records[0].EndTimestamp)).ToLocalTime();
             }
             return DateTimeOffset.MinValue;
         }

@@ -120,42 +120,42 @@ namespace Zalrelio.RALVEREL.Models
 
 		private static object IsOutput1Inverted(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsOutputInverted(underlyingValues, 1);
+			return IsOutputInverted(underlyingValues, (int)GreenCanGreensightInvertedOutputs.Out1);
 		}
 
 		private static void SetOutput1Inverted(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetOutputInverted(underlyingValues, value, 1);
+			SetOutputInverted(underlyingValues, value, (int)GreenCanGreensightInvertedOutputs.Out1);
 		}
 
 		private static object IsOutput2Inverted(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsOutputInverted(underlyingValues, 2);
+			return IsOutputInverted(underlyingValues, (int)GreenCanGreensightInvertedOutputs.Out2);
 		}
 
 		private static void SetOutput2Inverted(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetOutputInverted(underlyingValues, value, 2);
+			SetOutputInverted(underlyingValues, value, (int)GreenCanGreensightInvertedOutputs.Out2);
 		}
 
 		private static object IsOutput3Inverted(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsOutputInverted(underlyingValues, 4);
+			return IsOutputInverted(underlyingValues, (int)GreenCanGreensightInvertedOutputs.Out3);
 		}
 
 		private static void SetOutput3Inverted(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetOutputInverted(underlyingValues, value, 4);
+			SetOutputInverted(underlyingValues, value, (int)GreenCanGreensightInvertedOutputs.Out3);
 		}
 
 		private static object IsOutput4Inverted(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsOutputInverted(underlyingValues, 8);
+			return IsOutputInverted(underlyingValues, (int)GreenCanGreensightInvertedOutputs.Out4);
 		}
 
 		private static void SetOutput4Inverted(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetOutputInverted(underlyingValues, value, 8);
+			SetOutputInverted(underlyingValues, value, (int)GreenCanGreensightInvertedOutputs.Out4);
 		}
 
 		private static object IsErrorEnabled(IList underlyingValues, int bit)
@@ -175,92 +175,92 @@ namespace Zalrelio.RALVEREL.Models
 
 		private static object IsError1Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 1);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.Timeout);
 		}
 
 		private static void SetError1Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 1);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.Timeout);
 		}
 
 		private static object IsError2Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 2);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.OvercurrentOutput1);
 		}
 
 		private static void SetError2Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 2);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.OvercurrentOutput1);
 		}
 
 		private static object IsError3Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 4);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.OvercurrentOutput2);
 		}
 
 		private static void SetError3Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 4);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.OvercurrentOutput2);
 		}
 
 		private static object IsError4Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 8);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.OvercurrentOutput3);
 		}
 
 		private static void SetError4Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 8);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.OvercurrentOutput3);
 		}
 
 		private static object IsError5Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 16);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.OvercurrentOutput4);
 		}
 
 		private static void SetError5Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 16);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.OvercurrentOutput4);
 		}
 
 		private static object IsError6Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 32);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.OvercurrentOutput5);
 		}
 
 		private static void SetError6Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 32);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.OvercurrentOutput5);
 		}
 
 		private static object IsError7Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 64);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.CanBus);
 		}
 
 		private static void SetError7Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 64);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.CanBus);
 		}
 
 		private static object IsError8Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 128);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.Greensight);
 		}
 
 		private static void SetError8Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 128);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.Greensight);
 		}
 
 		private static object IsError9Enabled(DeviceItemModel item, IList underlyingValues)
 		{
-			return IsErrorEnabled(underlyingValues, 256);
+			return IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.AllLampsOn);
 		}
 
 		private static void SetError9Enabled(DeviceItemModel item, object value, IList underlyingValues)
 		{
-			SetErrorEnabled(underlyingValues, value, 256);
+			SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.AllLampsOn);
 		}
 	}
 }

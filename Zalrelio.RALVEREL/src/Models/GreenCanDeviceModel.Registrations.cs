@@ -441,23 +441,23 @@ namespace Zalrelio.RALVEREL.Models
                 IsError9Enabled, SetError9Enabled, null, null, null, IsGreensightApplication, null, null, 8);
             Greensight_EnabledErrors_NoCommandParameter = RegisterParameter("Greensight_EnabledErrors_NoCommand", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Greensight_DisabledErrorsParameter, GreenCanDevice.Common_ApplicationTypeParameter },
-                (item, underlyingValues) => IsErrorEnabled(underlyingValues, 0x0200), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, 0x0200),
+                (item, underlyingValues) => IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.NoCommand), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.NoCommand),
                 null, null, null, IsGreensightApplication, null, null, 9);
             Greensight_EnabledErrors_WindPhenomenaParameter = RegisterParameter("Greensight_EnabledErrors_WindPhenomena", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Greensight_DisabledErrorsParameter, GreenCanDevice.Common_ApplicationTypeParameter },
-                (item, underlyingValues) => IsErrorEnabled(underlyingValues, 0x0400), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, 0x0400),
+                (item, underlyingValues) => IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.WindPhenomena), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.WindPhenomena),
                 null, null, null, IsGreensightApplication, null, null, 10);
             Greensight_EnabledErrors_InvalidCommandParameter = RegisterParameter("Greensight_EnabledErrors_InvalidCommand", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Greensight_DisabledErrorsParameter, GreenCanDevice.Common_ApplicationTypeParameter },
-                (item, underlyingValues) => IsErrorEnabled(underlyingValues, 0x0800), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, 0x0800),
+                (item, underlyingValues) => IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.InvalidCommand), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.InvalidCommand),
                 null, null, null, IsGreensightApplication, null, null, 11);
             Greensight_EnabledErrors_TooManyObjectsParameter = RegisterParameter("Greensight_EnabledErrors_TooManyObjects", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Greensight_DisabledErrorsParameter, GreenCanDevice.Common_ApplicationTypeParameter },
-                (item, underlyingValues) => IsErrorEnabled(underlyingValues, 0x1000), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, 0x1000),
+                (item, underlyingValues) => IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.TooManyObjects), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.TooManyObjects),
                 null, null, null, IsGreensightApplication, null, null, 12);
             Greensight_EnabledErrors_CycleCounterParameter = RegisterParameter("Greensight_EnabledErrors_CycleCounter", ParametersSystemErrorAlarmMaskGroup, typeof(bool), typeof(GreenCanDeviceModel),
                 new DeviceItem[] { GreenCanDevice.Greensight_DisabledErrorsParameter, GreenCanDevice.Common_ApplicationTypeParameter },
-                (item, underlyingValues) => IsErrorEnabled(underlyingValues, 0x2000), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, 0x2000),
+                (item, underlyingValues) => IsErrorEnabled(underlyingValues, (int)GreenCanGreensightErrors.CycleCounter), (item, value, underlyingValues) => SetErrorEnabled(underlyingValues, value, (int)GreenCanGreensightErrors.CycleCounter),
                 null, null, null, IsGreensightApplication, null, null, 13);
 
             // Pending Greensight errors, after the pending process errors of the device.
