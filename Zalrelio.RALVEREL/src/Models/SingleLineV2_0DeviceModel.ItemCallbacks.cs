@@ -388,20 +388,20 @@ namespace Zalrelio.RALVEREL.Models {
         /// pressure, and idle otherwise.
         /// </summary>
         static object ConvertNextPumpStateParameter(DeviceItemModel item, IList underlyingValues) {
-            bool b = Convert.ToBoolean(underlyingValues[3]);
+            bool timerBActive = Convert.ToBoolean(underlyingValues[3]);
             switch ((SingleLineProcessState)underlyingValues[0]) {
                 case SingleLineProcessState.IntervalInit:
-                case SingleLineProcessState.Interval: return b ? SingleLinePumpState.IntervalB : SingleLinePumpState.IntervalA;
+                case SingleLineProcessState.Interval: return timerBActive ? SingleLinePumpState.IntervalB : SingleLinePumpState.IntervalA;
                 case SingleLineProcessState.GreasingInit:
-                case SingleLineProcessState.Greasing: return b ? SingleLinePumpState.PumpB : SingleLinePumpState.PumpA;
+                case SingleLineProcessState.Greasing: return timerBActive ? SingleLinePumpState.PumpB : SingleLinePumpState.PumpA;
                 case SingleLineProcessState.ManualModeInit:
                 case SingleLineProcessState.ManualMode: return SingleLinePumpState.ManualMode;
-                case SingleLineProcessState.MultipleTestCycles: return b ? SingleLinePumpState.MultipleTestCyclesB : SingleLinePumpState.MultipleTestCyclesA;
-                case SingleLineProcessState.Venting: return b ? SingleLinePumpState.VentingB : SingleLinePumpState.VentingA;
+                case SingleLineProcessState.MultipleTestCycles: return timerBActive ? SingleLinePumpState.MultipleTestCyclesB : SingleLinePumpState.MultipleTestCyclesA;
+                case SingleLineProcessState.Venting: return timerBActive ? SingleLinePumpState.VentingB : SingleLinePumpState.VentingA;
                 default:
                     return ((SingleLineV2_0Settings)underlyingValues[2]).HasFlag(SingleLineV2_0Settings.EnablePressureSwitchDetect)
                         && ((SingleLineInputStatus)underlyingValues[1]).HasFlag(SingleLineInputStatus.Pressure)
-                        ? SingleLinePumpState.Transition : b ? SingleLinePumpState.IdleB : SingleLinePumpState.IdleA;
+                        ? SingleLinePumpState.Transition : timerBActive ? SingleLinePumpState.IdleB : SingleLinePumpState.IdleA;
             }
         }
 

@@ -129,18 +129,18 @@ namespace Zalrelio.RALVEREL.Models
             // All twelve switch intervals share one converter pair and the range 0 to 1080. The
             // trailing number is the switch position, from 0 for Interval1 to 11 for Interval12.
             // IntervalBParameter reuses the same converters and range.
-            Interval1Parameter = RegisterParameter("Interval1", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval1Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 0);
-            Interval2Parameter = RegisterParameter("Interval2", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval2Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 1);
-            Interval3Parameter = RegisterParameter("Interval3", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval3Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 2);
-            Interval4Parameter = RegisterParameter("Interval4", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval4Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 3);
-            Interval5Parameter = RegisterParameter("Interval5", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval5Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 4);
-            Interval6Parameter = RegisterParameter("Interval6", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval6Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 5);
-            Interval7Parameter = RegisterParameter("Interval7", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval7Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 6);
-            Interval8Parameter = RegisterParameter("Interval8", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval8Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 7);
-            Interval9Parameter = RegisterParameter("Interval9", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval9Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 8);
-            Interval10Parameter = RegisterParameter("Interval10", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval10Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 9);
-            Interval11Parameter = RegisterParameter("Interval11", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval11Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 10);
-            Interval12Parameter = RegisterParameter("Interval12", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval12Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 11);
+            Interval1Parameter = RegisterParameter("Interval1", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval1Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 0);
+            Interval2Parameter = RegisterParameter("Interval2", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval2Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 1);
+            Interval3Parameter = RegisterParameter("Interval3", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval3Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 2);
+            Interval4Parameter = RegisterParameter("Interval4", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval4Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 3);
+            Interval5Parameter = RegisterParameter("Interval5", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval5Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 4);
+            Interval6Parameter = RegisterParameter("Interval6", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval6Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 5);
+            Interval7Parameter = RegisterParameter("Interval7", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval7Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 6);
+            Interval8Parameter = RegisterParameter("Interval8", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval8Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 7);
+            Interval9Parameter = RegisterParameter("Interval9", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval9Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 8);
+            Interval10Parameter = RegisterParameter("Interval10", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval10Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 9);
+            Interval11Parameter = RegisterParameter("Interval11", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval11Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 10);
+            Interval12Parameter = RegisterParameter("Interval12", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.Interval12Parameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 11);
             // The value is shown as int, but the limits are given as ushort, 0 to 65535. The
             // settings word is listed as well, and the enable callback reads it.
             MaxCyclesPumpStopParameter = RegisterParameter("MaxCyclesPumpStop", ParametersGeneralGeneralGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineDevice.MaxCyclesPumpStopParameter, SingleLineV2_0Device.SettingsParameter }, ConvertMaxCyclesPumpStopParameter, ConvertMaxCyclesPumpStopParameterBack, null, null, IsMaxCyclesPumpStopParameterEnabled, null, (ushort)0, (ushort)65535, 13);
@@ -300,7 +300,7 @@ namespace Zalrelio.RALVEREL.Models
             PressureCheckDelayBParameter = RegisterParameter("PressureCheckDelayB", ParametersGeneralGeneralGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.PressureCheckDelayBParameter, 19);
             // IntervalB uses the same converters and the same range of 0 to 1080 as Interval1 to
             // Interval12, but it sits alone at position 0 of its own group.
-            IntervalBParameter = RegisterParameter("IntervalB", ParametersIntervalBGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.IntervalBParameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, (int)0, (int)1080, 0);
+            IntervalBParameter = RegisterParameter("IntervalB", ParametersIntervalBGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.IntervalBParameter, ConvertIntervalXParameter, ConvertIntervalXParameterBack, null, null, 0, 1080, 0);
             // This is a read-only view of the same IntervalBParameter, placed in the
             // current-rotation-switch B group.
             IntervalBSettingParameter = RegisterParameterReadOnly("IntervalBSetting", DiagnosisCurrentRotationSwitchBGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.IntervalBParameter, ConvertIntervalXParameter, 0);
@@ -325,7 +325,7 @@ namespace Zalrelio.RALVEREL.Models
             // The pulse input state is derived from the input state and the settings word
             // together.
             PulseInputStateParameter = RegisterParameterReadOnly("PulseInputState", DiagnosisIOStatusGroup, typeof(bool), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineDevice.InputStateParameter, SingleLineV2_0Device.SettingsParameter }, ConvertPulseInputStateParameter, null, 15);
-            TotalValveOvercurrentErrorsParameter = RegisterParameterReadOnly("TotalValveOvercurrentErrors", TotalCountersSystemErrorsValveOvercurrentGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.TotalValveOvercurrentErrorsParameter, (int)0);
+            TotalValveOvercurrentErrorsParameter = RegisterParameterReadOnly("TotalValveOvercurrentErrors", TotalCountersSystemErrorsValveOvercurrentGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.TotalValveOvercurrentErrorsParameter, 0);
             // TotalCyclesA is derived from the overall TotalCyclesParameter together with
             // TotalCyclesBParameter. TotalCyclesB itself is shown raw at position 6.
             TotalCyclesAParameter = RegisterParameterReadOnly("TotalCyclesA", TotalCountersSystemCountersGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineDevice.TotalCyclesParameter, SingleLineV2_0Device.TotalCyclesBParameter }, ConvertTotalCyclesAParameter, null, 5);
@@ -335,7 +335,7 @@ namespace Zalrelio.RALVEREL.Models
             // The total ignition time is derived from both the A and B second counters. It is
             // shown after the two separate values, at position 4.
             TotalTimeIgnitionParameter = RegisterParameterReadOnly("TotalTimeIgnition", TotalCountersSystemCountersGroup, typeof(TimeSpan), typeof(SingleLineV2_0DeviceModel), new DeviceItem[] { SingleLineV2_0Device.TotalSecondsIgnitionAParameter, SingleLineV2_0Device.TotalSecondsIgnitionBParameter }, ConvertTotalTimeIgnitionParameter, null, 4);
-            TotalBadWiringErrorsParameter = RegisterParameterReadOnly("TotalBadWiringErrors", TotalCountersProcessErrorsBadWiringGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.TotalBadWiringErrorsParameter, (int)0);
+            TotalBadWiringErrorsParameter = RegisterParameterReadOnly("TotalBadWiringErrors", TotalCountersProcessErrorsBadWiringGroup, typeof(int), typeof(SingleLineV2_0DeviceModel), SingleLineV2_0Device.TotalBadWiringErrorsParameter, 0);
         }
 
         #endregion

@@ -222,10 +222,10 @@ namespace Zalrelio.RALVEREL.Models {
                 yield return new DeviceAbsoluteEventRecord(
         record.Timestamp == SingleLineDevice.InvalidTimestamp ? DateTimeOffset.MinValue
        : (GilpDevice.ProductionDateBase + TimeSpan.FromSeconds(record.Timestamp)).ToLocalTime(),
-       string.Format(record.SystemErrors != (SingleLineV2_0SystemError)0 && record.ProcessErrors != (SingleLineV2_0ProcessError)0 ? "{0}\n\t{1}, {2}"
-                    : record.SystemErrors != (SingleLineV2_0SystemError)0 ? "{0}\n\t{1}"
-                  : record.ProcessErrors != (SingleLineV2_0ProcessError)0 ? "{0}\n\t{2}"
-                                       :                                    "{0}\n\t-",
+       string.Format(record.SystemErrors != SingleLineV2_0SystemError.None && record.ProcessErrors != SingleLineV2_0ProcessError.None ? "{0}\n\t{1}, {2}"
+                    : record.SystemErrors != SingleLineV2_0SystemError.None ? "{0}\n\t{1}"
+                  : record.ProcessErrors != SingleLineV2_0ProcessError.None ? "{0}\n\t{2}"
+                                       :                                      "{0}\n\t-",
             record.Cycle, record.SystemErrors, record.ProcessErrors));
             }
         }
