@@ -36,6 +36,21 @@ namespace Zalrelio.RALVEREL.Tests
 
 			Assert.Equal(frame, bytes);
 			Assert.Equal(WriteHeader, Bytes.ToObject<Header>(bytes, littleEndian));
+			// Reading leaves the caller's bytes as they were.
+			Assert.Equal(frame, bytes);
+		}
+
+		[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+		private struct Name
+		{
+			public char Initial;
+			public ushort Number;
+		}
+
+		[Fact]
+		public void UnicodeCharacterGoesOutAsTwoBytesInTheRequestedOrder()
+		{
+			Assert.Equal(new byte[] { 0x00, 0x41, 0x12, 0x34 }, Bytes.GetBytes(new Name { Initial = 'A', Number = 0x1234 }, false));
 		}
 
 		[Fact]

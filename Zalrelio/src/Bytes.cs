@@ -149,10 +149,13 @@ namespace Zalrelio
 			if (sourceOffset + length > source.Length)
 				throw new ArgumentException(Resources.Argument_DestinationSizePlusSourceOffsetLargerThanSourceSize);
 
-			// Reverses the caller's source bytes in place before reading. When the orders differ,
-			// the array stays in machine order afterwards.
+			// Reverses a copy of the source bytes before reading, so the caller's array keeps its
+			// order.
 			if (littleEndian != BitConverter.IsLittleEndian)
+			{
+				source = (byte[])source.Clone();
 				ChangeEndianness(source, sourceOffset, type);
+			}
 
 			GCHandle handle = GCHandle.Alloc(source, GCHandleType.Pinned);
 			try
@@ -193,7 +196,10 @@ namespace Zalrelio
 				throw new ArgumentException(Resources.Argument_DestinationSizePlusSourceOffsetLargerThanSourceSize);
 
 			if (littleEndian != BitConverter.IsLittleEndian)
+			{
+				source = (byte[])source.Clone();
 				ChangeEndianness(source, sourceOffset, type);
+			}
 
 			GCHandle handle = GCHandle.Alloc(source, GCHandleType.Pinned);
 			try
@@ -356,7 +362,8 @@ namespace Zalrelio
 									elementType = typeof(sbyte);
 								else
 									if (ma.ArraySubType == UnmanagedType.U2 ||
-									ma.ArraySubType == UnmanagedType.I2)
+									ma.ArraySubType == UnmanagedType.I2 ||
+									(sla != null && (sla.CharSet == CharSet.Auto || sla.CharSet == CharSet.Unicode)))
 									elementType = typeof(short);
 							}
 							else
@@ -392,6 +399,9 @@ namespace Zalrelio
 							ma.Value == UnmanagedType.I2)
 							fieldType = typeof(short);
 					}
+					else
+						if (fieldType == typeof(char) && sla != null && (sla.CharSet == CharSet.Auto || sla.CharSet == CharSet.Unicode))
+						fieldType = typeof(short);
 					else
 						if (fieldType == typeof(string))
 					{
