@@ -439,7 +439,7 @@ namespace Zalrelio.Win32
 		{
 			const uint deviceArrivalEvent = 0x8000;
 			const uint deviceRemoveCompleteEvent = 0x8004;
-			const uint deviceNodesChangedEvent = 0x8007;
+			const uint deviceNodesChangedEvent = 0x0007;
 
 			switch (uMsg) {
 				case (uint) WindowMessage.WM_DEVICECHANGE: {
