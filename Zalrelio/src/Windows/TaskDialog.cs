@@ -63,8 +63,8 @@ namespace Zalrelio.Windows
                     throw new ArgumentOutOfRangeException("value");
 
                 // Clear the enum bits first, then OR in the new value, so flags outside the mask
-                // survive.
-                config.dwFlags &= ~(int) userOptions;
+                // survive, and so do the progress bar flags that ProgressState has chosen.
+                config.dwFlags &= ~(int) userOptions | (progressState != TaskDialogProgressState.None ? (int) (TaskDialogOptions.ShowProgressBar | TaskDialogOptions.ShowMarqueeProgressBar) : 0);
                 config.dwFlags |= (int) value;
             }
         }
