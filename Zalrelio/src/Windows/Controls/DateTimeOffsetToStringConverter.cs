@@ -52,9 +52,12 @@ namespace Zalrelio.Windows.Controls
 
             if(strValue == String.Empty)
             {
-                // Empty text maps to UnsetValue only for a non-nullable target.
+                // Empty text maps to UnsetValue only for a non-nullable target; a nullable target
+                // gets null.
                 if(targetType == typeof(DateTimeOffset) && UnsetValue.HasValue)
                     return UnsetValue.Value;
+                else if(targetType == typeof(DateTimeOffset?))
+                    return null;
                 else
                     return DependencyProperty.UnsetValue;
             }

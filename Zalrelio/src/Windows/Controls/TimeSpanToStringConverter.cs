@@ -81,9 +81,11 @@ namespace Zalrelio.Windows.Controls
             if(strValue == String.Empty)
             {
                 // Empty text maps to UnsetValue only for a non-nullable target; a nullable target
-                // gets UnsetValue.
+                // gets null.
                 if(targetType == typeof(TimeSpan) && UnsetValue.HasValue)
                     return UnsetValue.Value;
+                else if(targetType == typeof(TimeSpan?))
+                    return null;
                 else
                     return DependencyProperty.UnsetValue;
             }
