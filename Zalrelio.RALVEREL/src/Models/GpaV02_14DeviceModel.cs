@@ -318,7 +318,7 @@ namespace Zalrelio.RALVEREL.Models
 
 		/// <summary>Read-only parameter contains the currently not delivered material amount of the current order.</summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000: Dispose objects before losing scope", Justification = "The objects will be disposed by the DeviceModel")]
-		public static readonly DeviceParameterModel Common_AODNotDeliveredParameter = RegisterParameterReadOnly("Common_AODNotDelivered", DeviceModel.ParametersGeneralGeneralGroup, typeof(uint), typeof(GpaV02_14DeviceModel), GpaV02_14Device.Common_StandbyTimeParameter, 23, false);
+		public static readonly DeviceParameterModel Common_AODNotDeliveredParameter = RegisterParameterReadOnly("Common_AODNotDelivered", DeviceModel.ParametersGeneralGeneralGroup, typeof(uint), typeof(GpaV02_14DeviceModel), GpaV02_14Device.Common_AODNotDeliveredParameter, 23, false);
 
 		#region serviceInfo
 
