@@ -1189,16 +1189,15 @@ namespace Zalrelio.RALVEREL.Models
             Interval10Parameter = RegisterParameter("Interval10", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.Interval10Parameter, 9);
             Interval11Parameter = RegisterParameter("Interval11", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.Interval11Parameter, 10);
             Interval12Parameter = RegisterParameter("Interval12", ParametersIntervalSwitchGroup, typeof(int), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.Interval12Parameter, 11);
-            // The device stores this count as one byte, so only the low 8 bits of the entered
-            // value are written. It is shown only while EnablePumpStop is set in the
-            // settings word.
+            // The device stores this count as one byte, so the entered value is limited to 0 to
+            // 255. It is shown only while EnablePumpStop is set in the settings word.
             MaxCyclesPumpStopParameter = RegisterParameter("MaxCyclesPumpStop", ParametersGeneralGeneralGroup, typeof(int), typeof(SingleLineV1_3DeviceModel),
                 new DeviceItem[] { SingleLineDevice.MaxCyclesPumpStopParameter, SettingsParameter }, (item, underlyingValues) => (int)(byte)underlyingValues[0],
                 (item, value, underlyingValues) =>
                 {
                     underlyingValues[0] = (byte)(int)value;
                 }, null, null, (item, underlyingValues) => ((SingleLineV1_3Settings)underlyingValues[1]).HasFlag(SingleLineV1_3Settings.EnablePumpStop),
-                null, (ushort)0, (ushort)65535, 13);
+                null, (ushort)0, (ushort)255, 13);
             // The device holds this current in thousandths as a ushort, and the UI shows it in
             // tenths. Example: a raw value of 12345 reads as 12.3.
             LampMaxCurrentParameter = RegisterParameter("LampMaxCurrent", ParametersSystemAlarmGroup, typeof(double), typeof(SingleLineV1_3DeviceModel), SingleLineV1_3Device.LampMaxCurrentParameter,
