@@ -125,22 +125,77 @@ namespace Zalrelio.RALVEREL.Tests
 		}
 
 		/// <summary>
-		/// A GDAP device reports three parts of its firmware version: a Gpa 2.14.0 opens as the Gpa 2.14 model, and
-		/// its device log reopens as that model.
+		/// A GDAP device reports three parts of its firmware version: a Gpa 2.14.0 opens as the Gpa 2.14 model, shows
+		/// the amount of its order not yet delivered, and its device log reopens as that model.
 		/// </summary>
 		[Fact]
 		public void Gpa_ConnectsAndItsDeviceLogReopens()
 		{
 			var log = new MemoryStream();
 			using (var model = Simulated.CreateReady(_ports.Attach(Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.Gpa, new Version(2, 14, 0), new Version(1, 0)), typeof(GpaV02_14Device),
-				Set(GpaV02_14Device.Common_ApplicationTypeParameter, (byte)GpaV02_14DeviceApplicationTypeType.Truck)))))
+				Set(GpaV02_14Device.Common_ApplicationTypeParameter, (byte)GpaV02_14DeviceApplicationTypeType.Truck), Set(GpaV02_14Device.Common_AODNotDeliveredParameter, (ushort)1234)))))
 			{
 				Assert.IsType<GpaV02_14DeviceModel>(model);
+				Assert.Equal(1234u, model.GetParameter(GpaV02_14DeviceModel.Common_AODNotDeliveredParameter));
 				model.Save(log, true);
 			}
 			log.Position = 0;
 			using (var offline = DeviceModel.FromStream(log))
 				Assert.IsType<GpaV02_14DeviceModel>(offline);
+		}
+
+		public static TheoryData<Func<SimulatedDevice>, DeviceParameterModel, DeviceParameterModel> InputTypes
+		{
+			get
+			{
+				Func<SimulatedDevice> canBus = () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.CANBusElectricPump, new Version(1, 0), new Version(1, 0)), typeof(CANBusElectricPumpV01_00Device));
+				Func<SimulatedDevice> twin3 = () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device));
+				Func<SimulatedDevice> triPlus3 = () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device));
+				Func<SimulatedDevice> industrial = () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3Industrial, new Version(1, 0), new Version(1, 0)), typeof(TriPlus3IndustrialV1_0Device));
+				return new TheoryData<Func<SimulatedDevice>, DeviceParameterModel, DeviceParameterModel>
+				{
+					{ canBus, CANBusElectricPumpDeviceModel.CommandInputTypeParameter, CANBusElectricPumpDeviceModel.CommandInputActionParameter },
+					{ twin3, Twin3DeviceModel.CommandInputTypeParameter, Twin3DeviceModel.CommandInputActionParameter },
+					{ triPlus3, TriPlus3StandardDeviceModel.ControlInputATypeParameter, TriPlus3StandardDeviceModel.ControlInputAActionParameter },
+					{ triPlus3, TriPlus3StandardDeviceModel.HammerPedalInputTypeParameter, TriPlus3StandardDeviceModel.HammerPedalInputActionParameter },
+					{ industrial, TriPlus3IndustrialV1_0DeviceModel.ControlInputATypeParameter, TriPlus3IndustrialV1_0DeviceModel.ControlInputAActionParameter },
+					{ industrial, TriPlus3IndustrialV1_0DeviceModel.HammerPedalInputTypeParameter, TriPlus3IndustrialV1_0DeviceModel.HammerPedalInputActionParameter },
+				};
+			}
+		}
+
+		/// <summary>
+		/// An input type set to the type it already has, as when all settings are written back, keeps the input's
+		/// action; only a change of type turns the action bit, so that the action stays the same.
+		/// </summary>
+		[Theory]
+		[MemberData(nameof(InputTypes))]
+		public void InputType_SetToItsValue_KeepsTheAction(Func<SimulatedDevice> newDevice, DeviceParameterModel type, DeviceParameterModel action)
+		{
+			using (var model = Simulated.CreateReady(_ports.Attach(newDevice())))
+			{
+				var before = model.GetParameter(action);
+				model.SetParameter(type, model.GetParameter(type));
+				Assert.Equal(before, model.GetParameter(action));
+			}
+		}
+
+		/// <summary>
+		/// The SingleLine keeps its pump-stop cycle count in one byte: 255 is taken, 256 is refused.
+		/// </summary>
+		[Theory]
+		[InlineData(1, 3, typeof(SingleLineV1_3Device))]
+		[InlineData(2, 0, typeof(SingleLineV2_0Device))]
+		public void SingleLinePumpStopCycles_AboveOneByteAreRefused(int major, int minor, Type deviceClass)
+		{
+			using (var model = Simulated.CreateReady(_ports.Attach(Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.UDI, new Version(major, minor), new Version(1, 0)), deviceClass))))
+			{
+				var cycles = model.RegisteredParameters.Single(parameter => parameter.Name == "MaxCyclesPumpStop");
+				model.SetParameter(cycles, 255);
+				Assert.True(model.IsValid());
+				model.SetParameter(cycles, 256);
+				Assert.False(model.IsValid());
+			}
 		}
 
 		/// <summary>

@@ -296,12 +296,14 @@ namespace Zalrelio.RALVEREL.Models
             {
                 // Changing between ground and power (the pull-up) also flips normal/inverted so that
                 // GetInputAction keeps returning the same Start/Stop. Both terms of its XOR change
-                // together, so the result does not.
+                // together, so the result does not. The same type again flips nothing.
+                bool changed = (Twin3InputType)GetInputType(item, underlyingValues) != (Twin3InputType)value;
                 underlyingValues[0] = SetOption((Twin3Options)underlyingValues[0], (Twin3InputType)value == Twin3InputType.Ground, Twin3Options.EnableCommandInputPullUp, Twin3Options.DisableCommandInputPullUp);
                 Twin3Options options = (Twin3Options)underlyingValues[0];
                 // The value read here already has the new pull-up state from the line above,
                 // so this must run after it.
-                underlyingValues[0] = SetOption(options, !options.HasFlag(Twin3Options.CommandInputNormal), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
+                if (changed)
+                    underlyingValues[0] = SetOption(options, !options.HasFlag(Twin3Options.CommandInputNormal), Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
 
             internal object GetInputAction(DeviceItemModel item, IList underlyingValues)

@@ -865,9 +865,10 @@ namespace Zalrelio.RALVEREL.Models
 				return mode.HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) ? TriPlus3InputType.Power : TriPlus3InputType.Ground;
 			}, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Every write flips bit 0x1, then sets 0x8 for Power or clears it with 0xF7 for
-				// Ground.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
+				// A change of type flips bit 0x1, then sets 0x8 for Power or clears it with 0xF7
+				// for Ground.
+				if (((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) != ((TriPlus3InputType)value == TriPlus3InputType.Power))
+					underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Truck;
@@ -881,7 +882,8 @@ namespace Zalrelio.RALVEREL.Models
 			{
 				// Same bit handling as ControlInputAType, shown in BreakAlube for the hammer
 				// pedal.
-				underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
+				if (((TriPlus3IndustrialOptions)underlyingValues[0]).HasFlag(TriPlus3IndustrialOptions.EnableControlInputAPullup) != ((TriPlus3InputType)value == TriPlus3InputType.Power))
+					underlyingValues[0] = (TriPlus3IndustrialOptions)(((TriPlus3InputType)value == TriPlus3InputType.Power) ? ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) | 0x8 : ((int)(TriPlus3IndustrialOptions)underlyingValues[0] ^ 0x1) & 0xF7);
 			}, null, null, null, delegate(DeviceItemModel item, IList underlyingValues)
 			{
 				return (TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.BreakAlube;

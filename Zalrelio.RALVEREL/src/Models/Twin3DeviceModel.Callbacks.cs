@@ -355,6 +355,7 @@ namespace Zalrelio.RALVEREL.Models
 
         private static void SetInputType(DeviceItemModel item, object value, IList underlyingValues)
         {
+            bool changed = (Twin3InputType)GetInputType(item, underlyingValues) != (Twin3InputType)value;
             if ((Twin3InputType)value == Twin3InputType.Power)
             {
                 SetOptions(underlyingValues, Twin3Options.DisableCommandInputPullUp, Twin3Options.EnableCommandInputPullUp);
@@ -365,12 +366,12 @@ namespace Zalrelio.RALVEREL.Models
             }
             // Inverts the action bit. Together with a change of input type, this keeps the
             // result of GetInputAction's XOR the same, so the user-facing action survives the type
-            // change.
-            if (HasOption(underlyingValues, Twin3Options.CommandInputInverted))
+            // change. The same type again inverts nothing.
+            if (changed && HasOption(underlyingValues, Twin3Options.CommandInputInverted))
             {
                 SetOptions(underlyingValues, Twin3Options.CommandInputNormal, Twin3Options.CommandInputInverted);
             }
-            else
+            else if (changed)
             {
                 SetOptions(underlyingValues, Twin3Options.CommandInputInverted, Twin3Options.CommandInputNormal);
             }
