@@ -636,8 +636,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// </summary>
 		/// <value>The type of the interval parameter.</value>
 		public static readonly DeviceParameterModel IntervalTypeParameter = RegisterParameter("IntervalType", TriPlus3DeviceModel.ParametersIntervalGeneralGroup, typeof(TriPlus3IntervalTypeTrailer), typeof(TriPlus3StandardDeviceModel),
-			new DeviceItem[] { TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => underlyingValues[0],
-			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = value, null, null, null, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer),
+			new DeviceItem[] { TriPlus3V1_4Device.IntervalType1Parameter, TriPlus3Device.ApplicationModeParameter }, (DeviceItemModel item, IList underlyingValues) => (TriPlus3IntervalTypeTrailer)(TriPlus3IntervalType)underlyingValues[0],
+			(DeviceItemModel item, object value, IList underlyingValues) => underlyingValues[0] = (TriPlus3IntervalType)(TriPlus3IntervalTypeTrailer)value, null, null, null, (DeviceItemModel item, IList underlyingValues) => ((TriPlus3ApplicationMode)underlyingValues[1] == TriPlus3ApplicationMode.Trailer),
 			TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelRead, TriPlus3V1_4Device.IntervalType1Parameter.AccessLevelWrite, TriPlus3IntervalTypeTrailer.BrakePulses, TriPlus3IntervalTypeTrailer.BrakePulsesOrTime,
 			7);
 
