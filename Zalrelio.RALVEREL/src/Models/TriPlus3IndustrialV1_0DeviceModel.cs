@@ -289,14 +289,9 @@ namespace Zalrelio.RALVEREL.Models
 		{
 			SetApplicationModeCommand = RegisterCommand("SetApplicationMode", ParametersApplicationApplicationTypeGroup, typeof(TriPlus3IndustrialApplicationMode), typeof(TriPlus3IndustrialV1_0DeviceModel), TriPlus3Device.SetApplicationModeCommand, delegate(DeviceItemModel item, object value, IList underlyingValues)
 			{
-				// Slot 0 carries the chosen mode. Outputs 1 to 4 get the default (no flag), so switching the
-				// application mode does not itself switch any output. Slot 5 is always written as
-				// StartOutlet1.
-				underlyingValues[1] = default(TriPlus3OutputControl);
-				underlyingValues[2] = default(TriPlus3OutputControl);
-				underlyingValues[3] = default(TriPlus3OutputControl);
-				underlyingValues[4] = default(TriPlus3OutputControl);
-				underlyingValues[5] = TriPlus3TestCycle.StartOutlet1;
+				// The command has one slot, and it carries the chosen mode; the industrial modes
+				// share the byte values of the device's modes.
+				underlyingValues[0] = (TriPlus3ApplicationMode)(TriPlus3IndustrialApplicationMode)value;
 			}, 0, true, true);
 
 			// The Manual command writes the pump, lamp and both valve outputs plus the test cycle
