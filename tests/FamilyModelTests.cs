@@ -57,6 +57,10 @@ namespace Zalrelio.RALVEREL.Tests
 					{ () => Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.Oilmaster3V1_1_0, new Version(1, 1, 0), new Version(1, 0)), typeof(Oilmaster3V1_1_0Device),
 						Set(Oilmaster3Device.Common_ApplicationTypeParameter, (byte)Oilmaster3ApplicationType.Interval), Set(Oilmaster3V1_1_xDevice.AppInterval_IntervalBetweenSumpLevelChecksParameter, (ushort)30)),
 						typeof(Oilmaster3V1_1_xDeviceModel), Oilmaster3V1_1_xDeviceModel.AppInterval_IntervalBetweenSumpLevelChecksParameter, Oilmaster3V1_1_xDeviceModel.AppIgnition_StateParameter, 30 },
+					// With the tilt measurement method the Oilmaster3 1.1.0 shows its maximum tilt angle; the pitch limits are hidden.
+					{ () => Simulated.NewDevice(new SimulatedGdapDevice(DeviceType.Oilmaster3V1_1_0, new Version(1, 1, 0), new Version(1, 0)), typeof(Oilmaster3V1_1_0Device),
+						Set(Oilmaster3V1_1_xDevice.Common_Inclino_MeasurementMethodParameter, (byte)Oilmaster3InclinoMeasurementMethod.Tilt), Set(Oilmaster3V1_1_0Device.Common_Inclino_MaxTiltAngleParameter, 12.5f)),
+						typeof(Oilmaster3V1_1_0DeviceModel), Oilmaster3V1_1_0DeviceModel.Common_Inclino_MaxTiltAngleParameter, Oilmaster3V1_1_0DeviceModel.Common_Inclino_MaxPitchNegativeParameter, 12.5 },
 					// A Twin3 10.78 running CAN J1939 shows its J1939 function instance; with no extra I/O mode the extra input is hidden.
 					{ () => Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.Twin3, new Version(10, 78), new Version(1, 0)), typeof(Twin3V10_78Device),
 						Set(Twin3V10_78Device.CanModeParameter, (byte)Twin3CanMode.J1939), Set(Twin3V10_78Device.CanJ1939FunctionInstanceParameter, (byte)5)),
@@ -178,6 +182,40 @@ namespace Zalrelio.RALVEREL.Tests
 				model.SetParameter(type, model.GetParameter(type));
 				Assert.Equal(before, model.GetParameter(action));
 			}
+		}
+
+		/// <summary>
+		/// The trailer interval type of the TriPlus3 is written to the device as its first interval type.
+		/// </summary>
+		[Fact]
+		public void TriPlus3TrailerIntervalType_IsWrittenToTheDevice()
+		{
+			var simulated = Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3, new Version(1, 4), new Version(1, 0)), typeof(TriPlus3V1_4Device),
+				Set(TriPlus3Device.ApplicationModeParameter, (byte)TriPlus3ApplicationMode.Trailer));
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
+			{
+				model.SetParameter(TriPlus3StandardDeviceModel.IntervalTypeParameter, TriPlus3IntervalTypeTrailer.BrakePulsesOrTime);
+				Simulated.Commit(model);
+				Assert.Equal(TriPlus3IntervalTypeTrailer.BrakePulsesOrTime, model.GetParameter(TriPlus3StandardDeviceModel.IntervalTypeParameter));
+			}
+			Assert.Equal((byte)TriPlus3IntervalType.BrakePulsesOrTime, simulated.GetParameter<byte>(TriPlus3V1_4Device.IntervalType1Parameter.Index, TriPlus3V1_4Device.IntervalType1Parameter.SubIndex));
+		}
+
+		/// <summary>
+		/// The TriPlus3 industrial sends the application mode that the user picks to its device.
+		/// </summary>
+		[Fact]
+		public void TriPlus3IndustrialApplicationMode_IsSentToTheDevice()
+		{
+			var simulated = Simulated.NewDevice(new SimulatedGilpDevice(DeviceType.TriPlus3Industrial, new Version(1, 0), new Version(1, 0)), typeof(TriPlus3IndustrialV1_0Device));
+			byte[] sent = null;
+			simulated.SetCommand(TriPlus3Device.SetApplicationModeCommand.Index, TriPlus3Device.SetApplicationModeCommand.SubIndex, argument => sent = argument);
+			using (var model = Simulated.CreateReady(_ports.Attach(simulated)))
+			{
+				model.ExecuteCommand(TriPlus3IndustrialV1_0DeviceModel.SetApplicationModeCommand, TriPlus3IndustrialApplicationMode.BreakAlube);
+				Simulated.WaitFor(() => sent != null);
+			}
+			Assert.Equal(new[] { (byte)TriPlus3ApplicationMode.BreakAlube }, sent);
 		}
 
 		/// <summary>

@@ -188,7 +188,8 @@ namespace Zalrelio.RALVEREL.Models
 		/// <summary>
 		/// The value is stored as a float and rounded to 0.1 on both read and write, so a float
 		/// such as 12.3000002 shows as 12.3 and a write of 12.3 is accepted by the 0.1 validation.
-		/// Visible only with PitchAndRoll measurement on hardware other than OemWithoutInclino.
+		/// Visible only with Tilt measurement on hardware other than OemWithoutInclino, so it never
+		/// appears together with the pitch and roll limits.
 		/// </summary>
 		public static readonly DeviceParameterModel Common_Inclino_MaxTiltAngleParameter = DeviceItemModel.RegisterParameter(
 			"Common_Inclino_MaxTiltAngle", ParametersInclinoGeneralGroup, typeof(double), typeof(Oilmaster3V1_1_0DeviceModel),
@@ -198,7 +199,7 @@ namespace Zalrelio.RALVEREL.Models
 			(item, value, underlyingValues) => ((double)value).IsMultipleOf(0.1, 1) ? null : String.Format(Properties.Resources.Device_ValueTooPrecise, 0.1),
 			null,
 			(item, underlyingValues) => (byte)underlyingValues[2] != 0,
-			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.PitchAndRoll,
+			(item, underlyingValues) => (Oilmaster3V1_1_0HardwareVersion)underlyingValues[3] != Oilmaster3V1_1_0HardwareVersion.OemWithoutInclino && (Oilmaster3InclinoMeasurementMethod)underlyingValues[1] == Oilmaster3InclinoMeasurementMethod.Tilt,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxTiltAngleParameter).AccessLevelRead,
 			((DeviceItem)Oilmaster3V1_1_0Device.Common_Inclino_MaxTiltAngleParameter).AccessLevelWrite,
 			0.0, 90.0, 4);
